@@ -1,0 +1,448 @@
+using System;
+using Hand.Fendevio.GenkaData;
+
+namespace Hand.Fendevio.GenkaTable
+{
+    public class UC_Gensyo_Kurikin : UC_SKOTEIBase
+    {
+        public System.Windows.Forms.Panel panel8;
+        public Lambda.Controls.RowList rowList8;
+        public Lambda.Controls.laComboBox laComboBox8;
+        public Lambda.Controls.laTextBox laTextBox8;
+        public System.Windows.Forms.Panel panel9;
+        public Lambda.Controls.laTextBox laTextBox9;
+        public System.Windows.Forms.Panel panel10;
+        public Lambda.Controls.RowList rowList10;
+        public System.Windows.Forms.Panel panel11;
+        public Lambda.Controls.RowList rowList11;
+        public Lambda.Controls.laTextBox laTextBox11;
+        public System.Windows.Forms.Panel panel12;
+        public Lambda.Controls.RowList rowList12;
+        public Lambda.Controls.laTextBox laTextBox12;
+        private Hand.Fendevio.Lambda.Controls.RowList rowList9;
+        private Hand.Fendevio.Lambda.Controls.laComboBox laComboBox12;
+        public Lambda.Controls.laTextBox laTextBox10;
+
+        /// <summary> 
+        /// 必要なデザイナ変数です。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        public UC_Gensyo_Kurikin()
+        {
+            InitializeComponent();
+
+            rowPanels.Items.Add(new RowPanel(panel8, rowList8, "8_2", 1, "SKOTEI_D_1_C106", "SKOTEI_D_1_C115"));
+            rowPanels.Items.Add( new RowPanel( panel9, rowList9, "9_22", 2, "SKOTEI_D_1_C116", "SKOTEI_D_1_C224" ) );
+            rowPanels.Items.Add( new RowPanel( panel9, rowList9, "9_23", 2, "SKOTEI_D_1_C116", "SKOTEI_D_1_C227" ) );
+            rowPanels.Items.Add(new RowPanel(panel10, rowList10, "10", 3, "SKOTEI_D_1_C231", "SKOTEI_D_1_C231"));
+            rowPanels.Items.Add( new RowPanel( panel11, rowList11, "11_3", 4, "SKOTEI_D_1_C149", "SKOTEI_D_1_C229" ) );
+
+            // 項目追加
+            rowPanels.Items.Add( new RowPanel( panel12, rowList12, "12", 5, "SKOTEI_D_1_C234", "SKOTEI_D_1_C236" ) );
+
+            rowPanelLeft.Add(rowPanels["8_2"]);
+            rowPanelLeft.Add( rowPanels["9_22"] );
+            rowPanelLeft.Add( rowPanels["9_23"] );
+            rowPanelLeft.Add(rowPanels["10"]);
+            rowPanelLeft.Add( rowPanels["11_3"] );
+            rowPanelLeft.Add( rowPanels["12"] );
+
+            rowList8.meisai.Controls.Add( laTextBox8 );
+            rowList8.meisai.Controls.Add( laComboBox8 );
+            rowList9.meisai.Controls.Add( laTextBox9 );
+            rowList10.meisai.Controls.Add( laTextBox10 );
+            rowList11.meisai.Controls.Add( laTextBox11 );
+            rowList12.meisai.Controls.Add( laTextBox12 );
+            rowList12.meisai.Controls.Add( laComboBox12 );
+        }
+
+        /// <summary>
+        /// 原色ページの行表示状態を制御
+        /// </summary>
+        public override void RowLocationAdjust()
+        {
+            try
+            {
+                GenkaUtility.SyokyakuHoho hoho = (GenkaUtility.SyokyakuHoho)
+                    Enum.ToObject(typeof(GenkaUtility.SyokyakuHoho), CurrentSisanRow.C30);
+                bool isSyuzou = (CurrentSisanRow.C21 == 5);
+                bool isManufacte = (CurrentSisanRow.C106 == 5);
+                bool isZairyo = (CurrentSisanRow.C8 > 0);
+
+                RowSet("8_2");
+                RowSet(isZairyo ? "9_23" : "9_22");
+
+                // 17:外注加工なし・検査無しの時は非表示
+                if ( hoho != GenkaData.GenkaUtility.SyokyakuHoho.GaityuKataGarashi && !isManufacte )
+                {
+                    RowSet("10");
+                }
+                else
+                {
+                    rowPanels["10"].Visible = false;
+                }
+
+                // true:簿価以上残存以上、外注加工費／相互補完
+                if (CurrentSisanRow.F3)
+                {
+                    RowSet("11_3");
+                }
+                else
+                {
+                    // 非表示
+                    rowPanels["11_3"].Visible = false;
+                }
+
+                if (isManufacte)
+                {
+                    RowSet( "12" );
+                }
+                else
+                {
+                    rowPanels["12"].Visible = false;
+                }
+
+                base.RowLocationAdjust();
+            }
+            catch(Exception)
+            {
+            }
+            finally
+            {
+            }
+        }
+
+        /// <summary>
+        /// 項目データの変更時処理
+        /// </summary>
+        private void laComboBox8_SelectedIndexChanged( object sender, EventArgs e )
+        {
+            this.comboBox_SelectedIndexChanged( sender, e );
+        }
+
+        /// <summary> 
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        /// <param name="disposing">マネージ リソースを破棄する場合は true を指定し、その他の場合は false を指定します。</param>
+        protected override void Dispose( bool disposing )
+        {
+            if ( disposing && ( components != null ) )
+            {
+                components.Dispose();
+            }
+            base.Dispose( disposing );
+        }
+
+        #region コンポーネント デザイナで生成されたコード
+
+        /// <summary> 
+        /// デザイナ サポートに必要なメソッドです。このメソッドの内容を 
+        /// コード エディタで変更しないでください。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.panel8 = new System.Windows.Forms.Panel();
+            this.laComboBox8 = new Hand.Fendevio.Lambda.Controls.laComboBox();
+            this.rowList8 = new Hand.Fendevio.Lambda.Controls.RowList();
+            this.laTextBox8 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+            this.panel9 = new System.Windows.Forms.Panel();
+            this.rowList9 = new Hand.Fendevio.Lambda.Controls.RowList();
+            this.laTextBox9 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+            this.panel10 = new System.Windows.Forms.Panel();
+            this.rowList10 = new Hand.Fendevio.Lambda.Controls.RowList();
+            this.panel11 = new System.Windows.Forms.Panel();
+            this.rowList11 = new Hand.Fendevio.Lambda.Controls.RowList();
+            this.laTextBox11 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+            this.panel12 = new System.Windows.Forms.Panel();
+            this.rowList12 = new Hand.Fendevio.Lambda.Controls.RowList();
+            this.laComboBox12 = new Hand.Fendevio.Lambda.Controls.laComboBox();
+            this.laTextBox12 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+            this.laTextBox10 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+            this.panel8.SuspendLayout();
+            this.panel9.SuspendLayout();
+            this.panel10.SuspendLayout();
+            this.panel11.SuspendLayout();
+            this.panel12.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // panel8
+            // 
+            this.panel8.Controls.Add( this.laComboBox8 );
+            this.panel8.Controls.Add(this.rowList8);
+            this.panel8.Controls.Add(this.laTextBox8);
+            this.panel8.Location = new System.Drawing.Point(10, 7);
+            this.panel8.Name = "panel8";
+            this.panel8.Size = new System.Drawing.Size(714, 61);
+            this.panel8.TabIndex = 68;
+            this.panel8.Visible = false;
+            // 
+            // laComboBox8
+            // 
+            this.laComboBox8.Cell = null;
+            this.laComboBox8.CurrentRecordNum = 0;
+            this.laComboBox8.DataItem = null;
+            this.laComboBox8.FormattingEnabled = true;
+            this.laComboBox8.IsInput = false;
+            this.laComboBox8.IsNoChangeBeforeCalc = false;
+            this.laComboBox8.Location = new System.Drawing.Point( 273, 19 );
+            this.laComboBox8.Name = "laComboBox8";
+            this.laComboBox8.Size = new System.Drawing.Size( 121, 20 );
+            this.laComboBox8.TabIndex = 13;
+            this.laComboBox8.SelectedIndexChanged += new System.EventHandler( laComboBox8_SelectedIndexChanged );
+            // 
+            // rowList8
+            // 
+            this.rowList8.AlternatingRowColor = System.Drawing.Color.White;
+            this.rowList8.BackColor = System.Drawing.SystemColors.HotTrack;
+            this.rowList8.ColumnCursorHeight = 0;
+            this.rowList8.CurrentRowNum = 0;
+            this.rowList8.DataRows = null;
+            this.rowList8.DesignRowCount = 1;
+            this.rowList8.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.rowList8.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rowList8.FooterHeight = 0;
+            this.rowList8.FooterWidth = 714;
+            this.rowList8.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Edit;
+            this.rowList8.HeaderHeight = 0;
+            this.rowList8.HeaderWidth = 714;
+            this.rowList8.Location = new System.Drawing.Point(0, 0);
+            this.rowList8.Name = "rowList8";
+            this.rowList8.RowCursorWidth = 0;
+            this.rowList8.ShowColumnCursor = false;
+            this.rowList8.ShowRowCursor = false;
+            this.rowList8.Size = new System.Drawing.Size(714, 61);
+            this.rowList8.TabIndex = 18;
+            this.rowList8.Text = "rowList3";
+            // 
+            // laTextBox8
+            // 
+            this.laTextBox8.Cell = null;
+            this.laTextBox8.CurrentRecordNum = 0;
+            this.laTextBox8.DataItem = null;
+            this.laTextBox8.IsInput = false;
+            this.laTextBox8.Location = new System.Drawing.Point(273, 37);
+            this.laTextBox8.Name = "laTextBox8";
+            this.laTextBox8.Size = new System.Drawing.Size(100, 19);
+            this.laTextBox8.TabIndex = 16;
+            // 
+            // panel9
+            // 
+            this.panel9.Controls.Add(this.rowList9);
+            this.panel9.Controls.Add(this.laTextBox9);
+            this.panel9.Location = new System.Drawing.Point(10, 78);
+            this.panel9.Name = "panel9";
+            this.panel9.Size = new System.Drawing.Size(714, 281);
+            this.panel9.TabIndex = 68;
+            this.panel9.Visible = false;
+            // 
+            // rowList9
+            // 
+            this.rowList9.AlternatingRowColor = System.Drawing.Color.White;
+            this.rowList9.BackColor = System.Drawing.SystemColors.HotTrack;
+            this.rowList9.ColumnCursorHeight = 0;
+            this.rowList9.CurrentRowNum = 0;
+            this.rowList9.DataRows = null;
+            this.rowList9.DesignRowCount = 1;
+            this.rowList9.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.rowList9.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rowList9.FooterHeight = 0;
+            this.rowList9.FooterWidth = 714;
+            this.rowList9.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Edit;
+            this.rowList9.HeaderHeight = 0;
+            this.rowList9.HeaderWidth = 714;
+            this.rowList9.Location = new System.Drawing.Point(0, 0);
+            this.rowList9.Name = "rowList9";
+            this.rowList9.RowCursorWidth = 0;
+            this.rowList9.ShowColumnCursor = false;
+            this.rowList9.ShowRowCursor = false;
+            this.rowList9.Size = new System.Drawing.Size(714, 281);
+            this.rowList9.TabIndex = 17;
+            this.rowList9.Text = "rowList1";
+            // 
+            // laTextBox9
+            // 
+            this.laTextBox9.Cell = null;
+            this.laTextBox9.CurrentRecordNum = 0;
+            this.laTextBox9.DataItem = null;
+            this.laTextBox9.IsInput = false;
+            this.laTextBox9.Location = new System.Drawing.Point(273, 37);
+            this.laTextBox9.Name = "laTextBox9";
+            this.laTextBox9.Size = new System.Drawing.Size(100, 19);
+            this.laTextBox9.TabIndex = 16;
+            // 
+            // panel10
+            // 
+            this.panel10.Controls.Add(this.laTextBox10);
+            this.panel10.Controls.Add(this.rowList10);
+            this.panel10.Location = new System.Drawing.Point(10, 383);
+            this.panel10.Name = "panel10";
+            this.panel10.Size = new System.Drawing.Size(714, 61);
+            this.panel10.TabIndex = 68;
+            this.panel10.Visible = false;
+            // 
+            // rowList10
+            // 
+            this.rowList10.AlternatingRowColor = System.Drawing.Color.White;
+            this.rowList10.BackColor = System.Drawing.SystemColors.HotTrack;
+            this.rowList10.ColumnCursorHeight = 0;
+            this.rowList10.CurrentRowNum = 0;
+            this.rowList10.DataRows = null;
+            this.rowList10.DesignRowCount = 1;
+            this.rowList10.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.rowList10.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rowList10.FooterHeight = 0;
+            this.rowList10.FooterWidth = 714;
+            this.rowList10.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Edit;
+            this.rowList10.HeaderHeight = 0;
+            this.rowList10.HeaderWidth = 714;
+            this.rowList10.Location = new System.Drawing.Point(0, 0);
+            this.rowList10.Name = "rowList10";
+            this.rowList10.RowCursorWidth = 0;
+            this.rowList10.ShowColumnCursor = false;
+            this.rowList10.ShowRowCursor = false;
+            this.rowList10.Size = new System.Drawing.Size(714, 61);
+            this.rowList10.TabIndex = 18;
+            this.rowList10.Text = "rowList3";
+            // 
+            // panel11
+            // 
+            this.panel11.Controls.Add(this.rowList11);
+            this.panel11.Controls.Add(this.laTextBox11);
+            this.panel11.Location = new System.Drawing.Point(10, 454);
+            this.panel11.Name = "panel11";
+            this.panel11.Size = new System.Drawing.Size(714, 81);
+            this.panel11.TabIndex = 68;
+            this.panel11.Visible = false;
+            // 
+            // rowList11
+            // 
+            this.rowList11.AlternatingRowColor = System.Drawing.Color.White;
+            this.rowList11.BackColor = System.Drawing.SystemColors.HotTrack;
+            this.rowList11.ColumnCursorHeight = 0;
+            this.rowList11.CurrentRowNum = 0;
+            this.rowList11.DataRows = null;
+            this.rowList11.DesignRowCount = 1;
+            this.rowList11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.rowList11.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rowList11.FooterHeight = 0;
+            this.rowList11.FooterWidth = 714;
+            this.rowList11.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Edit;
+            this.rowList11.HeaderHeight = 0;
+            this.rowList11.HeaderWidth = 714;
+            this.rowList11.Location = new System.Drawing.Point(0, 0);
+            this.rowList11.Name = "rowList11";
+            this.rowList11.RowCursorWidth = 0;
+            this.rowList11.ShowColumnCursor = false;
+            this.rowList11.ShowRowCursor = false;
+            this.rowList11.Size = new System.Drawing.Size(714, 81);
+            this.rowList11.TabIndex = 18;
+            this.rowList11.Text = "rowList3";
+            // 
+            // laTextBox11
+            // 
+            this.laTextBox11.Cell = null;
+            this.laTextBox11.CurrentRecordNum = 0;
+            this.laTextBox11.DataItem = null;
+            this.laTextBox11.IsInput = false;
+            this.laTextBox11.Location = new System.Drawing.Point(273, 37);
+            this.laTextBox11.Name = "laTextBox11";
+            this.laTextBox11.Size = new System.Drawing.Size(100, 19);
+            this.laTextBox11.TabIndex = 16;
+            // 
+            // panel12
+            // 
+            this.panel12.Controls.Add( this.rowList12 );
+            this.panel12.Controls.Add(this.laComboBox12);
+            this.panel12.Controls.Add(this.laTextBox12);
+            this.panel12.Location = new System.Drawing.Point(10, 542);
+            this.panel12.Name = "panel12";
+            this.panel12.Size = new System.Drawing.Size(714, 61);
+            this.panel12.TabIndex = 68;
+            this.panel12.Visible = false;
+            // 
+            // rowList12
+            // 
+            this.rowList12.AlternatingRowColor = System.Drawing.Color.White;
+            this.rowList12.BackColor = System.Drawing.SystemColors.HotTrack;
+            this.rowList12.ColumnCursorHeight = 0;
+            this.rowList12.CurrentRowNum = 0;
+            this.rowList12.DataRows = null;
+            this.rowList12.DesignRowCount = 1;
+            this.rowList12.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.rowList12.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rowList12.FooterHeight = 0;
+            this.rowList12.FooterWidth = 714;
+            this.rowList12.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Edit;
+            this.rowList12.HeaderHeight = 0;
+            this.rowList12.HeaderWidth = 714;
+            this.rowList12.Location = new System.Drawing.Point(0, 0);
+            this.rowList12.Name = "rowList12";
+            this.rowList12.RowCursorWidth = 0;
+            this.rowList12.ShowColumnCursor = false;
+            this.rowList12.ShowRowCursor = false;
+            this.rowList12.Size = new System.Drawing.Size(714, 61);
+            this.rowList12.TabIndex = 18;
+            this.rowList12.Text = "rowList3";
+            // 
+            // laComboBox12
+            // 
+            this.laComboBox12.Cell = null;
+            this.laComboBox12.CurrentRecordNum = 0;
+            this.laComboBox12.DataItem = null;
+            this.laComboBox12.FormattingEnabled = true;
+            this.laComboBox12.IsInput = false;
+            this.laComboBox12.IsNoChangeBeforeCalc = false;
+            this.laComboBox12.Location = new System.Drawing.Point( 297, 20 );
+            this.laComboBox12.Name = "laComboBox12";
+            this.laComboBox12.Size = new System.Drawing.Size( 121, 20 );
+            this.laComboBox12.TabIndex = 21;
+            // 
+            // laTextBox12
+            // 
+            this.laTextBox12.Cell = null;
+            this.laTextBox12.CurrentRecordNum = 0;
+            this.laTextBox12.DataItem = null;
+            this.laTextBox12.IsInput = false;
+            this.laTextBox12.Location = new System.Drawing.Point(273, 37);
+            this.laTextBox12.Name = "laTextBox12";
+            this.laTextBox12.Size = new System.Drawing.Size(100, 19);
+            this.laTextBox12.TabIndex = 16;
+            // 
+            // laTextBox10
+            // 
+            this.laTextBox10.Cell = null;
+            this.laTextBox10.CurrentRecordNum = 0;
+            this.laTextBox10.DataItem = null;
+            this.laTextBox10.IsInput = false;
+            this.laTextBox10.Location = new System.Drawing.Point(307, 21);
+            this.laTextBox10.Name = "laTextBox10";
+            this.laTextBox10.Size = new System.Drawing.Size(100, 19);
+            this.laTextBox10.TabIndex = 19;
+            // 
+            // UC_Gensyo_Kurikin
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.Controls.Add(this.panel12);
+            this.Controls.Add(this.panel11);
+            this.Controls.Add(this.panel10);
+            this.Controls.Add(this.panel9);
+            this.Controls.Add(this.panel8);
+            this.Name = "UC_Gensyo_Kurikin";
+            this.Size = new System.Drawing.Size(960, 806);
+            this.panel8.ResumeLayout( false );
+            this.panel8.PerformLayout();
+            this.panel9.ResumeLayout( false );
+            this.panel9.PerformLayout();
+            this.panel10.ResumeLayout( false );
+            this.panel10.PerformLayout();
+            this.panel11.ResumeLayout( false );
+            this.panel11.PerformLayout();
+            this.panel12.ResumeLayout( false );
+            this.panel12.PerformLayout();
+            this.ResumeLayout(false);
+
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+using System.Windows.Forms;
+using MahoujinCommon2.Property;
+using Hand.Fendevio.Lambda.Property;
+
+namespace Hand.Fendevio.Lambda {
+    /// <summary>
+    /// Bit flags; value 4 is not used, and All combines the three defined flags.
+    /// </summary>
+    [Flags]
+    public enum CopyFileOptions {
+        None = 0,
+        FailIfDestinationExists = 1,
+        Restartable = 2,
+        AllowDecryptedDestination = 8,
+        All = FailIfDestinationExists | Restartable | AllowDecryptedDestination,
+    }
+}

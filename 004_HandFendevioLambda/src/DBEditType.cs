@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+using MahoujinCommon2.Property;
+using Hand.Fendevio.Lambda.Property;
+
+namespace Hand.Fendevio.Lambda {
+    /// <summary>
+    /// Row editing operations on a data table.
+    /// </summary>
+    public enum DBEditType {
+        コピー = 0,
+        貼付け = 1,
+        挿入 = 2,
+        削除 = 3,
+        上へ移動 = 4,
+        下へ移動 = 5
+    }
+}

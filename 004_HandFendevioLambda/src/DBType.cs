@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+using MahoujinCommon2.Property;
+using Hand.Fendevio.Lambda.Property;
+
+namespace Hand.Fendevio.Lambda {
+    /// <summary>
+    /// Storage format of a data set.
+    /// </summary>
+    public enum DBType {
+        dbNone = 0,
+        dbBDE = 1,
+        dbMDB = 2,
+        /// <summary>
+        /// XMLの保存形式、登場を意味する。
+        /// </summary>
+        dbXML = 3
+    }
+}

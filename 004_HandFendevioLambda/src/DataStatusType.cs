@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+using MahoujinCommon2.Property;
+using Hand.Fendevio.Lambda.Property;
+
+namespace Hand.Fendevio.Lambda {
+    /// <summary>
+    /// Whether a data set is still being created or is complete.
+    /// </summary>
+    public enum DataStatusType {
+        作成中 = 0,
+        作成済 = 1
+    }
+}

@@ -1,0 +1,14 @@
+using System.Windows.Forms;
+using MahoujinCommon2.Property;
+using Hand.Fendevio.Lambda.Property;
+
+namespace Hand.Fendevio.Lambda {
+    /// <summary>
+    /// Kind of data source being read.
+    /// </summary>
+    public enum DataType {
+        dtLegacy = 0,
+        dtXML = 1,
+        dtCSV = 2
+    }
+}

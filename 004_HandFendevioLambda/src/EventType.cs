@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+using MahoujinCommon2.Property;
+using Hand.Fendevio.Lambda.Property;
+
+namespace Hand.Fendevio.Lambda {
+    /// <summary>
+    /// Whether an event concerns a value or an attribute.
+    /// </summary>
+    public enum EventType {
+        値 = 0,
+        属性 = 1
+    }
+}

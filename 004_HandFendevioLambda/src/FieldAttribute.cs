@@ -1,0 +1,19 @@
+using System.Windows.Forms;
+using MahoujinCommon2.Property;
+using Hand.Fendevio.Lambda.Property;
+
+namespace Hand.Fendevio.Lambda {
+    /// <summary>
+    /// Stored as a byte; the values skip from 6 to 10.
+    /// </summary>
+    public enum FieldAttribute : byte {
+        未指定 = 0,
+        計算 = 1,
+        入力 = 2,
+        上書入力 = 3,
+        上書計算 = 4,
+        淡色化 = 5,
+        非表示 = 6,
+        エラー = 10
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+using MahoujinCommon2.Property;
+using Hand.Fendevio.Lambda.Property;
+
+namespace Hand.Fendevio.Lambda {
+    /// <summary>
+    /// Icon shown with a message.
+    /// </summary>
+    public enum MessageIconType {
+        エラー = 0,
+        警告 = 1,
+        情報 = 2,
+        疑問符 = 3
+    }
+}

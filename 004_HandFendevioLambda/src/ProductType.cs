@@ -1,0 +1,20 @@
+using System.Windows.Forms;
+using MahoujinCommon2.Property;
+using Hand.Fendevio.Lambda.Property;
+using Hand.Fendevio.Lambda.ProductProperty;
+
+namespace Hand.Fendevio.Lambda {
+    /// <summary>
+    /// Product kinds; ptUchiwake is the breakdown product read by UchiwakeStorage.
+    /// </summary>
+    public enum ProductType {
+        ptNone = 0,
+        ptHojin = 1,
+        ptUchiwake = 2,
+        ptShotoku = 3,
+        ptSozoku = 4,
+        ptHotei = 5,
+        ptShohi = 6,
+        ptGenka = 7
+    }
+}
