@@ -1,0 +1,67 @@
+/*
+ * Stand-in for shell32.dll's ShellExecute, for running the program under Mono on Linux.
+ * Built with gcc into bin/libshell32.so, where Mono finds it for DllImport("shell32.dll").
+ * It starts the named file when it exists (a .exe under mono, another executable as it is, any other
+ * file with xdg-open) and returns a value above 32; when the file does not exist it returns the
+ * Windows error code ERROR_FILE_NOT_FOUND (2), as ShellExecute does.
+ */
+#include <spawn.h>
+#include <stdint.h>
+#include <stdio.h>
+#include <stdlib.h>
+#include <string.h>
+#include <strings.h>
+#include <sys/stat.h>
+#include <unistd.h>
+
+#define ERROR_FILE_NOT_FOUND 2
+#define SE_ERR_OOM 8
+#define SHELL_EXECUTE_OK 42
+
+extern char **environ;
+
+/* Appends s to the command line in single quotes, so that the shell takes it as one word. */
+static void append_quoted(char *cmd, size_t size, const char *s)
+{
+    strncat(cmd, "'", size - strlen(cmd) - 1);
+    for (; *s; s++) {
+        if (*s == '\'') strncat(cmd, "'\\''", size - strlen(cmd) - 1);
+        else { size_t n = strlen(cmd); if (n + 1 < size) { cmd[n] = *s; cmd[n + 1] = '\0'; } }
+    }
+    strncat(cmd, "'", size - strlen(cmd) - 1);
+}
+
+intptr_t ShellExecute(void *hWnd, const char *lpVerb, const char *lpFile, const char *lpParameters,
+                      const char *lpDirectory, int nShowCmd)
+{
+    (void)hWnd; (void)lpVerb; (void)nShowCmd;
+    if (lpFile == NULL || *lpFile == '\0') return ERROR_FILE_NOT_FOUND;
+
+    char path[4096];
+    if (lpDirectory && *lpDirectory && lpFile[0] != '/' && lpFile[0] != '\\')
+        snprintf(path, sizeof path, "%s/%s", lpDirectory, lpFile);
+    else
+        snprintf(path, sizeof path, "%s", lpFile);
+    for (char *p = path; *p; p++) if (*p == '\\') *p = '/';
+
+    struct stat st;
+    if (stat(path, &st) != 0 || S_ISDIR(st.st_mode)) return ERROR_FILE_NOT_FOUND;
+
+    size_t len = strlen(path);
+    const char *runner = NULL;
+    if (len > 4 && strcasecmp(path + len - 4, ".exe") == 0) runner = "mono";
+    else if (!(st.st_mode & S_IXUSR)) runner = "xdg-open";
+
+    char cmd[16384] = "exec ";
+    if (runner) { strncat(cmd, runner, sizeof cmd - strlen(cmd) - 1); strncat(cmd, " ", sizeof cmd - strlen(cmd) - 1); }
+    append_quoted(cmd, sizeof cmd, path);
+    if (lpParameters && *lpParameters) {
+        strncat(cmd, " ", sizeof cmd - strlen(cmd) - 1);
+        strncat(cmd, lpParameters, sizeof cmd - strlen(cmd) - 1);
+    }
+
+    char *argv[] = { "/bin/sh", "-c", cmd, NULL };
+    pid_t pid;
+    if (posix_spawn(&pid, "/bin/sh", NULL, NULL, argv, environ) != 0) return SE_ERR_OOM;
+    return SHELL_EXECUTE_OK;
+}
