@@ -1,0 +1,1044 @@
+// Replacement of the commercial Infragistics control library (namespace Infragistics.Win.UltraWinToolbars),
+// written from this project's calls only. The toolbars and menus are WinForms ToolStrips/MenuStrips:
+// every tool is kept under its key in the manager's Tools; toolbars and popup menus hold instances
+// of those tools that share their SharedProps (caption, enabled, visible …) and state.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace Infragistics.Win.UltraWinToolbars
+{
+    public enum ToolDisplayStyle { Default, ImageAndText, ImageOnlyOnToolbars, TextOnlyAlways, TextOnlyInMenus, DefaultForToolType }
+
+    public enum ToolTipDisplayStyle { Default, Standard, BalloonTip, None }
+
+    public enum DockedPosition { Top, Bottom, Left, Right, Floating }
+
+    public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
+    public delegate void ToolEventHandler(object sender, ToolEventArgs e);
+    public delegate void CancelableToolEventHandler(object sender, CancelableToolEventArgs e);
+    public delegate void BeforeToolDropdownEventHandler(object sender, BeforeToolDropdownEventArgs e);
+
+    public class ToolEventArgs : EventArgs
+    {
+        public ToolEventArgs(ToolBase tool) { Tool = tool; }
+        public ToolBase Tool { get; }
+    }
+
+    public class CancelableToolEventArgs : CancelEventArgs
+    {
+        public CancelableToolEventArgs(ToolBase tool) { Tool = tool; }
+        public ToolBase Tool { get; }
+    }
+
+    public class ToolClickEventArgs : ToolEventArgs
+    {
+        /// <summary>listToolItem: the item of a list tool that was clicked (none here).</summary>
+        public ToolClickEventArgs(ToolBase tool, object listToolItem) : base(tool) { ListToolItem = listToolItem; }
+        public object ListToolItem { get; }
+    }
+
+    public class BeforeToolDropdownEventArgs : CancelableToolEventArgs
+    {
+        public BeforeToolDropdownEventArgs(ToolBase tool) : base(tool) { }
+    }
+
+    /// <summary>Properties of a tool (shared by all its instances) or of one instance.</summary>
+    public abstract class ToolPropsBase
+    {
+        public abstract string Caption { get; set; }
+    }
+
+    /// <summary>The appearance used for small or large images.</summary>
+    public class ToolAppearances
+    {
+        private readonly SharedProps owner;
+        private Appearance appearance = new Appearance();
+
+        internal ToolAppearances(SharedProps owner) { this.owner = owner; }
+
+        public Appearance Appearance
+        {
+            get { return appearance; }
+            set { appearance = value ?? new Appearance(); owner.Apply(); }
+        }
+    }
+
+    /// <summary>Settings every instance of a tool shares.</summary>
+    public class SharedProps : ToolPropsBase
+    {
+        private string caption = "";
+        private bool enabled = true;
+        private bool visible = true;
+        private string toolTipText = "";
+        private Shortcut shortcut = Shortcut.None;
+        internal readonly List<ToolBase> Instances = new List<ToolBase>();
+        internal bool Checked;
+
+        internal SharedProps()
+        {
+            AppearancesSmall = new ToolAppearances(this);
+            AppearancesLarge = new ToolAppearances(this);
+        }
+
+        public override string Caption { get { return caption; } set { caption = value ?? ""; Apply(); } }
+        public bool Enabled { get { return enabled; } set { enabled = value; Apply(); } }
+        public bool Visible { get { return visible; } set { visible = value; Apply(); } }
+        public string ToolTipText { get { return toolTipText; } set { toolTipText = value ?? ""; Apply(); } }
+        public Shortcut Shortcut { get { return shortcut; } set { shortcut = value; Apply(); } }
+        public ToolDisplayStyle DisplayStyle { get; set; }
+        public string Category { get; set; }
+        public ToolAppearances AppearancesSmall { get; }
+        public ToolAppearances AppearancesLarge { get; }
+
+        /// <summary>Shows the settings on every instance on screen.</summary>
+        internal void Apply()
+        {
+            foreach (ToolBase t in Instances.ToArray()) t.ApplyToItem();
+        }
+    }
+
+    /// <summary>Settings of one instance of a tool (in a toolbar or menu).</summary>
+    public class InstanceProps : ToolPropsBase
+    {
+        private readonly ToolBase tool;
+        private string caption;
+        private bool isFirstInGroup;
+
+        internal InstanceProps(ToolBase tool) { this.tool = tool; }
+
+        /// <summary>The instance's own caption; null uses the shared caption.</summary>
+        public override string Caption { get { return caption ?? tool.SharedProps.Caption; } set { caption = value; tool.ApplyToItem(); } }
+
+        public bool IsFirstInGroup
+        {
+            get { return isFirstInGroup; }
+            set { isFirstInGroup = value; tool.OwnerChanged(); }
+        }
+    }
+
+    /// <summary>A command of the toolbars manager, found by Key.</summary>
+    public abstract class ToolBase
+    {
+        private SharedProps sharedProps = new SharedProps();
+        private InstanceProps instanceProps;
+        internal ToolsCollection Owner;
+        internal ToolStripItem Item;
+        internal ToolBase Root;
+        private Control control;
+
+        protected ToolBase(string key)
+        {
+            Key = key;
+            instanceProps = new InstanceProps(this);
+        }
+
+        public string Key { get; }
+
+        public SharedProps SharedProps { get { return sharedProps; } }
+
+        public InstanceProps InstanceProps { get { return instanceProps; } }
+
+        /// <summary>Position in the collection holding this tool, or -1.</summary>
+        public int Index { get { return Owner == null ? -1 : Owner.IndexOf(this); } }
+
+        /// <summary>Screen rectangle of this tool on its toolbar or menu; empty when not shown.</summary>
+        public Rectangle Bounds
+        {
+            get
+            {
+                ToolStripItem item = Item;
+                if (item == null && Root == null)
+                {
+                    foreach (ToolBase t in sharedProps.Instances)
+                        if (t.Item != null && t.Item.Owner != null && t.Item.Owner.Visible) { item = t.Item; break; }
+                }
+                if (item == null || item.Owner == null) return Rectangle.Empty;
+                return item.Owner.RectangleToScreen(item.Bounds);
+            }
+        }
+
+        /// <summary>The control a container tool shows (shared by all instances).</summary>
+        public Control Control
+        {
+            get { return Root != null ? Root.Control : control; }
+            set
+            {
+                if (Root != null) { Root.Control = value; return; }
+                control = value;
+                foreach (ToolBase t in sharedProps.Instances) t.OwnerChanged();
+            }
+        }
+
+        internal UltraToolbarsManager Manager
+        {
+            get
+            {
+                ToolsCollection c = Root != null ? Root.Owner : Owner;
+                return c == null ? null : c.Manager;
+            }
+        }
+
+        /// <summary>An instance of this tool sharing its settings.</summary>
+        internal ToolBase CreateInstance()
+        {
+            ToolBase root = Root ?? this;
+            ToolBase t = root.CreateEmpty();
+            t.Root = root;
+            t.sharedProps = root.sharedProps;
+            root.sharedProps.Instances.Add(t);
+            return t;
+        }
+
+        protected abstract ToolBase CreateEmpty();
+
+        /// <summary>Makes the WinForms item showing this instance.</summary>
+        internal abstract ToolStripItem CreateItem(bool onToolbar);
+
+        internal void ApplyToItem()
+        {
+            if (Item == null) return;
+            Item.Text = instanceProps.Caption;
+            Item.Enabled = sharedProps.Enabled;
+            Item.Visible = sharedProps.Visible;
+            Item.ToolTipText = sharedProps.ToolTipText;
+            Image image = sharedProps.AppearancesSmall.Appearance.Image as Image ?? sharedProps.AppearancesLarge.Appearance.Image as Image;
+            if (image != null) Item.Image = image;
+            if (Item is ToolStripMenuItem mi)
+            {
+                mi.ShortcutKeys = sharedProps.Shortcut == Shortcut.None ? Keys.None : (Keys)sharedProps.Shortcut;
+                mi.Checked = sharedProps.Checked;
+            }
+            else if (Item is ToolStripButton b) b.Checked = sharedProps.Checked;
+        }
+
+        /// <summary>The menu or toolbar holding this instance must be built again.</summary>
+        internal void OwnerChanged()
+        {
+            if (Owner != null) Owner.Changed();
+        }
+
+        internal void OnItemClick()
+        {
+            UltraToolbarsManager m = Manager;
+            if (m == null || !sharedProps.Enabled) return;
+            BeforeClick();
+            m.OnToolClick(new ToolClickEventArgs(this, null));
+        }
+
+        internal virtual void BeforeClick() { }
+
+        public override string ToString() { return Key; }
+    }
+
+    public class ButtonTool : ToolBase
+    {
+        public ButtonTool(string key) : base(key) { }
+
+        protected override ToolBase CreateEmpty() { return new ButtonTool(Key); }
+
+        internal override ToolStripItem CreateItem(bool onToolbar)
+        {
+            ToolStripItem item = onToolbar ? (ToolStripItem)new ToolStripButton() : new ToolStripMenuItem();
+            item.Click += delegate { OnItemClick(); };
+            return item;
+        }
+    }
+
+    /// <summary>A button that stays pressed: Checked toggles on every click.</summary>
+    public class StateButtonTool : ToolBase
+    {
+        public StateButtonTool(string key) : base(key) { }
+
+        public bool Checked
+        {
+            get { return SharedProps.Checked; }
+            set { SharedProps.Checked = value; SharedProps.Apply(); }
+        }
+
+        protected override ToolBase CreateEmpty() { return new StateButtonTool(Key); }
+
+        internal override void BeforeClick() { Checked = !Checked; }
+
+        internal override ToolStripItem CreateItem(bool onToolbar)
+        {
+            ToolStripItem item = onToolbar ? (ToolStripItem)new ToolStripButton() : new ToolStripMenuItem();
+            item.Click += delegate { OnItemClick(); };
+            return item;
+        }
+    }
+
+    /// <summary>A caption only (data shown on a toolbar).</summary>
+    public class LabelTool : ToolBase
+    {
+        public LabelTool(string key) : base(key) { }
+
+        protected override ToolBase CreateEmpty() { return new LabelTool(Key); }
+
+        internal override ToolStripItem CreateItem(bool onToolbar) { return new ToolStripLabel(); }
+    }
+
+    /// <summary>A tool that shows a control (Control).</summary>
+    public class ControlContainerTool : ToolBase
+    {
+        public ControlContainerTool(string key) : base(key) { }
+
+        protected override ToolBase CreateEmpty() { return new ControlContainerTool(Key); }
+
+        internal override ToolStripItem CreateItem(bool onToolbar)
+        {
+            if (Control == null) return new ToolStripLabel();
+            return new ToolStripControlHost(Control);
+        }
+    }
+
+    /// <summary>A menu entry that drops down a control (Control) instead of entries.</summary>
+    public class PopupControlContainerTool : ToolBase
+    {
+        public PopupControlContainerTool(string key) : base(key) { }
+
+        protected override ToolBase CreateEmpty() { return new PopupControlContainerTool(Key); }
+
+        internal override ToolStripItem CreateItem(bool onToolbar)
+        {
+            ToolStripDropDownItem item = PopupMenuTool.CreateDropDownItem(this, onToolbar);
+            // コントロールがまだないときも開けるよう空の項目を置く
+            item.DropDownItems.Add(Control != null ? (ToolStripItem)new ToolStripControlHost(Control) : new ToolStripLabel());
+            return item;
+        }
+    }
+
+    public class PopupMenuSettings
+    {
+        public DefaultableBoolean UseLargeImages { get; set; }
+    }
+
+    /// <summary>A menu: its Tools are shown when it drops down.</summary>
+    public class PopupMenuTool : ToolBase
+    {
+        private ToolsCollection tools;
+        private PopupMenuSettings settings = new PopupMenuSettings();
+
+        public PopupMenuTool(string key) : base(key) { }
+
+        /// <summary>The menu's entries (the same for every instance of the menu).</summary>
+        public ToolsCollection Tools
+        {
+            get
+            {
+                if (Root != null) return ((PopupMenuTool)Root).Tools;
+                if (tools == null) tools = new ToolsCollection(null, this);
+                return tools;
+            }
+        }
+
+        public PopupMenuSettings Settings { get { return Root != null ? ((PopupMenuTool)Root).Settings : settings; } }
+
+        /// <summary>Closes the menu if it is open.</summary>
+        public void ClosePopup()
+        {
+            ToolBase root = Root ?? this;
+            foreach (ToolBase t in root.SharedProps.Instances)
+            {
+                if (t.Item is ToolStripDropDownItem dd && dd.DropDown.Visible)
+                {
+                    // 開いている親メニューも閉じる
+                    ToolStripDropDownItem parent = dd;
+                    while (parent.OwnerItem is ToolStripDropDownItem p) parent = p;
+                    dd.DropDown.Close(ToolStripDropDownCloseReason.CloseCalled);
+                    if (parent != dd) parent.DropDown.Close(ToolStripDropDownCloseReason.CloseCalled);
+                }
+            }
+        }
+
+        protected override ToolBase CreateEmpty() { return new PopupMenuTool(Key); }
+
+        internal override ToolStripItem CreateItem(bool onToolbar)
+        {
+            ToolStripDropDownItem item = CreateDropDownItem(this, onToolbar);
+            FillDropDown(item);
+            return item;
+        }
+
+        /// <summary>A drop-down item that raises BeforeToolDropdown for <paramref name="tool"/> as it opens.</summary>
+        internal static ToolStripDropDownItem CreateDropDownItem(ToolBase tool, bool onToolbar)
+        {
+            ToolStripDropDownItem item = onToolbar ? (ToolStripDropDownItem)new ToolStripDropDownButton() : new ToolStripMenuItem();
+            item.DropDownOpening += delegate
+            {
+                UltraToolbarsManager m = tool.Manager;
+                if (m == null) return;
+                BeforeToolDropdownEventArgs e = new BeforeToolDropdownEventArgs(tool);
+                m.OnBeforeToolDropdown(e);
+                if (e.Cancel) { item.DropDown.Close(); return; }
+                // 大きさを変えられたコントロールに合わせる
+                foreach (ToolStripItem child in item.DropDownItems)
+                    if (child is ToolStripControlHost host && host.Control != null) host.Size = host.Control.Size;
+            };
+            return item;
+        }
+
+        /// <summary>Builds the entries of one instance's drop-down.</summary>
+        internal void FillDropDown(ToolStripDropDownItem item)
+        {
+            item.DropDownItems.Clear();
+            ToolsCollection.FillItems(item.DropDownItems, Tools, false);
+        }
+
+        /// <summary>The entries changed: rebuild every instance on screen (after EndUpdate).</summary>
+        internal void Rebuild()
+        {
+            UltraToolbarsManager m = Manager;
+            if (m != null && m.IsUpdating) { m.Pending.Add(this); return; }
+            foreach (ToolBase t in SharedProps.Instances.ToArray())
+                if (t.Item is ToolStripDropDownItem dd) ((PopupMenuTool)t).FillDropDown(dd);
+        }
+    }
+
+    /// <summary>
+    /// Tools by key. The manager's collection holds the tools themselves; a toolbar's or menu's
+    /// collection holds instances of them.
+    /// </summary>
+    public class ToolsCollection : IEnumerable
+    {
+        private readonly List<ToolBase> list = new List<ToolBase>();
+        internal readonly UltraToolbarsManager Manager;
+        private readonly object owner;
+
+        internal ToolsCollection(UltraToolbarsManager manager, object owner)
+        {
+            Manager = manager;
+            this.owner = owner;
+        }
+
+        private bool IsRoot { get { return owner == null; } }
+
+        private UltraToolbarsManager OwnerManager
+        {
+            get
+            {
+                if (Manager != null) return Manager;
+                if (owner is UltraToolbar tb) return tb.Manager;
+                if (owner is PopupMenuTool p) return p.Manager;
+                return null;
+            }
+        }
+
+        public int Count { get { return list.Count; } }
+
+        public ToolBase this[int index] { get { return list[index]; } }
+
+        public ToolBase this[string key]
+        {
+            get
+            {
+                ToolBase t = Find(key);
+                if (t == null) throw new KeyNotFoundException(key);
+                return t;
+            }
+        }
+
+        public bool Exists(string key) { return Find(key) != null; }
+
+        public int IndexOf(ToolBase tool) { return list.IndexOf(tool); }
+
+        public int IndexOf(string key)
+        {
+            for (int i = 0; i < list.Count; i++) if (list[i].Key == key) return i;
+            return -1;
+        }
+
+        private ToolBase Find(string key)
+        {
+            int i = IndexOf(key);
+            return i < 0 ? null : list[i];
+        }
+
+        public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
+
+        /// <summary>Adds a tool (manager) or an instance of the tool (toolbar, menu).</summary>
+        public void Add(ToolBase tool) { AddRange(new ToolBase[] { tool }); }
+
+        public void AddRange(ToolBase[] tools)
+        {
+            foreach (ToolBase tool in tools)
+            {
+                if (IsRoot)
+                {
+                    if (Exists(tool.Key)) throw new ArgumentException("Key already exists: " + tool.Key);
+                    tool.Owner = this;
+                    list.Add(tool);
+                }
+                else
+                {
+                    InsertInstance(list.Count, tool);
+                }
+            }
+            Changed();
+        }
+
+        /// <summary>Adds an instance of the manager's tool <paramref name="key"/>.</summary>
+        public ToolBase AddTool(string key) { return InsertTool(list.Count, key); }
+
+        public void AddToolRange(string[] keys)
+        {
+            foreach (string key in keys) InsertInstance(list.Count, RootTool(key));
+            Changed();
+        }
+
+        /// <summary>Inserts an instance of the manager's tool <paramref name="key"/> at <paramref name="index"/>.</summary>
+        public ToolBase InsertTool(int index, string key)
+        {
+            ToolBase t = InsertInstance(index, RootTool(key));
+            Changed();
+            return t;
+        }
+
+        private ToolBase RootTool(string key)
+        {
+            UltraToolbarsManager m = OwnerManager;
+            if (m == null) throw new InvalidOperationException("The tool collection has no toolbars manager.");
+            return m.Tools[key];
+        }
+
+        private ToolBase InsertInstance(int index, ToolBase tool)
+        {
+            UltraToolbarsManager m = OwnerManager;
+            // 登録されていないツールはマネージャにも登録する
+            if (m != null && tool.Root == null && tool.Owner == null && !m.Tools.Exists(tool.Key)) m.Tools.Add(tool);
+            ToolBase inst = tool.CreateInstance();
+            inst.Owner = this;
+            list.Insert(index, inst);
+            return inst;
+        }
+
+        /// <summary>
+        /// Removes the tool. From the manager this removes the tool with its key and every instance
+        /// of it; from a toolbar or menu only the instance.
+        /// </summary>
+        public void Remove(ToolBase tool)
+        {
+            if (tool == null) return;
+            ToolBase found = list.Contains(tool) ? tool : Find(tool.Key);
+            if (found == null) return;
+            if (IsRoot)
+            {
+                list.Remove(found);
+                found.Owner = null;
+                foreach (ToolBase inst in found.SharedProps.Instances.ToArray())
+                    if (inst.Owner != null) inst.Owner.RemoveInstance(inst);
+                Changed();
+            }
+            else
+            {
+                RemoveInstance(found);
+            }
+        }
+
+        private void RemoveInstance(ToolBase inst)
+        {
+            list.Remove(inst);
+            inst.Owner = null;
+            inst.SharedProps.Instances.Remove(inst);
+            inst.Item = null;
+            Changed();
+        }
+
+        public void Clear()
+        {
+            foreach (ToolBase t in list.ToArray()) Remove(t);
+        }
+
+        /// <summary>The contents changed: rebuild what shows them.</summary>
+        internal void Changed()
+        {
+            if (owner is PopupMenuTool p) p.Rebuild();
+            else if (owner is UltraToolbar tb) tb.Rebuild();
+        }
+
+        /// <summary>Creates the items of <paramref name="tools"/> into <paramref name="items"/>.</summary>
+        internal static void FillItems(ToolStripItemCollection items, ToolsCollection tools, bool onToolbar)
+        {
+            foreach (ToolBase t in tools.list)
+            {
+                if (t.InstanceProps.IsFirstInGroup && items.Count > 0) items.Add(new ToolStripSeparator());
+                ToolStripItem item = t.CreateItem(onToolbar);
+                t.Item = item;
+                item.Name = t.Key;
+                ToolBase tool = t;
+                item.MouseEnter += delegate { if (tool.Manager != null) tool.Manager.OnToolActivate(tool); };
+                item.MouseLeave += delegate { if (tool.Manager != null) tool.Manager.OnToolDeactivate(tool); };
+                t.ApplyToItem();
+                items.Add(item);
+            }
+        }
+    }
+
+    public class UltraToolbarSettings
+    {
+        public DefaultableBoolean UseLargeImages { get; set; }
+        public DefaultableBoolean AllowHiding { get; set; }
+        public DefaultableBoolean AllowCustomize { get; set; }
+        public DefaultableBoolean AllowFloating { get; set; }
+    }
+
+    /// <summary>A toolbar (or the main menu bar) of the manager.</summary>
+    public class UltraToolbar
+    {
+        private bool visible = true;
+        private int dockedRow;
+        private int dockedColumn;
+        private string text = "";
+        internal UltraToolbarsManager Manager;
+        internal ToolStrip Strip;
+
+        public UltraToolbar(string key)
+        {
+            Key = key;
+            Tools = new ToolsCollection(null, this);
+            Settings = new UltraToolbarSettings();
+        }
+
+        public string Key { get; }
+
+        public ToolsCollection Tools { get; }
+
+        public UltraToolbarSettings Settings { get; }
+
+        public bool IsMainMenuBar { get; set; }
+
+        public DockedPosition DockedPosition { get; set; }
+
+        public string Text { get { return text; } set { text = value ?? ""; if (Strip != null) Strip.Text = text; } }
+
+        public bool Visible
+        {
+            get { return visible; }
+            set { visible = value; if (Manager != null) Manager.LayoutToolbars(); }
+        }
+
+        public int DockedRow
+        {
+            get { return dockedRow; }
+            set { dockedRow = value; if (Manager != null) Manager.LayoutToolbars(); }
+        }
+
+        public int DockedColumn
+        {
+            get { return dockedColumn; }
+            set { dockedColumn = value; if (Manager != null) Manager.LayoutToolbars(); }
+        }
+
+        internal void Rebuild()
+        {
+            if (Manager != null) Manager.RebuildToolbar(this);
+        }
+    }
+
+    public class UltraToolbarsCollection : IEnumerable
+    {
+        private readonly List<UltraToolbar> list = new List<UltraToolbar>();
+        private readonly UltraToolbarsManager manager;
+
+        internal UltraToolbarsCollection(UltraToolbarsManager manager) { this.manager = manager; }
+
+        public int Count { get { return list.Count; } }
+
+        public UltraToolbar this[int index] { get { return list[index]; } }
+
+        public UltraToolbar this[string key]
+        {
+            get
+            {
+                foreach (UltraToolbar tb in list) if (tb.Key == key) return tb;
+                throw new KeyNotFoundException(key);
+            }
+        }
+
+        public bool Exists(string key)
+        {
+            foreach (UltraToolbar tb in list) if (tb.Key == key) return true;
+            return false;
+        }
+
+        public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
+
+        public void Add(UltraToolbar toolbar) { AddRange(new UltraToolbar[] { toolbar }); }
+
+        public void AddRange(UltraToolbar[] toolbars)
+        {
+            foreach (UltraToolbar tb in toolbars)
+            {
+                tb.Manager = manager;
+                list.Add(tb);
+                manager.RebuildToolbar(tb);
+            }
+        }
+
+        public void Remove(UltraToolbar toolbar)
+        {
+            if (!list.Remove(toolbar)) return;
+            manager.RemoveStrip(toolbar);
+            toolbar.Manager = null;
+        }
+    }
+
+    public class MenuSettings
+    {
+        public bool ForceSerialization { get; set; }
+        public DefaultableBoolean UseLargeImages { get; set; }
+    }
+
+    public class ToolbarSettings
+    {
+        public DefaultableBoolean AllowDockBottom { get; set; }
+        public DefaultableBoolean AllowDockLeft { get; set; }
+        public DefaultableBoolean AllowDockRight { get; set; }
+        public DefaultableBoolean AllowDockTop { get; set; }
+        public DefaultableBoolean AllowFloating { get; set; }
+        public DefaultableBoolean AllowHiding { get; set; }
+        public DefaultableBoolean AllowCustomize { get; set; }
+        public DefaultableBoolean ShowToolTips { get; set; }
+        public ToolDisplayStyle ToolDisplayStyle { get; set; }
+        public bool ForceSerialization { get; set; }
+    }
+
+    /// <summary>
+    /// One of the four areas of the form the toolbars dock in; the manager puts the strips of the
+    /// toolbars of its DockedPosition in it, one row per toolbar.
+    /// </summary>
+    public class UltraToolbarsDockArea : Panel
+    {
+        private UltraToolbarsManager toolbarsManager;
+
+        public UltraToolbarsManager ToolbarsManager
+        {
+            get { return toolbarsManager; }
+            set
+            {
+                toolbarsManager = value;
+                if (value != null) value.AddDockArea(this);
+            }
+        }
+
+        public DockedPosition DockedPosition { get; set; }
+
+        /// <summary>Fits the area to the toolbars it shows.</summary>
+        internal void FitToStrips()
+        {
+            int total = 0;
+            foreach (Control c in Controls)
+            {
+                if (!c.Visible) continue;
+                total += (DockedPosition == DockedPosition.Left || DockedPosition == DockedPosition.Right) ? c.Width : c.Height;
+            }
+            if (DockedPosition == DockedPosition.Left || DockedPosition == DockedPosition.Right) Width = total;
+            else Height = total;
+        }
+    }
+
+    /// <summary>Toolbars, menus and their tools on a form (DockWithinContainer).</summary>
+    public class UltraToolbarsManager : Component, ISupportInitialize
+    {
+        private readonly List<UltraToolbarsDockArea> dockAreas = new List<UltraToolbarsDockArea>();
+        private readonly Dictionary<UltraToolbar, ToolStrip> strips = new Dictionary<UltraToolbar, ToolStrip>();
+        private Control dockWithinContainer;
+        private int updateCount;
+        private bool layoutPending;
+        private bool visible = true;
+        private bool showToolTips = true;
+        private string defaultSettings;
+
+        public UltraToolbarsManager()
+        {
+            Tools = new ToolsCollection(this, null);
+            Toolbars = new UltraToolbarsCollection(this);
+            MenuSettings = new MenuSettings();
+            ToolbarSettings = new ToolbarSettings();
+        }
+
+        public UltraToolbarsManager(IContainer container) : this()
+        {
+            if (container != null) container.Add(this);
+        }
+
+        public event ToolClickEventHandler ToolClick;
+        public event BeforeToolDropdownEventHandler BeforeToolDropdown;
+        public event ToolEventHandler AfterToolActivate;
+        public event ToolEventHandler AfterToolDeactivate;
+        public event CancelableToolEventHandler BeforeToolActivate;
+        public event ToolEventHandler ToolValueChanged;
+
+        public ToolsCollection Tools { get; }
+
+        public UltraToolbarsCollection Toolbars { get; }
+
+        public MenuSettings MenuSettings { get; }
+
+        public ToolbarSettings ToolbarSettings { get; }
+
+        public ImageList ImageListSmall { get; set; }
+        public ImageList ImageListLarge { get; set; }
+        public int ShowFullMenusDelay { get; set; }
+        public string SettingsKey { get; set; }
+        public ToolTipDisplayStyle ToolTipDisplayStyle { get; set; }
+        public bool ShowQuickCustomizeButton { get; set; }
+
+        /// <summary>The form or container the toolbars are docked in.</summary>
+        public Control DockWithinContainer
+        {
+            get { return dockWithinContainer; }
+            set { dockWithinContainer = value; LayoutToolbars(); }
+        }
+
+        public Type DockWithinContainerBaseType { get; set; }
+
+        public bool ShowToolTips
+        {
+            get { return showToolTips; }
+            set
+            {
+                showToolTips = value;
+                foreach (ToolStrip s in strips.Values) s.ShowItemToolTips = value;
+            }
+        }
+
+        public bool Visible
+        {
+            get { return visible; }
+            set { visible = value; LayoutToolbars(); }
+        }
+
+        public bool IsUpdating { get { return updateCount > 0; } }
+
+        /// <summary>Defers rebuilding the toolbars until EndUpdate.</summary>
+        public void BeginUpdate() { updateCount++; }
+
+        public void EndUpdate()
+        {
+            if (updateCount > 0) updateCount--;
+            if (updateCount > 0) return;
+            List<object> pending = new List<object>(Pending);
+            Pending.Clear();
+            foreach (object o in pending)
+            {
+                if (o is UltraToolbar tb) { if (tb.Manager == this) RebuildToolbar(tb); }
+                else if (o is PopupMenuTool p) p.Rebuild();
+            }
+            if (layoutPending) LayoutToolbars();
+        }
+
+        /// <summary>Toolbars and menus to build again at EndUpdate.</summary>
+        internal readonly HashSet<object> Pending = new HashSet<object>();
+
+        void ISupportInitialize.BeginInit() { BeginUpdate(); }
+
+        void ISupportInitialize.EndInit()
+        {
+            EndUpdate();
+            if (defaultSettings == null) defaultSettings = SettingsToString();
+        }
+
+        internal void OnToolClick(ToolClickEventArgs e) { ToolClick?.Invoke(this, e); }
+
+        internal void OnBeforeToolDropdown(BeforeToolDropdownEventArgs e) { BeforeToolDropdown?.Invoke(this, e); }
+
+        internal void OnToolActivate(ToolBase tool)
+        {
+            CancelableToolEventArgs c = new CancelableToolEventArgs(tool);
+            BeforeToolActivate?.Invoke(this, c);
+            AfterToolActivate?.Invoke(this, new ToolEventArgs(tool));
+        }
+
+        internal void OnToolDeactivate(ToolBase tool) { AfterToolDeactivate?.Invoke(this, new ToolEventArgs(tool)); }
+
+        internal void AddDockArea(UltraToolbarsDockArea area)
+        {
+            if (!dockAreas.Contains(area)) dockAreas.Add(area);
+            LayoutToolbars();
+        }
+
+        /// <summary>Builds the strip of a toolbar again from its tools.</summary>
+        internal void RebuildToolbar(UltraToolbar toolbar)
+        {
+            if (updateCount > 0) { Pending.Add(toolbar); return; }
+            ToolStrip strip;
+            if (!strips.TryGetValue(toolbar, out strip))
+            {
+                strip = toolbar.IsMainMenuBar ? new MenuStrip() : new ToolStrip();
+                strip.Dock = DockStyle.Top;
+                strip.GripStyle = ToolStripGripStyle.Hidden;
+                strip.ShowItemToolTips = showToolTips;
+                strip.Text = toolbar.Text;
+                strip.Name = toolbar.Key;
+                strips[toolbar] = strip;
+                toolbar.Strip = strip;
+            }
+            foreach (ToolBase t in toolbar.Tools) t.Item = null;
+            strip.Items.Clear();
+            ToolsCollection.FillItems(strip.Items, toolbar.Tools, !toolbar.IsMainMenuBar);
+            LayoutToolbars();
+        }
+
+        internal void RemoveStrip(UltraToolbar toolbar)
+        {
+            ToolStrip strip;
+            if (!strips.TryGetValue(toolbar, out strip)) return;
+            strips.Remove(toolbar);
+            toolbar.Strip = null;
+            if (strip.Parent != null) strip.Parent.Controls.Remove(strip);
+            strip.Dispose();
+            LayoutToolbars();
+        }
+
+        /// <summary>Puts the strips into the dock areas (or the container) in row/column order.</summary>
+        internal void LayoutToolbars()
+        {
+            if (updateCount > 0) { layoutPending = true; return; }
+            layoutPending = false;
+            List<UltraToolbar> ordered = new List<UltraToolbar>();
+            foreach (UltraToolbar tb in Toolbars) ordered.Add(tb);
+            // メインメニューを先頭に、行・列の順
+            ordered.Sort((a, b) =>
+            {
+                if (a.IsMainMenuBar != b.IsMainMenuBar) return a.IsMainMenuBar ? -1 : 1;
+                int r = a.DockedRow.CompareTo(b.DockedRow);
+                return r != 0 ? r : a.DockedColumn.CompareTo(b.DockedColumn);
+            });
+            // Dock=Top の子は後に追加したものほど上に来るので、逆順に追加する
+            for (int i = ordered.Count - 1; i >= 0; i--)
+            {
+                UltraToolbar tb = ordered[i];
+                ToolStrip strip;
+                if (!strips.TryGetValue(tb, out strip)) continue;
+                Control host = HostFor(tb.DockedPosition);
+                if (host == null) continue;
+                bool left = tb.DockedPosition == DockedPosition.Left || tb.DockedPosition == DockedPosition.Right;
+                strip.Dock = left ? DockStyle.Left : DockStyle.Top;
+                if (left) strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
+                if (strip.Parent != host) host.Controls.Add(strip);
+                else strip.SendToBack();
+                strip.Visible = visible && tb.Visible;
+            }
+            foreach (UltraToolbarsDockArea area in dockAreas) area.FitToStrips();
+            if (dockWithinContainer is Form f && f.MainMenuStrip == null)
+            {
+                foreach (UltraToolbar tb in ordered)
+                    if (tb.IsMainMenuBar && strips.ContainsKey(tb)) { f.MainMenuStrip = (MenuStrip)strips[tb]; break; }
+            }
+        }
+
+        private Control HostFor(DockedPosition position)
+        {
+            foreach (UltraToolbarsDockArea area in dockAreas)
+                if (area.DockedPosition == position) return area;
+            if (position == DockedPosition.Floating) return HostFor(DockedPosition.Top);
+            return dockWithinContainer;
+        }
+
+        /// <summary>
+        /// Saves the toolbars' visibility and place and the state buttons' state, so a later
+        /// LoadFromXml puts them back.
+        /// </summary>
+        public void SaveAsXml(string fileName, bool saveUserCustomizations)
+        {
+            File.WriteAllText(fileName, SettingsToString(), System.Text.Encoding.UTF8);
+        }
+
+        public void SaveAsXml(string fileName) { SaveAsXml(fileName, true); }
+
+        /// <summary>
+        /// Loads settings written by SaveAsXml. A missing file, or one that is not of this format,
+        /// leaves the current settings as they are.
+        /// </summary>
+        public void LoadFromXml(string fileName)
+        {
+            if (!File.Exists(fileName)) return;
+            string text;
+            try { text = File.ReadAllText(fileName); }
+            catch (IOException) { return; }
+            SettingsFromString(text);
+        }
+
+        /// <summary>Returns to the settings the component had when it was initialised.</summary>
+        public void LoadComponentSettings()
+        {
+            if (defaultSettings != null) SettingsFromString(defaultSettings);
+        }
+
+        private string SettingsToString()
+        {
+            StringWriter sw = new StringWriter();
+            using (XmlWriter w = XmlWriter.Create(sw, new XmlWriterSettings { Indent = true }))
+            {
+                w.WriteStartElement("ToolbarsManagerSettings");
+                foreach (UltraToolbar tb in Toolbars)
+                {
+                    w.WriteStartElement("Toolbar");
+                    w.WriteAttributeString("Key", tb.Key);
+                    w.WriteAttributeString("Visible", XmlConvert.ToString(tb.Visible));
+                    w.WriteAttributeString("DockedRow", XmlConvert.ToString(tb.DockedRow));
+                    w.WriteAttributeString("DockedColumn", XmlConvert.ToString(tb.DockedColumn));
+                    w.WriteEndElement();
+                }
+                foreach (ToolBase t in Tools)
+                {
+                    if (!(t is StateButtonTool s)) continue;
+                    w.WriteStartElement("StateButton");
+                    w.WriteAttributeString("Key", s.Key);
+                    w.WriteAttributeString("Checked", XmlConvert.ToString(s.Checked));
+                    w.WriteEndElement();
+                }
+                w.WriteEndElement();
+            }
+            return sw.ToString();
+        }
+
+        private void SettingsFromString(string text)
+        {
+            XmlDocument doc = new XmlDocument();
+            try { doc.LoadXml(text); }
+            catch (XmlException) { return; }
+            if (doc.DocumentElement == null || doc.DocumentElement.Name != "ToolbarsManagerSettings") return;
+            BeginUpdate();
+            try
+            {
+                foreach (XmlElement e in doc.DocumentElement.SelectNodes("Toolbar"))
+                {
+                    string key = e.GetAttribute("Key");
+                    if (!Toolbars.Exists(key)) continue;
+                    UltraToolbar tb = Toolbars[key];
+                    bool b; int n;
+                    if (bool.TryParse(e.GetAttribute("Visible"), out b)) tb.Visible = b;
+                    if (int.TryParse(e.GetAttribute("DockedRow"), out n)) tb.DockedRow = n;
+                    if (int.TryParse(e.GetAttribute("DockedColumn"), out n)) tb.DockedColumn = n;
+                }
+                foreach (XmlElement e in doc.DocumentElement.SelectNodes("StateButton"))
+                {
+                    string key = e.GetAttribute("Key");
+                    bool b;
+                    if (Tools.Exists(key) && Tools[key] is StateButtonTool s && bool.TryParse(e.GetAttribute("Checked"), out b)) s.Checked = b;
+                }
+            }
+            finally
+            {
+                EndUpdate();
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                foreach (ToolStrip s in strips.Values) s.Dispose();
+                strips.Clear();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
