@@ -14,7 +14,6 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.AppStyling;
-using Infragistics.Win.AppStyling.Runtime;
 using Infragistics.Shared;
 using Hand.Fendevio.FendevioCommon2;
 using System.Drawing;

@@ -7,7 +7,6 @@ using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDock;
-using Infragistics.Win.ValueLists;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.XPath;
 

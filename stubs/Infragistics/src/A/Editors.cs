@@ -40,11 +40,12 @@ namespace Infragistics.Win.UltraWinEditors
         public new UIElementBorderStyle BorderStyle
         {
             get { return borderStyle; }
-            set
-            {
-                borderStyle = value;
-                base.BorderStyle = value == UIElementBorderStyle.None ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
-            }
+            set { borderStyle = value; base.BorderStyle = ToBorderStyle(value); }
+        }
+
+        internal static System.Windows.Forms.BorderStyle ToBorderStyle(UIElementBorderStyle style)
+        {
+            return style == UIElementBorderStyle.None ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
         }
 
         void ISupportInitialize.BeginInit() { }
@@ -57,6 +58,7 @@ namespace Infragistics.Win.UltraWinEditors
         public delegate void ValidationErrorEventHandler(object sender, ValidationErrorEventArgs e);
 
         private readonly AppearanceHolder appearance;
+        private UIElementBorderStyle borderStyle;
         private object value;
         private object minValue;
         private object maxValue;
@@ -78,6 +80,13 @@ namespace Infragistics.Win.UltraWinEditors
         public event EventHandler ValueChanged;
 
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
+
+        public new UIElementBorderStyle BorderStyle
+        {
+            get { return borderStyle; }
+            set { borderStyle = value; base.BorderStyle = UltraTextEditor.ToBorderStyle(value); }
+        }
+
         public string MaskInput { get; set; }
         public char PromptChar { get; set; }
         public bool Nullable { get; set; }
