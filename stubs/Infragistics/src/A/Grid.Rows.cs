@@ -173,17 +173,9 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 DataGridViewCell cell = ViewCell;
-                if (cell == null) return null;
-                if (IsInEditMode && Grid.IsCurrentCellDirty) return cell.EditedFormattedValue is string s ? ParseEdited(s) : cell.EditedFormattedValue;
-                return cell.Value;
+                return cell == null ? null : cell.Value;
             }
             set { SetValue(value, false); }
-        }
-
-        private object ParseEdited(string text)
-        {
-            if (Column.ValueList != null) return ViewCell.Value;
-            return text;
         }
 
         /// <summary>Sets the value as the user would (raising BeforeCellUpdate and AfterCellUpdate).</summary>
@@ -298,13 +290,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void ChooseFromList(object dataValue)
         {
-            object value = Column.ConvertValue(dataValue);
-            if (IsInEditMode && Grid.EditingControl is ComboBox combo)
-            {
-                combo.SelectedValue = value;
-                Grid.NotifyCurrentCellDirty(true);
-            }
-            else Value = value;
+            bool editing = IsInEditMode;
+            Value = Column.ConvertValue(dataValue);
+            // The cell stays in edit mode, now showing the chosen item.
+            if (editing && Activated) Grid.BeginEdit(false);
         }
 
         public override bool Equals(object obj)
