@@ -1,6 +1,5 @@
 using System;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Common2;
 using System.IO;
 using Hand.Fendevio;
 using System.Windows.Forms;

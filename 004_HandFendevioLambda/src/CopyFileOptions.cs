@@ -1,7 +1,5 @@
 using System;
 using System.Windows.Forms;
-using MahoujinCommon2.Property;
-using Hand.Fendevio.Lambda.Property;
 
 namespace Hand.Fendevio.Lambda {
     /// <summary>

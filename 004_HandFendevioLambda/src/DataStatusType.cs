@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using MahoujinCommon2.Property;
-using Hand.Fendevio.Lambda.Property;
 
 namespace Hand.Fendevio.Lambda {
     /// <summary>

@@ -165,6 +165,13 @@ namespace Hand.Fendevio.Lambda
       return erroMsg;
     }
     /// <summary>
+    /// 内包例外のメッセージ（内包例外が無い場合は空文字列）
+    /// </summary>
+    public string InnerExceptionMessage
+    {
+      get { return InnerException != null ? InnerException.Message : string.Empty; }
+    }
+    /// <summary>
     /// 例外の判定を行う
     /// </summary>
     /// <param name="_situation"></param>

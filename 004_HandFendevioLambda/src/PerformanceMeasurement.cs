@@ -4,10 +4,7 @@ using System.Windows.Forms;
 using System.IO;
 using Hand.Fendevio.Lambda;
 using System.Diagnostics;
-using Hand.Fendevio.Shared;
 using System.Threading;
-using DenshiMaster;
-using Hand.Fendevio.Lambda.MasterData;
 using System.Management;
 
 namespace Hand.Fendevio.Lambda

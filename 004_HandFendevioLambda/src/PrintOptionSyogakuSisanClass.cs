@@ -1,5 +1,4 @@
 using System;
-using MahoujinCommon2;
 
 namespace Hand.Fendevio.Lambda
 {

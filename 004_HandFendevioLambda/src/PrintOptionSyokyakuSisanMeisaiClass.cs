@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using MahoujinCommon2;
 
 namespace Hand.Fendevio.Lambda
 {

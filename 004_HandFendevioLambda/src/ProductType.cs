@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using MahoujinCommon2.Property;
-using Hand.Fendevio.Lambda.Property;
-using Hand.Fendevio.Lambda.ProductProperty;
 
 namespace Hand.Fendevio.Lambda {
     /// <summary>

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml;
 using Hand.Fendevio.FendevioCommon2;
-using Hand.Fendevio.FendevioCommon2.ZeirishiDB;
 
 namespace Hand.Fendevio.Lambda
 {

@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Data.Odbc;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using Hand.Fendevio.Lambda.Applications;
 
 namespace Hand.Fendevio.Lambda.Legacy
 {

@@ -1,0 +1,56 @@
+namespace Hand.Fendevio.Lambda
+{
+    /// <summary>
+    /// Win32のシステムエラーコード（使用するもの）。値はWindowsのエラーコードと同じです。
+    /// </summary>
+    public enum Win32ErrorCode
+    {
+        NONE = 0,
+        ERROR_ACCESS_DENIED = 5,
+        ERROR_INVALID_HANDLE = 6,
+        ERROR_ARENA_TRASHED = 7,
+        ERROR_NOT_ENOUGH_MEMORY = 8,
+        ERROR_INVALID_BLOCK = 9,
+        ERROR_INVALID_DATA = 13,
+        ERROR_OUTOFMEMORY = 14,
+        ERROR_WRITE_PROTECT = 19,
+        ERROR_BAD_UNIT = 20,
+        ERROR_NOT_READY = 21,
+        ERROR_CRC = 23,
+        ERROR_SEEK = 25,
+        ERROR_SECTOR_NOT_FOUND = 27,
+        ERROR_OUT_OF_STRUCTURES = 84,
+        ERROR_HANDLE_DISK_FULL = 39,
+        ERROR_REM_NOT_LIST = 51,
+        ERROR_DUP_NAME = 52,
+        ERROR_BAD_NETPATH = 53,
+        ERROR_NETWORK_BUSY = 54,
+        ERROR_DEV_NOT_EXIST = 55,
+        ERROR_TOO_MANY_CMDS = 56,
+        ERROR_ADAP_HDW_ERR = 57,
+        ERROR_BAD_NET_RESP = 58,
+        ERROR_UNEXP_NET_ERR = 59,
+        ERROR_NETNAME_DELETED = 64,
+        ERROR_NETWORK_ACCESS_DENIED = 65,
+        ERROR_BAD_DEV_TYPE = 66,
+        ERROR_BAD_NET_NAME = 67,
+        ERROR_TOO_MANY_NAMES = 68,
+        ERROR_TOO_MANY_SESS = 69,
+        ERROR_SHARING_PAUSED = 70,
+        ERROR_REQ_NOT_ACCEP = 71,
+        ERROR_CANNOT_MAKE = 82,
+        ERROR_FAIL_I24 = 83,
+        ERROR_DISK_FULL = 112,
+        ERROR_MOD_NOT_FOUND = 126,
+        ERROR_PROC_NOT_FOUND = 127,
+        ERROR_INVALID_SEGMENT_NUMBER = 180,
+        ERROR_INVALID_ORDINAL = 182,
+        ERROR_NOT_LOCKED = 158,
+        ERROR_MAX_THRDS_REACHED = 164,
+        ERROR_LOCK_FAILED = 167,
+        ERROR_INVALID_ADDRESS = 487,
+        ERROR_DISCARDED = 157,
+        ERROR_TOO_MANY_TCBS = 155,
+        ERROR_NO_MORE_SEARCH_HANDLES = 113
+    }
+}
