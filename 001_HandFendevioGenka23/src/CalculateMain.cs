@@ -9,7 +9,7 @@ using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.Athena.DenshiMaster2;
 using Hand.Fendevio.Lambda.ControlIF;
 using Hand.Fendevio.Athena.Account;
-using Hand.Fendevio.FendevioCommon2;
+using FendevioCommonConfigManager = Hand.Fendevio.MahoujinCommon2.MahoujinCommonConfigManager;
 
 namespace Hand.Fendevio.Genka23
 {

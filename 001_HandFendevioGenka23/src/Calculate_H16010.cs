@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.GenkaData;
-using Hand.Fendevio.FendevioCommon2;
+using FendevioCommonConfigManager = Hand.Fendevio.MahoujinCommon2.MahoujinCommonConfigManager;
 using DenshiMaster2;
 
 namespace Hand.Fendevio.Genka23 {

@@ -2,7 +2,6 @@ using System;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.GenkaData;
-using Hand.Fendevio.FendevioCommon2;
 
 namespace Hand.Fendevio.Genka23 
 {

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Xml.Serialization;
 using Hand.Fendevio.MahoujinCommon2;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.DenshiMaster2;
 
 namespace Hand.Fendevio.Lambda
 {

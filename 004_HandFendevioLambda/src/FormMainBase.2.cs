@@ -16,9 +16,8 @@ using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.AppStyling;
 using Infragistics.Win.AppStyling.Runtime;
 using Infragistics.Shared;
-using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.MahoujinCommon2;
 using System.Drawing;
-using Hand.Fendevio.Lambda.MainMenu;
 using System.Xml.Xsl;
 using System.Linq;
 

@@ -19,7 +19,6 @@ using Infragistics.Win.UltraWinTabControl;
 
 
 using Hand.Fendevio.Common;
-using Hand.DenshiMaster;
 
 using System.Data.Common ;
 using System.Collections.Generic ;

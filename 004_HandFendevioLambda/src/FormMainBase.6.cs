@@ -10,7 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinDock;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
-using Hand.Fendevio.FendevioCommon2;
+using FendevioCommonConfigManager = Hand.Fendevio.MahoujinCommon2.MahoujinCommonConfigManager;
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.Lambda.Legacy;
 using Hand.Fendevio.Athena.DenshiMaster2;

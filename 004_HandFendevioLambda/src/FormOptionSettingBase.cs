@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Text.RegularExpressions;
-using FendevioCommon2;
 
 namespace Hand.Fendevio.Lambda
 {

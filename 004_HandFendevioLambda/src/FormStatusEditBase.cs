@@ -11,8 +11,6 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinToolbars;
 using Infragistics.Win.UltraWinStatusBar;
 
-using FendevioCommon2;
-using FendevioShared23;
 using Hand.Fendevio.Lambda;
 
 using Microsoft.VisualBasic;

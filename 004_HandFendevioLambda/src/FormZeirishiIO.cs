@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.IO;
 using System.Xml;
-using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.MahoujinCommon2;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Hand.Fendevio.Lambda
@@ -153,7 +153,7 @@ namespace Hand.Fendevio.Lambda
 			this.label1 = new System.Windows.Forms.Label();
 			this.panelImport2 = new System.Windows.Forms.Panel();
 			this.ultraGridZeirishi = new Infragistics.Win.UltraWinGrid.UltraGrid();
-			this.zeirishiDB1 = new Hand.Fendevio.FendevioCommon2.ZeirishiDB();
+			this.zeirishiDB1 = new Hand.Fendevio.MahoujinCommon2.ZeirishiDB();
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.buttonAllOff = new Infragistics.Win.Misc.UltraButton();
 			this.buttonAll = new Infragistics.Win.Misc.UltraButton();
@@ -825,7 +825,7 @@ namespace Hand.Fendevio.Lambda
 				        if (Convert.ToBoolean(row.Cells["check"].Value))
 				        {
 					        ret = true;
-					        Fendevio.FendevioCommon2.ZeirishiDB.ZeirishiTableRow gRow = ZeirishiManager.NewZeirishiRow();
+					        Fendevio.MahoujinCommon2.ZeirishiDB.ZeirishiTableRow gRow = ZeirishiManager.NewZeirishiRow();
 					        gRow.BeginEdit();
 					        // Kubun is the only field converted to a number; every other field is
 					        // copied as the cell's display text.

@@ -1,5 +1,4 @@
 using System;
-using Hand.Fendevio.Lambda.Applications;
 namespace Hand.Fendevio.Lambda
 {
     partial class FormZeirishiIkkatu

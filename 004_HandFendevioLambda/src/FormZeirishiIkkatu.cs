@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Hand.Fendevio.Lambda.Applications;
 
 namespace Hand.Fendevio.Lambda
 {

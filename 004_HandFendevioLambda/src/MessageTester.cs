@@ -2,7 +2,6 @@ using Infragistics.Win.Misc;
 using System;
 using System.Windows.Forms;
 using Infragistics.Win;
-using Hand.Fendevio.Shared23;
 
 namespace Hand.Fendevio.Lambda {
 	public partial class MessageTester:FormBase {

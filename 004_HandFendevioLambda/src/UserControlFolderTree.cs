@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.IO;
 using Infragistics.Win.UltraWinTree;
 
-using MahoujinCommon2;
 
 namespace Hand.Fendevio.Lambda
 {

@@ -49,7 +49,7 @@ namespace Hand.Fendevio.Lambda {
             Infragistics.Win.Appearance appearance7 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance22 = new Infragistics.Win.Appearance();
             this.ultraGridZeirishi = new Infragistics.Win.UltraWinGrid.UltraGrid();
-            this.zeirishiDB1 = new Hand.Fendevio.FendevioCommon2.ZeirishiDB();
+            this.zeirishiDB1 = new Hand.Fendevio.MahoujinCommon2.ZeirishiDB();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGridZeirishi)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.zeirishiDB1)).BeginInit();
             this.SuspendLayout();
@@ -191,7 +191,7 @@ namespace Hand.Fendevio.Lambda {
 
         public Infragistics.Win.UltraWinGrid.UltraGrid ultraGridZeirishi;
 
-        private Hand.Fendevio.FendevioCommon2.ZeirishiDB zeirishiDB1;
+        private Hand.Fendevio.MahoujinCommon2.ZeirishiDB zeirishiDB1;
 
 
     }

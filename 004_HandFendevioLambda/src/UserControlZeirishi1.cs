@@ -5,7 +5,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinToolTip;
 using System.Windows.Forms;
-using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.MahoujinCommon2;
 
 namespace Hand.Fendevio.Lambda
 {

@@ -3,7 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml;
-using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.MahoujinCommon2;
+using static Hand.Fendevio.MahoujinCommon2.ZeirishiDB;
 
 namespace Hand.Fendevio.Lambda
 {

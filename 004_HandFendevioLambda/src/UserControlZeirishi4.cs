@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.Applications;
 using Infragistics.Win.UltraWinToolTip;
 using Infragistics.Win.Misc;
 

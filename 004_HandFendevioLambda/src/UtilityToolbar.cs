@@ -13,9 +13,6 @@ using System.Xml.XPath;
 
 using Hand.Fendevio;
 using Hand.Fendevio.Common;
-using Hand.Fendevio.Data;
-using Hand.Fendevio.Structs;
-using Hand.Fendevio.ToolHelper;
 
 namespace Hand.Fendevio.Lambda
 {

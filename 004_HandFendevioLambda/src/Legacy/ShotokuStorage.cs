@@ -4,9 +4,7 @@ using System.Data;
 using System.Text;
 using System.IO;
 using System.Windows.Forms;
-using Hand.Te2.Data;
 using Microsoft.VisualBasic.FileIO;
-using Hand.Te2.Util;
 
 namespace Hand.Fendevio.Lambda.Legacy
 {

@@ -6,7 +6,6 @@ using System.IO;
 using System.Data;
 using System.Diagnostics;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Property;
 namespace Hand.Fendevio.Lambda.Legacy {
     /// <summary>
     /// Reads a legacy breakdown data folder into the data manager; saving and recovery are not

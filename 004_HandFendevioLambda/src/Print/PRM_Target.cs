@@ -7,7 +7,6 @@ using Hand.Fendevio.Lambda.Print;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Hand.Fendevio.Common;
-using Hand.Fendevio.DenshiMaster;
 
 namespace Hand.Fendevio.Lambda.Print
 {

@@ -1,0 +1,36 @@
+using System.Collections.ObjectModel;
+
+namespace Hand.Fendevio.Lambda
+{
+    /// <summary>
+    /// グリッドの列の設定（ColumnSetting）の集まりです。キーでも引けます。
+    /// </summary>
+    public class ColumnSettingCollection : Collection<ColumnSetting>
+    {
+        private readonly DataListColumnSettings owner;
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        /// <param name="owner_">この集まりを持つ列設定</param>
+        public ColumnSettingCollection(DataListColumnSettings owner_)
+        {
+            owner = owner_;
+        }
+
+        /// <summary>
+        /// キーの列の設定。無ければnull。
+        /// </summary>
+        public ColumnSetting this[string key_]
+        {
+            get
+            {
+                foreach (ColumnSetting setting in this)
+                {
+                    if (setting.Key == key_) return setting;
+                }
+                return null;
+            }
+        }
+    }
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Xml.Serialization;
+
+namespace Hand.Fendevio.MahoujinCommon2
+{
+    /// <summary>
+    /// 別表十六の帳票ひとつ分の印刷設定です。
+    /// </summary>
+    [Serializable]
+    public class H16SettingItem
+    {
+        /// <summary> 印刷パターン </summary>
+        public enum PrintPatternType
+        {
+            Same,
+            ALL,
+            AllMeisai,
+            KamokuSum,
+            ZenkiKei,
+            FutuKei,
+            Kojin,
+            HonninZoku,
+            Asoc,
+            科目_期末残高比例表示,
+            科目_繰越資産表示,
+            科目_普通償却資産表示,
+            科目内訳_期末残高比例表示
+        }
+
+        /// <summary> 合計の印刷方法 </summary>
+        public enum SumPrintType
+        {
+            Normal,
+            OnlyNebiki,
+            Hide,
+            NoPrint,
+            MeisaiSum,
+            KimatuZandaka,
+            期末数列に合算する,
+            期中損益処理を行う
+        }
+
+        /// <summary> 種類の印刷方法 </summary>
+        public enum SyuruiPrintType
+        {
+            Yes,
+            No,
+            NoPrint,
+            KamokuSetting,
+            表示する
+        }
+
+        /// <summary> 帳票ID（H16010など） </summary>
+        [XmlAttribute]
+        public string ID { get; set; } = string.Empty;
+
+        /// <summary> 印刷パターン </summary>
+        public PrintPatternType PrintPattern { get; set; }
+
+        /// <summary> 合計の印刷方法 </summary>
+        public SumPrintType SumPrint { get; set; }
+
+        /// <summary> 種類の印刷方法 </summary>
+        public SyuruiPrintType SyuruiPrint { get; set; }
+
+        /// <summary> 複数枚に印刷する </summary>
+        public bool IsSeveralPrint { get; set; }
+
+        /// <summary> 償却方法を印刷しない </summary>
+        public bool IsNotPrintSyokyakuHoho { get; set; }
+
+        /// <summary> 除却資産を印刷しない </summary>
+        public bool IsNotPrintJyokyaku { get; set; }
+
+        public H16SettingItem()
+        {
+        }
+
+        public H16SettingItem(string id_)
+        {
+            ID = id_;
+        }
+    }
+}
