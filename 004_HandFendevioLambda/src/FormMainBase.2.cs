@@ -15,9 +15,8 @@ using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.AppStyling;
 using Infragistics.Shared;
-using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.MahoujinCommon2;
 using System.Drawing;
-using Hand.Fendevio.Lambda.MainMenu;
 using System.Xml.Xsl;
 using System.Linq;
 
