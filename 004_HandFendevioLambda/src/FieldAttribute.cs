@@ -1,10 +1,8 @@
 using System.Windows.Forms;
-using MahoujinCommon2.Property;
-using Hand.Fendevio.Lambda.Property;
 
 namespace Hand.Fendevio.Lambda {
     /// <summary>
-    /// Stored as a byte; the values skip from 6 to 10.
+    /// Stored as a byte; the values skip from 7 to 10.
     /// </summary>
     public enum FieldAttribute : byte {
         未指定 = 0,
@@ -14,6 +12,7 @@ namespace Hand.Fendevio.Lambda {
         上書計算 = 4,
         淡色化 = 5,
         非表示 = 6,
+        表示 = 7,
         エラー = 10
     }
 }

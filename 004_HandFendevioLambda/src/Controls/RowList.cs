@@ -1062,7 +1062,7 @@ namespace Hand.Fendevio.Lambda.Controls
 			// header
 			// 
 			this.header.BackColor = Color.LightGray;
-			this.header.CalcColor = Hand.Fendevio.Lambda.LaColorIndex.LightGray;
+			this.header.CalcColor = Hand.Fendevio.Lambda.Controls.LaColorIndex.LightGray;
 			this.header.DataManager = null;
 			this.header.Dock = DockStyle.Top;
 			this.header.Editor = null;
@@ -1084,7 +1084,7 @@ namespace Hand.Fendevio.Lambda.Controls
 			// footer
 			// 
 			this.footer.BackColor = Color.LightGray;
-			this.footer.CalcColor = Hand.Fendevio.Lambda.LaColorIndex.LightGray;
+			this.footer.CalcColor = Hand.Fendevio.Lambda.Controls.LaColorIndex.LightGray;
 			this.footer.DataManager = null;
 			this.footer.Dock = DockStyle.Bottom;
 			this.footer.Editor = null;
@@ -1108,7 +1108,7 @@ namespace Hand.Fendevio.Lambda.Controls
 			this.meisai.AllRows = null;
 			this.meisai.AlternatingRowColor = Color.White;
 			this.meisai.BackColor = Color.LightGray;
-			this.meisai.CalcColor = Hand.Fendevio.Lambda.LaColorIndex.LightGray;
+			this.meisai.CalcColor = Hand.Fendevio.Lambda.Controls.LaColorIndex.LightGray;
 			this.meisai.CurrentPage = 0;
 			this.meisai.CurrentRowNum = 0;
 			this.meisai.DataManager = null;

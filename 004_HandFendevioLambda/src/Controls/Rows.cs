@@ -9,7 +9,6 @@ using System.ComponentModel.Design;
 using System.Drawing;
 using System.Drawing.Design;
 using ContentAlignment = System.Drawing.ContentAlignment;
-using Hand.Fendevio.Shared;
 using Infragistics.Win.Misc;
 
 namespace Hand.Fendevio.Lambda.Controls

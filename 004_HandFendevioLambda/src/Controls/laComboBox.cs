@@ -1,0 +1,176 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Hand.Fendevio.Lambda.Controls
+{
+	/// <summary>
+	/// 選択肢から選ぶセルの入力コントロール。選択肢は項目のリスト（DataItem.L）から作り、
+	/// 行の MakeList イベントで入れ替えられます。コードのある選択肢はコードを書き込みます。
+	/// </summary>
+	[ToolboxItem(true)]
+	public class laComboBox : ComboBox, IInputCompo
+	{
+		private Cell _cell = null;
+		private DataItem _dataItem = null;
+		private int _currentRecordNum = 0;
+		private bool _isInput = false;
+		private bool _isLoading = false;
+		private bool _isNoChangeBeforeCalc = false;
+		/// <summary>選択肢ごとに書き込む値（コード、無ければ表示文字）</summary>
+		private List<string> _values = new List<string>();
+
+		public laComboBox()
+		{
+			this.Visible = false;
+		}
+
+		#region プロパティ
+
+		/// <summary>編集中のセル</summary>
+		[Browsable(false)]
+		public Cell Cell { get { return _cell; } set { _cell = value; } }
+
+		/// <summary>編集中の項目</summary>
+		[Browsable(false)]
+		public DataItem DataItem { get { return _dataItem; } set { _dataItem = value; } }
+
+		/// <summary>編集中のレコード番号</summary>
+		[Browsable(false)]
+		public int CurrentRecordNum { get { return _currentRecordNum; } set { _currentRecordNum = value; } }
+
+		/// <summary>セルに入ってから選択・入力されたか</summary>
+		[Browsable(false)]
+		public bool IsInput { get { return _isInput; } set { _isInput = value; } }
+
+		/// <summary>書き込む前に BeforeCalculate を起こさない</summary>
+		public bool IsNoChangeBeforeCalc { get { return _isNoChangeBeforeCalc; } set { _isNoChangeBeforeCalc = value; } }
+
+		#endregion
+
+		#region IInputCompo
+
+		public void EnterCell(Cell cell_, DataItem dataItem_)
+		{
+			EnterCell(cell_, dataItem_, 0);
+		}
+
+		public void EnterCell(Cell cell_, DataItem dataItem_, int recordNum_)
+		{
+			_cell = cell_;
+			_dataItem = dataItem_;
+			_currentRecordNum = recordNum_;
+			InputCompoSupport.Place(this, cell_);
+			this.DropDownStyle = cell_.Editable ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+			this.ImeMode = cell_.ImeMode;
+			MakeItems();
+			RefreshCell();
+		}
+
+		public void LeaveCell()
+		{
+			Row row = InputCompoSupport.OwnerRow(this);
+			if (row == null || _cell == null || !_isInput) return;
+			_isInput = false;
+			string value = this.SelectedIndex >= 0 && this.SelectedIndex < _values.Count ? _values[this.SelectedIndex] : this.Text;
+			row.CommitValue(_cell, _currentRecordNum, value, !_isNoChangeBeforeCalc);
+		}
+
+		public void RefreshCell()
+		{
+			Row row = InputCompoSupport.OwnerRow(this);
+			if (row == null || _cell == null) return;
+			_isLoading = true;
+			try
+			{
+				this.Enabled = !row.IsReadOnlyCell(_cell, _currentRecordNum);
+				string value = row.GetCellValue(_cell, _currentRecordNum);
+				int index = _values.IndexOf(value);
+				this.SelectedIndex = index < this.Items.Count ? index : -1;
+				if (index < 0 && this.DropDownStyle == ComboBoxStyle.DropDown) this.Text = value;
+			}
+			finally
+			{
+				_isLoading = false;
+			}
+			_isInput = false;
+		}
+
+		public string GetFldNo()
+		{
+			return _cell == null ? string.Empty : _cell.FieldName;
+		}
+
+		#endregion
+
+		/// <summary>
+		/// 選択肢を作ります。リストの0行目は見出しで、1行目から [表示, コード] です。
+		/// </summary>
+		private void MakeItems()
+		{
+			Row row = InputCompoSupport.OwnerRow(this);
+			List<string> texts = new List<string>();
+			_values = new List<string>();
+			string[,] list = (_dataItem != null && row != null) ? _dataItem.L[row.GetCellDataRow(_cell, _currentRecordNum)] : new string[0, 0];
+			for (int i = 1; i < list.GetLength(0); i++)
+			{
+				texts.Add(list[i, 0]);
+				_values.Add(string.IsNullOrEmpty(list[i, 1]) ? list[i, 0] : list[i, 1]);
+			}
+			if (row != null)
+			{
+				List<string> before = new List<string>(texts);
+				row.OnMakeList(new MakeListEventArg(_cell.FieldName, _currentRecordNum, texts));
+				if (!before.SequenceEqual(texts)) _values = new List<string>(texts);
+			}
+			_isLoading = true;
+			try
+			{
+				this.Items.Clear();
+				this.Items.AddRange(texts.ToArray());
+			}
+			finally
+			{
+				_isLoading = false;
+			}
+		}
+
+		protected override void OnSelectedIndexChanged(EventArgs e)
+		{
+			if (!_isLoading) _isInput = true;
+			base.OnSelectedIndexChanged(e);
+		}
+
+		protected override void OnTextChanged(EventArgs e)
+		{
+			if (!_isLoading && this.DropDownStyle == ComboBoxStyle.DropDown) _isInput = true;
+			base.OnTextChanged(e);
+		}
+
+		protected override bool IsInputKey(Keys keyData)
+		{
+			switch (keyData & Keys.KeyCode)
+			{
+				case Keys.Tab:
+				case Keys.Enter:
+				case Keys.Left:
+				case Keys.Right:
+					return InputCompoSupport.IsMoveKey(keyData);
+			}
+			return base.IsInputKey(keyData);
+		}
+
+		protected override void OnKeyDown(KeyEventArgs e)
+		{
+			base.OnKeyDown(e);
+			if (e.Handled || this.DroppedDown) return;
+			bool list = this.DropDownStyle == ComboBoxStyle.DropDownList;
+			bool noSelection = this.SelectionLength == 0;
+			InputCompoSupport.MoveByKey(this, this, e, false,
+				list || (noSelection && this.SelectionStart == 0),
+				list || (noSelection && this.SelectionStart == this.Text.Length));
+		}
+	}
+}
