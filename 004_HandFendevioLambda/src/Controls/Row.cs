@@ -596,6 +596,18 @@ namespace Hand.Fendevio.Lambda.Controls
 		}
 
 		/// <summary>
+		/// 半角の文字だけか（ASCII・半角カナ）
+		/// </summary>
+		public static bool IsHalfWidth(string text_)
+		{
+			foreach (char c in text_ ?? string.Empty)
+			{
+				if (CharWidth(c) != 1) return false;
+			}
+			return true;
+		}
+
+		/// <summary>
 		/// 1行の文字列をセルの桁数（MaxInt、半角換算）で切り詰めます。改行は除きます。
 		/// </summary>
 		public string LimitInputCheckStr(Cell cell_, string text_)

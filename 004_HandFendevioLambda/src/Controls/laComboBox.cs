@@ -62,6 +62,7 @@ namespace Hand.Fendevio.Lambda.Controls
 			_cell = cell_;
 			_dataItem = dataItem_;
 			_currentRecordNum = recordNum_;
+			_isInput = false;
 			InputCompoSupport.Place(this, cell_);
 			this.DropDownStyle = cell_.Editable ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
 			this.ImeMode = cell_.ImeMode;

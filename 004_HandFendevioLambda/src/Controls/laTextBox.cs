@@ -56,6 +56,7 @@ namespace Hand.Fendevio.Lambda.Controls
 			_cell = cell_;
 			_dataItem = dataItem_;
 			_currentRecordNum = recordNum_;
+			_isInput = false;
 			InputCompoSupport.Place(this, cell_);
 			this.Multiline = cell_.MultiLine;
 			this.ImeMode = cell_.HalfNum ? ImeMode.Disable : cell_.ImeMode;
