@@ -1,5 +1,3 @@
-using MahoujinCommon2.Property;
-using Hand.Fendevio.Lambda.Property;
 
 namespace Hand.Fendevio.Lambda
 {

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using MahoujinCommon2.Property;
-using Hand.Fendevio.Lambda.Property;
 
 namespace Hand.Fendevio.Lambda {
     /// <summary>
@@ -10,6 +8,11 @@ namespace Hand.Fendevio.Lambda {
         エラー = 0,
         警告 = 1,
         情報 = 2,
-        疑問符 = 3
+        疑問符 = 3,
+        Error = エラー,
+        Warning = 警告,
+        Information = 情報,
+        Question = 疑問符,
+        None = 4
     }
 }
