@@ -21,10 +21,10 @@ namespace Hand.Fendevio.Lambda
         public delegate IntPtr DdeCallback(int uType, int uFmt, IntPtr hConv, IntPtr hsz1, IntPtr hsz2,
                                            IntPtr hData, IntPtr dwData1, IntPtr dwData2);
 
-        [DllImport("user32.dll", EntryPoint = "DdeInitializeA", CharSet = CharSet.Ansi)]
+        [DllImport("user32.dll", EntryPoint = "DdeInitialize", CharSet = CharSet.Ansi)]
         public static extern int DdeInitialize(ref int pidInst, DdeCallback pfnCallback, int afCmd, int ulRes);
 
-        [DllImport("user32.dll", EntryPoint = "DdeCreateStringHandleA", CharSet = CharSet.Ansi)]
+        [DllImport("user32.dll", EntryPoint = "DdeCreateStringHandle", CharSet = CharSet.Ansi)]
         public static extern IntPtr DdeCreateStringHandle(int idInst, string psz, int iCodePage);
 
         [DllImport("user32.dll", EntryPoint = "DdeFreeStringHandle")]
