@@ -21,6 +21,7 @@ using System.Drawing;
 using Hand.Fendevio.Lambda.MainMenu;
 using System.Xml.Xsl;
 using System.Linq;
+using UtilityDockMan = Hand.Fendevio.Common.UltraWinDockUtility;
 
 namespace Hand.Fendevio.Lambda
 {

@@ -19,6 +19,7 @@ using Infragistics.Win.Misc;
 using Hand;
 using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
+using UtilityDockMan = Hand.Fendevio.Common.UltraWinDockUtility;
 
 namespace Hand.Fendevio.Lambda
 {

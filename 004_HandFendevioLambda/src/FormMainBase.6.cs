@@ -15,6 +15,7 @@ using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.Lambda.Legacy;
 using Hand.Fendevio.Athena.DenshiMaster2;
 using Hand.Fendevio.Lambda;
+using UtilityDockMan = Hand.Fendevio.Common.UltraWinDockUtility;
 
 namespace Hand.Fendevio.Lambda
 {

@@ -21,6 +21,7 @@ using Infragistics.Win.UltraWinTabbedMdi;
 using Hand.Fendevio.Lambda.Controls;
 
 using Hand.Fendevio.MahoujinCommon2;
+using UtilityDockMan = Hand.Fendevio.Common.UltraWinDockUtility;
 
 namespace Hand.Fendevio.Lambda
 {

@@ -62,10 +62,23 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
+        /// 呼び出し元の処理を表すサブID付きで表示する（メッセージID欄は「ID-サブID」）
+        /// </summary>
+        public string MessageShow(string id_, string subID_, string[] args_)
+        {
+            return Show(id_, subID_, string.Empty, false, args_, MessageFormType.デフォルト);
+        }
+
+        /// <summary>
         /// MessageShow に、チェックボックスの文字列（空なら設定の CheckBoxText）とその初期状態、
         /// 画面の形式を加えたもの。
         /// </summary>
         public string HMessageShow(string id_, string checkBoxText_, bool isChecked_, string[] args_, MessageFormType formType_)
+        {
+            return Show(id_, string.Empty, checkBoxText_, isChecked_, args_, formType_);
+        }
+
+        private string Show(string id_, string subID_, string checkBoxText_, bool isChecked_, string[] args_, MessageFormType formType_)
         {
             MessageSetting setting = FindSetting(id_);
             if (setting == null)
@@ -88,7 +101,7 @@ namespace Hand.Fendevio.Lambda
             string result;
             using (FormMessage form = new FormMessage(
                 Replace(setting.Title, args_), Replace(setting.MessageMain, args_), Replace(setting.MessageDetail, args_),
-                setting.ID, setting.IconType, buttons, setting.AcceptButton, setting.CancelButton,
+                string.IsNullOrEmpty(subID_) ? setting.ID : setting.ID + "-" + subID_, setting.IconType, buttons, setting.AcceptButton, setting.CancelButton,
                 checkText, isChecked_, formType_))
             {
                 result = ShowForm(form);

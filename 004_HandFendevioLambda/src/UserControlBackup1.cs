@@ -12,6 +12,7 @@ namespace Hand.Fendevio.Lambda {
     using System.Security.Cryptography;
     using System.Xml;
     using Microsoft.VisualBasic;
+    using UtilityDockMan = Hand.Fendevio.Common.UltraWinDockUtility;
 
 
     /// <summary>

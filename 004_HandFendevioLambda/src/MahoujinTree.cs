@@ -1,0 +1,64 @@
+using System;
+using System.Windows.Forms;
+using Infragistics.Win.UltraWinTree;
+
+namespace Hand.Fendevio.Lambda
+{
+    /// <summary>
+    /// メイン画面の帳票メニューのツリー。ノードのキーは "ID_KUBUN"。利用者がノードをクリック
+    /// （または Enter キー）で選んだときだけ AfterNodeSelect を発生させる（プログラムからの選択では
+    /// 発生させない）。
+    /// </summary>
+    public class MahoujinTree : UltraTree
+    {
+        public delegate void AfterNodeSelectHandler();
+
+        /// <summary>
+        /// 利用者がノードを選んだ
+        /// </summary>
+        public event AfterNodeSelectHandler AfterNodeSelect;
+
+        /// <summary>
+        /// キーでノードを探す（子ノードも含む）。なければ null
+        /// </summary>
+        public UltraTreeNode GetNodeByKey(string key_)
+        {
+            return FindNode(this.Nodes, key_);
+        }
+
+        private static UltraTreeNode FindNode(TreeNodesCollection nodes_, string key_)
+        {
+            foreach (UltraTreeNode node in nodes_)
+            {
+                if (node.Key == key_) return node;
+                UltraTreeNode child = FindNode(node.Nodes, key_);
+                if (child != null) return child;
+            }
+            return null;
+        }
+
+        protected override void OnNodeMouseClick(TreeNodeMouseClickEventArgs e)
+        {
+            base.OnNodeMouseClick(e);
+            if (e.Button != MouseButtons.Left || e.Node == null) return;
+            // クリックしたノードを選択状態にしてから知らせる
+            this.SelectedNode = e.Node;
+            RaiseAfterNodeSelect();
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode == Keys.Enter && e.Modifiers == Keys.None && this.SelectedNode != null)
+            {
+                RaiseAfterNodeSelect();
+                e.Handled = true;
+            }
+        }
+
+        private void RaiseAfterNodeSelect()
+        {
+            if (AfterNodeSelect != null) AfterNodeSelect();
+        }
+    }
+}
