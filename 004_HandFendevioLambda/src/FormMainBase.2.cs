@@ -19,6 +19,7 @@ using Hand.Fendevio.MahoujinCommon2;
 using System.Drawing;
 using System.Xml.Xsl;
 using System.Linq;
+using UtilityDockMan = Hand.Fendevio.Common.UltraWinDockUtility;
 
 namespace Hand.Fendevio.Lambda
 {
