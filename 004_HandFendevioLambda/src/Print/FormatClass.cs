@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using MahoujinCommon;
 
 namespace Hand.Fendevio.Lambda.Print
 {

@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.DenshiMaster;
-using Hand.Fendevio.Common;
 
 namespace Hand.Fendevio.Lambda.Print
 {

@@ -6,8 +6,6 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Hand.Fendevio.Common;
-using Hand.Fendevio.DenshiMaster;
 
 namespace Hand.Fendevio.Lambda.Print
 {

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using Hand.Fendevio.DenshiMaster;
 
 namespace Hand.Fendevio.Lambda.Print
 {
