@@ -40,8 +40,8 @@ namespace Hand.Fendevio.Lambda.Print
     /// <remarks>
     /// 定義は帳票IDごとの OutRecClass のCSV行の並び（DrawItems）です。座標、文字の大きさ、線の太さはミリ単位です。
     /// LOOP開始（#LS,回数,帳票ID,レコード番号,ステップ数,移動量横,移動量縦）から LOOP終了 までの要素は回数だけ
-    /// 移動量ずつずらして繰り返し描画され、n回目の要素は明細の行番号 (CurPageNo-1)*回数+（そのページで何回目の繰返しか）
-    /// を受け取ります。
+    /// 移動量ずつずらして繰り返し描画され、要素は明細の行番号 (CurPageNo-1)*回数+（そのページで同じレコード番号のLOOPを
+    /// 繰り返した回数）を受け取ります（同じレコード番号のLOOPが１ページに複数あれば、行番号は続きから数えます）。
     /// 要素の値はフィールド名から取ります：X_～と帳票ID_T_～はデータマネージャの項目、帳票ID_D_n_Ccc は
     /// DataRows[n-1] の明細行の列 Ccc、名前_列名 はテーブル「名前」の明細行の列です。フィールド名のない要素は定義の文字列
     /// をそのまま出力します。
@@ -80,8 +80,8 @@ namespace Hand.Fendevio.Lambda.Print
         private int targetItemCount = -1;
         private TargetClass target = new TargetClass();
 
-        /// <summary>描画中のページで、これまでにLOOPを繰り返した回数</summary>
-        private int pageLoopCount;
+        /// <summary>描画中のページで、これまでにLOOPを繰り返した回数（LOOPのレコード番号ごと）</summary>
+        private Dictionary<string, int> pageLoopCount = new Dictionary<string, int>();
 
         #endregion
 
@@ -367,7 +367,10 @@ namespace Hand.Fendevio.Lambda.Print
             GraphicsState state = g_.Save();
             try
             {
-                g_.PageUnit = GraphicsUnit.Millimeter;
+                // 座標の単位をミリにする。ページ単位をミリにすると文字の位置と大きさを正しく扱えない
+                // 描画先があるため、画素単位のまま座標変換でミリにし、文字も座標の単位（World）で描く
+                g_.PageUnit = GraphicsUnit.Pixel;
+                g_.ScaleTransform(g_.DpiX / 25.4f, g_.DpiY / 25.4f);
                 // 印刷時の原点は印刷できる範囲の左上なので、用紙の左上に戻す
                 g_.TranslateTransform(-printableRect.X * 0.254f, -printableRect.Y * 0.254f);
                 if (config != null)
@@ -377,7 +380,7 @@ namespace Hand.Fendevio.Lambda.Print
                 }
 
                 int recno = (onDataRowNo != null) ? onDataRowNo() - 1 : 0;
-                pageLoopCount = 0;
+                pageLoopCount.Clear();
                 DrawBlock(g_, target_, 0, drawItems.Count, new SizeF(0, 0), recno);
 
                 SizeF page = PageSize();
@@ -408,10 +411,13 @@ namespace Hand.Fendevio.Lambda.Print
                 {
                     case DrawCode.LOOP開始:
                         int close = LoopEnd(i, end_);
+                        string record = rec.FieldName.要素１ ?? "";
                         for (int n = 0; n < rec.Repeat; n++)
                         {
-                            int recno = (curPageNo - 1) * rec.Repeat + pageLoopCount;
-                            pageLoopCount++;
+                            int count;
+                            pageLoopCount.TryGetValue(record, out count);
+                            int recno = (curPageNo - 1) * rec.Repeat + count;
+                            pageLoopCount[record] = count + 1;
                             DrawBlock(g_, target_, i + 1, close,
                                       new SizeF(offset_.Width + rec.Size.Width * n, offset_.Height + rec.Size.Height * n), recno);
                         }
@@ -705,10 +711,11 @@ namespace Hand.Fendevio.Lambda.Print
                     r.Width /= rec_.Stretch;
                 }
                 string[] lines = rec_.Text;
-                float lineHeight = lines.Length > 1 ?
-                    (r.Height > 0 ? r.Height / lines.Length : rec_.Font.GetHeight(g_)) : r.Height;
+                using (Font font = new Font(rec_.Font.FontFamily, FontSizeMillimeter(g_, rec_.Font), rec_.Font.Style, GraphicsUnit.World))
                 using (Brush brush = new SolidBrush(color_))
                 {
+                    float lineHeight = lines.Length > 1 ?
+                        (r.Height > 0 ? r.Height / lines.Length : font.GetHeight(g_)) : r.Height;
                     for (int i = 0; i < lines.Length; i++)
                     {
                         string line = lines[i] ?? "";
@@ -716,7 +723,7 @@ namespace Hand.Fendevio.Lambda.Print
                         RectangleF lr = new RectangleF(r.X, r.Y + lineHeight * i, r.Width, lineHeight);
                         if (lr.Width <= 0 || lr.Height <= 0)
                         {
-                            g_.DrawString(line, rec_.Font, brush, lr.Location, rec_.Position);
+                            g_.DrawString(line, font, brush, lr.Location, rec_.Position);
                         }
                         else if (rec_.IsJustify[0] && line.Length > 1)
                         {
@@ -727,14 +734,14 @@ namespace Hand.Fendevio.Lambda.Print
                                 sf.Alignment = StringAlignment.Center;
                                 for (int c = 0; c < line.Length; c++)
                                 {
-                                    g_.DrawString(line[c].ToString(), rec_.Font, brush,
+                                    g_.DrawString(line[c].ToString(), font, brush,
                                                   new RectangleF(lr.X + w * c, lr.Y, w, lr.Height), sf);
                                 }
                             }
                         }
                         else
                         {
-                            g_.DrawString(line, rec_.Font, brush, lr, rec_.Position);
+                            g_.DrawString(line, font, brush, lr, rec_.Position);
                         }
                     }
                 }
@@ -742,6 +749,21 @@ namespace Hand.Fendevio.Lambda.Print
             finally
             {
                 g_.Restore(state);
+            }
+        }
+
+        /// <summary>
+        /// フォントの大きさをミリで返します。
+        /// </summary>
+        private static float FontSizeMillimeter(Graphics g_, Font font_)
+        {
+            switch (font_.Unit)
+            {
+                case GraphicsUnit.Point: return font_.Size * 25.4f / 72f;
+                case GraphicsUnit.Inch: return font_.Size * 25.4f;
+                case GraphicsUnit.Document: return font_.Size * 25.4f / 300f;
+                case GraphicsUnit.Pixel: return font_.Size * 25.4f / g_.DpiY;
+                default: return font_.Size;
             }
         }
 
