@@ -5,7 +5,7 @@ using System.Data;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.GenkaData;
-using Hand.Fendevio.GenkaData.DB;
+using static Hand.Fendevio.GenkaData.DB;
 
 namespace Hand.Fendevio.GenkaTable
 {

@@ -18,7 +18,7 @@ namespace Hand.Fendevio.GenkaTable
 	/// public properties after OK, and a property whose option was left unchecked keeps its initial
 	/// sentinel.
 	/// </summary>
-	public class Dialog_GensonIkkatu : Hand.Fendevio.Lambda.FormDialogBaseGenka
+	public class Dialog_GensonIkkatu : FormDialogBaseGenka
 	{
 		private CheckBox checkBox減損後耐用年数;
 		private CheckBox checkBox減損損失計上高;

@@ -4,8 +4,6 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using Microsoft.VisualBasic;
 
-using DenshiMaster;
-using Hand.Common;
  
 
 using Infragistics.Win.UltraWinGrid;

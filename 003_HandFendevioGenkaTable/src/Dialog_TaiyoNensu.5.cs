@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using Hand.Com.Allenix.DenshiMaster;
 using Infragistics.Win.UltraWinGrid;
 
 namespace Hand.Fendevio.GenkaTable

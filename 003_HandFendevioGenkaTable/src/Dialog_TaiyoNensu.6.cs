@@ -15,7 +15,7 @@ namespace Hand.Fendevio.GenkaTable
     public
     partial
     class
-    Dialog_TaiyoNensu : ExzCommon3.FormDialogBaseGenka
+    Dialog_TaiyoNensu : FormDialogBaseGenka
     {
         /// <summary>
         /// Name of the data file the dialog works with.

@@ -1,8 +1,6 @@
 using System.Windows.Forms;
 
 using Hand;
-using Hand.Windows.Forms;
-using Hand.Windows.Forms.Extensions;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;

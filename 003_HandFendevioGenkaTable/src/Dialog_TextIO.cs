@@ -8,12 +8,6 @@ namespace Hand.Fendevio.GenkaTable
     /// </summary>
     public partial class Dialog_TextIO : FormDialogBaseGenka
     {
-        /// <summary>
-        /// Signature for a parameterless callback with no return value. It is kept in the field
-        /// below so the caller can supply work to run before an import.
-        /// </summary>
-        public delegate void InvokeBeforeImport();
-
         #region Windows フォーム デザイナの生成したコード
         /// <summary>
         /// Holds the controls for choosing the folder the files are read from or written to.

@@ -4,8 +4,6 @@ using System.Collections;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
-using Hand.Fendevio.Lambda.Hand;
-using Hand.Fendevio.Lambda.Hand.Controls;
 using Hand.Fendevio.GenkaData;
 
 namespace Hand.Fendevio.GenkaTable

@@ -858,8 +858,6 @@ namespace Hand.Fendevio.GenkaTable
             }
         }
 
-        public delegate void InvokeRowCalc(DB.SKOTEI1Row row_);
-
         public event InvokeRowCalc RowCalcProc
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]

@@ -6,7 +6,6 @@ using Infragistics.Win.UltraWinDataSource;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.GenkaData;
-using GengoChange;
 
 namespace Hand.Fendevio.GenkaTable {
 	public partial class Table_SKOTEI : Table_KOTEIBase {
@@ -37,11 +36,6 @@ namespace Hand.Fendevio.GenkaTable {
 		/// </summary>
         DB.SKOTEI3Row currentSisanMemoriRow = null;
 
-		/// <summary>
-		/// ユーザー確認用行確定メソッドのデリゲート型
-		/// </summary>
-		/// <param name="commit"></param>
-		public delegate void InvokeRowCalc(bool commit);
         /// <summary>
 		/// ユーザー確認用行確定メソッドのデリゲートインスタンス
 		/// </summary>

@@ -11,7 +11,6 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.GenkaData;
 
-using Hand.Fendevio.lib2;
 
 
 

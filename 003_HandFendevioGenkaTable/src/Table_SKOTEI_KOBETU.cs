@@ -15,7 +15,6 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.GenkaData;
 
-using Hand.Fendevio.GenkaTable.Controls;
 using Infragistics.Win.UltraWinListView;
 
 namespace Hand.Fendevio.GenkaTable

@@ -14,9 +14,7 @@ namespace Hand.Fendevio.GenkaTable
 
   using Hand.Fendevio.Lambda;
   using Hand.Fendevio.Lambda.Controls;
-  using Hand.Fendevio.Lambda.Windows;
 
-  using DenshiMaster2;
 
   using Infragistics.Win;
   using Infragistics.Win.UltraWinGrid;

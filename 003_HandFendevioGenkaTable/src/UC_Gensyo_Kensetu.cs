@@ -3,8 +3,7 @@ using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.GenkaData;
-using Hand.Fendevio.GenkaData.GenkaDataSetTableAdapters;
-using Hand.Fendevio.GenkaData.GenkaUtility;
+using static Hand.Fendevio.GenkaData.GenkaUtility;
 
 
 namespace Hand.Fendevio.GenkaTable

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Resources;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda.Controls;
-using MasterDataMaint;
 using Hand.Fendevio.GenkaData;
 
 namespace Hand.Fendevio.GenkaTable

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Util;
 
 namespace Hand.Fendevio.GenkaTable {
     public partial class UC_Kihon_Toti : UC_SKOTEIBase {

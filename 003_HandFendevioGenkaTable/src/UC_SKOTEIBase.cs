@@ -6,7 +6,7 @@ using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.GenkaTable.Properties;
-using Hand.Fendevio.GenkaData.DB;
+using static Hand.Fendevio.GenkaData.DB;
 
 namespace Hand.Fendevio.GenkaTable
 {
