@@ -4,11 +4,8 @@ using System.Data;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.GenkaData;
-using Hand.Fendevio.Lambda.LorrirenUtility;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.Athena.DenshiMaster2;
-using Hand.Fendevio.Lambda.ControlIF;
-using Hand.Fendevio.Athena.Account;
 using Hand.Fendevio.FendevioCommon2;
 
 namespace Hand.Fendevio.Genka23

@@ -4,7 +4,6 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.FendevioCommon2;
-using DenshiMaster2;
 
 namespace Hand.Fendevio.Genka23 {
 	/// <summary>

@@ -1,7 +1,7 @@
 using System;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.GenkaData;
-using Hand.Fendevio.GenkaData.DB;
+using static Hand.Fendevio.GenkaData.DB;
 using Hand.Fendevio.GenkaTable;
 
 namespace Hand.Fendevio.Genka23

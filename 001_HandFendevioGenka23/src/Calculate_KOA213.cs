@@ -7,8 +7,6 @@ using Hand.Fendevio.FendevioCommon2;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using Mdi = Hand.Fendevio.Lambda.TabbedMdi;
-using Dock = Hand.Fendevio.Lambda.Dock;
 
 namespace Hand.Fendevio.Genka23
 {

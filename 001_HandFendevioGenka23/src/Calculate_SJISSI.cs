@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.GenkaData;
-using Hand.Fendevio.GenkaData.DAO;
 using Hand.Fendevio.GenkaTable;
-using Hand.Fendevio.FendevioCommon;
 
 namespace Hand.Fendevio.Genka23
 {

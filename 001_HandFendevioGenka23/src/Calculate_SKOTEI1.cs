@@ -1,7 +1,7 @@
 using System;
 using System.Data;
 using Hand.Fendevio.GenkaData;
-using Hand.Fendevio.GenkaData.DB;
+using static Hand.Fendevio.GenkaData.DB;
 using Hand.Fendevio.GenkaTable;
 using Hand.Fendevio.Lambda;
 

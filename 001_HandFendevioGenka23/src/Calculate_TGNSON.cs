@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 //あぷり
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.GenkaData;
-using Hand.Fendevio.Lambda.DB;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win;

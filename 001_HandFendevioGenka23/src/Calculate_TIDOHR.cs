@@ -2,7 +2,7 @@ using System;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.GenkaData.DB;
+using static Hand.Fendevio.GenkaData.DB;
 using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.GenkaTable;
 using System.Data;

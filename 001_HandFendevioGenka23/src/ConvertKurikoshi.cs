@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using Hand.Common.GengoYear;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.GenkaTable;
-using Mahoujin;
 using Infragistics.Win;
 
 namespace Hand.Fendevio.Genka23

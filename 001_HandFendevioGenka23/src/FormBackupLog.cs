@@ -9,7 +9,6 @@ using Infragistics.Win;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.GenkaTable;
-using Hand.Fendevio.CommonData;
 
 namespace Hand.Fendevio.Genka23
 {

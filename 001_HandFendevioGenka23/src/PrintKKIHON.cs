@@ -1,10 +1,7 @@
 using System.IO.IsolatedStorage;
 
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Classes;
-using Hand.Fendevio.Lambda.Rectangles;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.Lambda.Print.Rectangles;
 using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.GenkaTable;
 

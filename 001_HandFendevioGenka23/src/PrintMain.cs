@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Collections;
 using System.Drawing;
 
-using LambdaDeviceSelectID = System.Collections.Generic.IDictionary<Hand.Fendevio.Lambda.Print.DeviceKind, string>;
 using TableJyokenID = System.Collections.Generic.IDictionary<string, string>;
 
 using Hand.Fendevio.Lambda;

@@ -5,7 +5,7 @@ using System.Data;
 using Hand.Fendevio;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.GenkaData.DB;
+using static Hand.Fendevio.GenkaData.DB;
 using Hand.Fendevio.GenkaData;
 
 namespace Hand.Fendevio.Genka23

@@ -8,7 +8,7 @@ using Hand.Fendevio.Lambda.Print;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
 using Infragistics.Shared;
-using Hand.Fendevio.GenkaData.DB;
+using static Hand.Fendevio.GenkaData.DB;
 using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.GenkaTable;
 

@@ -4,7 +4,7 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using System.Data;
 using Hand.Fendevio.GenkaData;
-using Hand.Fendevio.GenkaData.DB;
+using static Hand.Fendevio.GenkaData.DB;
 
 namespace Hand.Fendevio.Genka23
 {
