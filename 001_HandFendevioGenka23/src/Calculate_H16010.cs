@@ -4,7 +4,6 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.GenkaData;
 using FendevioCommonConfigManager = Hand.Fendevio.MahoujinCommon2.MahoujinCommonConfigManager;
-using DenshiMaster2;
 
 namespace Hand.Fendevio.Genka23 {
 	/// <summary>

@@ -6,8 +6,6 @@ using Hand.Fendevio.GenkaData;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using Mdi = Hand.Fendevio.Lambda.TabbedMdi;
-using Dock = Hand.Fendevio.Lambda.Dock;
 
 
 namespace Hand.Fendevio.Genka23 {
