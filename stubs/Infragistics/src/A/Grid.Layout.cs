@@ -123,6 +123,7 @@ namespace Infragistics.Win.UltraWinGrid
         private Appearance appearance;
         private AutoFitStyle autoFitStyle;
         private int maxColScrollRegions = 1;
+        private TabNavigation tabNavigation;
 
         internal UltraGridLayout(UltraGridBase grid)
         {
@@ -151,7 +152,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int MaxRowScrollRegions { get; set; }
         public ScrollBounds ScrollBounds { get; set; }
         public ScrollStyle ScrollStyle { get; set; }
-        public TabNavigation TabNavigation { get; set; }
+        public TabNavigation TabNavigation { get { return tabNavigation; } set { tabNavigation = value; Changed(); } }
         public ViewStyle ViewStyle { get; set; }
 
         /// <summary>How many column scroll regions (side-by-side panes) the user may have.</summary>

@@ -63,6 +63,13 @@ namespace Infragistics.Win.Misc
 
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public Appearance HotTrackAppearance { get; set; }
+
+        /// <summary>The images that Appearance.Image names by key or index.</summary>
+        public new ImageList ImageList
+        {
+            get { return base.ImageList; }
+            set { base.ImageList = value; ApplyAppearance(Appearance); }
+        }
         public UIElementButtonStyle ButtonStyle { get; set; }
         public Size ImageSize { get; set; }
         public Image ShapeImage { get; set; }
@@ -77,8 +84,13 @@ namespace Infragistics.Win.Misc
         private void ApplyAppearance(Appearance a)
         {
             a.ApplyTo(this);
-            Image img = a.ResolveImage(ImageList) ?? a.ImageBackground;
+            Image img = a.ResolveImage(ImageList);
             if (img != null) Image = img;
+            if (a.ImageBackground != null)
+            {
+                BackgroundImage = a.ImageBackground;
+                BackgroundImageLayout = ImageLayout.Stretch;
+            }
             TextAlign = a.ToContentAlignment(TextAlign);
         }
     }

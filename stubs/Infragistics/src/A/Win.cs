@@ -98,6 +98,7 @@ namespace Infragistics.Win
         private Color foreColor = Color.Empty;
         private Color foreColorDisabled = Color.Empty;
         private object image;
+        private Image imageBackground;
         private HAlign textHAlign;
         private VAlign textVAlign;
 
@@ -121,7 +122,7 @@ namespace Infragistics.Win
 
         /// <summary>An Image, or the key/index of an image in the owning control's ImageList.</summary>
         public object Image { get { return image; } set { image = value; OnChanged(); } }
-        public Image ImageBackground { get; set; }
+        public Image ImageBackground { get { return imageBackground; } set { imageBackground = value; OnChanged(); } }
         public HAlign ImageHAlign { get; set; }
         public VAlign ImageVAlign { get; set; }
         public TextTrimming TextTrimming { get; set; }
@@ -147,7 +148,7 @@ namespace Infragistics.Win
             backColor = Color.Empty; BackColor2 = Color.Empty; BackGradientStyle = GradientStyle.Default;
             BackGradientAlignment = GradientAlignment.Default; BackColorAlpha = Alpha.Default; ThemedElementAlpha = Alpha.Default;
             BorderColor = Color.Empty; foreColor = Color.Empty; foreColorDisabled = Color.Empty;
-            image = null; ImageBackground = null; ImageHAlign = HAlign.Default; ImageVAlign = VAlign.Default;
+            image = null; imageBackground = null; ImageHAlign = HAlign.Default; ImageVAlign = VAlign.Default;
             TextTrimming = TextTrimming.Default; textHAlign = HAlign.Default; textVAlign = VAlign.Default;
             FontData.Reset();
             OnChanged();
