@@ -134,7 +134,7 @@ namespace Hand.Fendevio.Lambda
         {
             try
             {
-                Convert(fileName_, null, convertProc_);
+                ConvertAndSave(fileName_, null, convertProc_);
                 return true;
             }
             catch (LambdaException le)
@@ -154,7 +154,7 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         public void OldKurikoshiMain(string fileName_, ConvertProc convertProc_, ConvertProc oldHenkanProc_)
         {
-            Convert(fileName_, oldHenkanProc_, convertProc_);
+            ConvertAndSave(fileName_, oldHenkanProc_, convertProc_);
         }
 
         /// <summary>
@@ -177,7 +177,7 @@ namespace Hand.Fendevio.Lambda
         /// <summary>
         /// 読込・変換・計算・保存を順に行います。
         /// </summary>
-        private void Convert(string fileName_, ConvertProc firstProc_, ConvertProc convertProc_)
+        private void ConvertAndSave(string fileName_, ConvertProc firstProc_, ConvertProc convertProc_)
         {
             string savePath = filePath;
             Exception = null;

@@ -320,9 +320,10 @@ namespace Hand.Fendevio.Lambda
         public void StartTimer()
         {
             StopTimer();
+            if (AutoSaveProcedure == null) return;
             int intervalMinutes = 0;
             GetAutoSaveInterval(ref intervalMinutes);
-            if (intervalMinutes <= 0 || AutoSaveProcedure == null) return;
+            if (intervalMinutes <= 0) return;
             autoSaveTimer = new Timer(intervalMinutes * 60000.0);
             autoSaveTimer.AutoReset = true;
             autoSaveTimer.Elapsed += AutoSaveProcedure;
