@@ -17,7 +17,7 @@ namespace Hand.Fendevio.Lambda.Controls
 		}
 
 		/// <summary>
-		/// セルの枠の内側に重ねます（セルの位置・大きさは設計単位）。
+		/// セルの枠の内側に重ねて表示します（セルの位置・大きさは設計単位）。
 		/// </summary>
 		internal static void Place(Control control_, Cell cell_)
 		{
@@ -25,6 +25,8 @@ namespace Hand.Fendevio.Lambda.Controls
 			float ah = ControlsManager.GetInstance().AdjustmentHeight;
 			control_.Location = new Point((int)(cell_.Location.X * aw) + 1, (int)(cell_.Location.Y * ah) + 1);
 			control_.Size = new Size((int)(cell_.Size.Width * aw) - 1, (int)(cell_.Size.Height * ah) - 1);
+			control_.Visible = true;
+			control_.BringToFront();
 		}
 
 		/// <summary>

@@ -63,6 +63,7 @@ namespace Hand.Fendevio.Lambda.Controls
 			int a = (int)cell_.Alignment;
 			this.TextAlign = (a & 0x111) != 0 ? HorizontalAlignment.Left : (a & 0x222) != 0 ? HorizontalAlignment.Center : HorizontalAlignment.Right;
 			RefreshCell();
+			this.SelectAll();
 		}
 
 		public void LeaveCell()
