@@ -14,13 +14,12 @@ using Infragistics.Win.UltraWinListView;
 using Infragistics.Win.UltraWinTabControl;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.AppStyling;
-using Infragistics.Win.AppStyling.Runtime;
 using Infragistics.Shared;
-using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.MahoujinCommon2;
 using System.Drawing;
-using Hand.Fendevio.Lambda.MainMenu;
 using System.Xml.Xsl;
 using System.Linq;
+using UtilityDockMan = Hand.Fendevio.Common.UltraWinDockUtility;
 
 namespace Hand.Fendevio.Lambda
 {
