@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.MahoujinCommon2;
 
 namespace Hand.Fendevio.Lambda
 {
@@ -88,7 +88,7 @@ namespace Hand.Fendevio.Lambda
             if (checkDefault.Checked)
             {
                 // 新規作成時の税理士情報は１件だけ
-                foreach (ZeirishiDB.ZeirishiTableRow other in ZeirishiManager.ZeirishiDataSet.ZeirishiTable)
+                foreach (ZeirishiDB.ZeirishiTableRow other in ZeirishiManager.ZeirishiDataSet.ZeirishiTable.Rows)
                 {
                     if (other != row && other.RowState != DataRowState.Deleted) other.IsDefault = "";
                 }
@@ -111,7 +111,7 @@ namespace Hand.Fendevio.Lambda
             row.IsDefault = checkDefault.Checked ? "※" : "";
             row.EndEdit();
             ZeirishiManager.Save();
-            zeirishiID = Convert.ToInt32(row["id"]);
+            zeirishiID = row.id;
         }
 
         private void buttonOK_Click(object sender, EventArgs e)
