@@ -4525,6 +4525,7 @@ namespace Hand.Fendevio.GenkaData {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
                 this.columnC1.AutoIncrement = true;
+                this.columnC1.AutoIncrementSeed = 1;
                 this.columnC1.AllowDBNull = false;
                 this.columnC1.Unique = true;
                 this.columnC2.DefaultValue = ((int)(0));

@@ -6875,6 +6875,7 @@ namespace Hand.Fendevio.GenkaData {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
                 this.columnC1.AutoIncrement = true;
+                this.columnC1.AutoIncrementSeed = 1;
                 this.columnC1.AllowDBNull = false;
                 this.columnC1.Unique = true;
                 this.columnC2.DefaultValue = ((string)(""));
@@ -7118,6 +7119,7 @@ namespace Hand.Fendevio.GenkaData {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
                 this.columnC1.AutoIncrement = true;
+                this.columnC1.AutoIncrementSeed = 1;
                 this.columnC1.AllowDBNull = false;
                 this.columnC1.Unique = true;
                 this.columnC2.DefaultValue = ((string)(""));
@@ -7415,6 +7417,7 @@ namespace Hand.Fendevio.GenkaData {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
                 this.columnC1.AutoIncrement = true;
+                this.columnC1.AutoIncrementSeed = 1;
                 this.columnC1.AllowDBNull = false;
                 this.columnC1.Unique = true;
                 this.columnC2.DefaultValue = ((string)(""));
@@ -7777,6 +7780,7 @@ namespace Hand.Fendevio.GenkaData {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
                 this.columnC1.AutoIncrement = true;
+                this.columnC1.AutoIncrementSeed = 1;
                 this.columnC1.AllowDBNull = false;
                 this.columnC1.Unique = true;
                 this.columnC2.DefaultValue = ((string)(""));
@@ -11471,6 +11475,7 @@ namespace Hand.Fendevio.GenkaData {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
                 this.columnC1.AutoIncrement = true;
+                this.columnC1.AutoIncrementSeed = 1;
                 this.columnC1.AllowDBNull = false;
                 this.columnC1.Unique = true;
                 this.columnC2.DefaultValue = ((string)(""));
@@ -12514,6 +12519,7 @@ namespace Hand.Fendevio.GenkaData {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
                 this.columnC1.AutoIncrement = true;
+                this.columnC1.AutoIncrementSeed = 1;
                 this.columnC1.AllowDBNull = false;
                 this.columnC1.Unique = true;
                 this.columnC2.DefaultValue = ((int)(0));
