@@ -3,8 +3,7 @@ using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.GenkaData;
-using Hand.Fendevio.FendevioCommon2;
-using DenshiMaster2;
+using FendevioCommonConfigManager = Hand.Fendevio.MahoujinCommon2.MahoujinCommonConfigManager;
 
 namespace Hand.Fendevio.Genka23 {
 	/// <summary>

@@ -7,15 +7,11 @@ using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinDock;
-using Infragistics.Win.ValueLists;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.XPath;
 
 using Hand.Fendevio;
 using Hand.Fendevio.Common;
-using Hand.Fendevio.Data;
-using Hand.Fendevio.Structs;
-using Hand.Fendevio.ToolHelper;
 
 namespace Hand.Fendevio.Lambda
 {
