@@ -38,8 +38,8 @@ namespace Hand.Fendevio.Genka23
 			{
 				TIDOHR1Row pageSumRow = null;
 				ConfigSettingGenka printSetting = ConfigManager.GetInstance().Setting.GenkaSetting;
-				SKOTEI1DataTable skoteiTable = ((GenkaDB)d_.T).SKOTEI1;
-				TIDOHR1DataTable tidoHaraidasi1Table = ((GenkaDB)d_.T).TIDOHR1;
+				SKOTEI1DataTable skoteiTable = ((DB)d_.T).SKOTEI1;
+				TIDOHR1DataTable tidoHaraidasi1Table = ((DB)d_.T).TIDOHR1;
 				// The table is rebuilt from scratch on every run.
 				tidoHaraidasi1Table.Rows.Clear();
 				

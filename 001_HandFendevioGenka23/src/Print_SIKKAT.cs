@@ -23,8 +23,8 @@ namespace Hand.Fendevio.Genka23
 
 		public Print_SIKKAT(string id_, DataManager dm_) : base(id_, dm_) {
 			try {
-				SIKKAT1DataTable sikkat1Table = ((GenkaDB)dm_.T).SIKKAT1;
-				SIKKAT2DataTable sikkat2Table = ((GenkaDB)dm_.T).SIKKAT2;
+				SIKKAT1DataTable sikkat1Table = ((DB)dm_.T).SIKKAT1;
+				SIKKAT2DataTable sikkat2Table = ((DB)dm_.T).SIKKAT2;
 
 				PrintOptionIkkatClass ikkatSetting = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionIkkat;
 				// Only the first entry of the period list is printed; an empty list throws here.

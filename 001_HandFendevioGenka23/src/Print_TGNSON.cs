@@ -20,7 +20,7 @@ namespace Hand.Fendevio.Genka23
 			string strSQL = "";
 
 			try {
-				TGNSON1DataTable tgnsonTable = ((GenkaDB)dm_.T).TGNSON1;
+				TGNSON1DataTable tgnsonTable = ((DB)dm_.T).TGNSON1;
 				ConfigSettingGenka printSetting = ConfigManager.GetInstance().Setting.GenkaSetting;
 				if(printSetting.PrintOptionGensonMeisai.OutputList.Count <= 0) {
 					// The form id suffix follows the output type, "_1" for OPT_A and "_2"

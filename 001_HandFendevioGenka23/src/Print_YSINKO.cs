@@ -30,7 +30,7 @@ namespace Hand.Fendevio.Genka23
 				this.onJudgeJyoken += new judgeJyoken(JyokenPrint);
 				this.onProcessData += new ProcessData(ProcessDataProc);
 
-				ysinkoTable = ((GenkaDB)dm_.T).YSINKO1;
+				ysinkoTable = ((DB)dm_.T).YSINKO1;
 
 				//DataTable取得数を指定
 				this.DataRows = new DataRow[1][];

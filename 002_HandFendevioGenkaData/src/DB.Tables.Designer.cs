@@ -2574,7 +2574,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC44);
                 this.columnC45 = new global::System.Data.DataColumn("C45", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC45);
-                this.columnC46 = new global::System.Data.DataColumn("C46", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC46 = new global::System.Data.DataColumn("C46", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC46);
                 this.columnC47 = new global::System.Data.DataColumn("C47", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC47);
@@ -2738,7 +2738,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC43.DefaultValue = ((decimal)(0m));
                 this.columnC44.DefaultValue = ((int)(0));
                 this.columnC45.DefaultValue = ((int)(0));
-                this.columnC46.DefaultValue = ((int)(0));
+                this.columnC46.DefaultValue = ((decimal)(0m));
                 this.columnC47.DefaultValue = ((int)(0));
                 this.columnC48.DefaultValue = ((int)(0));
                 this.columnC49.DefaultValue = ((int)(0));
@@ -3172,10 +3172,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C46 {
+            public decimal C46 {
                 get {
                     try {
-                        return ((int)(this[this.tableH160201.C46Column]));
+                        return ((decimal)(this[this.tableH160201.C46Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C46\' in table \'H160201\' is DBNull.", e);
@@ -6523,7 +6523,7 @@ namespace Hand.Fendevio.GenkaData {
             private void InitClass() {
                 this.columnVIEWIDX = new global::System.Data.DataColumn("VIEWIDX", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnVIEWIDX);
-                this.columnC1 = new global::System.Data.DataColumn("C1", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC1 = new global::System.Data.DataColumn("C1", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC1);
                 this.columnC2 = new global::System.Data.DataColumn("C2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC2);
@@ -6538,7 +6538,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC9 = new global::System.Data.DataColumn("C9", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC9);
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
-                this.columnC1.DefaultValue = ((int)(0));
+                this.columnC1.DefaultValue = ((string)(""));
                 this.columnC2.DefaultValue = ((string)(""));
                 this.columnC3.DefaultValue = ((string)(""));
                 this.columnC5.DefaultValue = ((int)(0));
@@ -6620,10 +6620,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C1 {
+            public string C1 {
                 get {
                     try {
-                        return ((int)(this[this.tableH160701.C1Column]));
+                        return ((string)(this[this.tableH160701.C1Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C1\' in table \'H160701\' is DBNull.", e);
@@ -16989,9 +16989,9 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC10);
                 this.columnC11 = new global::System.Data.DataColumn("C11", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC11);
-                this.columnC12 = new global::System.Data.DataColumn("C12", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC12 = new global::System.Data.DataColumn("C12", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC12);
-                this.columnC13 = new global::System.Data.DataColumn("C13", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC13 = new global::System.Data.DataColumn("C13", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC13);
                 this.columnC14 = new global::System.Data.DataColumn("C14", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC14);
@@ -17033,8 +17033,8 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC9.DefaultValue = ((int)(0));
                 this.columnC10.DefaultValue = ((int)(0));
                 this.columnC11.DefaultValue = ((int)(0));
-                this.columnC12.DefaultValue = ((int)(0));
-                this.columnC13.DefaultValue = ((int)(0));
+                this.columnC12.DefaultValue = ((string)(""));
+                this.columnC13.DefaultValue = ((string)(""));
                 this.columnC14.DefaultValue = ((string)(""));
                 this.columnC15.DefaultValue = ((decimal)(0m));
                 this.columnC16.DefaultValue = ((decimal)(0m));
@@ -17304,10 +17304,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C12 {
+            public string C12 {
                 get {
                     try {
-                        return ((int)(this[this.tableTASSYK1.C12Column]));
+                        return ((string)(this[this.tableTASSYK1.C12Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C12\' in table \'TASSYK1\' is DBNull.", e);
@@ -17319,10 +17319,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C13 {
+            public string C13 {
                 get {
                     try {
-                        return ((int)(this[this.tableTASSYK1.C13Column]));
+                        return ((string)(this[this.tableTASSYK1.C13Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C13\' in table \'TASSYK1\' is DBNull.", e);
@@ -18326,9 +18326,9 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC4);
                 this.columnC5 = new global::System.Data.DataColumn("C5", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC5);
-                this.columnC6 = new global::System.Data.DataColumn("C6", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC6 = new global::System.Data.DataColumn("C6", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC6);
-                this.columnC7 = new global::System.Data.DataColumn("C7", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC7 = new global::System.Data.DataColumn("C7", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC7);
                 this.columnC8 = new global::System.Data.DataColumn("C8", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC8);
@@ -18398,8 +18398,8 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC3.DefaultValue = ((int)(0));
                 this.columnC4.DefaultValue = ((string)(""));
                 this.columnC5.DefaultValue = ((string)(""));
-                this.columnC6.DefaultValue = ((int)(0));
-                this.columnC7.DefaultValue = ((int)(0));
+                this.columnC6.DefaultValue = ((string)(""));
+                this.columnC7.DefaultValue = ((string)(""));
                 this.columnC8.DefaultValue = ((int)(0));
                 this.columnC9.DefaultValue = ((int)(0));
                 this.columnC10.DefaultValue = ((int)(0));
@@ -18596,10 +18596,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C6 {
+            public string C6 {
                 get {
                     try {
-                        return ((int)(this[this.tableTGNSON1.C6Column]));
+                        return ((string)(this[this.tableTGNSON1.C6Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C6\' in table \'TGNSON1\' is DBNull.", e);
@@ -18611,10 +18611,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C7 {
+            public string C7 {
                 get {
                     try {
-                        return ((int)(this[this.tableTGNSON1.C7Column]));
+                        return ((string)(this[this.tableTGNSON1.C7Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C7\' in table \'TGNSON1\' is DBNull.", e);
@@ -19477,7 +19477,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC4);
                 this.columnC5 = new global::System.Data.DataColumn("C5", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC5);
-                this.columnC8 = new global::System.Data.DataColumn("C8", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC8 = new global::System.Data.DataColumn("C8", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC8);
                 this.columnC9 = new global::System.Data.DataColumn("C9", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC9);
@@ -19525,7 +19525,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC3.DefaultValue = ((int)(0));
                 this.columnC4.DefaultValue = ((int)(0));
                 this.columnC5.DefaultValue = ((int)(0));
-                this.columnC8.DefaultValue = ((int)(0));
+                this.columnC8.DefaultValue = ((string)(""));
                 this.columnC9.DefaultValue = ((int)(0));
                 this.columnC10.DefaultValue = ((string)(""));
                 this.columnC11.DefaultValue = ((int)(0));
@@ -19696,10 +19696,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C8 {
+            public string C8 {
                 get {
                     try {
-                        return ((int)(this[this.tableTIDOHR1.C8Column]));
+                        return ((string)(this[this.tableTIDOHR1.C8Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C8\' in table \'TIDOHR1\' is DBNull.", e);
@@ -20377,7 +20377,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC4);
                 this.columnC5 = new global::System.Data.DataColumn("C5", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC5);
-                this.columnC8 = new global::System.Data.DataColumn("C8", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC8 = new global::System.Data.DataColumn("C8", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC8);
                 this.columnC9 = new global::System.Data.DataColumn("C9", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC9);
@@ -20421,7 +20421,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC3.DefaultValue = ((int)(0));
                 this.columnC4.DefaultValue = ((int)(0));
                 this.columnC5.DefaultValue = ((int)(0));
-                this.columnC8.DefaultValue = ((int)(0));
+                this.columnC8.DefaultValue = ((string)(""));
                 this.columnC9.DefaultValue = ((int)(0));
                 this.columnC10.DefaultValue = ((string)(""));
                 this.columnC11.DefaultValue = ((int)(0));
@@ -20590,10 +20590,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C8 {
+            public string C8 {
                 get {
                     try {
-                        return ((int)(this[this.tableTIDOUK1.C8Column]));
+                        return ((string)(this[this.tableTIDOUK1.C8Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C8\' in table \'TIDOUK1\' is DBNull.", e);
@@ -22037,7 +22037,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC73);
                 this.columnC74 = new global::System.Data.DataColumn("C74", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC74);
-                this.columnC75 = new global::System.Data.DataColumn("C75", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC75 = new global::System.Data.DataColumn("C75", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC75);
                 this.columnC76 = new global::System.Data.DataColumn("C76", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC76);
@@ -22047,7 +22047,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC78);
                 this.columnC79 = new global::System.Data.DataColumn("C79", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC79);
-                this.columnC80 = new global::System.Data.DataColumn("C80", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC80 = new global::System.Data.DataColumn("C80", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC80);
                 this.columnC81 = new global::System.Data.DataColumn("C81", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC81);
@@ -22065,7 +22065,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC87);
                 this.columnC88 = new global::System.Data.DataColumn("C88", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC88);
-                this.columnC89 = new global::System.Data.DataColumn("C89", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC89 = new global::System.Data.DataColumn("C89", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC89);
                 this.columnC90 = new global::System.Data.DataColumn("C90", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC90);
@@ -22152,12 +22152,12 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC72.DefaultValue = ((decimal)(0m));
                 this.columnC73.DefaultValue = ((decimal)(0m));
                 this.columnC74.DefaultValue = ((decimal)(0m));
-                this.columnC75.DefaultValue = ((int)(0));
+                this.columnC75.DefaultValue = ((decimal)(0m));
                 this.columnC76.DefaultValue = ((decimal)(0m));
                 this.columnC77.DefaultValue = ((decimal)(0m));
                 this.columnC78.DefaultValue = ((decimal)(0m));
                 this.columnC79.DefaultValue = ((decimal)(0m));
-                this.columnC80.DefaultValue = ((int)(0));
+                this.columnC80.DefaultValue = ((decimal)(0m));
                 this.columnC81.DefaultValue = ((int)(0));
                 this.columnC82.DefaultValue = ((int)(0));
                 this.columnC83.DefaultValue = ((int)(0));
@@ -22166,7 +22166,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC86.DefaultValue = ((string)(""));
                 this.columnC87.DefaultValue = ((string)(""));
                 this.columnC88.DefaultValue = ((decimal)(0m));
-                this.columnC89.DefaultValue = ((int)(0));
+                this.columnC89.DefaultValue = ((string)(""));
                 this.columnC90.DefaultValue = ((int)(0));
                 this.columnC91.DefaultValue = ((decimal)(0m));
                 this.columnC92.DefaultValue = ((decimal)(0m));
@@ -23285,10 +23285,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C75 {
+            public decimal C75 {
                 get {
                     try {
-                        return ((int)(this[this.tableTKOTEI1.C75Column]));
+                        return ((decimal)(this[this.tableTKOTEI1.C75Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C75\' in table \'TKOTEI1\' is DBNull.", e);
@@ -23360,10 +23360,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C80 {
+            public decimal C80 {
                 get {
                     try {
-                        return ((int)(this[this.tableTKOTEI1.C80Column]));
+                        return ((decimal)(this[this.tableTKOTEI1.C80Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C80\' in table \'TKOTEI1\' is DBNull.", e);
@@ -23495,10 +23495,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C89 {
+            public string C89 {
                 get {
                     try {
-                        return ((int)(this[this.tableTKOTEI1.C89Column]));
+                        return ((string)(this[this.tableTKOTEI1.C89Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C89\' in table \'TKOTEI1\' is DBNull.", e);
@@ -24370,11 +24370,11 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC2);
                 this.columnC3 = new global::System.Data.DataColumn("C3", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC3);
-                this.columnC11 = new global::System.Data.DataColumn("C11", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC11 = new global::System.Data.DataColumn("C11", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC11);
-                this.columnC12 = new global::System.Data.DataColumn("C12", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC12 = new global::System.Data.DataColumn("C12", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC12);
-                this.columnC13 = new global::System.Data.DataColumn("C13", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC13 = new global::System.Data.DataColumn("C13", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC13);
                 this.columnC14 = new global::System.Data.DataColumn("C14", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC14);
@@ -24414,9 +24414,9 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC1.DefaultValue = ((int)(0));
                 this.columnC2.DefaultValue = ((int)(0));
                 this.columnC3.DefaultValue = ((int)(0));
-                this.columnC11.DefaultValue = ((int)(0));
-                this.columnC12.DefaultValue = ((int)(0));
-                this.columnC13.DefaultValue = ((int)(0));
+                this.columnC11.DefaultValue = ((string)(""));
+                this.columnC12.DefaultValue = ((string)(""));
+                this.columnC13.DefaultValue = ((string)(""));
                 this.columnC14.DefaultValue = ((string)(""));
                 this.columnC15.DefaultValue = ((int)(0));
                 this.columnC16.DefaultValue = ((string)(""));
@@ -24554,10 +24554,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C11 {
+            public string C11 {
                 get {
                     try {
-                        return ((int)(this[this.tableTSYOGK1.C11Column]));
+                        return ((string)(this[this.tableTSYOGK1.C11Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C11\' in table \'TSYOGK1\' is DBNull.", e);
@@ -24569,10 +24569,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C12 {
+            public string C12 {
                 get {
                     try {
-                        return ((int)(this[this.tableTSYOGK1.C12Column]));
+                        return ((string)(this[this.tableTSYOGK1.C12Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C12\' in table \'TSYOGK1\' is DBNull.", e);
@@ -24584,10 +24584,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C13 {
+            public string C13 {
                 get {
                     try {
-                        return ((int)(this[this.tableTSYOGK1.C13Column]));
+                        return ((string)(this[this.tableTSYOGK1.C13Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C13\' in table \'TSYOGK1\' is DBNull.", e);
@@ -25661,7 +25661,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC4);
                 this.columnC5 = new global::System.Data.DataColumn("C5", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC5);
-                this.columnC8 = new global::System.Data.DataColumn("C8", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC8 = new global::System.Data.DataColumn("C8", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC8);
                 this.columnC9 = new global::System.Data.DataColumn("C9", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC9);
@@ -25741,7 +25741,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC3.DefaultValue = ((int)(0));
                 this.columnC4.DefaultValue = ((int)(0));
                 this.columnC5.DefaultValue = ((int)(0));
-                this.columnC8.DefaultValue = ((int)(0));
+                this.columnC8.DefaultValue = ((string)(""));
                 this.columnC9.DefaultValue = ((decimal)(0m));
                 this.columnC10.DefaultValue = ((decimal)(0m));
                 this.columnC11.DefaultValue = ((decimal)(0m));
@@ -25928,10 +25928,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C8 {
+            public string C8 {
                 get {
                     try {
-                        return ((int)(this[this.tableTSYOKY1.C8Column]));
+                        return ((string)(this[this.tableTSYOKY1.C8Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C8\' in table \'TSYOKY1\' is DBNull.", e);
@@ -26839,7 +26839,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC4);
                 this.columnC5 = new global::System.Data.DataColumn("C5", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC5);
-                this.columnC8 = new global::System.Data.DataColumn("C8", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC8 = new global::System.Data.DataColumn("C8", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC8);
                 this.columnC9 = new global::System.Data.DataColumn("C9", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC9);
@@ -26869,7 +26869,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC21);
                 this.columnC22 = new global::System.Data.DataColumn("C22", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC22);
-                this.columnC23 = new global::System.Data.DataColumn("C23", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC23 = new global::System.Data.DataColumn("C23", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC23);
                 this.columnC24 = new global::System.Data.DataColumn("C24", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC24);
@@ -26881,7 +26881,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC3.DefaultValue = ((int)(0));
                 this.columnC4.DefaultValue = ((int)(0));
                 this.columnC5.DefaultValue = ((int)(0));
-                this.columnC8.DefaultValue = ((int)(0));
+                this.columnC8.DefaultValue = ((string)(""));
                 this.columnC9.DefaultValue = ((int)(0));
                 this.columnC10.DefaultValue = ((string)(""));
                 this.columnC11.DefaultValue = ((int)(0));
@@ -26896,7 +26896,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC20.DefaultValue = ((int)(0));
                 this.columnC21.DefaultValue = ((int)(0));
                 this.columnC22.DefaultValue = ((string)(""));
-                this.columnC23.DefaultValue = ((int)(0));
+                this.columnC23.DefaultValue = ((decimal)(0m));
                 this.columnC24.DefaultValue = ((string)(""));
                 this.columnC1003.DefaultValue = ((int)(0));
             }
@@ -27049,10 +27049,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C8 {
+            public string C8 {
                 get {
                     try {
-                        return ((int)(this[this.tableTZOUKA1.C8Column]));
+                        return ((string)(this[this.tableTZOUKA1.C8Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C8\' in table \'TZOUKA1\' is DBNull.", e);
@@ -27274,10 +27274,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C23 {
+            public decimal C23 {
                 get {
                     try {
-                        return ((int)(this[this.tableTZOUKA1.C23Column]));
+                        return ((decimal)(this[this.tableTZOUKA1.C23Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C23\' in table \'TZOUKA1\' is DBNull.", e);

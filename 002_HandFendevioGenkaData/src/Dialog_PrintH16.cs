@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.MahoujinCommon2;
-using Hand.Fendevio.DenshiMaster2;
 
 namespace Hand.Fendevio.GenkaData
 {

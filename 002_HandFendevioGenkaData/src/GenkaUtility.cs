@@ -41,8 +41,8 @@ namespace Hand.Fendevio.GenkaData
             return result;
         }
 
-        public enum GenkaKubunName : int { 基本情報 = 1, 資産入力, 台帳, 法人税, 償却資産税, 電子申告, 所得税 }
-        public enum GenkaKubunKey : int { KIHON = 1, SISAN, DAITYO, HOJIN, SYOKYA, DENSHI, SYOTOK }
+        public enum GenkaKubunName : int { 基本情報 = 1, 固定資産明細表, 少額資産等の明細表, 法人税別表十六, 耐用年数省令別表第八, 市町村_固定資産減価償却資産の申告書, 所得税別表十六, eLTAX }
+        public enum GenkaKubunKey : int { 基本情報 = 1, 固定資産明細表, 少額資産等の明細表, 法人税別表十六, 水路扶助行政庁提出書類, 市町村_固定資産減価償却資産の申告書, SYOTOK, eLTAX }
         /// <summary>
         /// The Name and Key enums are matched by their integer value, so both have to keep the same
         /// order starting at 1; an unknown value falls back to the first entry.
@@ -81,10 +81,10 @@ namespace Hand.Fendevio.GenkaData
                         return value;
                     }
                 }
-                return GenkaKubunKey.KIHON;
+                return GenkaKubunKey.基本情報;
             } catch(Exception e)
             {
-                return GenkaKubunKey.KIHON;
+                return GenkaKubunKey.基本情報;
             }
         }
         
@@ -137,6 +137,17 @@ namespace Hand.Fendevio.GenkaData
                 return KamokuType.減価償却資産_1;
             }
         }
+
+        /// <summary>
+        /// 科目の種類のうち、資産入力の科目一覧に出さないもの（KKAMOK1.C3 の値）。
+        /// 一括償却資産は資産ごとではなく一括償却資産の画面で扱います。
+        /// </summary>
+        public enum Kamoku : int { Syokyakuhi = (int)KamokuType.一括償却資産 }
+
+        /// <summary>
+        /// 事業共用の入力可否。Kekkyoku は減少事由 (C106) が無いこと、Kano は属性 (A_) が選択であることを表します。
+        /// </summary>
+        public enum JigyouKyouyouKanou : int { Kekkyoku = 0, Kano = 4 }
 
         public enum SyokyakuSisanzeiKamoku : int { 構築物 = 1, 機械装置, 船舶, 航空機, 車両等, 工具器具備品, 対象外 }
 
@@ -1230,7 +1241,7 @@ namespace Hand.Fendevio.GenkaData
                 decimal mae = mototanka;
                 decimal mote = 0;
                 decimal maeTeirituSyokyaku = 0;
-                decimal kitei = Utility.GetTeirituSyokyakuRate(taiyoNensu_, true);
+                decimal kitei = Utility.GetTeirituSyokyakuRate(taiyoNensu_, true, 0);
                 decimal teiritsu = Utility.GetKaiteiSyokyakuRate(taiyoNensu_);
                 decimal teiritsu1 = Utility.GetHosyoRate(taiyoNensu_) * 1000000;
                 while(true)
@@ -1306,7 +1317,7 @@ namespace Hand.Fendevio.GenkaData
                     decimal mae = mototanka;
                     decimal mote = 0;
                     decimal mae1 = 0;
-                    decimal kitei = Utility.GetTeirituSyokyakuRate(i, true);
+                    decimal kitei = Utility.GetTeirituSyokyakuRate(i, true, 0);
                     decimal teiritsu = Utility.GetKaiteiSyokyakuRate(i);
                     decimal teiritsu1 = Utility.GetHosyoRate(i) * 1000000;
                     toziti = false;

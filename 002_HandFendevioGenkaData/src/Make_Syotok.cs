@@ -17,8 +17,8 @@ namespace Hand.Fendevio.GenkaData {
             // イベントを禁止する。
             d_.InvokeEvent = false;
             try {
-                DB.SKOTEI1DataTable tblSKOTEI1 = d_.T.SKOTEI1;
-                DB.SIKKAT3DataTable tblSIKKAT3 = d_.T.SIKKAT3;
+                DB.SKOTEI1DataTable tblSKOTEI1 = ((DB)d_.T).SKOTEI1;
+                DB.SIKKAT3DataTable tblSIKKAT3 = ((DB)d_.T).SIKKAT3;
                 DB.SIKKAT3Row rowSikkat3 = null;
                 // 定額法、定率法の対象はPF21のチェックのみで判定
                 System.Data.DataRow[] rowJitsuSKOTEI1 =
@@ -37,13 +37,13 @@ namespace Hand.Fendevio.GenkaData {
                         {
                             // The table is cleared first so that running this again rebuilds the
                             // rows instead of adding duplicates.
-                            d_.T.KOA2131.Clear();
+                            ((DB)d_.T).KOA2131.Clear();
                             DB.KOA2131Row sumRow = null;
                             // The grand-total row exists only outside convert mode. In convert
                             // mode sumRow stays null, and every Calculate method must tolerate a
                             // null total.
                             if (syotokConvertMode_ == false) {
-                                sumRow = d_.T.KOA2131.NewKOA2131Row();
+                                sumRow = ((DB)d_.T).KOA2131.NewKOA2131Row();
                             }
                             if (sumRow != null) {
                                 // C40 holds the row kind: -1 grand total, 0 normal, 1 revised with
@@ -63,17 +63,17 @@ namespace Hand.Fendevio.GenkaData {
                             if (syotokConvertMode_ == false) {
                                 // The total is added last, after every detail and subtotal row, so
                                 // it is the final row in the table.
-                                d_.T.KOA2131.AddKOA2131Row(sumRow);
+                                ((DB)d_.T).KOA2131.AddKOA2131Row(sumRow);
                             }
                             break;
                         }
                     case "KOA243":
                     case "KOA122":
                         {
-                            d_.T.KOA2431.Clear();
+                            ((DB)d_.T).KOA2431.Clear();
                             DB.KOA2431Row sumRow = null;
                             if (syotokConvertMode_ == false) {
-                                sumRow = d_.T.KOA2431.NewKOA2431Row();
+                                sumRow = ((DB)d_.T).KOA2431.NewKOA2431Row();
                             }
                             if (sumRow != null) {
                                 sumRow.C40 = -1;
@@ -84,17 +84,17 @@ namespace Hand.Fendevio.GenkaData {
                                 CalculateSyogakuKOA243(d_, rowSyoSKOTEI1, sumRow);
                             }
                             if (syotokConvertMode_ == false) {
-                                d_.T.KOA2431.AddKOA2431Row(sumRow);
+                                ((DB)d_.T).KOA2431.AddKOA2431Row(sumRow);
                             }
                             break;
                         }
                     case "KOA223":
                     case "KOA132":
                         {
-                            d_.T.KOA2231.Clear();
+                            ((DB)d_.T).KOA2231.Clear();
                             DB.KOA2231Row sumRow = null;
                             if (syotokConvertMode_ == false) {
-                                sumRow = d_.T.KOA2231.NewKOA2231Row();
+                                sumRow = ((DB)d_.T).KOA2231.NewKOA2231Row();
                             }
                             if (sumRow != null) {
                                 sumRow.C40 = -1;
@@ -105,7 +105,7 @@ namespace Hand.Fendevio.GenkaData {
                                 CalculateSyogakuKOA223(d_, rowSyoSKOTEI1, sumRow);
                             }
                             if (syotokConvertMode_ == false) {
-                                d_.T.KOA2231.AddKOA2231Row(sumRow);
+                                ((DB)d_.T).KOA2231.AddKOA2231Row(sumRow);
                             }
                             break;
                         }
@@ -141,7 +141,7 @@ namespace Hand.Fendevio.GenkaData {
             DB.KOA2131Row kamokuRow = null;
             // 変更Row
             DB.KOA2131Row newRow = null;
-            DB.KOA2131DataTable tbl = d_.T.KOA2131;
+            DB.KOA2131DataTable tbl = ((DB)d_.T).KOA2131;
             DB.SKOTEI1Row SKOTEI1Row = null;
 
             // Passing an empty array adds nothing: no detail rows and no subtotal.
@@ -543,7 +543,7 @@ namespace Hand.Fendevio.GenkaData {
             DB.KOA2131Row kamokuRow = null;
             // 変更Row
             DB.KOA2131Row newRow = null;
-            DB.KOA2131DataTable tbl = d_.T.KOA2131;
+            DB.KOA2131DataTable tbl = ((DB)d_.T).KOA2131;
             DB.SIKKAT3Row SIKKAT3Row = null;
             // Starting at the row count plus one keeps every index here above the fixed-asset
             // indices, which run from 0 to count minus 1.
@@ -661,7 +661,7 @@ namespace Hand.Fendevio.GenkaData {
                 return;
             // 少額は１行だけ（他がある場合はC31に「他」をつける）
             DB.KOA2131Row newRow = null;
-            DB.KOA2131DataTable tbl = d_.T.KOA2131;
+            DB.KOA2131DataTable tbl = ((DB)d_.T).KOA2131;
             DB.SKOTEI1Row SKOTEI1Row;
             newRow = tbl.NewKOA2131Row();
             // The index is one above the current row count, so this row sorts after everything
@@ -722,7 +722,7 @@ namespace Hand.Fendevio.GenkaData {
             DB.KOA2431Row kamokuRow = null;
             // 変更Row
             DB.KOA2431Row newRow = null;
-            DB.KOA2431DataTable tbl = d_.T.KOA2431;
+            DB.KOA2431DataTable tbl = ((DB)d_.T).KOA2431;
             DB.SKOTEI1Row SKOTEI1Row = null;
 
             foreach (System.Data.DataRow row in rows_) {
@@ -1079,7 +1079,7 @@ namespace Hand.Fendevio.GenkaData {
             DB.KOA2431Row kamokuRow = null;
             // 変更Row
             DB.KOA2431Row newRow = null;
-            DB.KOA2431DataTable tbl = d_.T.KOA2431;
+            DB.KOA2431DataTable tbl = ((DB)d_.T).KOA2431;
             DB.SIKKAT3Row SIKKAT3Row = null;
             int viewCount = tbl.Rows.Count + 1;
             String prefix = "";
@@ -1188,7 +1188,7 @@ namespace Hand.Fendevio.GenkaData {
                 return;
             // 少額は１行だけ（他がある場合はC31に「他」をつける）
             DB.KOA2431Row newRow = null;
-            DB.KOA2431DataTable tbl = d_.T.KOA2431;
+            DB.KOA2431DataTable tbl = ((DB)d_.T).KOA2431;
             DB.SKOTEI1Row SKOTEI1Row;
             newRow = tbl.NewKOA2431Row();
             newRow.VIEWIDX = tbl.Rows.Count + 1;
@@ -1243,7 +1243,7 @@ namespace Hand.Fendevio.GenkaData {
             DB.KOA2231Row kamokuRow = null;
             // 変更Row
             DB.KOA2231Row newRow = null;
-            DB.KOA2231DataTable tbl = d_.T.KOA2231;
+            DB.KOA2231DataTable tbl = ((DB)d_.T).KOA2231;
             DB.SKOTEI1Row SKOTEI1Row = null;
 
             foreach (System.Data.DataRow row in rows_) {
@@ -1592,7 +1592,7 @@ namespace Hand.Fendevio.GenkaData {
             DB.KOA2231Row kamokuRow = null;
             // 変更Row
             DB.KOA2231Row newRow = null;
-            DB.KOA2231DataTable tbl = d_.T.KOA2231;
+            DB.KOA2231DataTable tbl = ((DB)d_.T).KOA2231;
             DB.SIKKAT3Row SIKKAT3Row = null;
             int viewCount = tbl.Rows.Count + 1;
             String prefix = "";
@@ -1699,7 +1699,7 @@ namespace Hand.Fendevio.GenkaData {
                 return;
             // 少額は１行だけ（他がある場合はC31に「他」をつける）
             DB.KOA2231Row newRow = null;
-            DB.KOA2231DataTable tbl = d_.T.KOA2231;
+            DB.KOA2231DataTable tbl = ((DB)d_.T).KOA2231;
             DB.SKOTEI1Row SKOTEI1Row;
             newRow = tbl.NewKOA2231Row();
             newRow.VIEWIDX = tbl.Rows.Count + 1;

@@ -1,0 +1,37 @@
+using System;
+using System.Data;
+
+using Hand.Fendevio.Lambda;
+
+namespace Hand.Fendevio.GenkaData
+{
+    /// <summary>
+    /// 一括償却資産（SIKKAT1）についての判定。SIKKAT1 は C2 が科目、C5 が事業所、C7 が部門です。
+    /// </summary>
+    public class GenkaUtilityIkkatuKotei
+    {
+        /// <summary>
+        /// 帳票に使う一括償却資産の行の条件（科目の付いた行）
+        /// </summary>
+        public static string TempDataFilter
+        {
+            get { return "(C2 > 0)"; }
+        }
+
+        /// <summary>
+        /// 事業所の指定が無い（C5 = 0）一括償却資産があるかどうか
+        /// </summary>
+        public static bool IsExistNoJigyoshoDaityoSisan(DataManager d_)
+        {
+            return ((DB)d_.T).SIKKAT1.Select("C5 = 0 AND " + TempDataFilter).Length > 0;
+        }
+
+        /// <summary>
+        /// 部門の指定が無い（C7 = 0）一括償却資産があるかどうか
+        /// </summary>
+        public static bool IsExistNoBumonDaityoSisan(DataManager d_)
+        {
+            return ((DB)d_.T).SIKKAT1.Select("C7 = 0 AND " + TempDataFilter).Length > 0;
+        }
+    }
+}
