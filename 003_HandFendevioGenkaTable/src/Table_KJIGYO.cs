@@ -11,7 +11,7 @@ using Hand.Fendevio.GenkaData;
 namespace Hand.Fendevio.GenkaTable
 {
     // 事業所情報
-    public class Table_KJIGYO : FormMDIBaseGenka
+    public partial class Table_KJIGYO : FormMDIBaseGenka
     {
         private DB.KJIGYO1DataTable jigyosyoTable;
         private RowList rowList1;

@@ -10,7 +10,7 @@ using Hand.Fendevio;
 
 namespace Hand.Fendevio.GenkaTable
 {
-  public class Table_KKIHON : FormMDIBaseGenka
+  public partial class Table_KKIHON : FormMDIBaseGenka
   {
     /// <summary>
     /// This must equal the label of one row1 fixed cell character for character, because the load
