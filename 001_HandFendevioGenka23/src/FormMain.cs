@@ -2384,7 +2384,7 @@ namespace Hand.Fendevio.Genka23
 			// The title comes from the MainMenu row with ID KKIHON, or the default text if that
 			// row is absent.
 			string text = (rows.Length < 1) ? "事業者情報" : rows[0]["MEI"].ToString();
-			this.MakeMdiChild("KKIHON", GenkaUtility.GenkaKubunKey.基本情報.ToString(), text);
+			this.MakeMdiChild("KKIHON", GenkaUtility.GenkaKubunKey.KIHON.ToString(), text);
 		}
 
 		// MDIを生成する
@@ -3077,27 +3077,27 @@ namespace Hand.Fendevio.Genka23
 			mdi_.KeyDown += this.mdi_KeyDown;
 			mdi_.Load += this.mdi_Load;
 
-			if (kubun_ == GenkaUtility.GenkaKubunKey.基本情報.ToString())
+			if (kubun_ == GenkaUtility.GenkaKubunKey.KIHON.ToString())
 			{
 				mdi_.Icon = Properties.Resources.Kihon;
 			}
-			else if (kubun_ == GenkaUtility.GenkaKubunKey.固定資産明細表.ToString())
+			else if (kubun_ == GenkaUtility.GenkaKubunKey.SISAN.ToString())
 			{
 				mdi_.Icon = Properties.Resources.Sisan;
 			}
-			else if (kubun_ == GenkaUtility.GenkaKubunKey.少額資産等の明細表.ToString())
+			else if (kubun_ == GenkaUtility.GenkaKubunKey.DAITYO.ToString())
 			{
 				mdi_.Icon = Properties.Resources.Daityo;
 			}
-			else if (kubun_ == GenkaUtility.GenkaKubunKey.法人税別表十六.ToString())
+			else if (kubun_ == GenkaUtility.GenkaKubunKey.HOJIN.ToString())
 			{
 				mdi_.Icon = Properties.Resources.Hojin;
 			}
-			else if (kubun_ == GenkaUtility.GenkaKubunKey.水路扶助行政庁提出書類.ToString())
+			else if (kubun_ == GenkaUtility.GenkaKubunKey.SYOKYA.ToString())
 			{
 				mdi_.Icon = Properties.Resources.Syokyaku;
 			}
-			else if (kubun_ == GenkaUtility.GenkaKubunKey.市町村_固定資産減価償却資産の申告書.ToString())
+			else if (kubun_ == GenkaUtility.GenkaKubunKey.DENSHI.ToString())
 			{
 				mdi_.Icon = Properties.Resources.Denshi;
 			}

@@ -41,8 +41,8 @@ namespace Hand.Fendevio.GenkaData
             return result;
         }
 
-        public enum GenkaKubunName : int { 基本情報 = 1, 固定資産明細表, 少額資産等の明細表, 法人税別表十六, 耐用年数省令別表第八, 市町村_固定資産減価償却資産の申告書, 所得税別表十六, eLTAX }
-        public enum GenkaKubunKey : int { 基本情報 = 1, 固定資産明細表, 少額資産等の明細表, 法人税別表十六, 水路扶助行政庁提出書類, 市町村_固定資産減価償却資産の申告書, SYOTOK, eLTAX }
+        public enum GenkaKubunName : int { 固定資産明細表 = 1, 少額資産等の明細表, 耐用年数省令別表第八, 法人税別表十六, 市町村_固定資産減価償却資産の申告書, eLTAX, 所得税別表十六 }
+        public enum GenkaKubunKey : int { KIHON = 1, SISAN, DAITYO, HOJIN, SYOKYA, DENSHI, SYOTOK }
         /// <summary>
         /// The Name and Key enums are matched by their integer value, so both have to keep the same
         /// order starting at 1; an unknown value falls back to the first entry.
@@ -58,10 +58,10 @@ namespace Hand.Fendevio.GenkaData
                         return value;
                     }
                 }
-                return GenkaKubunName.基本情報;
+                return GenkaKubunName.固定資産明細表;
             } catch(Exception e)
             {
-                return GenkaKubunName.基本情報;
+                return GenkaKubunName.固定資産明細表;
             }
         }
         
@@ -81,10 +81,10 @@ namespace Hand.Fendevio.GenkaData
                         return value;
                     }
                 }
-                return GenkaKubunKey.基本情報;
+                return GenkaKubunKey.KIHON;
             } catch(Exception e)
             {
-                return GenkaKubunKey.基本情報;
+                return GenkaKubunKey.KIHON;
             }
         }
         
