@@ -498,7 +498,7 @@ namespace Infragistics.Win.UltraWinDock
         /// <summary>The control the areas dock in.</summary>
         public Control HostControl { get; set; }
 
-        public Form DockWithinContainer { get { return HostControl as Form; } set { HostControl = value; } }
+        public Control DockWithinContainer { get { return HostControl; } set { HostControl = value; } }
 
         public CaptionStyle CaptionStyle { get; set; }
         public WindowStyle WindowStyle { get; set; }

@@ -180,7 +180,7 @@ namespace Infragistics.Win.UltraWinToolbars
             get
             {
                 ToolsCollection c = Root != null ? Root.Owner : Owner;
-                return c == null ? null : c.Manager;
+                return c == null ? null : c.OwnerManager;
             }
         }
 
@@ -189,10 +189,40 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             ToolBase root = Root ?? this;
             ToolBase t = root.CreateEmpty();
-            t.Root = root;
-            t.sharedProps = root.sharedProps;
-            root.sharedProps.Instances.Add(t);
+            t.LinkTo(root);
             return t;
+        }
+
+        /// <summary>
+        /// Makes this instance share the settings of the manager's tool <paramref name="root"/>
+        /// (an instance added before its tool was registered is linked when the tool arrives).
+        /// </summary>
+        internal void LinkTo(ToolBase root)
+        {
+            sharedProps.Instances.Remove(this);
+            OnLinking(root);
+            Root = root;
+            sharedProps = root.sharedProps;
+            if (!sharedProps.Instances.Contains(this)) sharedProps.Instances.Add(this);
+        }
+
+        internal virtual void OnLinking(ToolBase root) { }
+
+        /// <summary>A tool for the manager made from an object already used as an instance; the two share settings.</summary>
+        internal ToolBase MakeRoot()
+        {
+            ToolBase root = CreateEmpty();
+            root.sharedProps = sharedProps;
+            root.control = control;
+            OnLinking(root);
+            Root = root;
+            return root;
+        }
+
+        /// <summary>An object used as an instance itself (designer form) shows its own settings until linked.</summary>
+        internal void UseAsInstance()
+        {
+            if (!sharedProps.Instances.Contains(this)) sharedProps.Instances.Add(this);
         }
 
         protected abstract ToolBase CreateEmpty();
@@ -358,6 +388,13 @@ namespace Infragistics.Win.UltraWinToolbars
 
         protected override ToolBase CreateEmpty() { return new PopupMenuTool(Key); }
 
+        /// <summary>Entries given to this object before it was linked become the menu's entries.</summary>
+        internal override void OnLinking(ToolBase root)
+        {
+            PopupMenuTool r = (PopupMenuTool)root;
+            if (tools != null && tools.Count > 0 && (r.tools == null || r.tools.Count == 0)) r.tools = tools;
+        }
+
         internal override ToolStripItem CreateItem(bool onToolbar)
         {
             ToolStripDropDownItem item = CreateDropDownItem(this, onToolbar);
@@ -407,22 +444,23 @@ namespace Infragistics.Win.UltraWinToolbars
     public class ToolsCollection : IEnumerable
     {
         private readonly List<ToolBase> list = new List<ToolBase>();
-        internal readonly UltraToolbarsManager Manager;
+        private readonly UltraToolbarsManager manager;
         private readonly object owner;
 
         internal ToolsCollection(UltraToolbarsManager manager, object owner)
         {
-            Manager = manager;
+            this.manager = manager;
             this.owner = owner;
         }
 
         private bool IsRoot { get { return owner == null; } }
 
-        private UltraToolbarsManager OwnerManager
+        /// <summary>The manager of the collection (for a toolbar or menu, that of its owner).</summary>
+        internal UltraToolbarsManager OwnerManager
         {
             get
             {
-                if (Manager != null) return Manager;
+                if (manager != null) return manager;
                 if (owner is UltraToolbar tb) return tb.Manager;
                 if (owner is PopupMenuTool p) return p.Manager;
                 return null;
@@ -471,8 +509,10 @@ namespace Infragistics.Win.UltraWinToolbars
                 if (IsRoot)
                 {
                     if (Exists(tool.Key)) throw new ArgumentException("Key already exists: " + tool.Key);
-                    tool.Owner = this;
-                    list.Add(tool);
+                    ToolBase root = tool.Owner != null && tool.Owner != this ? tool.MakeRoot() : tool;
+                    root.Owner = this;
+                    list.Add(root);
+                    manager.LinkInstances(root);
                 }
                 else
                 {
@@ -506,15 +546,38 @@ namespace Infragistics.Win.UltraWinToolbars
             return m.Tools[key];
         }
 
+        /// <summary>
+        /// A tool already in a collection gets a new instance; a new object becomes the instance
+        /// itself, sharing the settings of the manager's tool of its key when there is one.
+        /// </summary>
         private ToolBase InsertInstance(int index, ToolBase tool)
         {
-            UltraToolbarsManager m = OwnerManager;
-            // 登録されていないツールはマネージャにも登録する
-            if (m != null && tool.Root == null && tool.Owner == null && !m.Tools.Exists(tool.Key)) m.Tools.Add(tool);
-            ToolBase inst = tool.CreateInstance();
+            ToolBase inst;
+            if (tool.Owner != null) inst = tool.CreateInstance();
+            else
+            {
+                inst = tool;
+                inst.UseAsInstance();
+                UltraToolbarsManager m = OwnerManager;
+                if (m != null && m.Tools.Exists(tool.Key)) inst.LinkTo(m.Tools[tool.Key]);
+            }
             inst.Owner = this;
             list.Insert(index, inst);
             return inst;
+        }
+
+        /// <summary>Links the instances in this collection (and the menus under it) to the manager's tool <paramref name="root"/>.</summary>
+        internal bool LinkInstances(ToolBase root, HashSet<ToolsCollection> seen)
+        {
+            if (!seen.Add(this)) return false;
+            bool changed = false;
+            foreach (ToolBase t in list)
+            {
+                if (t != root && t.Root == null && t.Key == root.Key && t.GetType() == root.GetType()) { t.LinkTo(root); changed = true; }
+                if (t is PopupMenuTool p && p.Tools.LinkInstances(root, seen)) p.Rebuild();
+            }
+            if (changed) Changed();
+            return changed;
         }
 
         /// <summary>
@@ -676,6 +739,8 @@ namespace Infragistics.Win.UltraWinToolbars
             {
                 tb.Manager = manager;
                 list.Add(tb);
+                // 先に置かれたインスタンスをマネージャのツールにつなぐ
+                foreach (ToolBase root in manager.Tools) tb.Tools.LinkInstances(root, new HashSet<ToolsCollection>());
                 manager.RebuildToolbar(tb);
             }
         }
@@ -845,6 +910,14 @@ namespace Infragistics.Win.UltraWinToolbars
         }
 
         internal void OnToolClick(ToolClickEventArgs e) { ToolClick?.Invoke(this, e); }
+
+        /// <summary>Instances added before <paramref name="root"/> was registered now share its settings.</summary>
+        internal void LinkInstances(ToolBase root)
+        {
+            HashSet<ToolsCollection> seen = new HashSet<ToolsCollection>();
+            foreach (UltraToolbar tb in Toolbars) tb.Tools.LinkInstances(root, seen);
+            foreach (ToolBase t in Tools) if (t is PopupMenuTool p) p.Tools.LinkInstances(root, seen);
+        }
 
         internal void OnBeforeToolDropdown(BeforeToolDropdownEventArgs e) { BeforeToolDropdown?.Invoke(this, e); }
 

@@ -302,7 +302,7 @@ namespace Infragistics.Win.UltraWinTree
         private readonly TreeNodesCollection nodes;
         private readonly SelectedNodesCollection selectedNodes;
         private readonly ImageList nodeImages = new ImageList();
-        private readonly Dictionary<Image, int> imageIndexes = new Dictionary<Image, int>();
+        private readonly Dictionary<string, int> imageIndexes = new Dictionary<string, int>();
         private ImageList imageList;
         private Override treeOverride = new Override();
         private Appearance appearance;
@@ -423,14 +423,28 @@ namespace Infragistics.Win.UltraWinTree
         {
             Image img = a == null ? null : a.ResolveImage(imageList);
             if (img == null) return 0;
+            // ImageList から取り出した画像は毎回別のコピーなので、内容の同じ画像は一度だけ登録する
+            string signature = SignatureOf(img);
             int index;
-            if (!imageIndexes.TryGetValue(img, out index))
+            if (!imageIndexes.TryGetValue(signature, out index))
             {
                 nodeImages.Images.Add(img);
                 index = nodeImages.Images.Count - 1;
-                imageIndexes[img] = index;
+                imageIndexes[signature] = index;
             }
             return index;
+        }
+
+        /// <summary>The size and pixels of a (small) image, to tell equal images apart from copies.</summary>
+        private static string SignatureOf(Image img)
+        {
+            Bitmap bmp = img as Bitmap;
+            if (bmp == null || bmp.Width * bmp.Height > 64 * 64) return img.GetHashCode().ToString();
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            sb.Append(bmp.Width).Append('x').Append(bmp.Height).Append(':');
+            for (int y = 0; y < bmp.Height; y++)
+                for (int x = 0; x < bmp.Width; x++) sb.Append(bmp.GetPixel(x, y).ToArgb().ToString("x8"));
+            return sb.ToString();
         }
 
         public UltraTreeNode GetNodeFromPoint(Point point)
