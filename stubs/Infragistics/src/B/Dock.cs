@@ -496,7 +496,58 @@ namespace Infragistics.Win.UltraWinDock
         public NavigatorSettings NavigatorSettings { get; }
 
         /// <summary>The control the areas dock in.</summary>
-        public Control HostControl { get; set; }
+        public Control HostControl
+        {
+            get { return hostControl; }
+            set
+            {
+                hostControl = value;
+                if (value != null && navigatorFilter == null)
+                {
+                    navigatorFilter = new NavigatorFilter(this);
+                    Application.AddMessageFilter(navigatorFilter);
+                }
+            }
+        }
+
+        private Control hostControl;
+        private NavigatorFilter navigatorFilter;
+
+        /// <summary>Ctrl+Tab (Ctrl+Shift+Tab) in the host form goes to the next (previous) MDI window.</summary>
+        private sealed class NavigatorFilter : IMessageFilter
+        {
+            private const int WM_KEYDOWN = 0x100;
+            private readonly UltraDockManager owner;
+
+            public NavigatorFilter(UltraDockManager owner) { this.owner = owner; }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (m.Msg != WM_KEYDOWN || ((Keys)(int)(long)m.WParam & Keys.KeyCode) != Keys.Tab) return false;
+                if ((Control.ModifierKeys & Keys.Control) == 0) return false;
+                return owner.ShowNavigator((Control.ModifierKeys & Keys.Shift) != 0);
+            }
+        }
+
+        /// <summary>
+        /// Raises BeforeNavigatorDisplayed; unless cancelled, activates the next MDI child of the
+        /// host form. Returns true when the key was used.
+        /// </summary>
+        private bool ShowNavigator(bool backwards)
+        {
+            Form host = hostControl == null || hostControl.IsDisposed ? null : hostControl.FindForm();
+            if (host == null || !host.IsMdiContainer || Form.ActiveForm != host) return false;
+            List<Form> children = new List<Form>();
+            foreach (Form c in host.MdiChildren) if (c.Visible) children.Add(c);
+            if (children.Count < 2) return false;
+            BeforeNavigatorDisplayedEventArgs e = new BeforeNavigatorDisplayedEventArgs();
+            BeforeNavigatorDisplayed?.Invoke(this, e);
+            if (e.Cancel) return false;
+            int i = children.IndexOf(host.ActiveMdiChild);
+            int next = backwards ? (i <= 0 ? children.Count - 1 : i - 1) : (i + 1) % children.Count;
+            children[next].Activate();
+            return true;
+        }
 
         public Control DockWithinContainer { get { return HostControl; } set { HostControl = value; } }
 
@@ -545,6 +596,16 @@ namespace Infragistics.Win.UltraWinDock
             initializing = false;
             AttachAll();
             defaultSettings = SettingsToString();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && navigatorFilter != null)
+            {
+                Application.RemoveMessageFilter(navigatorFilter);
+                navigatorFilter = null;
+            }
+            base.Dispose(disposing);
         }
 
         internal void OnAfterPaneButtonClick(PaneButtonEventArgs e) { AfterPaneButtonClick?.Invoke(this, e); }

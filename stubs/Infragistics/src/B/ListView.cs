@@ -95,8 +95,10 @@ namespace Infragistics.Win.UltraWinListView
         public int Width
         {
             get { return Header.ListView != null ? Header.Width : width; }
-            set { width = value; Header.Width = value; }
+            set { width = value; WidthSet = true; Header.Width = value; }
         }
+
+        internal bool WidthSet;
 
         /// <summary>Items sorted by this column; setting it sorts the list.</summary>
         public Sorting Sorting
@@ -625,7 +627,15 @@ namespace Infragistics.Win.UltraWinListView
             RebuildColumns();
         }
 
-        private bool SingleColumnList { get { return view == UltraListViewStyle.List && ViewSettingsList != null && !ViewSettingsList.MultiColumn; } }
+        /// <summary>One column fills the width: a one-column list, or details with only the main column (of no set width).</summary>
+        private bool SingleColumnList
+        {
+            get
+            {
+                if (view == UltraListViewStyle.List) return ViewSettingsList != null && !ViewSettingsList.MultiColumn;
+                return view == UltraListViewStyle.Details && SubItemColumns != null && SubItemColumns.Count == 0 && !MainColumn.WidthSet;
+            }
+        }
 
         internal void RebuildColumns()
         {
