@@ -33,6 +33,19 @@ namespace Infragistics.Win.UltraWinEditors
         }
 
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
+
+        private SeeThroughBackground background;
+
+        /// <summary>A see-through colour shows the parent's background.</summary>
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set
+            {
+                if (background == null) background = new SeeThroughBackground(this, c => base.BackColor = c);
+                background.Set(value);
+            }
+        }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public ScrollBars Scrollbars { get { return ScrollBars; } set { ScrollBars = value; } }
         public bool UseAppStyling { get; set; }
@@ -80,6 +93,19 @@ namespace Infragistics.Win.UltraWinEditors
         public event EventHandler ValueChanged;
 
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
+
+        private SeeThroughBackground background;
+
+        /// <summary>A see-through colour shows the parent's background.</summary>
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set
+            {
+                if (background == null) background = new SeeThroughBackground(this, c => base.BackColor = c);
+                background.Set(value);
+            }
+        }
 
         public new UIElementBorderStyle BorderStyle
         {
@@ -240,6 +266,19 @@ namespace Infragistics.Win.UltraWinEditors
         public event EventHandler SelectionChanged;
 
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
+
+        private SeeThroughBackground background;
+
+        /// <summary>A see-through colour shows the parent's background.</summary>
+        public override Color BackColor
+        {
+            get { return base.BackColor; }
+            set
+            {
+                if (background == null) background = new SeeThroughBackground(this, c => base.BackColor = c);
+                background.Set(value);
+            }
+        }
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public string StyleLibraryName { get; set; }
         public bool UseAppStyling { get; set; }

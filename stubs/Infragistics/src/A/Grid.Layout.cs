@@ -480,7 +480,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int Index { get { return Band == null ? -1 : Band.Columns.IndexOf(this); } }
 
         /// <summary>True when the column shows a field of the data source.</summary>
-        public bool IsBound { get { return ViewColumn != null && ViewColumn.IsDataBound; } }
+        public bool IsBound { get { return Grid != null && Grid.BoundProperty(this) != null; } }
 
         public bool Hidden { get { return hidden; } set { hidden = value; Changed(); } }
 
@@ -599,6 +599,19 @@ namespace Infragistics.Win.UltraWinGrid
             }
             cachedItems = items;
             return items;
+        }
+
+        /// <summary>The text a cell of this column shows for <paramref name="value"/>.</summary>
+        internal string FormatValue(object value)
+        {
+            if (value == null || value == DBNull.Value) return "";
+            if (valueList != null)
+            {
+                GridListItem item = ListItems().Find(i => ValueListItemsCollection.ValuesEqual(i.Value, value));
+                if (item != null) return item.Text;
+            }
+            if (!string.IsNullOrEmpty(format) && value is IFormattable formattable) return formattable.ToString(format, null);
+            return Convert.ToString(value);
         }
 
         internal object ConvertValue(object value)

@@ -51,7 +51,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>The object of the data source shown by the row.</summary>
-        public object ListObject { get { return ViewRow.DataBoundItem; } }
+        public object ListObject { get { return grid.BoundItem(ViewRow); } }
 
         public bool Hidden
         {
@@ -172,6 +172,10 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
+                // Bound values are read from the row's object of the data source itself.
+                PropertyDescriptor property = Grid.BoundProperty(Column);
+                object item = property == null ? null : Row.ListObject;
+                if (item != null) return property.GetValue(item);
                 DataGridViewCell cell = ViewCell;
                 return cell == null ? null : cell.Value;
             }
@@ -190,10 +194,7 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 if (IsInEditMode && Grid.EditingControl != null) return Grid.EditingControl.Text;
-                DataGridViewCell cell = ViewCell;
-                if (cell == null) return "";
-                object f = cell.FormattedValue;
-                return f == null ? "" : f.ToString();
+                return Column.FormatValue(Value);
             }
             set
             {
@@ -221,20 +222,20 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 if (value) Activate();
-                else if (Activated) Grid.CurrentCell = null;
+                else if (Activated) Grid.SetCurrentCell(null);
             }
         }
 
         public void Activate()
         {
             DataGridViewCell cell = ViewCell;
-            if (cell != null && cell.Visible) Grid.CurrentCell = cell;
+            if (cell != null && cell.Visible) Grid.SetCurrentCell(cell);
         }
 
         public bool Selected
         {
             get { DataGridViewCell cell = ViewCell; return cell != null && cell.Selected; }
-            set { DataGridViewCell cell = ViewCell; if (cell != null) cell.Selected = value; }
+            set { DataGridViewCell cell = ViewCell; if (cell != null) Grid.SelectCell(cell, value); }
         }
 
         public bool IsInEditMode { get { return Grid.IsCurrentCellInEditMode && Activated; } }
@@ -461,7 +462,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridCell this[int index] { get { return ToList()[index]; } }
 
-        public void Clear() { grid.ClearSelection(); }
+        public void Clear() { grid.ClearCellSelection(); }
 
         public IEnumerator<UltraGridCell> GetEnumerator() { return ToList().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }

@@ -223,7 +223,11 @@ namespace Infragistics.Win.Misc
             if (owner != null && preferredDropDownSize.Width <= 0) size.Width = Math.Max(size.Width, owner.Width);
             host.Size = size;
             popupControl.Size = size;
+            // The control may sit hidden on its form until it is shown here.
+            popupControl.Visible = true;
+            popupControl.Location = Point.Empty;
             dropDown.Show(location);
+            popupControl.Bounds = new Rectangle(Point.Empty, size);
         }
 
         internal void ShowUnder(Control owner)
@@ -284,6 +288,13 @@ namespace Infragistics.Win.Misc
         public bool ShowFocusRect { get; set; }
         public bool UseAppStyling { get; set; }
         public DefaultableBoolean UseOsThemes { get; set; }
+
+        /// <summary>Space between the border and the text: Width at the left and right, Height at the top and bottom.</summary>
+        public new Size Padding
+        {
+            get { return new Size(base.Padding.Left, base.Padding.Top); }
+            set { base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }
+        }
 
         public UltraPopupControlContainer PopupItemProvider
         {

@@ -189,7 +189,8 @@ namespace Infragistics.Win
         internal void ApplyTo(Control control)
         {
             if (control == null) return;
-            if (!backColor.IsEmpty && backColor != Color.Transparent) control.BackColor = backColor;
+            // A see-through colour leaves the control's own background, which follows its parent.
+            if (!backColor.IsEmpty && backColor.A == 255) control.BackColor = backColor;
             if (!foreColor.IsEmpty) control.ForeColor = foreColor;
             if (FontData.IsSet) control.Font = FontData.CreateFont(control.Font);
         }
@@ -233,4 +234,52 @@ namespace Infragistics.Win
     }
 
     public delegate void UIElementEventHandler(object sender, UIElementEventArgs e);
+
+    /// <summary>Background colours for controls that cannot draw see-through backgrounds.</summary>
+    internal static class SeeThroughBackColor
+    {
+        /// <summary>The colour to show for <paramref name="requested"/>: a see-through colour becomes that of the nearest opaque parent.</summary>
+        internal static Color Resolve(Control control, Color requested)
+        {
+            if (requested.IsEmpty || requested.A == 255) return requested;
+            for (Control p = control.Parent; p != null; p = p.Parent)
+                if (p.BackColor.A == 255) return p.BackColor;
+            return SystemColors.Window;
+        }
+    }
+
+    /// <summary>Keeps a control that cannot draw see-through backgrounds in its parent's colour when asked for one.</summary>
+    internal sealed class SeeThroughBackground
+    {
+        private readonly Control owner;
+        private readonly Action<Color> setBackColor;
+        private Control parent;
+        private Color requested = Color.Empty;
+
+        internal SeeThroughBackground(Control owner, Action<Color> setBackColor)
+        {
+            this.owner = owner;
+            this.setBackColor = setBackColor;
+            owner.ParentChanged += (s, e) => Follow();
+        }
+
+        internal void Set(Color value)
+        {
+            requested = value;
+            setBackColor(SeeThroughBackColor.Resolve(owner, value));
+        }
+
+        private void Follow()
+        {
+            if (parent != null) parent.BackColorChanged -= OnParentBackColorChanged;
+            parent = owner.Parent;
+            if (parent != null) parent.BackColorChanged += OnParentBackColorChanged;
+            OnParentBackColorChanged(null, EventArgs.Empty);
+        }
+
+        private void OnParentBackColorChanged(object sender, EventArgs e)
+        {
+            if (!requested.IsEmpty && requested.A < 255) setBackColor(SeeThroughBackColor.Resolve(owner, requested));
+        }
+    }
 }
