@@ -11,6 +11,8 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
+using Infragistics.Shared;
+using Infragistics.Shared.Serialization;
 
 namespace Infragistics.Win.UltraWinDock
 {
@@ -659,7 +661,7 @@ namespace Infragistics.Win.UltraWinDock
         /// <summary>Saves each area's size and which panes are closed.</summary>
         public void SaveAsXML(string fileName)
         {
-            File.WriteAllText(fileName, SettingsToString(), System.Text.Encoding.UTF8);
+            SettingsFile.Write(fileName, SettingsToString());
         }
 
         /// <summary>
@@ -668,11 +670,7 @@ namespace Infragistics.Win.UltraWinDock
         /// </summary>
         public void LoadFromXML(string fileName)
         {
-            if (!File.Exists(fileName)) return;
-            string text;
-            try { text = File.ReadAllText(fileName); }
-            catch (IOException) { return; }
-            SettingsFromString(text);
+            SettingsFromString(SettingsFile.Read(fileName));
         }
 
         /// <summary>Returns to the layout the component had when it was initialised.</summary>
@@ -683,10 +681,8 @@ namespace Infragistics.Win.UltraWinDock
 
         private string SettingsToString()
         {
-            StringWriter sw = new StringWriter();
-            using (XmlWriter w = XmlWriter.Create(sw, new XmlWriterSettings { Indent = true }))
+            return SettingsXml.Write("DockManagerSettings", w =>
             {
-                w.WriteStartElement("DockManagerSettings");
                 foreach (DockAreaPane a in DockAreas)
                 {
                     w.WriteStartElement("DockArea");
@@ -704,24 +700,22 @@ namespace Infragistics.Win.UltraWinDock
                     }
                     w.WriteEndElement();
                 }
-                w.WriteEndElement();
-            }
-            return sw.ToString();
+            });
         }
 
         private void SettingsFromString(string text)
         {
-            XmlDocument doc = new XmlDocument();
-            try { doc.LoadXml(text); }
-            catch (XmlException) { return; }
-            if (doc.DocumentElement == null || doc.DocumentElement.Name != "DockManagerSettings") return;
-            foreach (XmlElement e in doc.DocumentElement.SelectNodes("DockArea"))
+            XmlElement settings = SettingsXml.Read(text, "DockManagerSettings");
+            if (settings == null) return;
+            foreach (XmlElement e in settings.SelectNodes("DockArea"))
             {
                 DockAreaPane area = null;
                 foreach (DockAreaPane a in DockAreas) if (a.Id.ToString() == e.GetAttribute("Id")) area = a;
                 if (area == null) continue;
                 int w, h; bool b;
                 if (int.TryParse(e.GetAttribute("Width"), out w) && int.TryParse(e.GetAttribute("Height"), out h)) area.Size = new Size(w, h);
+                // 領域を先に戻す（領域の Closed はペインにも及ぶので、ペインの状態はその後で戻す）
+                if (bool.TryParse(e.GetAttribute("Closed"), out b)) area.Closed = b;
                 foreach (XmlElement pe in e.SelectNodes("Pane"))
                 {
                     foreach (DockablePaneBase p in area.Panes)
@@ -731,7 +725,6 @@ namespace Infragistics.Win.UltraWinDock
                         if (pe.HasAttribute("TextTab")) p.TextTab = pe.GetAttribute("TextTab");
                     }
                 }
-                if (bool.TryParse(e.GetAttribute("Closed"), out b)) area.Closed = b;
                 area.UpdateVisible();
             }
         }

@@ -10,6 +10,8 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
+using Infragistics.Shared;
+using Infragistics.Shared.Serialization;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
@@ -1020,7 +1022,7 @@ namespace Infragistics.Win.UltraWinToolbars
         /// </summary>
         public void SaveAsXml(string fileName, bool saveUserCustomizations)
         {
-            File.WriteAllText(fileName, SettingsToString(), System.Text.Encoding.UTF8);
+            SettingsFile.Write(fileName, SettingsToString());
         }
 
         public void SaveAsXml(string fileName) { SaveAsXml(fileName, true); }
@@ -1031,11 +1033,7 @@ namespace Infragistics.Win.UltraWinToolbars
         /// </summary>
         public void LoadFromXml(string fileName)
         {
-            if (!File.Exists(fileName)) return;
-            string text;
-            try { text = File.ReadAllText(fileName); }
-            catch (IOException) { return; }
-            SettingsFromString(text);
+            SettingsFromString(SettingsFile.Read(fileName));
         }
 
         /// <summary>Returns to the settings the component had when it was initialised.</summary>
@@ -1046,10 +1044,8 @@ namespace Infragistics.Win.UltraWinToolbars
 
         private string SettingsToString()
         {
-            StringWriter sw = new StringWriter();
-            using (XmlWriter w = XmlWriter.Create(sw, new XmlWriterSettings { Indent = true }))
+            return SettingsXml.Write("ToolbarsManagerSettings", w =>
             {
-                w.WriteStartElement("ToolbarsManagerSettings");
                 foreach (UltraToolbar tb in Toolbars)
                 {
                     w.WriteStartElement("Toolbar");
@@ -1067,21 +1063,17 @@ namespace Infragistics.Win.UltraWinToolbars
                     w.WriteAttributeString("Checked", XmlConvert.ToString(s.Checked));
                     w.WriteEndElement();
                 }
-                w.WriteEndElement();
-            }
-            return sw.ToString();
+            });
         }
 
         private void SettingsFromString(string text)
         {
-            XmlDocument doc = new XmlDocument();
-            try { doc.LoadXml(text); }
-            catch (XmlException) { return; }
-            if (doc.DocumentElement == null || doc.DocumentElement.Name != "ToolbarsManagerSettings") return;
+            XmlElement settings = SettingsXml.Read(text, "ToolbarsManagerSettings");
+            if (settings == null) return;
             BeginUpdate();
             try
             {
-                foreach (XmlElement e in doc.DocumentElement.SelectNodes("Toolbar"))
+                foreach (XmlElement e in settings.SelectNodes("Toolbar"))
                 {
                     string key = e.GetAttribute("Key");
                     if (!Toolbars.Exists(key)) continue;
@@ -1091,7 +1083,7 @@ namespace Infragistics.Win.UltraWinToolbars
                     if (int.TryParse(e.GetAttribute("DockedRow"), out n)) tb.DockedRow = n;
                     if (int.TryParse(e.GetAttribute("DockedColumn"), out n)) tb.DockedColumn = n;
                 }
-                foreach (XmlElement e in doc.DocumentElement.SelectNodes("StateButton"))
+                foreach (XmlElement e in settings.SelectNodes("StateButton"))
                 {
                     string key = e.GetAttribute("Key");
                     bool b;
