@@ -193,6 +193,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
+                if (Grid.IsListEditing(this)) return Grid.ListEditor.Text;
                 if (IsInEditMode && Grid.EditingControl != null) return Grid.EditingControl.Text;
                 return Column.FormatValue(Value);
             }
@@ -238,7 +239,7 @@ namespace Infragistics.Win.UltraWinGrid
             set { DataGridViewCell cell = ViewCell; if (cell != null) Grid.SelectCell(cell, value); }
         }
 
-        public bool IsInEditMode { get { return Grid.IsCurrentCellInEditMode && Activated; } }
+        public bool IsInEditMode { get { return Grid.IsCurrentCellInEditMode && Activated || Grid.IsListEditing(this); } }
 
         private TextBoxBase EditingTextBox { get { return IsInEditMode ? Grid.EditingControl as TextBoxBase : null; } }
 
@@ -266,7 +267,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public bool DroppedDown
         {
-            get { return IsInEditMode && Grid.EditingControl is ComboBox c && c.DroppedDown; }
+            get { return Grid.IsListEditing(this) && Grid.ListEditor.DroppedDown; }
         }
 
         /// <summary>The value list of the cell, positioned on the cell's value; choosing an item sets the cell.</summary>
@@ -291,10 +292,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void ChooseFromList(object dataValue)
         {
-            bool editing = IsInEditMode;
+            // While the drop-down is open it moves to the chosen item.
             Value = Column.ConvertValue(dataValue);
-            // The cell stays in edit mode, now showing the chosen item.
-            if (editing && Activated) Grid.BeginEdit(false);
         }
 
         public override bool Equals(object obj)
