@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
@@ -506,6 +507,8 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 if (dataType != null) return dataType;
+                PropertyDescriptor property = Grid?.BoundProperty(this);
+                if (property != null) return property.PropertyType;
                 if (ViewColumn != null && ViewColumn.ValueType != null) return ViewColumn.ValueType;
                 return typeof(string);
             }
@@ -612,6 +615,14 @@ namespace Infragistics.Win.UltraWinGrid
             }
             if (!string.IsNullOrEmpty(format) && value is IFormattable formattable) return formattable.ToString(format, null);
             return Convert.ToString(value);
+        }
+
+        /// <summary>The value of an unbound cell nothing was put in: DefaultCellValue, else the type's default.</summary>
+        internal object UnboundDefault()
+        {
+            if (DefaultCellValue != null) return ConvertValue(DefaultCellValue);
+            Type t = DataType;
+            return t.IsValueType && Nullable.GetUnderlyingType(t) == null ? Activator.CreateInstance(t) : null;
         }
 
         internal object ConvertValue(object value)

@@ -177,7 +177,8 @@ namespace Infragistics.Win.UltraWinGrid
                 object item = property == null ? null : Row.ListObject;
                 if (item != null) return property.GetValue(item);
                 DataGridViewCell cell = ViewCell;
-                return cell == null ? null : cell.Value;
+                object value = cell == null ? null : cell.Value;
+                return value ?? Column.UnboundDefault();
             }
             set { SetValue(value, false); }
         }
