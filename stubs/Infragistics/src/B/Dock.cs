@@ -8,6 +8,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
@@ -642,6 +643,10 @@ namespace Infragistics.Win.UltraWinDock
                 if (HostControl == null) return;
                 area = new WindowDockingArea { Owner = this };
                 HostControl.Controls.Add(area);
+                // ツールバーとステータスバーの内側、埋める子（MDI クライアントなど）の外側に置く
+                area.BringToFront();
+                foreach (Control c in HostControl.Controls.Cast<Control>().ToArray())
+                    if (c.Dock == DockStyle.Fill) c.BringToFront();
             }
             if (window.Parent != area)
             {

@@ -22,6 +22,7 @@ namespace Infragistics.Win.UltraWinStatusBar
         private bool visible = true;
         internal ToolStripItem Item;
         internal UltraStatusBar Owner;
+        private const int ButtonHeight = 22;
 
         public UltraStatusPanel() { }
 
@@ -67,8 +68,8 @@ namespace Infragistics.Win.UltraWinStatusBar
             ToolStripItem item;
             if (style == PanelStyle.MDIList)
             {
-                FlowLayoutPanel buttons = new FlowLayoutPanel { WrapContents = false, AutoScroll = false, Margin = Padding.Empty, Padding = Padding.Empty };
-                item = new ToolStripControlHost(buttons) { AutoSize = false };
+                FlowLayoutPanel buttons = new FlowLayoutPanel { WrapContents = false, AutoScroll = false, Margin = Padding.Empty, Padding = Padding.Empty, Height = ButtonHeight };
+                item = new ToolStripControlHost(buttons) { AutoSize = false, Height = ButtonHeight };
             }
             else
             {
@@ -107,12 +108,15 @@ namespace Infragistics.Win.UltraWinStatusBar
                         Text = child.Text,
                         AutoSize = true,
                         FlatStyle = FlatStyle.Flat,
-                        Margin = new Padding(1, 0, 1, 0),
-                        Height = host.Height - 2,
+                        Margin = new Padding(1, 1, 1, 0),
+                        Padding = Padding.Empty,
                         Font = form.ActiveMdiChild == child ? new Font(host.Font, FontStyle.Bold) : host.Font,
                     };
                     b.Click += delegate { if (!target.IsDisposed) target.Activate(); };
                     buttons.Controls.Add(b);
+                    // ボタンが収まる高さにする
+                    int h = b.PreferredSize.Height + 2;
+                    if (host.Height < h) { buttons.Height = h; host.Height = h; }
                 }
             }
             finally

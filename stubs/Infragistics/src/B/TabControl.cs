@@ -286,7 +286,9 @@ namespace Infragistics.Win.UltraWinTabControl
         /// <summary>Makes the header strip only as high as its tabs.</summary>
         private void FitHeader()
         {
-            header.Height = header.ItemSize.Height + 4;
+            // ItemSize は既定で 0（自動）なので文字の高さから求める
+            int tabHeight = header.ItemSize.Height > 0 ? header.ItemSize.Height : Font.Height + 8;
+            header.Height = tabHeight + 4;
         }
 
         private void SelectFirst()

@@ -65,7 +65,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             TabGroupSettings = new MdiTabGroupSettings();
             strip.Dock = DockStyle.Top;
             strip.TabStop = false;
-            strip.Height = strip.ItemSize.Height + 4;
             strip.Selecting += Strip_Selecting;
             strip.SelectedIndexChanged += Strip_SelectedIndexChanged;
             strip.MouseUp += Strip_MouseUp;
@@ -156,8 +155,10 @@ namespace Infragistics.Win.UltraWinTabbedMdi
                 mdiParent.Controls.Add(strip);
             }
             // タブは MDI クライアント領域のすぐ上（ツールバーの下）に置く
+            strip.Height = (strip.ItemSize.Height > 0 ? strip.ItemSize.Height : mdiParent.Font.Height + 8) + 4;
             strip.BringToFront();
             client.BringToFront();
+            List<Form> toMaximize = new List<Form>();
             syncing = true;
             try
             {
@@ -169,7 +170,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
                     TabPage page = new TabPage(child.Text) { Tag = tab };
                     strip.TabPages.Add(page);
                     if (child == mdiParent.ActiveMdiChild) strip.SelectedTab = page;
-                    if (child.WindowState != FormWindowState.Maximized) child.WindowState = FormWindowState.Maximized;
+                    if (child.WindowState != FormWindowState.Maximized) toMaximize.Add(child);
                 }
                 strip.Visible = strip.TabPages.Count > 0;
             }
@@ -177,6 +178,13 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             {
                 syncing = false;
             }
+            // タブ表示では子画面を最大化して重ねる（アクティブ化の処理中は変えられないので後で）
+            if (toMaximize.Count > 0 && mdiParent.IsHandleCreated)
+                mdiParent.BeginInvoke((MethodInvoker)delegate
+                {
+                    if (!enabled) return;
+                    foreach (Form c in toMaximize) if (!c.IsDisposed) c.WindowState = FormWindowState.Maximized;
+                });
         }
 
         private void Strip_Selecting(object sender, TabControlCancelEventArgs e)

@@ -795,14 +795,14 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public DockedPosition DockedPosition { get; set; }
 
-        /// <summary>Fits the area to the toolbars it shows.</summary>
-        internal void FitToStrips()
+        /// <summary>Fits the area to the toolbars it shows (<paramref name="shown"/>; Visible is false until the form shows).</summary>
+        internal void FitToStrips(ICollection<ToolStrip> shown)
         {
             int total = 0;
             foreach (Control c in Controls)
             {
-                if (!c.Visible) continue;
-                total += (DockedPosition == DockedPosition.Left || DockedPosition == DockedPosition.Right) ? c.Width : c.Height;
+                if (!(c is ToolStrip s) || !shown.Contains(s)) continue;
+                total += (DockedPosition == DockedPosition.Left || DockedPosition == DockedPosition.Right) ? s.PreferredSize.Width : s.PreferredSize.Height;
             }
             if (DockedPosition == DockedPosition.Left || DockedPosition == DockedPosition.Right) Width = total;
             else Height = total;
@@ -985,6 +985,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 int r = a.DockedRow.CompareTo(b.DockedRow);
                 return r != 0 ? r : a.DockedColumn.CompareTo(b.DockedColumn);
             });
+            HashSet<ToolStrip> shown = new HashSet<ToolStrip>();
             // Dock=Top の子は後に追加したものほど上に来るので、逆順に追加する
             for (int i = ordered.Count - 1; i >= 0; i--)
             {
@@ -999,8 +1000,9 @@ namespace Infragistics.Win.UltraWinToolbars
                 if (strip.Parent != host) host.Controls.Add(strip);
                 else strip.SendToBack();
                 strip.Visible = visible && tb.Visible;
+                if (strip.Visible || (visible && tb.Visible)) shown.Add(strip);
             }
-            foreach (UltraToolbarsDockArea area in dockAreas) area.FitToStrips();
+            foreach (UltraToolbarsDockArea area in dockAreas) area.FitToStrips(shown);
             if (dockWithinContainer is Form f && f.MainMenuStrip == null)
             {
                 foreach (UltraToolbar tb in ordered)
