@@ -37,15 +37,8 @@ namespace Infragistics.Win.UltraWinEditors
         private SeeThroughBackground background;
 
         /// <summary>A see-through colour shows the parent's background.</summary>
-        public override Color BackColor
-        {
-            get { return base.BackColor; }
-            set
-            {
-                if (background == null) background = new SeeThroughBackground(this, c => base.BackColor = c);
-                background.Set(value);
-            }
-        }
+        public override Color BackColor { get { return base.BackColor; } set { SeeThroughBackground.Set(ref background, this, c => base.BackColor = c, value); } }
+
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public ScrollBars Scrollbars { get { return ScrollBars; } set { ScrollBars = value; } }
         public bool UseAppStyling { get; set; }
@@ -97,15 +90,8 @@ namespace Infragistics.Win.UltraWinEditors
         private SeeThroughBackground background;
 
         /// <summary>A see-through colour shows the parent's background.</summary>
-        public override Color BackColor
-        {
-            get { return base.BackColor; }
-            set
-            {
-                if (background == null) background = new SeeThroughBackground(this, c => base.BackColor = c);
-                background.Set(value);
-            }
-        }
+        public override Color BackColor { get { return base.BackColor; } set { SeeThroughBackground.Set(ref background, this, c => base.BackColor = c, value); } }
+
 
         public new UIElementBorderStyle BorderStyle
         {
@@ -270,15 +256,8 @@ namespace Infragistics.Win.UltraWinEditors
         private SeeThroughBackground background;
 
         /// <summary>A see-through colour shows the parent's background.</summary>
-        public override Color BackColor
-        {
-            get { return base.BackColor; }
-            set
-            {
-                if (background == null) background = new SeeThroughBackground(this, c => base.BackColor = c);
-                background.Set(value);
-            }
-        }
+        public override Color BackColor { get { return base.BackColor; } set { SeeThroughBackground.Set(ref background, this, c => base.BackColor = c, value); } }
+
         public EmbeddableElementDisplayStyle DisplayStyle { get; set; }
         public string StyleLibraryName { get; set; }
         public bool UseAppStyling { get; set; }

@@ -263,9 +263,11 @@ namespace Infragistics.Win
             owner.ParentChanged += (s, e) => Follow();
         }
 
-        internal void Set(Color value)
+        /// <summary>Sets <paramref name="value"/> as the background of <paramref name="owner"/>, creating the keeper on first use.</summary>
+        internal static void Set(ref SeeThroughBackground keeper, Control owner, Action<Color> setBackColor, Color value)
         {
-            requested = value;
+            if (keeper == null) keeper = new SeeThroughBackground(owner, setBackColor);
+            keeper.requested = value;
             setBackColor(SeeThroughBackColor.Resolve(owner, value));
         }
 
