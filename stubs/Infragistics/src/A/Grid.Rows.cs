@@ -51,7 +51,7 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         /// <summary>The object of the data source shown by the row.</summary>
-        public object ListObject { get { return ViewRow.DataBoundItem; } }
+        public object ListObject { get { return grid.BoundItem(ViewRow); } }
 
         public bool Hidden
         {
@@ -172,8 +172,13 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
+                // Bound values are read from the row's object of the data source itself.
+                PropertyDescriptor property = Grid.BoundProperty(Column);
+                object item = property == null ? null : Row.ListObject;
+                if (item != null) return property.GetValue(item);
                 DataGridViewCell cell = ViewCell;
-                return cell == null ? null : cell.Value;
+                object value = cell == null ? null : cell.Value;
+                return value ?? Column.UnboundDefault();
             }
             set { SetValue(value, false); }
         }
@@ -189,11 +194,9 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
+                if (Grid.IsListEditing(this)) return Grid.ListEditor.Text;
                 if (IsInEditMode && Grid.EditingControl != null) return Grid.EditingControl.Text;
-                DataGridViewCell cell = ViewCell;
-                if (cell == null) return "";
-                object f = cell.FormattedValue;
-                return f == null ? "" : f.ToString();
+                return Column.FormatValue(Value);
             }
             set
             {
@@ -221,23 +224,23 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 if (value) Activate();
-                else if (Activated) Grid.CurrentCell = null;
+                else if (Activated) Grid.SetCurrentCell(null);
             }
         }
 
         public void Activate()
         {
             DataGridViewCell cell = ViewCell;
-            if (cell != null && cell.Visible) Grid.CurrentCell = cell;
+            if (cell != null && cell.Visible) Grid.SetCurrentCell(cell);
         }
 
         public bool Selected
         {
             get { DataGridViewCell cell = ViewCell; return cell != null && cell.Selected; }
-            set { DataGridViewCell cell = ViewCell; if (cell != null) cell.Selected = value; }
+            set { DataGridViewCell cell = ViewCell; if (cell != null) Grid.SelectCell(cell, value); }
         }
 
-        public bool IsInEditMode { get { return Grid.IsCurrentCellInEditMode && Activated; } }
+        public bool IsInEditMode { get { return Grid.IsCurrentCellInEditMode && Activated || Grid.IsListEditing(this); } }
 
         private TextBoxBase EditingTextBox { get { return IsInEditMode ? Grid.EditingControl as TextBoxBase : null; } }
 
@@ -265,7 +268,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public bool DroppedDown
         {
-            get { return IsInEditMode && Grid.EditingControl is ComboBox c && c.DroppedDown; }
+            get { return Grid.IsListEditing(this) && Grid.ListEditor.DroppedDown; }
         }
 
         /// <summary>The value list of the cell, positioned on the cell's value; choosing an item sets the cell.</summary>
@@ -290,10 +293,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void ChooseFromList(object dataValue)
         {
-            bool editing = IsInEditMode;
+            // While the drop-down is open it moves to the chosen item.
             Value = Column.ConvertValue(dataValue);
-            // The cell stays in edit mode, now showing the chosen item.
-            if (editing && Activated) Grid.BeginEdit(false);
         }
 
         public override bool Equals(object obj)
@@ -461,7 +462,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridCell this[int index] { get { return ToList()[index]; } }
 
-        public void Clear() { grid.ClearSelection(); }
+        public void Clear() { grid.ClearCellSelection(); }
 
         public IEnumerator<UltraGridCell> GetEnumerator() { return ToList().GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }

@@ -8,9 +8,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
+using Infragistics.Shared;
+using Infragistics.Shared.Serialization;
 
 namespace Infragistics.Win.UltraWinDock
 {
@@ -496,9 +499,60 @@ namespace Infragistics.Win.UltraWinDock
         public NavigatorSettings NavigatorSettings { get; }
 
         /// <summary>The control the areas dock in.</summary>
-        public Control HostControl { get; set; }
+        public Control HostControl
+        {
+            get { return hostControl; }
+            set
+            {
+                hostControl = value;
+                if (value != null && navigatorFilter == null)
+                {
+                    navigatorFilter = new NavigatorFilter(this);
+                    Application.AddMessageFilter(navigatorFilter);
+                }
+            }
+        }
 
-        public Form DockWithinContainer { get { return HostControl as Form; } set { HostControl = value; } }
+        private Control hostControl;
+        private NavigatorFilter navigatorFilter;
+
+        /// <summary>Ctrl+Tab (Ctrl+Shift+Tab) in the host form goes to the next (previous) MDI window.</summary>
+        private sealed class NavigatorFilter : IMessageFilter
+        {
+            private const int WM_KEYDOWN = 0x100;
+            private readonly UltraDockManager owner;
+
+            public NavigatorFilter(UltraDockManager owner) { this.owner = owner; }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (m.Msg != WM_KEYDOWN || ((Keys)(int)(long)m.WParam & Keys.KeyCode) != Keys.Tab) return false;
+                if ((Control.ModifierKeys & Keys.Control) == 0) return false;
+                return owner.ShowNavigator((Control.ModifierKeys & Keys.Shift) != 0);
+            }
+        }
+
+        /// <summary>
+        /// Raises BeforeNavigatorDisplayed; unless cancelled, activates the next MDI child of the
+        /// host form. Returns true when the key was used.
+        /// </summary>
+        private bool ShowNavigator(bool backwards)
+        {
+            Form host = hostControl == null || hostControl.IsDisposed ? null : hostControl.FindForm();
+            if (host == null || !host.IsMdiContainer || Form.ActiveForm != host) return false;
+            List<Form> children = new List<Form>();
+            foreach (Form c in host.MdiChildren) if (c.Visible) children.Add(c);
+            if (children.Count < 2) return false;
+            BeforeNavigatorDisplayedEventArgs e = new BeforeNavigatorDisplayedEventArgs();
+            BeforeNavigatorDisplayed?.Invoke(this, e);
+            if (e.Cancel) return false;
+            int i = children.IndexOf(host.ActiveMdiChild);
+            int next = backwards ? (i <= 0 ? children.Count - 1 : i - 1) : (i + 1) % children.Count;
+            children[next].Activate();
+            return true;
+        }
+
+        public Control DockWithinContainer { get { return HostControl; } set { HostControl = value; } }
 
         public CaptionStyle CaptionStyle { get; set; }
         public WindowStyle WindowStyle { get; set; }
@@ -547,6 +601,16 @@ namespace Infragistics.Win.UltraWinDock
             defaultSettings = SettingsToString();
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && navigatorFilter != null)
+            {
+                Application.RemoveMessageFilter(navigatorFilter);
+                navigatorFilter = null;
+            }
+            base.Dispose(disposing);
+        }
+
         internal void OnAfterPaneButtonClick(PaneButtonEventArgs e) { AfterPaneButtonClick?.Invoke(this, e); }
 
         internal void OnPaneActivate(ControlPaneEventArgs e) { PaneActivate?.Invoke(this, e); }
@@ -579,6 +643,10 @@ namespace Infragistics.Win.UltraWinDock
                 if (HostControl == null) return;
                 area = new WindowDockingArea { Owner = this };
                 HostControl.Controls.Add(area);
+                // ツールバーとステータスバーの内側、埋める子（MDI クライアントなど）の外側に置く
+                area.BringToFront();
+                foreach (Control c in HostControl.Controls.Cast<Control>().ToArray())
+                    if (c.Dock == DockStyle.Fill) c.BringToFront();
             }
             if (window.Parent != area)
             {
@@ -598,7 +666,7 @@ namespace Infragistics.Win.UltraWinDock
         /// <summary>Saves each area's size and which panes are closed.</summary>
         public void SaveAsXML(string fileName)
         {
-            File.WriteAllText(fileName, SettingsToString(), System.Text.Encoding.UTF8);
+            SettingsFile.Write(fileName, SettingsToString());
         }
 
         /// <summary>
@@ -607,11 +675,7 @@ namespace Infragistics.Win.UltraWinDock
         /// </summary>
         public void LoadFromXML(string fileName)
         {
-            if (!File.Exists(fileName)) return;
-            string text;
-            try { text = File.ReadAllText(fileName); }
-            catch (IOException) { return; }
-            SettingsFromString(text);
+            SettingsFromString(SettingsFile.Read(fileName));
         }
 
         /// <summary>Returns to the layout the component had when it was initialised.</summary>
@@ -622,10 +686,8 @@ namespace Infragistics.Win.UltraWinDock
 
         private string SettingsToString()
         {
-            StringWriter sw = new StringWriter();
-            using (XmlWriter w = XmlWriter.Create(sw, new XmlWriterSettings { Indent = true }))
+            return SettingsXml.Write("DockManagerSettings", w =>
             {
-                w.WriteStartElement("DockManagerSettings");
                 foreach (DockAreaPane a in DockAreas)
                 {
                     w.WriteStartElement("DockArea");
@@ -643,24 +705,22 @@ namespace Infragistics.Win.UltraWinDock
                     }
                     w.WriteEndElement();
                 }
-                w.WriteEndElement();
-            }
-            return sw.ToString();
+            });
         }
 
         private void SettingsFromString(string text)
         {
-            XmlDocument doc = new XmlDocument();
-            try { doc.LoadXml(text); }
-            catch (XmlException) { return; }
-            if (doc.DocumentElement == null || doc.DocumentElement.Name != "DockManagerSettings") return;
-            foreach (XmlElement e in doc.DocumentElement.SelectNodes("DockArea"))
+            XmlElement settings = SettingsXml.Read(text, "DockManagerSettings");
+            if (settings == null) return;
+            foreach (XmlElement e in settings.SelectNodes("DockArea"))
             {
                 DockAreaPane area = null;
                 foreach (DockAreaPane a in DockAreas) if (a.Id.ToString() == e.GetAttribute("Id")) area = a;
                 if (area == null) continue;
                 int w, h; bool b;
                 if (int.TryParse(e.GetAttribute("Width"), out w) && int.TryParse(e.GetAttribute("Height"), out h)) area.Size = new Size(w, h);
+                // 領域を先に戻す（領域の Closed はペインにも及ぶので、ペインの状態はその後で戻す）
+                if (bool.TryParse(e.GetAttribute("Closed"), out b)) area.Closed = b;
                 foreach (XmlElement pe in e.SelectNodes("Pane"))
                 {
                     foreach (DockablePaneBase p in area.Panes)
@@ -670,7 +730,6 @@ namespace Infragistics.Win.UltraWinDock
                         if (pe.HasAttribute("TextTab")) p.TextTab = pe.GetAttribute("TextTab");
                     }
                 }
-                if (bool.TryParse(e.GetAttribute("Closed"), out b)) area.Closed = b;
                 area.UpdateVisible();
             }
         }
