@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Hand.Fendevio.FendevioCommon2;
+using Hand.Fendevio.MahoujinCommon2;
 
 namespace Hand.Fendevio.Lambda
 {
