@@ -518,7 +518,7 @@ namespace Hand.Fendevio.Lambda.Controls
 
 		/// <summary>
 		/// 入力された文字をセルの定義で検査して書き込みます。
-		/// 書込み禁止のセル、桁数を超える数値、変わらない値、BeforeCalculate で処理済みにされた値は書き込みません。
+		/// 書込み禁止のセル、桁数を超える数値、変わらない値、BeforeCalculate で処理済みにされた値、カラムに入らない値は書き込みません。
 		/// </summary>
 		/// <returns>書き込んだら true</returns>
 		internal bool CommitValue(Cell cell_, int recordNum_, string text_, bool isBeforeCalc_)
@@ -528,7 +528,16 @@ namespace Hand.Fendevio.Lambda.Controls
 			if (value == null) return false;
 			if (value == GetCellValue(cell_, recordNum_)) return false;
 			if (isBeforeCalc_ && !BeforeCalc(cell_.FieldName, value)) return false;
-			SetCellValue(cell_, recordNum_, value);
+			try
+			{
+				SetCellValue(cell_, recordNum_, value);
+			}
+			catch (Exception ex)
+			{
+				// カラムの型・制約に合わない値（空の必須カラムなど）は書き込まない
+				if (ex is FormatException || ex is InvalidCastException || ex is OverflowException || ex is ArgumentException || ex is NoNullAllowedException) return false;
+				throw;
+			}
 			Calculated(cell_.FieldName);
 			return true;
 		}
