@@ -1,0 +1,73 @@
+using System.Data;
+using System.Drawing;
+using Hand.Fendevio.GenkaData;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
+using Xunit;
+
+namespace Genka.Tests
+{
+    public class ControlsTests
+    {
+        // A RowList whose detail holds one text box, bound to the department table (KBUMON1) of the
+        // program's DB through a DataManager, as the department screen binds it.
+        static RowList BumonList(DataManager dm, DataTable table, out laTextBox editor)
+        {
+            var list = new RowList();
+            editor = new laTextBox { Name = "laTextBox1" };
+            list.meisai.Controls.Add(editor);
+            list.MeisaiCells.Add(new Cell { FieldName = "KBUMON_D_1_C1", Size = new Size(6, 1), MaxInt = 3, ValueType = Hand.Fendevio.Lambda.Controls.ValueType.Number, Alignment = ContentAlignment.MiddleRight, Control = "laTextBox1" });
+            list.MeisaiCells.Add(new Cell { FieldName = "KBUMON_D_1_C2", Location = new Point(6, 0), Size = new Size(30, 1), MaxInt = 30, Control = "laTextBox1" });
+            list.meisai.DataManager = dm;
+            list.DataRows = table.Select();
+            return list;
+        }
+
+        static DataTable Bumon(DataManager dm)
+        {
+            var db = new DB();
+            dm.DataSet = db;
+            DataTable table = db.Tables["KBUMON1"];
+            DataRow row = table.NewRow();
+            row["VIEWIDX"] = 1;
+            row["C1"] = 10;
+            row["C2"] = "総務部";
+            table.Rows.Add(row);
+            return table;
+        }
+
+        [Fact]
+        public void RowListShowsTheRowValueAndWritesTheTypedValueBack()
+        {
+            var dm = new DataManager();
+            DataTable table = Bumon(dm);
+            laTextBox editor;
+            RowList list = BumonList(dm, table, out editor);
+
+            list.meisai.MoveFieldNo("KBUMON_D_1_C2", 0);
+            Assert.Equal("総務部", editor.Text);
+
+            editor.Text = "経理部";
+            list.meisai.ExecuteLeaveCell();
+            Assert.Equal("経理部", table.Rows[0]["C2"]);
+        }
+
+        [Fact]
+        public void NumberCellRefusesMoreDigitsThanItsLimit()
+        {
+            var dm = new DataManager();
+            DataTable table = Bumon(dm);
+            laTextBox editor;
+            RowList list = BumonList(dm, table, out editor);
+
+            list.meisai.MoveFieldNo("KBUMON_D_1_C1", 0);
+            editor.Text = "1234";
+            list.meisai.ExecuteLeaveCell();
+            Assert.Equal(10, table.Rows[0]["C1"]);
+
+            editor.Text = "123";
+            list.meisai.ExecuteLeaveCell();
+            Assert.Equal(123, table.Rows[0]["C1"]);
+        }
+    }
+}
