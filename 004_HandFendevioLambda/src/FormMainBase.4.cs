@@ -130,7 +130,7 @@ namespace Hand.Fendevio.Lambda
                                 // set. With an empty name, locked records are not skipped here.
                                 if (LambdaMainProperty.ExclusionCheckFileName != "")
                                 {
-                                    if (OldMahoujinDataIsInUse(_dataManager, fileName))
+                                    if (OldFendevioDataIsInUse(_dataManager, fileName))
                                     {
                                         NGList = NGList + "　　" + Number + "　－　" + Name + System.Environment.NewLine;
                                         continue;

@@ -249,7 +249,7 @@ namespace Hand.Fendevio.Lambda
                 this.SetTooltipEnabled();
                 // Writing an empty column-settings file clears the saved grid column layout.
                 using (StreamWriter sw = new StreamWriter(UserControlDataList.COLUMNSETTING_FILENAME, false)) { sw.Write(""); }
-                this.UserControlZeirishi1.SettingReset();
+                UserControlZeirishi1.SettingReset();
                 using (FormBackupLogBase frmbl = new FormBackupLogBase()) { frmbl.SettingFileReset(); }
                 FilterManager fm = new FilterManager();
                 fm.FileName = UserControlDataList.FILTERSETTING_FILENAME;

@@ -545,7 +545,7 @@ namespace Hand.Fendevio.Lambda
                     // exception from the check or the update page is swallowed, and start-up
                     // carries on with recovery.
                     if (!(_isStartCheckOK = this.PasswordCheck())) return;
-                    this.MahoujinUpdateShow(false);
+                    this.FendevioUpdateShow(false);
                     this.configManager.Setting.OpenFileLogDataListControl = this.UCDataListRecentOpen;
                 }
                 catch (Exception) { }

@@ -33,6 +33,7 @@ namespace Hand.Fendevio.Lambda
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool1 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Open");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool2 = new Infragistics.Win.UltraWinToolbars.ButtonTool("property");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool3 = new Infragistics.Win.UltraWinToolbars.ButtonTool("StatusEdit");
+            Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool10 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Delete");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool4 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Search");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool5 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Option");
             Infragistics.Win.UltraWinToolbars.ButtonTool buttonTool6 = new Infragistics.Win.UltraWinToolbars.ButtonTool("Preview");
@@ -61,6 +62,9 @@ namespace Hand.Fendevio.Lambda
             buttonTool3.SharedProps.Caption = "ステータス変更";
             buttonTool3.SharedProps.ToolTipText = "選択したデータのステータスとメモを変更します";
             buttonTool3.SharedProps.Visible = false;
+            buttonTool10.SharedProps.Caption = "削除";
+            buttonTool10.SharedProps.ToolTipText = "チェックしたデータを削除します";
+            buttonTool10.SharedProps.Visible = false;
             buttonTool4.SharedProps.Caption = "検索";
             buttonTool4.SharedProps.ToolTipText = "条件を指定してデータを絞り込みます";
             buttonTool4.SharedProps.Visible = true;
@@ -88,11 +92,12 @@ namespace Hand.Fendevio.Lambda
             buttonTool6,
             buttonTool7,
             buttonTool8,
-            buttonTool9});
+            buttonTool9,
+            buttonTool10});
             ultraToolbar1.DockedColumn = 0;
             ultraToolbar1.DockedRow = 0;
             ultraToolbar1.Text = "データ";
-            ultraToolbar1.Tools.AddToolRange(new string[] { "Open", "property", "StatusEdit", "Search", "Option", "Preview", "Reload", "ヘルプ", "Close" });
+            ultraToolbar1.Tools.AddToolRange(new string[] { "Open", "property", "StatusEdit", "Delete", "Search", "Option", "Preview", "Reload", "ヘルプ", "Close" });
             this.ultraToolbarsManager1.Toolbars.AddRange(new Infragistics.Win.UltraWinToolbars.UltraToolbar[] {
             ultraToolbar1});
             this.ultraToolbarsManager1.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.ultraToolbarsManager1_BaseToolClick);

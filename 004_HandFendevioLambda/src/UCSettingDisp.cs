@@ -1,4 +1,5 @@
 using System;
+using Hand.Fendevio.Lambda.Controls;
 
 namespace Hand.Fendevio.Lambda
 {

@@ -341,7 +341,7 @@ namespace Hand.Fendevio.Lambda
 			this.mahoujinDatas.Add(md);
 			md.ItItems = item_;
 			md.FileName = item_["FileName"];
-			if (FormMainBase.OldMahoujinDataIsInUse(d_, item_["FileName"]))
+			if (FormMainBase.OldFendevioDataIsInUse(d_, item_["FileName"]))
 			{
 				md.ItItems[LambdaMainProperty.NameField] = "【他のユーザーが使用中です】" + md.ItItems[LambdaMainProperty.NameField];
 			}

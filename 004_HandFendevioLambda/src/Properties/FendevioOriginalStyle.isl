@@ -1,7 +1,3 @@
 <?xml version="1.0" encoding="utf-8"?>
-<!-- アプリケーションスタイル（最小限の内容） -->
-<styleLibrary>
-  <resourceDefinitions>
-    <resource name="Default" fontName="メイリオ" />
-  </resourceDefinitions>
-</styleLibrary>
+<!-- アプリケーションスタイル（空の仮のスタイル） -->
+<styleLibrary />
