@@ -239,7 +239,7 @@ namespace Hand.Fendevio.Lambda
                 configManager.SettingReset();
                 // SettingReset alone did not reset the work directory, so it is reset explicitly.
                 this.configManager.Setting.WorkDirectoryReset(); //これを入れないとリセットされなかった
-                this.configManager.Setting.OldFendevioDataDirectoryReset(); //これを入れないとリセットされなかった
+                this.configManager.Setting.OldMahoujinDataDirectoryReset(); //これを入れないとリセットされなかった
                 // After the settings object is replaced, the recent-file log has to be reattached
                 // to the list control.
                 this.configManager.Setting.OpenFileLogDataListControl = this.UCDataListRecentOpen;

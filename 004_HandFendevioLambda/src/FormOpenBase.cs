@@ -172,6 +172,18 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
+        /// 繰越・変換で選んだデータを開いた後の処理。まだ開かれていなければ convertProc_ で変換して
+        /// 保存先に保存する。継承先で変換後の処理を加えるときはオーバーライドする
+        /// </summary>
+        /// <returns>変換したデータが保存されていれば true</returns>
+        public virtual bool OpenSaveAfter(string fileName_, ref DataManager.ConvertProc convertProc_)
+        {
+            if (dataManager == null) return false;
+            if (!dataManager.IsDataAlive && !dataManager.Open(fileName_, convertProc_)) return false;
+            return File.Exists(dataManager.FilePath);
+        }
+
+        /// <summary>
         /// 検索画面を表示し、OKならユーザーフィルタで一覧を作り直す（キャンセルなら元のフィルタに戻す）
         /// </summary>
         protected void SearchFormShowProc(FormSearchBase searchForm_)

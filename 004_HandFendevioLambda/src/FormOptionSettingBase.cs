@@ -427,7 +427,7 @@ namespace Hand.Fendevio.Lambda
             UCSettingGeneral generalUC = this._settingUserControl["general"] as UCSettingGeneral;
             generalUC.WorkDirectory = this.ConfigManager.Setting.WorkDirectory;
             generalUC.IsUseOldDirectory = this.isUseOldFendevio;
-            generalUC.OldWorkDirectory = this.ConfigManager.Setting.OldFendevioDataDirectory;
+            generalUC.OldWorkDirectory = this.ConfigManager.Setting.OldMahoujinDataDirectory;
             generalUC.UsePassword = !(string.IsNullOrEmpty(this.ConfigManager.Setting.Password));
             generalUC.IsRealTimeCalc = this.ConfigManager.Setting.IsRealTimeCalc;
             generalUC.TextEncoding = this.ConfigManager.Setting.TextEncoding;
@@ -538,7 +538,7 @@ namespace Hand.Fendevio.Lambda
                 }
 
                 this.ConfigManager.Setting.WorkDirectory = generalUC.WorkDirectory;
-                this.ConfigManager.Setting.OldFendevioDataDirectory = generalUC.OldWorkDirectory;
+                this.ConfigManager.Setting.OldMahoujinDataDirectory = generalUC.OldWorkDirectory;
                 this.ConfigManager.Setting.IsRealTimeCalc = generalUC.IsRealTimeCalc;
                 this.ConfigManager.Setting.TextEncoding = generalUC.TextEncoding;
 
