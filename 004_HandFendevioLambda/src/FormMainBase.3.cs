@@ -166,7 +166,7 @@ namespace Hand.Fendevio.Lambda
 									{
 
 										// ファイルのオープン＋変換＋データ保存＋変換後に入る処理
-										if ( kurikoshiForm_.GetFendevioData( _fileName ) == LambdaFileType.eta )
+										if ( kurikoshiForm_.GetFileType( _fileName ) == LambdaFileType.eta )
 										{
 											try
 											{
@@ -544,7 +544,7 @@ namespace Hand.Fendevio.Lambda
 									{
 
 										// ファイルのオープン＋変換＋データ保存＋変換後に入る処理
-										if ( kurikoshiForm_.GetFendevioData( _fileName ) == LambdaFileType.eta )
+										if ( kurikoshiForm_.GetFileType( _fileName ) == LambdaFileType.eta )
 										{
 											try
 											{

@@ -5,6 +5,15 @@ namespace Hand.Fendevio.Lambda
     public partial class FormMainBase : Form
     {
         /// <summary>
+        /// データの選択肢（チェックボックス）の状態（DataManagerOption.ReadOptionCheckBoxState）
+        /// </summary>
+        public enum CheckBoxState
+        {
+            Unchecked = 0,
+            Checked = 1
+        }
+
+        /// <summary>
         /// 内容チェック（既定では保存時の妥当性確認と同じ確認をする）
         /// </summary>
         protected virtual bool ResultCheckProc(bool isSave_)

@@ -162,6 +162,15 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
+        /// ファイルの種類（このプログラムのデータファイルなら LambdaFileType.eta）
+        /// </summary>
+        public LambdaFileType GetFileType(string fileName_)
+        {
+            return string.Equals(Path.GetExtension(fileName_), LambdaMainProperty.Extention, StringComparison.OrdinalIgnoreCase)
+                ? LambdaFileType.eta : LambdaFileType.other;
+        }
+
+        /// <summary>
         /// 指定したデータのプロパティ（旧形式のデータはメタ情報から）
         /// </summary>
         public MahoujinData GetMahoujinData(string fileName_)
