@@ -239,7 +239,7 @@ namespace Hand.Fendevio.Lambda
                 configManager.SettingReset();
                 // SettingReset alone did not reset the work directory, so it is reset explicitly.
                 this.configManager.Setting.WorkDirectoryReset(); //これを入れないとリセットされなかった
-                this.configManager.Setting.OldFendevioDataDirectoryReset(); //これを入れないとリセットされなかった
+                this.configManager.Setting.OldMahoujinDataDirectoryReset(); //これを入れないとリセットされなかった
                 // After the settings object is replaced, the recent-file log has to be reattached
                 // to the list control.
                 this.configManager.Setting.OpenFileLogDataListControl = this.UCDataListRecentOpen;
@@ -249,7 +249,7 @@ namespace Hand.Fendevio.Lambda
                 this.SetTooltipEnabled();
                 // Writing an empty column-settings file clears the saved grid column layout.
                 using (StreamWriter sw = new StreamWriter(UserControlDataList.COLUMNSETTING_FILENAME, false)) { sw.Write(""); }
-                this.UserControlZeirishi1.SettingReset();
+                UserControlZeirishi1.SettingReset();
                 using (FormBackupLogBase frmbl = new FormBackupLogBase()) { frmbl.SettingFileReset(); }
                 FilterManager fm = new FilterManager();
                 fm.FileName = UserControlDataList.FILTERSETTING_FILENAME;

@@ -162,6 +162,15 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
+        /// ファイルの種類（このプログラムのデータファイルなら LambdaFileType.eta）
+        /// </summary>
+        public LambdaFileType GetFileType(string fileName_)
+        {
+            return string.Equals(Path.GetExtension(fileName_), LambdaMainProperty.Extention, StringComparison.OrdinalIgnoreCase)
+                ? LambdaFileType.eta : LambdaFileType.other;
+        }
+
+        /// <summary>
         /// 指定したデータのプロパティ（旧形式のデータはメタ情報から）
         /// </summary>
         public MahoujinData GetMahoujinData(string fileName_)
@@ -169,6 +178,18 @@ namespace Hand.Fendevio.Lambda
             MahoujinData md = new MahoujinData();
             md.SetFileInfo(new FileInfo(fileName_));
             return md;
+        }
+
+        /// <summary>
+        /// 繰越・変換で選んだデータを開いた後の処理。まだ開かれていなければ convertProc_ で変換して
+        /// 保存先に保存する。継承先で変換後の処理を加えるときはオーバーライドする
+        /// </summary>
+        /// <returns>変換したデータが保存されていれば true</returns>
+        public virtual bool OpenSaveAfter(string fileName_, ref DataManager.ConvertProc convertProc_)
+        {
+            if (dataManager == null) return false;
+            if (!dataManager.IsDataAlive && !dataManager.Open(fileName_, convertProc_)) return false;
+            return File.Exists(dataManager.FilePath);
         }
 
         /// <summary>
