@@ -202,7 +202,8 @@ namespace Hand.Fendevio.Lambda.Print
                     foreach (string line in drawItems)
                     {
                         OutRecClass rec = new OutRecClass(line);
-                        if (rec.IsPrint) t |= rec.Target.Target;
+                        // LOOP と コメント の行は出力対象を持たない（読飛ばしの 15）
+                        if (rec.IsPrint && rec.Code != DrawCode.LOOP開始 && rec.Code != DrawCode.LOOP終了) t |= rec.Target.Target;
                     }
                     target = new TargetClass(t);
                     targetItemCount = drawItems.Count;

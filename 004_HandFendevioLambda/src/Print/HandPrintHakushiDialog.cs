@@ -10,10 +10,7 @@ using Infragistics.Win.UltraWinTabControl;
 
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win;
-using Hand.Fendevio.Lambda.Print.NouzeiKessan;
 using Hand.Fendevio.MahoujinShared23;
-using Hand.Fendevio.Lambda.PrintNouzeiKessan.Hojin_OLD;
-using Hand.Fendevio.Lambda.PrintNouzeiKessan.CorpTax_OLD;
 
 namespace Hand.Fendevio.Lambda.Print
 {
