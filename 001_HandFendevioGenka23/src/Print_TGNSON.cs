@@ -3,7 +3,7 @@ using System;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using System.Data;
-using Hand.Fendevio.GenkaData.DB;
+using static Hand.Fendevio.GenkaData.DB;
 using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.GenkaTable;
 
@@ -20,7 +20,7 @@ namespace Hand.Fendevio.Genka23
 			string strSQL = "";
 
 			try {
-				TGNSON1DataTable tgnsonTable = ((GenkaDB)dm_.T).TGNSON1;
+				TGNSON1DataTable tgnsonTable = ((DB)dm_.T).TGNSON1;
 				ConfigSettingGenka printSetting = ConfigManager.GetInstance().Setting.GenkaSetting;
 				if(printSetting.PrintOptionGensonMeisai.OutputList.Count <= 0) {
 					// The form id suffix follows the output type, "_1" for OPT_A and "_2"

@@ -4,7 +4,7 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using System.Data;
 using Hand.Fendevio.GenkaData;
-using Hand.Fendevio.GenkaData.DB;
+using static Hand.Fendevio.GenkaData.DB;
 
 namespace Hand.Fendevio.Genka23
 {
@@ -30,7 +30,7 @@ namespace Hand.Fendevio.Genka23
 				this.onJudgeJyoken += new judgeJyoken(JyokenPrint);
 				this.onProcessData += new ProcessData(ProcessDataProc);
 
-				ysinkoTable = ((GenkaDB)dm_.T).YSINKO1;
+				ysinkoTable = ((DB)dm_.T).YSINKO1;
 
 				//DataTable取得数を指定
 				this.DataRows = new DataRow[1][];

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Common;
 
 namespace Hand.Fendevio.Lambda.Print
 {

@@ -6,6 +6,7 @@ using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using Hand.Fendevio.Common;
 
 namespace Hand.Fendevio.Lambda.Print
 {
