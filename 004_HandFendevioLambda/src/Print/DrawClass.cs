@@ -372,8 +372,11 @@ namespace Hand.Fendevio.Lambda.Print
                 // 描画先があるため、画素単位のまま座標変換でミリにし、文字も座標の単位（World）で描く
                 g_.PageUnit = GraphicsUnit.Pixel;
                 g_.ScaleTransform(g_.DpiX / 25.4f, g_.DpiY / 25.4f);
-                // 印刷時の原点は印刷できる範囲の左上なので、用紙の左上に戻す
-                g_.TranslateTransform(-printableRect.X * 0.254f, -printableRect.Y * 0.254f);
+                // プリンタへの印刷では原点が印刷できる範囲の左上なので、用紙の左上に戻す（プレビューの原点は用紙の左上）
+                if (printAction == PrintAction.PrintToPrinter)
+                {
+                    g_.TranslateTransform(-printableRect.X * 0.254f, -printableRect.Y * 0.254f);
+                }
                 if (config != null)
                 {
                     g_.TranslateTransform(config.PageLocation.X, config.PageLocation.Y);
