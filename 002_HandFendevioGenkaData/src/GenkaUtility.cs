@@ -99,13 +99,13 @@ namespace Hand.Fendevio.GenkaData
         /// </summary>
         public static string KamokuTypeStringFix(KamokuType kamokuType_)
         {
-            if(kamokuType_ == KamokuType.均等償却_5) return "繰延資産(均等)";
-            else if(kamokuType_ == KamokuType.一時償却_6)return "繰延資産(一時)";
+            if(kamokuType_ == KamokuType.繰延資産均等) return "繰延資産(均等)";
+            else if(kamokuType_ == KamokuType.繰延資産一時)return "繰延資産(一時)";
             else return kamokuType_.ToString();
         }
 
         /// <summary>
-        /// Unknown numbers return "" here, while GetKamokuType falls back to 減価償却資産_1.
+        /// Unknown numbers return "" here, while GetKamokuType falls back to 有形固定資産.
         /// </summary>
         public static string GetKamokuTypeString(int kamokuNo_)
         {
@@ -131,10 +131,10 @@ namespace Hand.Fendevio.GenkaData
                         return value;
                     }
                 }
-                return KamokuType.減価償却資産_1;
+                return KamokuType.有形固定資産;
             } catch(Exception e)
             {
-                return KamokuType.減価償却資産_1;
+                return KamokuType.有形固定資産;
             }
         }
 
@@ -555,7 +555,7 @@ namespace Hand.Fendevio.GenkaData
             SyokyakuHoho no = GetSyokyakuHoho(syokyakuHohoString_);
             switch(kamokuType_)
             {
-                case KamokuType.減価償却資産_1:
+                case KamokuType.有形固定資産:
                     switch(no)
                     {
                         case SyokyakuHoho.定率法:
@@ -593,7 +593,7 @@ namespace Hand.Fendevio.GenkaData
                             break;
                     }
                     break;
-                case KamokuType.リース資産_4:
+                case KamokuType.無形固定資産:
                     switch(no)
                     {
                         case SyokyakuHoho.定額法:
@@ -615,7 +615,7 @@ namespace Hand.Fendevio.GenkaData
                             break;
                     }
                     break;
-                case KamokuType.均等償却_5:
+                case KamokuType.繰延資産均等:
                     switch(no)
                     {
                         case SyokyakuHoho.均等償却:
@@ -625,7 +625,7 @@ namespace Hand.Fendevio.GenkaData
                             break;
                     }
                     break;
-                case KamokuType.一時償却_6:
+                case KamokuType.繰延資産一時:
                     switch(no)
                     {
                         case SyokyakuHoho.年で均等:
@@ -637,7 +637,7 @@ namespace Hand.Fendevio.GenkaData
                             break;
                     }
                     break;
-                case KamokuType.国外リース資産_7:
+                case KamokuType.一括償却資産:
                     switch(no)
                     {
                         case SyokyakuHoho.さん年償却:
@@ -739,7 +739,7 @@ namespace Hand.Fendevio.GenkaData
             bool result = true;
             switch(kamokuType_)
             {
-                case KamokuType.減価償却資産_1:
+                case KamokuType.有形固定資産:
                     switch(zokajiyu_)
                     {
                         case ZokaJiyu.新品取得:
@@ -750,7 +750,7 @@ namespace Hand.Fendevio.GenkaData
                             break;
                     }
                     break;
-                case KamokuType.繰延資産_2:
+                case KamokuType.土地等:
                     switch(zokajiyu_)
                     {
                         case ZokaJiyu.取得:
@@ -760,7 +760,7 @@ namespace Hand.Fendevio.GenkaData
                             break;
                     }
                     break;
-                case KamokuType.前払費用_3:
+                case KamokuType.建設仮勘定:
                     switch(zokajiyu_)
                     {
                         case ZokaJiyu.支出:
@@ -770,18 +770,7 @@ namespace Hand.Fendevio.GenkaData
                             break;
                     }
                     break;
-                case KamokuType.リース資産_4:
-                    switch(zokajiyu_)
-                    {
-                        case ZokaJiyu.支出:
-                        case ZokaJiyu.中古取得:
-                        case ZokaJiyu.移動受入:
-                        case ZokaJiyu.その他:
-                            result = false;
-                            break;
-                    }
-                    break;
-                case KamokuType.均等償却_5:
+                case KamokuType.無形固定資産:
                     switch(zokajiyu_)
                     {
                         case ZokaJiyu.支出:
@@ -792,7 +781,18 @@ namespace Hand.Fendevio.GenkaData
                             break;
                     }
                     break;
-                case KamokuType.一時償却_6:
+                case KamokuType.繰延資産均等:
+                    switch(zokajiyu_)
+                    {
+                        case ZokaJiyu.支出:
+                        case ZokaJiyu.中古取得:
+                        case ZokaJiyu.移動受入:
+                        case ZokaJiyu.その他:
+                            result = false;
+                            break;
+                    }
+                    break;
+                case KamokuType.繰延資産一時:
                     switch(zokajiyu_)
                     {
                         case ZokaJiyu.支出:
@@ -891,7 +891,7 @@ namespace Hand.Fendevio.GenkaData
             bool result = true;
             switch(kamokuType_)
             {
-                case KamokuType.減価償却資産_1:
+                case KamokuType.有形固定資産:
                     switch(gensyojiyu_)
                     {
                         case GensyoJiyu.売却:
@@ -902,7 +902,7 @@ namespace Hand.Fendevio.GenkaData
                             break;
                     }
                     break;
-                case KamokuType.繰延資産_2:
+                case KamokuType.土地等:
                     switch(gensyojiyu_)
                     {
                         case GensyoJiyu.売却:
@@ -912,7 +912,7 @@ namespace Hand.Fendevio.GenkaData
                             break;
                     }
                     break;
-                case KamokuType.前払費用_3:
+                case KamokuType.建設仮勘定:
                     switch(gensyojiyu_)
                     {
                         case GensyoJiyu.振替:
@@ -922,7 +922,7 @@ namespace Hand.Fendevio.GenkaData
                             break;
                     }
                     break;
-                case KamokuType.リース資産_4:
+                case KamokuType.無形固定資産:
                     switch(gensyojiyu_)
                     {
                         case GensyoJiyu.売却:
@@ -933,7 +933,7 @@ namespace Hand.Fendevio.GenkaData
                             break;
                     }
                     break;
-                case KamokuType.均等償却_5:
+                case KamokuType.繰延資産均等:
                     switch(gensyojiyu_)
                     {
                         case GensyoJiyu.売却:
@@ -944,7 +944,7 @@ namespace Hand.Fendevio.GenkaData
                             break;
                     }
                     break;
-                case KamokuType.一時償却_6:
+                case KamokuType.繰延資産一時:
                     switch(gensyojiyu_)
                     {
                         case GensyoJiyu.除却:
@@ -1026,7 +1026,7 @@ namespace Hand.Fendevio.GenkaData
             bool result = true;
             switch(kamokuType_)
             {
-                case KamokuType.減価償却資産_1:
+                case KamokuType.有形固定資産:
                     switch(tokubetu_)
                     {
                         case TokubetuSyokyaku.特別償却:
@@ -1036,7 +1036,7 @@ namespace Hand.Fendevio.GenkaData
                             break;
                     }
                     break;
-                case KamokuType.リース資産_4:
+                case KamokuType.無形固定資産:
                     switch(tokubetu_)
                     {
                         case TokubetuSyokyaku.特別償却:

@@ -190,7 +190,7 @@ namespace Hand.Fendevio.GenkaData {
                 newRow.C32 = StringCut(SKOTEI1Row.C11, 10);
 
                 // 取得取得
-                if(fType == KamokuType.有形 || fType == KamokuType.無形) {
+                if(fType == KamokuType.有形固定資産 || fType == KamokuType.無形固定資産) {
                     // C2 is set only for tangible and intangible assets. Other kinds take their
                     // date from the C12–C14 fields and leave C2 unset.
                     newRow.C2 = SKOTEI1Row.C26;
@@ -215,7 +215,7 @@ namespace Hand.Fendevio.GenkaData {
                     newRow.C8 = SKOTEI1Row.C78;
                 }
                 // 資産区分
-                if(fType == KamokuType.有形) {
+                if(fType == KamokuType.有形固定資産) {
                     // When F31 is set, C71 is used for every method and the method switch is
                     // skipped.
                     if(SKOTEI1Row.F31) {
@@ -256,7 +256,7 @@ namespace Hand.Fendevio.GenkaData {
                         }
                     }
                 }
-                else if(fType == KamokuType.無形) {
+                else if(fType == KamokuType.無形固定資産) {
                     // Intangible assets have only the lease-type cases. Every other method reports
                     // C251 unchanged.
                     switch(shoho) {
@@ -298,7 +298,7 @@ namespace Hand.Fendevio.GenkaData {
                 }
 
                 // 償却方法
-                if(fType == KamokuType.有形) {
+                if(fType == KamokuType.有形固定資産) {
                     // The order of the checks matters. F31 wins over F32, and the method switch
                     // applies only when neither flag is set.
                     if(SKOTEI1Row.F31)
@@ -329,7 +329,7 @@ namespace Hand.Fendevio.GenkaData {
                                 break;
                         }
                 }
-                else if(fType == KamokuType.無形) {
+                else if(fType == KamokuType.無形固定資産) {
                     // Intangible methods other than these three are not matched here, so C12 keeps
                     // its default.
                     switch(shoho) {
@@ -350,7 +350,7 @@ namespace Hand.Fendevio.GenkaData {
                 //耐用年数
                 int seisanNensu = 0;
                 switch(fType) {
-                    case KamokuType.有形:
+                    case KamokuType.有形固定資産:
                         if(SKOTEI1Row.F31)
                             seisanNensu = -1;
                         else {
@@ -365,17 +365,17 @@ namespace Hand.Fendevio.GenkaData {
                                 seisanNensu = SKOTEI1Row.C33;
                         }
                         break;
-                    case KamokuType.無形:
+                    case KamokuType.無形固定資産:
                         if(SKOTEI1Row.C355 == "有") {
                             seisanNensu = SKOTEI1Row.C358;
                         }
                         else
                             seisanNensu = SKOTEI1Row.C33;
                         break;
-                    case KamokuType.繰延:
+                    case KamokuType.繰延資産均等:
                         seisanNensu = SKOTEI1Row.C328;
                         break;
-                    case KamokuType.一括:
+                    case KamokuType.一括償却資産:
                         // Lump-sum rows not using 月で均等 show a life of 0, which prints as "0" and
                         // not as a dash.
                         if(shoho == GenkaUtility.SyokyakuHoho.月で均等)
@@ -389,7 +389,7 @@ namespace Hand.Fendevio.GenkaData {
 
                 // 月数
                 switch(fType) {
-                    case KamokuType.有形:
+                    case KamokuType.有形固定資産:
                         // F31 and the lease-type methods always give 0 months here, even when C355
                         // is "有".
                         if(SKOTEI1Row.F31 || shoho == GenkaUtility.SyokyakuHoho.リース ||
@@ -405,7 +405,7 @@ namespace Hand.Fendevio.GenkaData {
                                 newRow.C13 = SKOTEI1Row.C33;
                         }
                         break;
-                    case KamokuType.無形:
+                    case KamokuType.無形固定資産:
                         if(shoho == GenkaUtility.SyokyakuHoho.リース ||
                             shoho == GenkaUtility.SyokyakuHoho.旧リース || shoho == GenkaUtility.SyokyakuHoho.旧国外)
                             newRow.C13 = 0;
@@ -415,12 +415,12 @@ namespace Hand.Fendevio.GenkaData {
                         else
                             newRow.C13 = SKOTEI1Row.C33;
                         break;
-                    case KamokuType.繰延:
+                    case KamokuType.繰延資産均等:
                         // C328 is an int, so the division by 12 drops the remainder before the
                         // cast; 30 gives 2. RoundDown then has nothing left to cut.
                         newRow.C13 = (int)Utility.RoundDown((decimal)(SKOTEI1Row.C328 / 12), 0);
                         break;
-                    case KamokuType.一括:
+                    case KamokuType.一括償却資産:
                         if(shoho == GenkaUtility.SyokyakuHoho.月で均等)
                             newRow.C13 = (int)Utility.RoundDown((decimal)(SKOTEI1Row.C328 / 12), 0);
                         else
@@ -430,8 +430,8 @@ namespace Hand.Fendevio.GenkaData {
 
                 // 率V額
                 switch(fType) {
-                    case KamokuType.有形:
-                    case KamokuType.無形:
+                    case KamokuType.有形固定資産:
+                    case KamokuType.無形固定資産:
                         // With F31 the rate column shows a dash; otherwise C34 is shown as text.
                         newRow.C14 = SKOTEI1Row.F31 ? "－" : Convert.ToString(SKOTEI1Row.C34);
                         // C36 is nonzero only in the same case that gives C40 = 1: F32 set and C49
@@ -439,8 +439,8 @@ namespace Hand.Fendevio.GenkaData {
                         newRow.C36 =
                             SKOTEI1Row.F32 && SKOTEI1Row.C49 == SKOTEI1Row.C55 ? SKOTEI1Row.C72 : 0;
                         break;
-                    case KamokuType.繰延:
-                    case KamokuType.一括:
+                    case KamokuType.繰延資産均等:
+                    case KamokuType.一括償却資産:
                         // Only deferred and lump-sum kinds get the "月" unit. Tangible and
                         // intangible rows leave C35 at its default.
                         newRow.C35 = "月";
@@ -452,16 +452,16 @@ namespace Hand.Fendevio.GenkaData {
 
                 // 償却金額
                 switch(fType) {
-                    case KamokuType.有形:
-                    case KamokuType.無形:
-                    case KamokuType.繰延:
+                    case KamokuType.有形固定資産:
+                    case KamokuType.無形固定資産:
+                    case KamokuType.繰延資産均等:
                         // The amount is capped at C90. C79 = 120000 and C90 = 100000 give 100000,
                         // while C79 = 80000 gives 80000.
                         newRow.C18 = Math.Min(SKOTEI1Row.C79, SKOTEI1Row.C90);
                         newRow.C37 =
                             SKOTEI1Row.F32 && SKOTEI1Row.C49 == SKOTEI1Row.C55 ? SKOTEI1Row.C74 : 0;
                         break;
-                    case KamokuType.一括:
+                    case KamokuType.一括償却資産:
                         // Lump-sum rows take C90 with no cap.
                         newRow.C18 = SKOTEI1Row.C90;
                         break;
@@ -469,8 +469,8 @@ namespace Hand.Fendevio.GenkaData {
 
                 // 差引
                 switch(fType) {
-                    case KamokuType.有形:
-                    case KamokuType.無形:
+                    case KamokuType.有形固定資産:
+                    case KamokuType.無形固定資産:
                         // This is the part of C90 above the cap, so C18 + C19 equals C90. C79 =
                         // 80000 and C90 = 100000 give 20000. Deferred and lump-sum rows always
                         // show 0.
@@ -763,7 +763,7 @@ namespace Hand.Fendevio.GenkaData {
                 newRow.C32 = StringCut(SKOTEI1Row.C11, 10);
 
                 // 取得取得
-                if(fType == KamokuType.有形 || fType == KamokuType.無形) {
+                if(fType == KamokuType.有形固定資産 || fType == KamokuType.無形固定資産) {
                     newRow.C2 = SKOTEI1Row.C26;
                     newRow.C4 = Utility.GengoShortString(SKOTEI1Row.C22);
                     newRow.C5 = SKOTEI1Row.C23;
@@ -784,7 +784,7 @@ namespace Hand.Fendevio.GenkaData {
                     newRow.C8 = SKOTEI1Row.C78;
                 }
                 // 資産区分
-                if(fType == KamokuType.有形) {
+                if(fType == KamokuType.有形固定資産) {
                     if(SKOTEI1Row.F31) {
                         newRow.C11 = SKOTEI1Row.C71;
                     }
@@ -821,7 +821,7 @@ namespace Hand.Fendevio.GenkaData {
                         }
                     }
                 }
-                else if(fType == KamokuType.無形) {
+                else if(fType == KamokuType.無形固定資産) {
                     switch(shoho) {
                         case GenkaUtility.SyokyakuHoho.リース:
                         case GenkaUtility.SyokyakuHoho.旧国外:
@@ -857,7 +857,7 @@ namespace Hand.Fendevio.GenkaData {
                 }
 
                 // 償却方法
-                if(fType == KamokuType.有形) {
+                if(fType == KamokuType.有形固定資産) {
                     // F31 wins over F32, and the method switch applies only when neither flag is
                     // set.
                     if(SKOTEI1Row.F31)
@@ -888,7 +888,7 @@ namespace Hand.Fendevio.GenkaData {
                                 break;
                         }
                 }
-                else if(fType == KamokuType.無形) {
+                else if(fType == KamokuType.無形固定資産) {
                     switch(shoho) {
                         case GenkaUtility.SyokyakuHoho.定額法:
                             newRow.C12 = "無形新";
@@ -907,7 +907,7 @@ namespace Hand.Fendevio.GenkaData {
                 //耐用年数
                 int seisanNensu = 0;
                 switch(fType) {
-                    case KamokuType.有形:
+                    case KamokuType.有形固定資産:
                         // -1 prints as a dash and is produced only for tangible rows with F31 set.
                         if(SKOTEI1Row.F31)
                             seisanNensu = -1;
@@ -919,13 +919,13 @@ namespace Hand.Fendevio.GenkaData {
                                 seisanNensu = SKOTEI1Row.C33;
                         }
                         break;
-                    case KamokuType.無形:
+                    case KamokuType.無形固定資産:
                         seisanNensu = SKOTEI1Row.C33;
                         break;
-                    case KamokuType.繰延:
+                    case KamokuType.繰延資産均等:
                         seisanNensu = SKOTEI1Row.C328;
                         break;
-                    case KamokuType.一括:
+                    case KamokuType.一括償却資産:
                         if(shoho == GenkaUtility.SyokyakuHoho.月で均等)
                             seisanNensu = SKOTEI1Row.C328;
                         else
@@ -936,7 +936,7 @@ namespace Hand.Fendevio.GenkaData {
 
                 // 月数
                 switch(fType) {
-                    case KamokuType.有形:
+                    case KamokuType.有形固定資産:
                         // F31 gives 0 months before the method is checked.
                         if(SKOTEI1Row.F31)
                             newRow.C13 = 0;
@@ -957,7 +957,7 @@ namespace Hand.Fendevio.GenkaData {
                             }
                         }
                         break;
-                    case KamokuType.無形:
+                    case KamokuType.無形固定資産:
                         switch(shoho) {
                             case GenkaUtility.SyokyakuHoho.リース:
                             case GenkaUtility.SyokyakuHoho.旧リース:
@@ -969,11 +969,11 @@ namespace Hand.Fendevio.GenkaData {
                                 break;
                         }
                         break;
-                    case KamokuType.繰延:
+                    case KamokuType.繰延資産均等:
                         // The integer division by 12 drops the remainder first; 30 gives 2.
                         newRow.C13 = (int)Utility.RoundDown((decimal)(SKOTEI1Row.C328 / 12), 0);
                         break;
-                    case KamokuType.一括:
+                    case KamokuType.一括償却資産:
                         if(shoho == GenkaUtility.SyokyakuHoho.月で均等)
                             newRow.C13 = (int)Utility.RoundDown((decimal)(SKOTEI1Row.C328 / 12), 0);
                         else
@@ -983,14 +983,14 @@ namespace Hand.Fendevio.GenkaData {
 
                 // 率V額
                 switch(fType) {
-                    case KamokuType.有形:
-                    case KamokuType.無形:
+                    case KamokuType.有形固定資産:
+                    case KamokuType.無形固定資産:
                         newRow.C14 = SKOTEI1Row.F31 ? "－" : Convert.ToString(SKOTEI1Row.C34);
                         newRow.C36 =
                             SKOTEI1Row.F32 && SKOTEI1Row.C49 == SKOTEI1Row.C55 ? SKOTEI1Row.C72 : 0;
                         break;
-                    case KamokuType.繰延:
-                    case KamokuType.一括:
+                    case KamokuType.繰延資産均等:
+                    case KamokuType.一括償却資産:
                         newRow.C35 = "月";
                         break;
                 }
@@ -1000,23 +1000,23 @@ namespace Hand.Fendevio.GenkaData {
 
                 // 償却金額
                 switch(fType) {
-                    case KamokuType.有形:
-                    case KamokuType.無形:
-                    case KamokuType.繰延:
+                    case KamokuType.有形固定資産:
+                    case KamokuType.無形固定資産:
+                    case KamokuType.繰延資産均等:
                         // Capped at C90, so C18 + C19 equals C90 for tangible and intangible rows.
                         newRow.C18 = Math.Min(SKOTEI1Row.C79, SKOTEI1Row.C90);
                         newRow.C37 =
                             SKOTEI1Row.F32 && SKOTEI1Row.C49 == SKOTEI1Row.C55 ? SKOTEI1Row.C74 : 0;
                         break;
-                    case KamokuType.一括:
+                    case KamokuType.一括償却資産:
                         newRow.C18 = SKOTEI1Row.C90;
                         break;
                 }
 
                 // 差引
                 switch(fType) {
-                    case KamokuType.有形:
-                    case KamokuType.無形:
+                    case KamokuType.有形固定資産:
+                    case KamokuType.無形固定資産:
                         newRow.C19 = SKOTEI1Row.C90 - Math.Min(SKOTEI1Row.C79, SKOTEI1Row.C90);
                         break;
                     default:
@@ -1282,7 +1282,7 @@ namespace Hand.Fendevio.GenkaData {
                 newRow.C32 = StringCut(SKOTEI1Row.C11, 10);
 
                 // 取得取得
-                if(fType == KamokuType.有形 || fType == KamokuType.無形) {
+                if(fType == KamokuType.有形固定資産 || fType == KamokuType.無形固定資産) {
                     newRow.C2 = SKOTEI1Row.C26;
                     newRow.C4 = Utility.GengoShortString(SKOTEI1Row.C22);
                     newRow.C5 = SKOTEI1Row.C23;
@@ -1303,7 +1303,7 @@ namespace Hand.Fendevio.GenkaData {
                     newRow.C8 = SKOTEI1Row.C78;
                 }
                 // 資産区分
-                if(fType == KamokuType.有形) {
+                if(fType == KamokuType.有形固定資産) {
                     if(SKOTEI1Row.F31) {
                         newRow.C11 = SKOTEI1Row.C71;
                     }
@@ -1338,7 +1338,7 @@ namespace Hand.Fendevio.GenkaData {
                         }
                     }
                 }
-                else if(fType == KamokuType.無形) {
+                else if(fType == KamokuType.無形固定資産) {
                     switch(shoho) {
                         case GenkaUtility.SyokyakuHoho.リース:
                         case GenkaUtility.SyokyakuHoho.旧国外:
@@ -1374,7 +1374,7 @@ namespace Hand.Fendevio.GenkaData {
                 }
 
                 // 償却方法
-                if(fType == KamokuType.有形) {
+                if(fType == KamokuType.有形固定資産) {
                     if(SKOTEI1Row.F31)
                         newRow.C12 = "均等";
                     else if(SKOTEI1Row.F32)
@@ -1403,7 +1403,7 @@ namespace Hand.Fendevio.GenkaData {
                                 break;
                         }
                 }
-                else if(fType == KamokuType.無形) {
+                else if(fType == KamokuType.無形固定資産) {
                     switch(shoho) {
                         case GenkaUtility.SyokyakuHoho.定額法:
                             newRow.C12 = "無形新";
@@ -1422,7 +1422,7 @@ namespace Hand.Fendevio.GenkaData {
                 //耐用年数
                 int seisanNensu = 0;
                 switch(fType) {
-                    case KamokuType.有形:
+                    case KamokuType.有形固定資産:
                         // -1 prints as a dash and appears only for tangible rows with F31 set.
                         if(SKOTEI1Row.F31)
                             seisanNensu = -1;
@@ -1434,13 +1434,13 @@ namespace Hand.Fendevio.GenkaData {
                                 seisanNensu = SKOTEI1Row.C33;
                         }
                         break;
-                    case KamokuType.無形:
+                    case KamokuType.無形固定資産:
                         seisanNensu = SKOTEI1Row.C33;
                         break;
-                    case KamokuType.繰延:
+                    case KamokuType.繰延資産均等:
                         seisanNensu = SKOTEI1Row.C328;
                         break;
-                    case KamokuType.一括:
+                    case KamokuType.一括償却資産:
                         if(shoho == GenkaUtility.SyokyakuHoho.月で均等)
                             seisanNensu = SKOTEI1Row.C328;
                         else
@@ -1451,7 +1451,7 @@ namespace Hand.Fendevio.GenkaData {
 
                 // 月数
                 switch(fType) {
-                    case KamokuType.有形:
+                    case KamokuType.有形固定資産:
                         if(SKOTEI1Row.F31)
                             newRow.C13 = 0;
                         else {
@@ -1471,7 +1471,7 @@ namespace Hand.Fendevio.GenkaData {
                             }
                         }
                         break;
-                    case KamokuType.無形:
+                    case KamokuType.無形固定資産:
                         switch(shoho) {
                             case GenkaUtility.SyokyakuHoho.リース:
                             case GenkaUtility.SyokyakuHoho.旧リース:
@@ -1483,11 +1483,11 @@ namespace Hand.Fendevio.GenkaData {
                                 break;
                         }
                         break;
-                    case KamokuType.繰延:
+                    case KamokuType.繰延資産均等:
                         // The integer division by 12 drops the remainder first; 30 gives 2.
                         newRow.C13 = (int)Utility.RoundDown((decimal)(SKOTEI1Row.C328 / 12), 0);
                         break;
-                    case KamokuType.一括:
+                    case KamokuType.一括償却資産:
                         if(shoho == GenkaUtility.SyokyakuHoho.月で均等)
                             newRow.C13 = (int)Utility.RoundDown((decimal)(SKOTEI1Row.C328 / 12), 0);
                         else
@@ -1497,14 +1497,14 @@ namespace Hand.Fendevio.GenkaData {
 
                 // 率V額
                 switch(fType) {
-                    case KamokuType.有形:
-                    case KamokuType.無形:
+                    case KamokuType.有形固定資産:
+                    case KamokuType.無形固定資産:
                         newRow.C14 = SKOTEI1Row.F31 ? "－" : Convert.ToString(SKOTEI1Row.C34);
                         newRow.C36 =
                             SKOTEI1Row.F32 && SKOTEI1Row.C49 == SKOTEI1Row.C55 ? SKOTEI1Row.C72 : 0;
                         break;
-                    case KamokuType.繰延:
-                    case KamokuType.一括:
+                    case KamokuType.繰延資産均等:
+                    case KamokuType.一括償却資産:
                         newRow.C35 = "月";
                         break;
                 }
@@ -1514,23 +1514,23 @@ namespace Hand.Fendevio.GenkaData {
 
                 // 償却金額
                 switch(fType) {
-                    case KamokuType.有形:
-                    case KamokuType.無形:
-                    case KamokuType.繰延:
+                    case KamokuType.有形固定資産:
+                    case KamokuType.無形固定資産:
+                    case KamokuType.繰延資産均等:
                         // Capped at C90, so C18 + C19 equals C90 for tangible and intangible rows.
                         newRow.C18 = Math.Min(SKOTEI1Row.C79, SKOTEI1Row.C90);
                         newRow.C37 =
                             SKOTEI1Row.F32 && SKOTEI1Row.C49 == SKOTEI1Row.C55 ? SKOTEI1Row.C74 : 0;
                         break;
-                    case KamokuType.一括:
+                    case KamokuType.一括償却資産:
                         newRow.C18 = SKOTEI1Row.C90;
                         break;
                 }
 
                 // 差引
                 switch(fType) {
-                    case KamokuType.有形:
-                    case KamokuType.無形:
+                    case KamokuType.有形固定資産:
+                    case KamokuType.無形固定資産:
                         newRow.C19 = SKOTEI1Row.C90 - Math.Min(SKOTEI1Row.C79, SKOTEI1Row.C90);
                         break;
                     default:
