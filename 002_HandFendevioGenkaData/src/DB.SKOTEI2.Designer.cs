@@ -91,6 +91,10 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC137;
 
+            private global::System.Data.DataColumn columnC140;
+
+            private global::System.Data.DataColumn columnC141;
+
             private global::System.Data.DataColumn columnC143;
 
             private global::System.Data.DataColumn columnC145;
@@ -1119,7 +1123,33 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC1337;
 
+            private global::System.Data.DataColumn columnC1340;
+
+            private global::System.Data.DataColumn columnC1341;
+
+            private global::System.Data.DataColumn columnC1343;
+
             private global::System.Data.DataColumn columnC1344;
+
+            private global::System.Data.DataColumn columnC1345;
+
+            private global::System.Data.DataColumn columnC1346;
+
+            private global::System.Data.DataColumn columnC1350;
+
+            private global::System.Data.DataColumn columnC1351;
+
+            private global::System.Data.DataColumn columnC1352;
+
+            private global::System.Data.DataColumn columnC1353;
+
+            private global::System.Data.DataColumn columnC1354;
+
+            private global::System.Data.DataColumn columnC1355;
+
+            private global::System.Data.DataColumn columnC1356;
+
+            private global::System.Data.DataColumn columnC1357;
 
             public event SKOTEI2RowChangeEventHandler SKOTEI2RowChanging;
 
@@ -1420,6 +1450,20 @@ namespace Hand.Fendevio.GenkaData {
             public global::System.Data.DataColumn C137Column {
                 get {
                     return this.columnC137;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C140Column {
+                get {
+                    return this.columnC140;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C141Column {
+                get {
+                    return this.columnC141;
                 }
             }
 
@@ -3552,9 +3596,100 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1340Column {
+                get {
+                    return this.columnC1340;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1341Column {
+                get {
+                    return this.columnC1341;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1343Column {
+                get {
+                    return this.columnC1343;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn C1344Column {
                 get {
                     return this.columnC1344;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1345Column {
+                get {
+                    return this.columnC1345;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1346Column {
+                get {
+                    return this.columnC1346;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1350Column {
+                get {
+                    return this.columnC1350;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1351Column {
+                get {
+                    return this.columnC1351;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1352Column {
+                get {
+                    return this.columnC1352;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1353Column {
+                get {
+                    return this.columnC1353;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1354Column {
+                get {
+                    return this.columnC1354;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1355Column {
+                get {
+                    return this.columnC1355;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1356Column {
+                get {
+                    return this.columnC1356;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1357Column {
+                get {
+                    return this.columnC1357;
                 }
             }
 
@@ -3643,6 +3778,8 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC135 = base.Columns["C135"];
                 this.columnC136 = base.Columns["C136"];
                 this.columnC137 = base.Columns["C137"];
+                this.columnC140 = base.Columns["C140"];
+                this.columnC141 = base.Columns["C141"];
                 this.columnC143 = base.Columns["C143"];
                 this.columnC145 = base.Columns["C145"];
                 this.columnC146 = base.Columns["C146"];
@@ -4157,7 +4294,20 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC1335 = base.Columns["C1335"];
                 this.columnC1336 = base.Columns["C1336"];
                 this.columnC1337 = base.Columns["C1337"];
+                this.columnC1340 = base.Columns["C1340"];
+                this.columnC1341 = base.Columns["C1341"];
+                this.columnC1343 = base.Columns["C1343"];
                 this.columnC1344 = base.Columns["C1344"];
+                this.columnC1345 = base.Columns["C1345"];
+                this.columnC1346 = base.Columns["C1346"];
+                this.columnC1350 = base.Columns["C1350"];
+                this.columnC1351 = base.Columns["C1351"];
+                this.columnC1352 = base.Columns["C1352"];
+                this.columnC1353 = base.Columns["C1353"];
+                this.columnC1354 = base.Columns["C1354"];
+                this.columnC1355 = base.Columns["C1355"];
+                this.columnC1356 = base.Columns["C1356"];
+                this.columnC1357 = base.Columns["C1357"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -4242,6 +4392,10 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC136);
                 this.columnC137 = new global::System.Data.DataColumn("C137", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC137);
+                this.columnC140 = new global::System.Data.DataColumn("C140", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC140);
+                this.columnC141 = new global::System.Data.DataColumn("C141", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC141);
                 this.columnC143 = new global::System.Data.DataColumn("C143", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC143);
                 this.columnC145 = new global::System.Data.DataColumn("C145", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -5270,8 +5424,34 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC1336);
                 this.columnC1337 = new global::System.Data.DataColumn("C1337", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC1337);
+                this.columnC1340 = new global::System.Data.DataColumn("C1340", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1340);
+                this.columnC1341 = new global::System.Data.DataColumn("C1341", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1341);
+                this.columnC1343 = new global::System.Data.DataColumn("C1343", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1343);
                 this.columnC1344 = new global::System.Data.DataColumn("C1344", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC1344);
+                this.columnC1345 = new global::System.Data.DataColumn("C1345", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1345);
+                this.columnC1346 = new global::System.Data.DataColumn("C1346", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1346);
+                this.columnC1350 = new global::System.Data.DataColumn("C1350", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1350);
+                this.columnC1351 = new global::System.Data.DataColumn("C1351", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1351);
+                this.columnC1352 = new global::System.Data.DataColumn("C1352", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1352);
+                this.columnC1353 = new global::System.Data.DataColumn("C1353", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1353);
+                this.columnC1354 = new global::System.Data.DataColumn("C1354", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1354);
+                this.columnC1355 = new global::System.Data.DataColumn("C1355", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1355);
+                this.columnC1356 = new global::System.Data.DataColumn("C1356", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1356);
+                this.columnC1357 = new global::System.Data.DataColumn("C1357", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1357);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
@@ -5315,6 +5495,8 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC135.DefaultValue = ((decimal)(0m));
                 this.columnC136.DefaultValue = ((decimal)(0m));
                 this.columnC137.DefaultValue = ((decimal)(0m));
+                this.columnC140.DefaultValue = ((decimal)(0m));
+                this.columnC141.DefaultValue = ((decimal)(0m));
                 this.columnC143.DefaultValue = ((decimal)(0m));
                 this.columnC145.DefaultValue = ((decimal)(0m));
                 this.columnC146.DefaultValue = ((decimal)(0m));
@@ -5829,7 +6011,20 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC1335.DefaultValue = ((decimal)(0m));
                 this.columnC1336.DefaultValue = ((decimal)(0m));
                 this.columnC1337.DefaultValue = ((decimal)(0m));
+                this.columnC1340.DefaultValue = ((decimal)(0m));
+                this.columnC1341.DefaultValue = ((decimal)(0m));
+                this.columnC1343.DefaultValue = ((decimal)(0m));
                 this.columnC1344.DefaultValue = ((decimal)(0m));
+                this.columnC1345.DefaultValue = ((decimal)(0m));
+                this.columnC1346.DefaultValue = ((decimal)(0m));
+                this.columnC1350.DefaultValue = ((decimal)(0m));
+                this.columnC1351.DefaultValue = ((decimal)(0m));
+                this.columnC1352.DefaultValue = ((decimal)(0m));
+                this.columnC1353.DefaultValue = ((decimal)(0m));
+                this.columnC1354.DefaultValue = ((decimal)(0m));
+                this.columnC1355.DefaultValue = ((decimal)(0m));
+                this.columnC1356.DefaultValue = ((decimal)(0m));
+                this.columnC1357.DefaultValue = ((decimal)(0m));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
