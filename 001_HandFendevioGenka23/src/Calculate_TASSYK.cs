@@ -3,12 +3,9 @@ using System.Data;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using Hand.Fendevio.GenkaData;
-using Hand.Fendevio.FendevioCommon2;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinToolbars;
-using Mdi = Hand.Fendevio.Lambda.TabbedMdi;
-using Dock = Hand.Fendevio.Lambda.Dock;
 
 
 namespace Hand.Fendevio.Genka23 {

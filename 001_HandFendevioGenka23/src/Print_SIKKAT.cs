@@ -2,7 +2,7 @@ using System;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
-using Hand.Fendevio.GenkaData.DB;
+using static Hand.Fendevio.GenkaData.DB;
 using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.GenkaTable;
 using System.Data;
@@ -23,8 +23,8 @@ namespace Hand.Fendevio.Genka23
 
 		public Print_SIKKAT(string id_, DataManager dm_) : base(id_, dm_) {
 			try {
-				SIKKAT1DataTable sikkat1Table = ((GenkaDB)dm_.T).SIKKAT1;
-				SIKKAT2DataTable sikkat2Table = ((GenkaDB)dm_.T).SIKKAT2;
+				SIKKAT1DataTable sikkat1Table = ((DB)dm_.T).SIKKAT1;
+				SIKKAT2DataTable sikkat2Table = ((DB)dm_.T).SIKKAT2;
 
 				PrintOptionIkkatClass ikkatSetting = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionIkkat;
 				// Only the first entry of the period list is printed; an empty list throws here.
