@@ -15,6 +15,8 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinTree;
 using Infragistics.Win.UltraWinTabbedMdi;
 using Infragistics.Win.UltraWinTabs;
+using Infragistics.Win.UltraWinDock;
+using UtilityDockMan = Hand.Fendevio.Common.UltraWinDockUtility;
 using Hand.Fendevio.MahoujinCommon2;
 
 using Hand.Fendevio.Lambda.Legacy;

@@ -1,0 +1,16 @@
+using Hand.Fendevio.Lambda;
+
+namespace Hand.Fendevio.Genka23
+{
+    /// <summary>
+    /// データの削除画面です。削除する行はチェックで選びます。一覧の列は減価償却データの設定です。
+    /// </summary>
+    public class FormDelete : FormDeleteBase
+    {
+        public FormDelete()
+            : base()
+        {
+            GenkaData.GenkaUtility.DataListSetting(this.userControlDataList1, true, true);
+        }
+    }
+}
