@@ -297,6 +297,9 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnsCollection Columns { get; }
         public BandHeader Header { get; }
 
+        /// <summary>The columns the rows are sorted by, in sort order.</summary>
+        public SortedColumnsCollection SortedColumns { get { return new SortedColumnsCollection(this); } }
+
         public UltraGridOverride Override
         {
             get
@@ -396,6 +399,38 @@ namespace Infragistics.Win.UltraWinGrid
 
         public IEnumerator<UltraGridColumn> GetEnumerator() { return columns.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return columns.GetEnumerator(); }
+    }
+
+    /// <summary>The columns of a band that sort its rows.</summary>
+    public class SortedColumnsCollection : IEnumerable<UltraGridColumn>
+    {
+        private readonly UltraGridBand band;
+
+        internal SortedColumnsCollection(UltraGridBand band) { this.band = band; }
+
+        private List<UltraGridColumn> ToList()
+        {
+            return band.Grid != null ? band.Grid.SortColumns() : new List<UltraGridColumn>(Array.FindAll(band.Columns.ToArray(), c => c.SortIndicator != SortIndicator.None));
+        }
+
+        public int Count { get { return ToList().Count; } }
+
+        public UltraGridColumn this[int index] { get { return ToList()[index]; } }
+
+        /// <summary>Ends all sorting: the rows return to the order of the data source.</summary>
+        public void Clear()
+        {
+            UltraGridBase grid = band.Grid;
+            grid?.BeginUpdate();
+            try
+            {
+                foreach (UltraGridColumn c in band.Columns) c.SortIndicator = SortIndicator.None;
+            }
+            finally { grid?.EndUpdate(); }
+        }
+
+        public IEnumerator<UltraGridColumn> GetEnumerator() { return ToList().GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
 
     /// <summary>The header of a column: caption and position.</summary>
