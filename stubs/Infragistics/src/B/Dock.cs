@@ -25,7 +25,7 @@ namespace Infragistics.Win.UltraWinDock
 
     public enum PaneDoubleClickAction { Default, None }
 
-    public enum PaneButton { Close, Pin, Maximize }
+    public enum PaneButton { Close }
 
     public class PaneEventArgs : EventArgs
     {
@@ -56,10 +56,7 @@ namespace Infragistics.Win.UltraWinDock
     {
         public DefaultableBoolean AllowDockBottom { get; set; }
         public DefaultableBoolean AllowDockTop { get; set; }
-        public DefaultableBoolean AllowDockLeft { get; set; }
-        public DefaultableBoolean AllowDockRight { get; set; }
         public DefaultableBoolean AllowFloating { get; set; }
-        public DefaultableBoolean AllowClose { get; set; }
         public PaneDoubleClickAction DoubleClickAction { get; set; }
         public bool ForceSerialization { get; set; }
     }
@@ -82,7 +79,6 @@ namespace Infragistics.Win.UltraWinDock
         private string text = "";
         private string textTab;
         private bool closed;
-        private bool pinned = true;
 
         protected DockablePaneBase(Guid id) { Id = id; }
 
@@ -106,12 +102,8 @@ namespace Infragistics.Win.UltraWinDock
             }
         }
 
-        public bool Pinned { get { return pinned; } }
-
-        /// <summary>Keeps the pane shown in its dock area (not auto-hidden).</summary>
-        public void Pin() { pinned = true; }
-
-        public void Unpin() { pinned = false; }
+        /// <summary>Keeps the pane shown in its dock area; panes here are never auto-hidden, so they stay as they are.</summary>
+        public void Pin() { }
 
         /// <summary>True when the pane is on screen.</summary>
         public abstract bool IsVisible { get; }
@@ -160,8 +152,6 @@ namespace Infragistics.Win.UltraWinDock
         /// <summary>Designer form: the pane's id, its parent group's id and index, its dock area's id and index.</summary>
         public DockableControlPane(Guid id, Guid parentGroupId, int parentGroupIndex, Guid dockAreaId, int dockAreaIndex) : base(id) { }
 
-        public DockableControlPane(Control control) : base(Guid.NewGuid()) { Control = control; }
-
         public Control Control
         {
             get { return control; }
@@ -205,8 +195,6 @@ namespace Infragistics.Win.UltraWinDock
             Panes = new DockablePanesCollection(this);
             DefaultPaneSettings = new PaneSettings();
         }
-
-        public DockAreaPane(DockedLocation location) : this(location, Guid.NewGuid()) { }
 
         internal new UltraDockManager Manager
         {
@@ -551,8 +539,6 @@ namespace Infragistics.Win.UltraWinDock
             children[next].Activate();
             return true;
         }
-
-        public Control DockWithinContainer { get { return HostControl; } set { HostControl = value; } }
 
         public CaptionStyle CaptionStyle { get; set; }
         public WindowStyle WindowStyle { get; set; }

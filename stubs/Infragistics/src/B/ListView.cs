@@ -13,11 +13,11 @@ using ListSorting = Infragistics.Win.UltraWinListView.Sorting;
 
 namespace Infragistics.Win.UltraWinListView
 {
-    public enum UltraListViewStyle { Details, List, Icons, Tiles, Thumbnails }
+    public enum UltraListViewStyle { Details, List }
 
     public enum Sorting { None, Ascending, Descending }
 
-    public enum SelectionType { Default, None, Single, Extended }
+    public enum SelectionType { Default, Single }
 
     public class ItemActivatedEventArgs : EventArgs
     {
@@ -173,13 +173,6 @@ namespace Infragistics.Win.UltraWinListView
 
         public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
 
-        public UltraListViewSubItemColumn Add(string key)
-        {
-            UltraListViewSubItemColumn c = new UltraListViewSubItemColumn(key) { Text = key };
-            AddRange(new UltraListViewSubItemColumn[] { c });
-            return c;
-        }
-
         public void AddRange(UltraListViewSubItemColumn[] columns)
         {
             foreach (UltraListViewSubItemColumn c in columns)
@@ -306,15 +299,11 @@ namespace Infragistics.Win.UltraWinListView
 
         public string Text { get { return value == null ? "" : value.ToString(); } }
 
-        public object Tag { get; set; }
-
         public UltraListViewSubItemsCollection SubItems { get; }
 
         public int Index { get { return Owner == null ? -1 : Owner.Items.IndexOf(this); } }
 
         public bool IsSelected { get { return Item.Selected; } }
-
-        public bool IsActive { get { return Owner != null && Owner.ActiveItem == this; } }
 
         public Appearance Appearance
         {
@@ -398,23 +387,12 @@ namespace Infragistics.Win.UltraWinListView
 
         public int IndexOf(UltraListViewItem item) { return list.IndexOf(item); }
 
-        public bool Exists(string key) { return IndexOf(key) >= 0; }
-
-        public UltraListViewItem Add(string key, object value)
-        {
-            UltraListViewItem item = new UltraListViewItem(key) { Value = value };
-            Add(item);
-            return item;
-        }
-
         public void Add(UltraListViewItem item)
         {
             item.Owner = owner;
             list.Add(item);
             owner.BaseItems.Add(item.Item);
         }
-
-        public void AddRange(UltraListViewItem[] items) { foreach (UltraListViewItem i in items) Add(i); }
 
         public void Remove(UltraListViewItem item)
         {
@@ -464,8 +442,6 @@ namespace Infragistics.Win.UltraWinListView
             item.Item.Selected = true;
         }
 
-        public void Remove(UltraListViewItem item) { item.Item.Selected = false; }
-
         public void Clear() { owner.SelectedIndices.Clear(); }
 
         public IEnumerator GetEnumerator() { return Current.GetEnumerator(); }
@@ -499,7 +475,7 @@ namespace Infragistics.Win.UltraWinListView
         public SelectionType SelectionType
         {
             get { return selectionType; }
-            set { selectionType = value; owner.MultiSelect = value != SelectionType.Single && value != SelectionType.None; }
+            set { selectionType = value; owner.MultiSelect = value != SelectionType.Single; }
         }
     }
 
@@ -616,12 +592,6 @@ namespace Infragistics.Win.UltraWinListView
                         HeaderStyle = ColumnHeaderStyle.None;
                     }
                     else base.View = System.Windows.Forms.View.List;
-                    break;
-                case UltraListViewStyle.Tiles:
-                    base.View = System.Windows.Forms.View.Tile;
-                    break;
-                default:
-                    base.View = System.Windows.Forms.View.LargeIcon;
                     break;
             }
             RebuildColumns();

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinProgressBar
 {
-    public enum ProgressBarStyle { Default, Continuous, Segmented }
+    public enum ProgressBarStyle { Default, Continuous }
 
     public class UltraProgressBar : ProgressBar
     {
@@ -18,7 +18,7 @@ namespace Infragistics.Win.UltraWinProgressBar
             set
             {
                 style = value;
-                base.Style = value == ProgressBarStyle.Segmented ? System.Windows.Forms.ProgressBarStyle.Blocks : System.Windows.Forms.ProgressBarStyle.Continuous;
+                base.Style = value == ProgressBarStyle.Continuous ? System.Windows.Forms.ProgressBarStyle.Continuous : System.Windows.Forms.ProgressBarStyle.Blocks;
             }
         }
     }

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinScrollBar
 {
-    public enum ScrollMode { Default, Deferred, Immediate }
+    public enum ScrollMode { Default, Immediate }
 
     /// <summary>One of the arrow buttons of a scrollbar.</summary>
     public class ScrollArrowUIElement : UIElement

@@ -9,9 +9,9 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinStatusBar
 {
-    public enum PanelStyle { Text, MDIList, Date, Time, KeyState }
+    public enum PanelStyle { Text, MDIList }
 
-    public enum PanelSizingMode { Fixed, Automatic, Spring, Adjustable }
+    public enum PanelSizingMode { Fixed, Automatic, Spring }
 
     public class UltraStatusPanel
     {
@@ -19,14 +19,11 @@ namespace Infragistics.Win.UltraWinStatusBar
         private int width = 100;
         private PanelStyle style;
         private PanelSizingMode sizingMode;
-        private bool visible = true;
         internal ToolStripItem Item;
         internal UltraStatusBar Owner;
         private const int ButtonHeight = 22;
 
         public UltraStatusPanel() { }
-
-        public UltraStatusPanel(string key) { Key = key; }
 
         public string Key { get; set; }
 
@@ -54,14 +51,6 @@ namespace Infragistics.Win.UltraWinStatusBar
             set { sizingMode = value; if (Owner != null) Owner.RebuildPanels(); }
         }
 
-        public bool Visible
-        {
-            get { return visible; }
-            set { visible = value; if (Item != null) Item.Visible = value; }
-        }
-
-        public Appearance Appearance { get; set; }
-
         /// <summary>Makes the item showing this panel.</summary>
         internal ToolStripItem CreateItem()
         {
@@ -82,7 +71,6 @@ namespace Infragistics.Win.UltraWinStatusBar
                 };
             }
             if (sizingMode != PanelSizingMode.Automatic && sizingMode != PanelSizingMode.Spring) item.Width = width;
-            item.Visible = visible;
             Item = item;
             return item;
         }
@@ -146,19 +134,6 @@ namespace Infragistics.Win.UltraWinStatusBar
             }
         }
 
-        public bool Exists(string key)
-        {
-            foreach (UltraStatusPanel p in list) if (p.Key == key) return true;
-            return false;
-        }
-
-        public UltraStatusPanel Add(string key)
-        {
-            UltraStatusPanel p = new UltraStatusPanel(key);
-            AddRange(new UltraStatusPanel[] { p });
-            return p;
-        }
-
         public void AddRange(UltraStatusPanel[] panels)
         {
             foreach (UltraStatusPanel p in panels)
@@ -184,10 +159,6 @@ namespace Infragistics.Win.UltraWinStatusBar
         }
 
         public UltraStatusPanelsCollection Panels { get; }
-
-        public bool UseAppStyling { get; set; }
-
-        public string StyleLibraryName { get; set; }
 
         public void BeginUpdate() { updateCount++; SuspendLayout(); }
 

@@ -12,12 +12,13 @@ using Infragistics.Win.UltraWinTabs;
 
 namespace Infragistics.Win.UltraWinTabControl
 {
-    public enum NavigationStyle { Default, AutoSelect, NextTab }
+    public enum NavigationStyle { Default, AutoSelect }
 
     /// <summary>The look of the tabs (kept for designer code; drawn as plain tabs).</summary>
     public enum UltraTabControlStyle { Default }
 
-    public enum ViewStyle { Default, Standard, Office2007, VisualStudio2005 }
+    /// <summary>The look of the control (kept for designer code; drawn as plain tabs).</summary>
+    public enum ViewStyle { Default }
 
     public class SelectedTabChangedEventArgs : EventArgs
     {
@@ -43,7 +44,7 @@ namespace Infragistics.Win.UltraWinTabControl
     /// <summary>The page of one tab: the controls shown while the tab is selected.</summary>
     public class UltraTabPageControl : Panel
     {
-        public UltraTab Tab { get; internal set; }
+        internal UltraTab Tab { get; set; }
 
         /// <summary>Scrolls the page so <paramref name="control"/> is in view.</summary>
         public new void ScrollControlIntoView(Control control) { base.ScrollControlIntoView(control); }
@@ -70,11 +71,7 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public string Key { get; set; }
 
-        public object Tag { get; set; }
-
         public int FixedWidth { get; set; }
-
-        public Appearance Appearance { get; set; }
 
         public string Text
         {
@@ -144,22 +141,9 @@ namespace Infragistics.Win.UltraWinTabControl
             }
         }
 
-        public bool Exists(string key)
-        {
-            foreach (UltraTab t in list) if (t.Key == key) return true;
-            return false;
-        }
-
         public int IndexOf(UltraTab tab) { return list.IndexOf(tab); }
 
         public IEnumerator GetEnumerator() { return list.GetEnumerator(); }
-
-        public UltraTab Add(string key, string text)
-        {
-            UltraTab t = new UltraTab { Key = key, Text = text };
-            AddRange(new UltraTab[] { t });
-            return t;
-        }
 
         public void AddRange(UltraTab[] tabs)
         {
@@ -225,14 +209,12 @@ namespace Infragistics.Win.UltraWinTabControl
         public Appearance Appearance { get; set; }
         public Appearance ActiveTabAppearance { get; set; }
         public Appearance ClientAreaAppearance { get; set; }
-        public Appearance SelectedTabAppearance { get; set; }
         public NavigationStyle NavigationStyle { get; set; }
         public UltraTabControlStyle Style { get; set; }
         public ViewStyle ViewStyle { get; set; }
         public TabOrientation TabOrientation { get; set; }
         public Size TabPadding { get; set; }
         public bool UseAppStyling { get; set; }
-        public string StyleLibraryName { get; set; }
 
         public UltraTab SelectedTab
         {

@@ -16,7 +16,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
     {
         internal MdiTab(Form form) { Form = form; }
         public Form Form { get; }
-        public string Text { get { return Form.Text; } }
     }
 
     public class MdiTabEventArgs : EventArgs
@@ -81,10 +80,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         public MdiTabSettings TabSettings { get; }
 
         public MdiTabGroupSettings TabGroupSettings { get; }
-
-        public bool UseAppStyling { get; set; }
-
-        public string StyleLibraryName { get; set; }
 
         /// <summary>The MDI parent form whose children are shown as tabs.</summary>
         public Form MdiParent

@@ -4,8 +4,8 @@ namespace Infragistics.Win.UltraWinTabs
 {
     public enum TabStyle { Default, Office2007Ribbon, VisualStudio2008 }
 
-    public enum TabCloseButtonLocation { Default, None, Tab, HeaderArea }
+    public enum TabCloseButtonLocation { Default, Tab }
 
-    /// <summary>Where the tabs are (only the top is drawn here).</summary>
-    public enum TabOrientation { Default, TopLeft, TopRight, BottomLeft, BottomRight, LeftTop, LeftBottom, RightTop, RightBottom }
+    /// <summary>Where the tabs are (they are drawn at the top).</summary>
+    public enum TabOrientation { Default }
 }

@@ -45,8 +45,7 @@ namespace Infragistics.Win.UltraWinToolTip
         private readonly Dictionary<Control, UltraToolTipInfo> infos = new Dictionary<Control, UltraToolTipInfo>();
         private readonly Dictionary<Control, ToolTip> tips = new Dictionary<Control, ToolTip>();
         private int initialDelay = 500;
-        private int autoPopDelay = 5000;
-        private bool enabled = true;
+        private const int autoPopDelay = 5000;
         private Control shownOn;
 
         public UltraToolTipManager() { }
@@ -64,19 +63,6 @@ namespace Infragistics.Win.UltraWinToolTip
         {
             get { return initialDelay; }
             set { initialDelay = value; foreach (ToolTip t in tips.Values) t.InitialDelay = value; }
-        }
-
-        public int AutoPopDelay
-        {
-            get { return autoPopDelay; }
-            set { autoPopDelay = value; foreach (ToolTip t in tips.Values) t.AutoPopDelay = value; }
-        }
-
-        /// <summary>False turns every tooltip of the manager off.</summary>
-        public bool Enabled
-        {
-            get { return enabled; }
-            set { enabled = value; foreach (Control c in tips.Keys) Apply(c); }
         }
 
         /// <summary>The tooltip info of <paramref name="control"/> (a new, empty one if it has none).</summary>
@@ -114,7 +100,7 @@ namespace Infragistics.Win.UltraWinToolTip
                 if (p.Value == sender) Apply(p.Key);
         }
 
-        private bool IsOn(UltraToolTipInfo info) { return enabled && info.Enabled != DefaultableBoolean.False; }
+        private bool IsOn(UltraToolTipInfo info) { return info.Enabled != DefaultableBoolean.False; }
 
         /// <summary>Puts the info's text and title on the control's ToolTip.</summary>
         private void Apply(Control control)
@@ -143,8 +129,6 @@ namespace Infragistics.Win.UltraWinToolTip
             tip.Show(info.ToolTipText, control, control.PointToClient(screenLocation), autoPopDelay);
             shownOn = control;
         }
-
-        public void ShowToolTip(Control control) { if (control != null) ShowToolTip(control, Cursor.Position); }
 
         /// <summary>Hides the tooltip shown by ShowToolTip.</summary>
         public void HideToolTip()

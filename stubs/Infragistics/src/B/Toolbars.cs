@@ -15,11 +15,11 @@ using Infragistics.Shared.Serialization;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
-    public enum ToolDisplayStyle { Default, ImageAndText, ImageOnlyOnToolbars, TextOnlyAlways, TextOnlyInMenus, DefaultForToolType }
+    public enum ToolDisplayStyle { Default, ImageAndText }
 
-    public enum ToolTipDisplayStyle { Default, Standard, BalloonTip, None }
+    public enum ToolTipDisplayStyle { Default, Standard, BalloonTip }
 
-    public enum DockedPosition { Top, Bottom, Left, Right, Floating }
+    public enum DockedPosition { Top, Bottom, Left, Right }
 
     public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
     public delegate void ToolEventHandler(object sender, ToolEventArgs e);
@@ -56,21 +56,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public abstract string Caption { get; set; }
     }
 
-    /// <summary>The appearance used for small or large images.</summary>
-    public class ToolAppearances
-    {
-        private readonly SharedProps owner;
-        private Appearance appearance = new Appearance();
-
-        internal ToolAppearances(SharedProps owner) { this.owner = owner; }
-
-        public Appearance Appearance
-        {
-            get { return appearance; }
-            set { appearance = value ?? new Appearance(); owner.Apply(); }
-        }
-    }
-
     /// <summary>Settings every instance of a tool shares.</summary>
     public class SharedProps : ToolPropsBase
     {
@@ -78,25 +63,13 @@ namespace Infragistics.Win.UltraWinToolbars
         private bool enabled = true;
         private bool visible = true;
         private string toolTipText = "";
-        private Shortcut shortcut = Shortcut.None;
         internal readonly List<ToolBase> Instances = new List<ToolBase>();
         internal bool Checked;
-
-        internal SharedProps()
-        {
-            AppearancesSmall = new ToolAppearances(this);
-            AppearancesLarge = new ToolAppearances(this);
-        }
 
         public override string Caption { get { return caption; } set { caption = value ?? ""; Apply(); } }
         public bool Enabled { get { return enabled; } set { enabled = value; Apply(); } }
         public bool Visible { get { return visible; } set { visible = value; Apply(); } }
         public string ToolTipText { get { return toolTipText; } set { toolTipText = value ?? ""; Apply(); } }
-        public Shortcut Shortcut { get { return shortcut; } set { shortcut = value; Apply(); } }
-        public ToolDisplayStyle DisplayStyle { get; set; }
-        public string Category { get; set; }
-        public ToolAppearances AppearancesSmall { get; }
-        public ToolAppearances AppearancesLarge { get; }
 
         /// <summary>Shows the settings on every instance on screen.</summary>
         internal void Apply()
@@ -239,13 +212,7 @@ namespace Infragistics.Win.UltraWinToolbars
             Item.Enabled = sharedProps.Enabled;
             Item.Visible = sharedProps.Visible;
             Item.ToolTipText = sharedProps.ToolTipText;
-            Image image = sharedProps.AppearancesSmall.Appearance.Image as Image ?? sharedProps.AppearancesLarge.Appearance.Image as Image;
-            if (image != null) Item.Image = image;
-            if (Item is ToolStripMenuItem mi)
-            {
-                mi.ShortcutKeys = sharedProps.Shortcut == Shortcut.None ? Keys.None : (Keys)sharedProps.Shortcut;
-                mi.Checked = sharedProps.Checked;
-            }
+            if (Item is ToolStripMenuItem mi) mi.Checked = sharedProps.Checked;
             else if (Item is ToolStripButton b) b.Checked = sharedProps.Checked;
         }
 
@@ -647,9 +614,6 @@ namespace Infragistics.Win.UltraWinToolbars
     public class UltraToolbarSettings
     {
         public DefaultableBoolean UseLargeImages { get; set; }
-        public DefaultableBoolean AllowHiding { get; set; }
-        public DefaultableBoolean AllowCustomize { get; set; }
-        public DefaultableBoolean AllowFloating { get; set; }
     }
 
     /// <summary>A toolbar (or the main menu bar) of the manager.</summary>
@@ -658,7 +622,6 @@ namespace Infragistics.Win.UltraWinToolbars
         private bool visible = true;
         private int dockedRow;
         private int dockedColumn;
-        private string text = "";
         internal UltraToolbarsManager Manager;
         internal ToolStrip Strip;
 
@@ -678,8 +641,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool IsMainMenuBar { get; set; }
 
         public DockedPosition DockedPosition { get; set; }
-
-        public string Text { get { return text; } set { text = value ?? ""; if (Strip != null) Strip.Text = text; } }
 
         public bool Visible
         {
@@ -758,7 +719,6 @@ namespace Infragistics.Win.UltraWinToolbars
     public class MenuSettings
     {
         public bool ForceSerialization { get; set; }
-        public DefaultableBoolean UseLargeImages { get; set; }
     }
 
     public class ToolbarSettings
@@ -766,13 +726,9 @@ namespace Infragistics.Win.UltraWinToolbars
         public DefaultableBoolean AllowDockBottom { get; set; }
         public DefaultableBoolean AllowDockLeft { get; set; }
         public DefaultableBoolean AllowDockRight { get; set; }
-        public DefaultableBoolean AllowDockTop { get; set; }
         public DefaultableBoolean AllowFloating { get; set; }
-        public DefaultableBoolean AllowHiding { get; set; }
-        public DefaultableBoolean AllowCustomize { get; set; }
         public DefaultableBoolean ShowToolTips { get; set; }
         public ToolDisplayStyle ToolDisplayStyle { get; set; }
-        public bool ForceSerialization { get; set; }
     }
 
     /// <summary>
@@ -849,12 +805,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public ToolbarSettings ToolbarSettings { get; }
 
-        public ImageList ImageListSmall { get; set; }
-        public ImageList ImageListLarge { get; set; }
-        public int ShowFullMenusDelay { get; set; }
-        public string SettingsKey { get; set; }
         public ToolTipDisplayStyle ToolTipDisplayStyle { get; set; }
-        public bool ShowQuickCustomizeButton { get; set; }
 
         /// <summary>The form or container the toolbars are docked in.</summary>
         public Control DockWithinContainer
@@ -862,8 +813,6 @@ namespace Infragistics.Win.UltraWinToolbars
             get { return dockWithinContainer; }
             set { dockWithinContainer = value; LayoutToolbars(); }
         }
-
-        public Type DockWithinContainerBaseType { get; set; }
 
         public bool ShowToolTips
         {
@@ -949,7 +898,6 @@ namespace Infragistics.Win.UltraWinToolbars
                 strip.Dock = DockStyle.Top;
                 strip.GripStyle = ToolStripGripStyle.Hidden;
                 strip.ShowItemToolTips = showToolTips;
-                strip.Text = toolbar.Text;
                 strip.Name = toolbar.Key;
                 strips[toolbar] = strip;
                 toolbar.Strip = strip;
@@ -1014,7 +962,6 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             foreach (UltraToolbarsDockArea area in dockAreas)
                 if (area.DockedPosition == position) return area;
-            if (position == DockedPosition.Floating) return HostFor(DockedPosition.Top);
             return dockWithinContainer;
         }
 

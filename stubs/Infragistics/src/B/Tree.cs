@@ -116,7 +116,7 @@ namespace Infragistics.Win.UltraWinTree
 
         public UltraTreeNode Parent { get { return Node.Parent == null ? null : (UltraTreeNode)Node.Parent.Tag; } }
 
-        public UltraTree Control { get { return Node.TreeView as UltraTree; } }
+        internal UltraTree Control { get { return Node.TreeView as UltraTree; } }
 
         /// <summary>The captions from the root down to this node, joined by the tree's separator.</summary>
         public string FullPath
@@ -167,8 +167,6 @@ namespace Infragistics.Win.UltraWinTree
 
         public void Remove() { Node.Remove(); }
 
-        public void BringIntoView() { Node.EnsureVisible(); }
-
         /// <summary>Shows the node's colours, image and enabled state.</summary>
         internal void ApplyAppearance()
         {
@@ -214,10 +212,6 @@ namespace Infragistics.Win.UltraWinTree
             return -1;
         }
 
-        public int IndexOf(UltraTreeNode node) { return nodes.IndexOf(node.Node); }
-
-        public bool Exists(string key) { return IndexOf(key) >= 0; }
-
         public UltraTreeNode Add(string key) { return Add(key, key); }
 
         public UltraTreeNode Add(string key, string text)
@@ -236,12 +230,6 @@ namespace Infragistics.Win.UltraWinTree
         public void AddRange(UltraTreeNode[] nodesToAdd)
         {
             foreach (UltraTreeNode n in nodesToAdd) Add(n);
-        }
-
-        public void Insert(int index, UltraTreeNode node)
-        {
-            nodes.Insert(index, node.Node);
-            node.ApplyAppearance();
         }
 
         public void Remove(UltraTreeNode node) { nodes.Remove(node.Node); }
@@ -452,8 +440,6 @@ namespace Infragistics.Win.UltraWinTree
             TreeNode n = GetNodeAt(point);
             return n == null ? null : (UltraTreeNode)n.Tag;
         }
-
-        public UltraTreeNode GetNodeFromPoint(int x, int y) { return GetNodeFromPoint(new Point(x, y)); }
 
         /// <summary>The node with <paramref name="key"/> anywhere in the tree, or null.</summary>
         public UltraTreeNode GetNodeByKey(string key)
