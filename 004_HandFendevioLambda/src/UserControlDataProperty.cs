@@ -60,7 +60,7 @@ namespace Hand.Fendevio.Lambda
             comboStatus.Items.Clear();
             // The combo lists the enum names, so a stored X_STATUS matches an entry only if it
             // equals one of those names.
-            foreach ( FendevioCommon.common.DataStatusType value in Enum.GetValues( typeof( FendevioCommon.common.DataStatusType ) ) )
+            foreach ( DataStatusType value in Enum.GetValues( typeof( DataStatusType ) ) )
             {
                 comboStatus.Items.Add( value.ToString() );
             }

@@ -1340,7 +1340,7 @@ namespace Hand.Fendevio.Lambda {
         /// </summary>
         public static void ChangeTreeData(DataManager D, string sourceFieldNo_, string destFieldNo_) {
             string dataString = string.Empty;
-            Mahoujin.Lambda.FieldAttribute attribute = Mahoujin.Lambda.FieldAttribute.未指定;
+            FieldAttribute attribute = FieldAttribute.未指定;
             try {
                 // The destination's values are saved first so that the source can overwrite it and
                 // then receive them.
