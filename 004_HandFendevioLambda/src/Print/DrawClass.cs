@@ -202,7 +202,8 @@ namespace Hand.Fendevio.Lambda.Print
                     foreach (string line in drawItems)
                     {
                         OutRecClass rec = new OutRecClass(line);
-                        if (rec.IsPrint) t |= rec.Target.Target;
+                        // LOOP と コメント の行は出力対象を持たない（読飛ばしの 15）
+                        if (rec.IsPrint && rec.Code != DrawCode.LOOP開始 && rec.Code != DrawCode.LOOP終了) t |= rec.Target.Target;
                     }
                     target = new TargetClass(t);
                     targetItemCount = drawItems.Count;
@@ -371,8 +372,11 @@ namespace Hand.Fendevio.Lambda.Print
                 // 描画先があるため、画素単位のまま座標変換でミリにし、文字も座標の単位（World）で描く
                 g_.PageUnit = GraphicsUnit.Pixel;
                 g_.ScaleTransform(g_.DpiX / 25.4f, g_.DpiY / 25.4f);
-                // 印刷時の原点は印刷できる範囲の左上なので、用紙の左上に戻す
-                g_.TranslateTransform(-printableRect.X * 0.254f, -printableRect.Y * 0.254f);
+                // プリンタへの印刷では原点が印刷できる範囲の左上なので、用紙の左上に戻す（プレビューの原点は用紙の左上）
+                if (printAction == PrintAction.PrintToPrinter)
+                {
+                    g_.TranslateTransform(-printableRect.X * 0.254f, -printableRect.Y * 0.254f);
+                }
                 if (config != null)
                 {
                     g_.TranslateTransform(config.PageLocation.X, config.PageLocation.Y);
