@@ -18,7 +18,7 @@ namespace Hand.Fendevio.Lambda
 
         public FormMessage(string title_, string messageMain_, string messageDetail_, string id_, MessageIconType iconType_,
             List<MessageButton> buttons_, string acceptButtonID_, string cancelButtonID_,
-            string checkBoxText_, bool isChecked_, MessageFormType formType_)
+            string checkBoxText_, bool isChecked_, MessageFormType formType_, bool isDetailOpen_)
         {
             this.cancelButtonID = cancelButtonID_ ?? "";
 
@@ -69,7 +69,28 @@ namespace Hand.Fendevio.Lambda
                 int lines = Math.Min(12, Math.Max(3, textDetail.Lines.Length + 1));
                 textDetail.Size = new Size(this.ClientSize.Width - left - 16, lines * (this.Font.Height + 2) + 6);
                 this.Controls.Add(textDetail);
-                top = textDetail.Bottom + 12;
+
+                // 詳細は「詳細」ボタンで開く（isDetailOpen_ なら最初から開いておく）
+                Button buttonDetail = new Button();
+                buttonDetail.Name = "buttonDetail";
+                buttonDetail.Text = "詳細(&D)";
+                buttonDetail.AutoSize = true;
+                buttonDetail.Location = new Point(left, top);
+                this.Controls.Add(buttonDetail);
+                int detailTop = buttonDetail.Bottom + 6;
+                textDetail.Top = detailTop;
+                textDetail.Visible = isDetailOpen_;
+                buttonDetail.Click += delegate
+                {
+                    textDetail.Visible = !textDetail.Visible;
+                    int delta = textDetail.Height + 6;
+                    foreach (Control c in this.Controls)
+                    {
+                        if (c.Top > detailTop) c.Top += textDetail.Visible ? delta : -delta;
+                    }
+                    this.ClientSize = new Size(this.ClientSize.Width, this.ClientSize.Height + (textDetail.Visible ? delta : -delta));
+                };
+                top = isDetailOpen_ ? textDetail.Bottom + 12 : detailTop + 6;
             }
 
             if (!string.IsNullOrEmpty(checkBoxText_))

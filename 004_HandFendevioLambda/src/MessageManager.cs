@@ -14,6 +14,7 @@ namespace Hand.Fendevio.Lambda
         private List<MessageSetting> messageSettings = new List<MessageSetting>();
         private List<MessageButton> messageButtons = new List<MessageButton>();
         private bool messageCheck = false;
+        private bool isDetailMessageDisp = false;
 
         public MessageManager()
         {
@@ -49,6 +50,17 @@ namespace Hand.Fendevio.Lambda
         public bool MessageCheck
         {
             get { return messageCheck; }
+        }
+
+        /// <summary>
+        /// 詳細メッセージを最初から開いて表示するか（false なら「詳細」ボタンで開く）
+        /// </summary>
+        [Browsable(false)]
+        [DefaultValue(false)]
+        public bool IsDetailMessageDisp
+        {
+            get { return isDetailMessageDisp; }
+            set { isDetailMessageDisp = value; }
         }
 
         /// <summary>
@@ -102,7 +114,7 @@ namespace Hand.Fendevio.Lambda
             using (FormMessage form = new FormMessage(
                 Replace(setting.Title, args_), Replace(setting.MessageMain, args_), Replace(setting.MessageDetail, args_),
                 string.IsNullOrEmpty(subID_) ? setting.ID : setting.ID + "-" + subID_, setting.IconType, buttons, setting.AcceptButton, setting.CancelButton,
-                checkText, isChecked_, formType_))
+                checkText, isChecked_, formType_, isDetailMessageDisp))
             {
                 result = ShowForm(form);
                 messageCheck = form.IsChecked;
@@ -118,7 +130,7 @@ namespace Hand.Fendevio.Lambda
             List<MessageButton> buttons = new List<MessageButton>();
             buttons.Add(DefaultButton("OK"));
             using (FormMessage form = new FormMessage(title_, messageMain_, messageDetail_, caption_, iconType_,
-                buttons, "OK", "OK", string.Empty, false, MessageFormType.デフォルト))
+                buttons, "OK", "OK", string.Empty, false, MessageFormType.デフォルト, false))
             {
                 return ShowForm(form);
             }
