@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
@@ -480,7 +481,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int Index { get { return Band == null ? -1 : Band.Columns.IndexOf(this); } }
 
         /// <summary>True when the column shows a field of the data source.</summary>
-        public bool IsBound { get { return ViewColumn != null && ViewColumn.IsDataBound; } }
+        public bool IsBound { get { return Grid != null && Grid.BoundProperty(this) != null; } }
 
         public bool Hidden { get { return hidden; } set { hidden = value; Changed(); } }
 
@@ -506,6 +507,8 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 if (dataType != null) return dataType;
+                PropertyDescriptor property = Grid?.BoundProperty(this);
+                if (property != null) return property.PropertyType;
                 if (ViewColumn != null && ViewColumn.ValueType != null) return ViewColumn.ValueType;
                 return typeof(string);
             }
@@ -599,6 +602,27 @@ namespace Infragistics.Win.UltraWinGrid
             }
             cachedItems = items;
             return items;
+        }
+
+        /// <summary>The text a cell of this column shows for <paramref name="value"/>.</summary>
+        internal string FormatValue(object value)
+        {
+            if (value == null || value == DBNull.Value) return "";
+            if (valueList != null)
+            {
+                GridListItem item = ListItems().Find(i => ValueListItemsCollection.ValuesEqual(i.Value, value));
+                if (item != null) return item.Text;
+            }
+            if (!string.IsNullOrEmpty(format) && value is IFormattable formattable) return formattable.ToString(format, null);
+            return Convert.ToString(value);
+        }
+
+        /// <summary>The value of an unbound cell nothing was put in: DefaultCellValue, else the type's default.</summary>
+        internal object UnboundDefault()
+        {
+            if (DefaultCellValue != null) return ConvertValue(DefaultCellValue);
+            Type t = DataType;
+            return t.IsValueType && Nullable.GetUnderlyingType(t) == null ? Activator.CreateInstance(t) : null;
         }
 
         internal object ConvertValue(object value)
