@@ -156,7 +156,7 @@ namespace Infragistics.Win.Misc
         void ISupportInitialize.BeginInit() { SuspendLayout(); }
         void ISupportInitialize.EndInit() { ResumeLayout(); }
 
-        public new GroupBoxBorderStyle BorderStyle
+        public GroupBoxBorderStyle BorderStyle
         {
             get { return borderStyle; }
             set { borderStyle = value; Invalidate(); }
