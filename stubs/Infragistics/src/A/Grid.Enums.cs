@@ -59,7 +59,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public enum TabNavigation { NextCell, NextControl }
 
-    public enum UltraGridAction { EnterEditMode, ExitEditMode, ActivateCellAbove, ActivateCellBelow }
+    public enum UltraGridAction { EnterEditMode, ExitEditMode, ActivateCellAbove, ActivateCellBelow, Copy, Paste, Cut }
 
     public enum ViewStyle { SingleBand, MultiBand }
 }

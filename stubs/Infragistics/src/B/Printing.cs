@@ -48,6 +48,9 @@ namespace Infragistics.Win.Printing
 
         public event EventHandler StartPageChanged;
 
+        /// <summary>Whether the pages are scaled down smoothly.</summary>
+        public bool UseAntiAlias { get; set; }
+
         public PreviewSettings Settings { get; }
 
         /// <summary>The document whose pages are shown.</summary>
@@ -194,6 +197,7 @@ namespace Infragistics.Win.Printing
                     int x = gap + c * (cellW + gap) + (cellW - w) / 2;
                     int y = gap + r * (cellH + gap) + (cellH - h) / 2;
                     e.Graphics.FillRectangle(Brushes.White, x, y, w, h);
+                    e.Graphics.InterpolationMode = UseAntiAlias ? System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic : System.Drawing.Drawing2D.InterpolationMode.Default;
                     e.Graphics.DrawImage(page, x, y, w, h);
                     e.Graphics.DrawRectangle(Pens.Black, x, y, w, h);
                 }

@@ -403,6 +403,24 @@ namespace Infragistics.Win.UltraWinTabControl
     /// <summary>Tabs with a page (UltraTabPageControl) each.</summary>
     public class UltraTabControl : UltraTabControlBase
     {
+        private readonly PageMargins tabPageMargins = new PageMargins();
+
+        // Spacing and margins only the designers set: kept, the tabs are drawn by the TabControl.
+        public Infragistics.Win.DefaultableInteger InterRowSpacing { get; set; }
+
+        public Infragistics.Win.DefaultableInteger InterTabSpacing { get; set; }
+
+        public PageMargins TabPageMargins { get { return tabPageMargins; } }
+    }
+
+    /// <summary>Margins around the tab pages (kept for designer code).</summary>
+    public class PageMargins
+    {
+        public int Top { get; set; }
+        public int Bottom { get; set; }
+        public int Left { get; set; }
+        public int Right { get; set; }
+        public bool ForceSerialization { get; set; }
     }
 
     /// <summary>Tabs without pages: one shared page shows below them whichever tab is selected.</summary>

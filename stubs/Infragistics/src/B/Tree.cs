@@ -227,6 +227,14 @@ namespace Infragistics.Win.UltraWinTree
             node.ApplyAppearance();
         }
 
+        public UltraTreeNode Insert(int index, string key, string text)
+        {
+            UltraTreeNode n = new UltraTreeNode(key, text);
+            nodes.Insert(index, n.Node);
+            n.ApplyAppearance();
+            return n;
+        }
+
         public void AddRange(UltraTreeNode[] nodesToAdd)
         {
             foreach (UltraTreeNode n in nodesToAdd) Add(n);
