@@ -107,6 +107,13 @@ namespace Infragistics.Win.Misc
 
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
         public Color BackColorInternal { get { return BackColor; } set { BackColor = value; } }
+
+        /// <summary>Space between the border and the text: Width on the left and right, Height above and below.</summary>
+        public new Size Padding
+        {
+            get { return new Size(base.Padding.Left, base.Padding.Top); }
+            set { base.Padding = new Padding(value.Width, value.Height, value.Width, value.Height); }
+        }
         public bool UseAppStyling { get; set; }
         public bool WrapText { get; set; }
 

@@ -44,7 +44,8 @@ namespace Infragistics.Win.UltraWinTabControl
     /// <summary>The page of one tab: the controls shown while the tab is selected.</summary>
     public class UltraTabPageControl : Panel
     {
-        internal UltraTab Tab { get; set; }
+        /// <summary>The tab this page belongs to.</summary>
+        public UltraTab Tab { get; internal set; }
 
         /// <summary>Scrolls the page so <paramref name="control"/> is in view.</summary>
         public new void ScrollControlIntoView(Control control) { base.ScrollControlIntoView(control); }

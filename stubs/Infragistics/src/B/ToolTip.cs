@@ -100,7 +100,16 @@ namespace Infragistics.Win.UltraWinToolTip
                 if (p.Value == sender) Apply(p.Key);
         }
 
-        private bool IsOn(UltraToolTipInfo info) { return info.Enabled != DefaultableBoolean.False; }
+        private bool enabled = true;
+
+        /// <summary>Whether the manager shows any tooltip at all.</summary>
+        public bool Enabled
+        {
+            get { return enabled; }
+            set { enabled = value; foreach (Control c in new List<Control>(tips.Keys)) Apply(c); }
+        }
+
+        private bool IsOn(UltraToolTipInfo info) { return enabled && info.Enabled != DefaultableBoolean.False; }
 
         /// <summary>Puts the info's text and title on the control's ToolTip.</summary>
         private void Apply(Control control)

@@ -71,6 +71,11 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool Visible { get { return visible; } set { visible = value; Apply(); } }
         public string ToolTipText { get { return toolTipText; } set { toolTipText = value ?? ""; Apply(); } }
 
+        /// <summary>The key that runs the tool from its menu item.</summary>
+        public Shortcut Shortcut { get { return shortcut; } set { shortcut = value; Apply(); } }
+
+        private Shortcut shortcut = Shortcut.None;
+
         /// <summary>Shows the settings on every instance on screen.</summary>
         internal void Apply()
         {
@@ -212,7 +217,7 @@ namespace Infragistics.Win.UltraWinToolbars
             Item.Enabled = sharedProps.Enabled;
             Item.Visible = sharedProps.Visible;
             Item.ToolTipText = sharedProps.ToolTipText;
-            if (Item is ToolStripMenuItem mi) mi.Checked = sharedProps.Checked;
+            if (Item is ToolStripMenuItem mi) { mi.Checked = sharedProps.Checked; mi.ShortcutKeys = (Keys)sharedProps.Shortcut; }
             else if (Item is ToolStripButton b) b.Checked = sharedProps.Checked;
         }
 
@@ -640,6 +645,9 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public bool IsMainMenuBar { get; set; }
 
+        /// <summary>The toolbar's name, as shown when it floats.</summary>
+        public string Text { get; set; }
+
         public DockedPosition DockedPosition { get; set; }
 
         public bool Visible
@@ -804,6 +812,9 @@ namespace Infragistics.Win.UltraWinToolbars
         public MenuSettings MenuSettings { get; }
 
         public ToolbarSettings ToolbarSettings { get; }
+
+        /// <summary>Milliseconds before a menu shows all its tools (kept for designer code: menus always show all).</summary>
+        public int ShowFullMenusDelay { get; set; }
 
         public ToolTipDisplayStyle ToolTipDisplayStyle { get; set; }
 
