@@ -13,7 +13,7 @@ namespace Genka.Tests
         // program's DB through a DataManager, as the department screen binds it.
         static RowList BumonList(DataManager dm, DataTable table, out laTextBox editor)
         {
-            var list = new RowList();
+            var list = new RowList { Size = new Size(400, 200) };
             editor = new laTextBox { Name = "laTextBox1" };
             list.meisai.Controls.Add(editor);
             list.MeisaiCells.Add(new Cell { FieldName = "KBUMON_D_1_C1", Size = new Size(6, 1), MaxInt = 3, ValueType = Hand.Fendevio.Lambda.Controls.ValueType.Number, Alignment = ContentAlignment.MiddleRight, Control = "laTextBox1" });
