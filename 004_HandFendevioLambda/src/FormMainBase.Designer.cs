@@ -1852,34 +1852,24 @@ namespace Hand.Fendevio.Lambda
             ultraToolbar1.DockedRow = 0;
             ultraToolbar1.IsMainMenuBar = true;
             ultraToolbar1.Text = "メインメニュー";
-            ultraToolbar1.Tools.AddToolRange(new string[] { "ファイル", "編集", "表示", "ツール", "ウィンドウ", "ヘルプ" });
             ultraToolbar2.DockedColumn = 0;
             ultraToolbar2.DockedRow = 1;
             ultraToolbar2.Text = "標準";
-            ultraToolbar2.Tools.AddToolRange(new string[] { "新規作成", "開く", "保存", "印刷プレビュー", "閉じる" });
-            ultraToolbar2.Tools["印刷プレビュー"].InstanceProps.IsFirstInGroup = true;
-            ultraToolbar2.Tools["閉じる"].InstanceProps.IsFirstInGroup = true;
             ultraToolbar3.DockedColumn = 1;
             ultraToolbar3.DockedRow = 1;
             ultraToolbar3.Text = "再計算";
-            ultraToolbar3.Tools.AddToolRange(new string[] { "再計算", "再計算(減価)" });
             ultraToolbar4.DockedColumn = 1;
             ultraToolbar4.DockedRow = 2;
             ultraToolbar4.Text = "編集";
-            ultraToolbar4.Tools.AddToolRange(new string[] { "切り取り", "コピー", "貼り付け", "上書き", "行の挿入", "行の削除", "行のコピー", "行の貼付け", "上へ移動", "下へ移動" });
-            ultraToolbar4.Tools["行の挿入"].InstanceProps.IsFirstInGroup = true;
             ultraToolbar5.DockedColumn = 2;
             ultraToolbar5.DockedRow = 2;
             ultraToolbar5.Text = "列の編集";
-            ultraToolbar5.Tools.AddToolRange(new string[] { "列の挿入", "列の削除", "列のコピー", "列の貼付け", "左へ移動", "右へ移動" });
             ultraToolbar6.DockedColumn = 3;
             ultraToolbar6.DockedRow = 2;
             ultraToolbar6.Text = "ページ変更";
-            ultraToolbar6.Tools.AddToolRange(new string[] { "DBPrev", "DBPageNo", "DBNext" });
             ultraToolbar7.DockedColumn = 0;
             ultraToolbar7.DockedRow = 3;
             ultraToolbar7.Text = "データ情報";
-            ultraToolbar7.Tools.AddToolRange(new string[] { "法人No", "法人名", "区分", "申告の種類", "事業年度", "読み取り専用モード" });
             this.ultraToolbarsManager1.Toolbars.AddRange(new Infragistics.Win.UltraWinToolbars.UltraToolbar[] {
             ultraToolbar1,
             ultraToolbar2,
@@ -1888,6 +1878,16 @@ namespace Hand.Fendevio.Lambda
             ultraToolbar5,
             ultraToolbar6,
             ultraToolbar7});
+            ultraToolbar1.Tools.AddToolRange(new string[] { "ファイル", "編集", "表示", "ツール", "ウィンドウ", "ヘルプ" });
+            ultraToolbar2.Tools.AddToolRange(new string[] { "新規作成", "開く", "保存", "印刷プレビュー", "閉じる" });
+            ultraToolbar2.Tools["印刷プレビュー"].InstanceProps.IsFirstInGroup = true;
+            ultraToolbar2.Tools["閉じる"].InstanceProps.IsFirstInGroup = true;
+            ultraToolbar3.Tools.AddToolRange(new string[] { "再計算", "再計算(減価)" });
+            ultraToolbar4.Tools.AddToolRange(new string[] { "切り取り", "コピー", "貼り付け", "上書き", "行の挿入", "行の削除", "行のコピー", "行の貼付け", "上へ移動", "下へ移動" });
+            ultraToolbar4.Tools["行の挿入"].InstanceProps.IsFirstInGroup = true;
+            ultraToolbar5.Tools.AddToolRange(new string[] { "列の挿入", "列の削除", "列のコピー", "列の貼付け", "左へ移動", "右へ移動" });
+            ultraToolbar6.Tools.AddToolRange(new string[] { "DBPrev", "DBPageNo", "DBNext" });
+            ultraToolbar7.Tools.AddToolRange(new string[] { "法人No", "法人名", "区分", "申告の種類", "事業年度", "読み取り専用モード" });
             this.ultraToolbarsManager1.BeforeToolDropdown += new Infragistics.Win.UltraWinToolbars.BeforeToolDropdownEventHandler(this.ultraToolbarsManager1_BeforeToolDropdown);
             this.ultraToolbarsManager1.AfterToolActivate += new Infragistics.Win.UltraWinToolbars.ToolEventHandler(this.ultraToolbarsManager1_AfterToolActivate);
             this.ultraToolbarsManager1.AfterToolDeactivate += new Infragistics.Win.UltraWinToolbars.ToolEventHandler(this.ultraToolbarsManager1_AfterToolDeactivate);
@@ -2048,6 +2048,7 @@ namespace Hand.Fendevio.Lambda
             // 
             this.panel1.Controls.Add(this.ultraTreeTyohyoMenu);
             this.panel1.Controls.Add(this.ultraGroupBox1);
+            this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel1.Location = new System.Drawing.Point(0, 22);
             this.panel1.Name = "panel1";
             this.panel1.Size = new System.Drawing.Size(200, 479);
@@ -2147,6 +2148,7 @@ namespace Hand.Fendevio.Lambda
             this.UCDataListRecentOpen.PropertyPanelVisible = false;
             this.UCDataListRecentOpen.Size = new System.Drawing.Size(500, 300);
             this.UCDataListRecentOpen.TabIndex = 3;
+            this.UCDataListRecentOpen.Visible = false;
 
             this.UCDataListRecentOpen.ultraGridDataList.MouseClick += new System.Windows.Forms.MouseEventHandler(this.userControlDataList1_MouseClick);
             this.UCDataListRecentOpen.ultraGridDataList.KeyDown += new System.Windows.Forms.KeyEventHandler(this.userControlDataList1_KeyDown);

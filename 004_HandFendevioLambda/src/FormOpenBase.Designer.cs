@@ -97,9 +97,9 @@ namespace Hand.Fendevio.Lambda
             ultraToolbar1.DockedColumn = 0;
             ultraToolbar1.DockedRow = 0;
             ultraToolbar1.Text = "データ";
-            ultraToolbar1.Tools.AddToolRange(new string[] { "Open", "property", "StatusEdit", "Delete", "Search", "Option", "Preview", "Reload", "ヘルプ", "Close" });
             this.ultraToolbarsManager1.Toolbars.AddRange(new Infragistics.Win.UltraWinToolbars.UltraToolbar[] {
             ultraToolbar1});
+            ultraToolbar1.Tools.AddToolRange(new string[] { "Open", "property", "StatusEdit", "Delete", "Search", "Option", "Preview", "Reload", "ヘルプ", "Close" });
             this.ultraToolbarsManager1.ToolClick += new Infragistics.Win.UltraWinToolbars.ToolClickEventHandler(this.ultraToolbarsManager1_BaseToolClick);
             // 
             // userControlFolderTree
