@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml;
@@ -296,6 +297,9 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnsCollection Columns { get; }
         public BandHeader Header { get; }
 
+        /// <summary>The columns the rows are sorted by, in sort order.</summary>
+        public SortedColumnsCollection SortedColumns { get { return new SortedColumnsCollection(this); } }
+
         public UltraGridOverride Override
         {
             get
@@ -397,6 +401,38 @@ namespace Infragistics.Win.UltraWinGrid
         IEnumerator IEnumerable.GetEnumerator() { return columns.GetEnumerator(); }
     }
 
+    /// <summary>The columns of a band that sort its rows.</summary>
+    public class SortedColumnsCollection : IEnumerable<UltraGridColumn>
+    {
+        private readonly UltraGridBand band;
+
+        internal SortedColumnsCollection(UltraGridBand band) { this.band = band; }
+
+        private List<UltraGridColumn> ToList()
+        {
+            return band.Grid != null ? band.Grid.SortColumns() : new List<UltraGridColumn>(Array.FindAll(band.Columns.ToArray(), c => c.SortIndicator != SortIndicator.None));
+        }
+
+        public int Count { get { return ToList().Count; } }
+
+        public UltraGridColumn this[int index] { get { return ToList()[index]; } }
+
+        /// <summary>Ends all sorting: the rows return to the order of the data source.</summary>
+        public void Clear()
+        {
+            UltraGridBase grid = band.Grid;
+            grid?.BeginUpdate();
+            try
+            {
+                foreach (UltraGridColumn c in band.Columns) c.SortIndicator = SortIndicator.None;
+            }
+            finally { grid?.EndUpdate(); }
+        }
+
+        public IEnumerator<UltraGridColumn> GetEnumerator() { return ToList().GetEnumerator(); }
+        IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
+    }
+
     /// <summary>The header of a column: caption and position.</summary>
     public class ColumnHeader
     {
@@ -480,7 +516,7 @@ namespace Infragistics.Win.UltraWinGrid
         public int Index { get { return Band == null ? -1 : Band.Columns.IndexOf(this); } }
 
         /// <summary>True when the column shows a field of the data source.</summary>
-        public bool IsBound { get { return ViewColumn != null && ViewColumn.IsDataBound; } }
+        public bool IsBound { get { return Grid != null && Grid.BoundProperty(this) != null; } }
 
         public bool Hidden { get { return hidden; } set { hidden = value; Changed(); } }
 
@@ -506,6 +542,8 @@ namespace Infragistics.Win.UltraWinGrid
             get
             {
                 if (dataType != null) return dataType;
+                PropertyDescriptor property = Grid?.BoundProperty(this);
+                if (property != null) return property.PropertyType;
                 if (ViewColumn != null && ViewColumn.ValueType != null) return ViewColumn.ValueType;
                 return typeof(string);
             }
@@ -599,6 +637,27 @@ namespace Infragistics.Win.UltraWinGrid
             }
             cachedItems = items;
             return items;
+        }
+
+        /// <summary>The text a cell of this column shows for <paramref name="value"/>.</summary>
+        internal string FormatValue(object value)
+        {
+            if (value == null || value == DBNull.Value) return "";
+            if (valueList != null)
+            {
+                GridListItem item = ListItems().Find(i => ValueListItemsCollection.ValuesEqual(i.Value, value));
+                if (item != null) return item.Text;
+            }
+            if (!string.IsNullOrEmpty(format) && value is IFormattable formattable) return formattable.ToString(format, null);
+            return Convert.ToString(value);
+        }
+
+        /// <summary>The value of an unbound cell nothing was put in: DefaultCellValue, else the type's default.</summary>
+        internal object UnboundDefault()
+        {
+            if (DefaultCellValue != null) return ConvertValue(DefaultCellValue);
+            Type t = DataType;
+            return t.IsValueType && Nullable.GetUnderlyingType(t) == null ? Activator.CreateInstance(t) : null;
         }
 
         internal object ConvertValue(object value)

@@ -10,14 +10,16 @@ using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
+using Infragistics.Shared;
+using Infragistics.Shared.Serialization;
 
 namespace Infragistics.Win.UltraWinToolbars
 {
-    public enum ToolDisplayStyle { Default, ImageAndText, ImageOnlyOnToolbars, TextOnlyAlways, TextOnlyInMenus, DefaultForToolType }
+    public enum ToolDisplayStyle { Default, ImageAndText }
 
-    public enum ToolTipDisplayStyle { Default, Standard, BalloonTip, None }
+    public enum ToolTipDisplayStyle { Default, Standard, BalloonTip }
 
-    public enum DockedPosition { Top, Bottom, Left, Right, Floating }
+    public enum DockedPosition { Top, Bottom, Left, Right }
 
     public delegate void ToolClickEventHandler(object sender, ToolClickEventArgs e);
     public delegate void ToolEventHandler(object sender, ToolEventArgs e);
@@ -54,21 +56,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public abstract string Caption { get; set; }
     }
 
-    /// <summary>The appearance used for small or large images.</summary>
-    public class ToolAppearances
-    {
-        private readonly SharedProps owner;
-        private Appearance appearance = new Appearance();
-
-        internal ToolAppearances(SharedProps owner) { this.owner = owner; }
-
-        public Appearance Appearance
-        {
-            get { return appearance; }
-            set { appearance = value ?? new Appearance(); owner.Apply(); }
-        }
-    }
-
     /// <summary>Settings every instance of a tool shares.</summary>
     public class SharedProps : ToolPropsBase
     {
@@ -76,25 +63,13 @@ namespace Infragistics.Win.UltraWinToolbars
         private bool enabled = true;
         private bool visible = true;
         private string toolTipText = "";
-        private Shortcut shortcut = Shortcut.None;
         internal readonly List<ToolBase> Instances = new List<ToolBase>();
         internal bool Checked;
-
-        internal SharedProps()
-        {
-            AppearancesSmall = new ToolAppearances(this);
-            AppearancesLarge = new ToolAppearances(this);
-        }
 
         public override string Caption { get { return caption; } set { caption = value ?? ""; Apply(); } }
         public bool Enabled { get { return enabled; } set { enabled = value; Apply(); } }
         public bool Visible { get { return visible; } set { visible = value; Apply(); } }
         public string ToolTipText { get { return toolTipText; } set { toolTipText = value ?? ""; Apply(); } }
-        public Shortcut Shortcut { get { return shortcut; } set { shortcut = value; Apply(); } }
-        public ToolDisplayStyle DisplayStyle { get; set; }
-        public string Category { get; set; }
-        public ToolAppearances AppearancesSmall { get; }
-        public ToolAppearances AppearancesLarge { get; }
 
         /// <summary>Shows the settings on every instance on screen.</summary>
         internal void Apply()
@@ -180,7 +155,7 @@ namespace Infragistics.Win.UltraWinToolbars
             get
             {
                 ToolsCollection c = Root != null ? Root.Owner : Owner;
-                return c == null ? null : c.Manager;
+                return c == null ? null : c.OwnerManager;
             }
         }
 
@@ -189,10 +164,40 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             ToolBase root = Root ?? this;
             ToolBase t = root.CreateEmpty();
-            t.Root = root;
-            t.sharedProps = root.sharedProps;
-            root.sharedProps.Instances.Add(t);
+            t.LinkTo(root);
             return t;
+        }
+
+        /// <summary>
+        /// Makes this instance share the settings of the manager's tool <paramref name="root"/>
+        /// (an instance added before its tool was registered is linked when the tool arrives).
+        /// </summary>
+        internal void LinkTo(ToolBase root)
+        {
+            sharedProps.Instances.Remove(this);
+            OnLinking(root);
+            Root = root;
+            sharedProps = root.sharedProps;
+            if (!sharedProps.Instances.Contains(this)) sharedProps.Instances.Add(this);
+        }
+
+        internal virtual void OnLinking(ToolBase root) { }
+
+        /// <summary>A tool for the manager made from an object already used as an instance; the two share settings.</summary>
+        internal ToolBase MakeRoot()
+        {
+            ToolBase root = CreateEmpty();
+            root.sharedProps = sharedProps;
+            root.control = control;
+            OnLinking(root);
+            Root = root;
+            return root;
+        }
+
+        /// <summary>An object used as an instance itself (designer form) shows its own settings until linked.</summary>
+        internal void UseAsInstance()
+        {
+            if (!sharedProps.Instances.Contains(this)) sharedProps.Instances.Add(this);
         }
 
         protected abstract ToolBase CreateEmpty();
@@ -207,13 +212,7 @@ namespace Infragistics.Win.UltraWinToolbars
             Item.Enabled = sharedProps.Enabled;
             Item.Visible = sharedProps.Visible;
             Item.ToolTipText = sharedProps.ToolTipText;
-            Image image = sharedProps.AppearancesSmall.Appearance.Image as Image ?? sharedProps.AppearancesLarge.Appearance.Image as Image;
-            if (image != null) Item.Image = image;
-            if (Item is ToolStripMenuItem mi)
-            {
-                mi.ShortcutKeys = sharedProps.Shortcut == Shortcut.None ? Keys.None : (Keys)sharedProps.Shortcut;
-                mi.Checked = sharedProps.Checked;
-            }
+            if (Item is ToolStripMenuItem mi) mi.Checked = sharedProps.Checked;
             else if (Item is ToolStripButton b) b.Checked = sharedProps.Checked;
         }
 
@@ -358,6 +357,13 @@ namespace Infragistics.Win.UltraWinToolbars
 
         protected override ToolBase CreateEmpty() { return new PopupMenuTool(Key); }
 
+        /// <summary>Entries given to this object before it was linked become the menu's entries.</summary>
+        internal override void OnLinking(ToolBase root)
+        {
+            PopupMenuTool r = (PopupMenuTool)root;
+            if (tools != null && tools.Count > 0 && (r.tools == null || r.tools.Count == 0)) r.tools = tools;
+        }
+
         internal override ToolStripItem CreateItem(bool onToolbar)
         {
             ToolStripDropDownItem item = CreateDropDownItem(this, onToolbar);
@@ -407,22 +413,23 @@ namespace Infragistics.Win.UltraWinToolbars
     public class ToolsCollection : IEnumerable
     {
         private readonly List<ToolBase> list = new List<ToolBase>();
-        internal readonly UltraToolbarsManager Manager;
+        private readonly UltraToolbarsManager manager;
         private readonly object owner;
 
         internal ToolsCollection(UltraToolbarsManager manager, object owner)
         {
-            Manager = manager;
+            this.manager = manager;
             this.owner = owner;
         }
 
         private bool IsRoot { get { return owner == null; } }
 
-        private UltraToolbarsManager OwnerManager
+        /// <summary>The manager of the collection (for a toolbar or menu, that of its owner).</summary>
+        internal UltraToolbarsManager OwnerManager
         {
             get
             {
-                if (Manager != null) return Manager;
+                if (manager != null) return manager;
                 if (owner is UltraToolbar tb) return tb.Manager;
                 if (owner is PopupMenuTool p) return p.Manager;
                 return null;
@@ -471,8 +478,10 @@ namespace Infragistics.Win.UltraWinToolbars
                 if (IsRoot)
                 {
                     if (Exists(tool.Key)) throw new ArgumentException("Key already exists: " + tool.Key);
-                    tool.Owner = this;
-                    list.Add(tool);
+                    ToolBase root = tool.Owner != null && tool.Owner != this ? tool.MakeRoot() : tool;
+                    root.Owner = this;
+                    list.Add(root);
+                    manager.LinkInstances(root);
                 }
                 else
                 {
@@ -506,15 +515,38 @@ namespace Infragistics.Win.UltraWinToolbars
             return m.Tools[key];
         }
 
+        /// <summary>
+        /// A tool already in a collection gets a new instance; a new object becomes the instance
+        /// itself, sharing the settings of the manager's tool of its key when there is one.
+        /// </summary>
         private ToolBase InsertInstance(int index, ToolBase tool)
         {
-            UltraToolbarsManager m = OwnerManager;
-            // 登録されていないツールはマネージャにも登録する
-            if (m != null && tool.Root == null && tool.Owner == null && !m.Tools.Exists(tool.Key)) m.Tools.Add(tool);
-            ToolBase inst = tool.CreateInstance();
+            ToolBase inst;
+            if (tool.Owner != null) inst = tool.CreateInstance();
+            else
+            {
+                inst = tool;
+                inst.UseAsInstance();
+                UltraToolbarsManager m = OwnerManager;
+                if (m != null && m.Tools.Exists(tool.Key)) inst.LinkTo(m.Tools[tool.Key]);
+            }
             inst.Owner = this;
             list.Insert(index, inst);
             return inst;
+        }
+
+        /// <summary>Links the instances in this collection (and the menus under it) to the manager's tool <paramref name="root"/>.</summary>
+        internal bool LinkInstances(ToolBase root, HashSet<ToolsCollection> seen)
+        {
+            if (!seen.Add(this)) return false;
+            bool changed = false;
+            foreach (ToolBase t in list)
+            {
+                if (t != root && t.Root == null && t.Key == root.Key && t.GetType() == root.GetType()) { t.LinkTo(root); changed = true; }
+                if (t is PopupMenuTool p && p.Tools.LinkInstances(root, seen)) p.Rebuild();
+            }
+            if (changed) Changed();
+            return changed;
         }
 
         /// <summary>
@@ -582,9 +614,6 @@ namespace Infragistics.Win.UltraWinToolbars
     public class UltraToolbarSettings
     {
         public DefaultableBoolean UseLargeImages { get; set; }
-        public DefaultableBoolean AllowHiding { get; set; }
-        public DefaultableBoolean AllowCustomize { get; set; }
-        public DefaultableBoolean AllowFloating { get; set; }
     }
 
     /// <summary>A toolbar (or the main menu bar) of the manager.</summary>
@@ -593,7 +622,6 @@ namespace Infragistics.Win.UltraWinToolbars
         private bool visible = true;
         private int dockedRow;
         private int dockedColumn;
-        private string text = "";
         internal UltraToolbarsManager Manager;
         internal ToolStrip Strip;
 
@@ -613,8 +641,6 @@ namespace Infragistics.Win.UltraWinToolbars
         public bool IsMainMenuBar { get; set; }
 
         public DockedPosition DockedPosition { get; set; }
-
-        public string Text { get { return text; } set { text = value ?? ""; if (Strip != null) Strip.Text = text; } }
 
         public bool Visible
         {
@@ -676,6 +702,8 @@ namespace Infragistics.Win.UltraWinToolbars
             {
                 tb.Manager = manager;
                 list.Add(tb);
+                // 先に置かれたインスタンスをマネージャのツールにつなぐ
+                foreach (ToolBase root in manager.Tools) tb.Tools.LinkInstances(root, new HashSet<ToolsCollection>());
                 manager.RebuildToolbar(tb);
             }
         }
@@ -691,7 +719,6 @@ namespace Infragistics.Win.UltraWinToolbars
     public class MenuSettings
     {
         public bool ForceSerialization { get; set; }
-        public DefaultableBoolean UseLargeImages { get; set; }
     }
 
     public class ToolbarSettings
@@ -699,13 +726,9 @@ namespace Infragistics.Win.UltraWinToolbars
         public DefaultableBoolean AllowDockBottom { get; set; }
         public DefaultableBoolean AllowDockLeft { get; set; }
         public DefaultableBoolean AllowDockRight { get; set; }
-        public DefaultableBoolean AllowDockTop { get; set; }
         public DefaultableBoolean AllowFloating { get; set; }
-        public DefaultableBoolean AllowHiding { get; set; }
-        public DefaultableBoolean AllowCustomize { get; set; }
         public DefaultableBoolean ShowToolTips { get; set; }
         public ToolDisplayStyle ToolDisplayStyle { get; set; }
-        public bool ForceSerialization { get; set; }
     }
 
     /// <summary>
@@ -728,14 +751,14 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public DockedPosition DockedPosition { get; set; }
 
-        /// <summary>Fits the area to the toolbars it shows.</summary>
-        internal void FitToStrips()
+        /// <summary>Fits the area to the toolbars it shows (<paramref name="shown"/>; Visible is false until the form shows).</summary>
+        internal void FitToStrips(ICollection<ToolStrip> shown)
         {
             int total = 0;
             foreach (Control c in Controls)
             {
-                if (!c.Visible) continue;
-                total += (DockedPosition == DockedPosition.Left || DockedPosition == DockedPosition.Right) ? c.Width : c.Height;
+                if (!(c is ToolStrip s) || !shown.Contains(s)) continue;
+                total += (DockedPosition == DockedPosition.Left || DockedPosition == DockedPosition.Right) ? s.PreferredSize.Width : s.PreferredSize.Height;
             }
             if (DockedPosition == DockedPosition.Left || DockedPosition == DockedPosition.Right) Width = total;
             else Height = total;
@@ -782,12 +805,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public ToolbarSettings ToolbarSettings { get; }
 
-        public ImageList ImageListSmall { get; set; }
-        public ImageList ImageListLarge { get; set; }
-        public int ShowFullMenusDelay { get; set; }
-        public string SettingsKey { get; set; }
         public ToolTipDisplayStyle ToolTipDisplayStyle { get; set; }
-        public bool ShowQuickCustomizeButton { get; set; }
 
         /// <summary>The form or container the toolbars are docked in.</summary>
         public Control DockWithinContainer
@@ -795,8 +813,6 @@ namespace Infragistics.Win.UltraWinToolbars
             get { return dockWithinContainer; }
             set { dockWithinContainer = value; LayoutToolbars(); }
         }
-
-        public Type DockWithinContainerBaseType { get; set; }
 
         public bool ShowToolTips
         {
@@ -846,6 +862,14 @@ namespace Infragistics.Win.UltraWinToolbars
 
         internal void OnToolClick(ToolClickEventArgs e) { ToolClick?.Invoke(this, e); }
 
+        /// <summary>Instances added before <paramref name="root"/> was registered now share its settings.</summary>
+        internal void LinkInstances(ToolBase root)
+        {
+            HashSet<ToolsCollection> seen = new HashSet<ToolsCollection>();
+            foreach (UltraToolbar tb in Toolbars) tb.Tools.LinkInstances(root, seen);
+            foreach (ToolBase t in Tools) if (t is PopupMenuTool p) p.Tools.LinkInstances(root, seen);
+        }
+
         internal void OnBeforeToolDropdown(BeforeToolDropdownEventArgs e) { BeforeToolDropdown?.Invoke(this, e); }
 
         internal void OnToolActivate(ToolBase tool)
@@ -874,7 +898,6 @@ namespace Infragistics.Win.UltraWinToolbars
                 strip.Dock = DockStyle.Top;
                 strip.GripStyle = ToolStripGripStyle.Hidden;
                 strip.ShowItemToolTips = showToolTips;
-                strip.Text = toolbar.Text;
                 strip.Name = toolbar.Key;
                 strips[toolbar] = strip;
                 toolbar.Strip = strip;
@@ -910,6 +933,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 int r = a.DockedRow.CompareTo(b.DockedRow);
                 return r != 0 ? r : a.DockedColumn.CompareTo(b.DockedColumn);
             });
+            HashSet<ToolStrip> shown = new HashSet<ToolStrip>();
             // Dock=Top の子は後に追加したものほど上に来るので、逆順に追加する
             for (int i = ordered.Count - 1; i >= 0; i--)
             {
@@ -924,8 +948,9 @@ namespace Infragistics.Win.UltraWinToolbars
                 if (strip.Parent != host) host.Controls.Add(strip);
                 else strip.SendToBack();
                 strip.Visible = visible && tb.Visible;
+                if (strip.Visible || (visible && tb.Visible)) shown.Add(strip);
             }
-            foreach (UltraToolbarsDockArea area in dockAreas) area.FitToStrips();
+            foreach (UltraToolbarsDockArea area in dockAreas) area.FitToStrips(shown);
             if (dockWithinContainer is Form f && f.MainMenuStrip == null)
             {
                 foreach (UltraToolbar tb in ordered)
@@ -937,7 +962,6 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             foreach (UltraToolbarsDockArea area in dockAreas)
                 if (area.DockedPosition == position) return area;
-            if (position == DockedPosition.Floating) return HostFor(DockedPosition.Top);
             return dockWithinContainer;
         }
 
@@ -947,7 +971,7 @@ namespace Infragistics.Win.UltraWinToolbars
         /// </summary>
         public void SaveAsXml(string fileName, bool saveUserCustomizations)
         {
-            File.WriteAllText(fileName, SettingsToString(), System.Text.Encoding.UTF8);
+            SettingsFile.Write(fileName, SettingsToString());
         }
 
         public void SaveAsXml(string fileName) { SaveAsXml(fileName, true); }
@@ -958,11 +982,7 @@ namespace Infragistics.Win.UltraWinToolbars
         /// </summary>
         public void LoadFromXml(string fileName)
         {
-            if (!File.Exists(fileName)) return;
-            string text;
-            try { text = File.ReadAllText(fileName); }
-            catch (IOException) { return; }
-            SettingsFromString(text);
+            SettingsFromString(SettingsFile.Read(fileName));
         }
 
         /// <summary>Returns to the settings the component had when it was initialised.</summary>
@@ -973,10 +993,8 @@ namespace Infragistics.Win.UltraWinToolbars
 
         private string SettingsToString()
         {
-            StringWriter sw = new StringWriter();
-            using (XmlWriter w = XmlWriter.Create(sw, new XmlWriterSettings { Indent = true }))
+            return SettingsXml.Write("ToolbarsManagerSettings", w =>
             {
-                w.WriteStartElement("ToolbarsManagerSettings");
                 foreach (UltraToolbar tb in Toolbars)
                 {
                     w.WriteStartElement("Toolbar");
@@ -994,21 +1012,17 @@ namespace Infragistics.Win.UltraWinToolbars
                     w.WriteAttributeString("Checked", XmlConvert.ToString(s.Checked));
                     w.WriteEndElement();
                 }
-                w.WriteEndElement();
-            }
-            return sw.ToString();
+            });
         }
 
         private void SettingsFromString(string text)
         {
-            XmlDocument doc = new XmlDocument();
-            try { doc.LoadXml(text); }
-            catch (XmlException) { return; }
-            if (doc.DocumentElement == null || doc.DocumentElement.Name != "ToolbarsManagerSettings") return;
+            XmlElement settings = SettingsXml.Read(text, "ToolbarsManagerSettings");
+            if (settings == null) return;
             BeginUpdate();
             try
             {
-                foreach (XmlElement e in doc.DocumentElement.SelectNodes("Toolbar"))
+                foreach (XmlElement e in settings.SelectNodes("Toolbar"))
                 {
                     string key = e.GetAttribute("Key");
                     if (!Toolbars.Exists(key)) continue;
@@ -1018,7 +1032,7 @@ namespace Infragistics.Win.UltraWinToolbars
                     if (int.TryParse(e.GetAttribute("DockedRow"), out n)) tb.DockedRow = n;
                     if (int.TryParse(e.GetAttribute("DockedColumn"), out n)) tb.DockedColumn = n;
                 }
-                foreach (XmlElement e in doc.DocumentElement.SelectNodes("StateButton"))
+                foreach (XmlElement e in settings.SelectNodes("StateButton"))
                 {
                     string key = e.GetAttribute("Key");
                     bool b;

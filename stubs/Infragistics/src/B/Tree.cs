@@ -116,7 +116,7 @@ namespace Infragistics.Win.UltraWinTree
 
         public UltraTreeNode Parent { get { return Node.Parent == null ? null : (UltraTreeNode)Node.Parent.Tag; } }
 
-        public UltraTree Control { get { return Node.TreeView as UltraTree; } }
+        internal UltraTree Control { get { return Node.TreeView as UltraTree; } }
 
         /// <summary>The captions from the root down to this node, joined by the tree's separator.</summary>
         public string FullPath
@@ -167,8 +167,6 @@ namespace Infragistics.Win.UltraWinTree
 
         public void Remove() { Node.Remove(); }
 
-        public void BringIntoView() { Node.EnsureVisible(); }
-
         /// <summary>Shows the node's colours, image and enabled state.</summary>
         internal void ApplyAppearance()
         {
@@ -214,10 +212,6 @@ namespace Infragistics.Win.UltraWinTree
             return -1;
         }
 
-        public int IndexOf(UltraTreeNode node) { return nodes.IndexOf(node.Node); }
-
-        public bool Exists(string key) { return IndexOf(key) >= 0; }
-
         public UltraTreeNode Add(string key) { return Add(key, key); }
 
         public UltraTreeNode Add(string key, string text)
@@ -236,12 +230,6 @@ namespace Infragistics.Win.UltraWinTree
         public void AddRange(UltraTreeNode[] nodesToAdd)
         {
             foreach (UltraTreeNode n in nodesToAdd) Add(n);
-        }
-
-        public void Insert(int index, UltraTreeNode node)
-        {
-            nodes.Insert(index, node.Node);
-            node.ApplyAppearance();
         }
 
         public void Remove(UltraTreeNode node) { nodes.Remove(node.Node); }
@@ -302,7 +290,7 @@ namespace Infragistics.Win.UltraWinTree
         private readonly TreeNodesCollection nodes;
         private readonly SelectedNodesCollection selectedNodes;
         private readonly ImageList nodeImages = new ImageList();
-        private readonly Dictionary<Image, int> imageIndexes = new Dictionary<Image, int>();
+        private readonly Dictionary<string, int> imageIndexes = new Dictionary<string, int>();
         private ImageList imageList;
         private Override treeOverride = new Override();
         private Appearance appearance;
@@ -423,14 +411,28 @@ namespace Infragistics.Win.UltraWinTree
         {
             Image img = a == null ? null : a.ResolveImage(imageList);
             if (img == null) return 0;
+            // ImageList から取り出した画像は毎回別のコピーなので、内容の同じ画像は一度だけ登録する
+            string signature = SignatureOf(img);
             int index;
-            if (!imageIndexes.TryGetValue(img, out index))
+            if (!imageIndexes.TryGetValue(signature, out index))
             {
                 nodeImages.Images.Add(img);
                 index = nodeImages.Images.Count - 1;
-                imageIndexes[img] = index;
+                imageIndexes[signature] = index;
             }
             return index;
+        }
+
+        /// <summary>The size and pixels of a (small) image, to tell equal images apart from copies.</summary>
+        private static string SignatureOf(Image img)
+        {
+            Bitmap bmp = img as Bitmap;
+            if (bmp == null || bmp.Width * bmp.Height > 64 * 64) return img.GetHashCode().ToString();
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            sb.Append(bmp.Width).Append('x').Append(bmp.Height).Append(':');
+            for (int y = 0; y < bmp.Height; y++)
+                for (int x = 0; x < bmp.Width; x++) sb.Append(bmp.GetPixel(x, y).ToArgb().ToString("x8"));
+            return sb.ToString();
         }
 
         public UltraTreeNode GetNodeFromPoint(Point point)
@@ -438,8 +440,6 @@ namespace Infragistics.Win.UltraWinTree
             TreeNode n = GetNodeAt(point);
             return n == null ? null : (UltraTreeNode)n.Tag;
         }
-
-        public UltraTreeNode GetNodeFromPoint(int x, int y) { return GetNodeFromPoint(new Point(x, y)); }
 
         /// <summary>The node with <paramref name="key"/> anywhere in the tree, or null.</summary>
         public UltraTreeNode GetNodeByKey(string key)
