@@ -1572,7 +1572,6 @@ namespace Hand.Fendevio.Lambda
             // 
             this.ultraToolbarsManager1.DockWithinContainer = this;
             this.ultraToolbarsManager1.MenuSettings.ForceSerialization = true;
-            this.ultraToolbarsManager1.ShowFullMenusDelay = 500;
             this.ultraToolbarsManager1.ToolbarSettings.ShowToolTips = Infragistics.Win.DefaultableBoolean.True;
             tool1.SharedProps.Caption = "ファイル(&F)";
             tool2.SharedProps.Caption = "編集(&E)";
@@ -1589,13 +1588,10 @@ namespace Hand.Fendevio.Lambda
             tool12.SharedProps.ToolTipText = "最近開いたデータを開きます";
             tool13.SharedProps.Caption = "新規作成(&N)";
             tool13.SharedProps.ToolTipText = "新しいデータを作成します";
-            tool13.SharedProps.Shortcut = System.Windows.Forms.Shortcut.CtrlN;
             tool14.SharedProps.Caption = "開く(&O)";
             tool14.SharedProps.ToolTipText = "データを開きます";
-            tool14.SharedProps.Shortcut = System.Windows.Forms.Shortcut.CtrlO;
             tool15.SharedProps.Caption = "上書き保存(&S)";
             tool15.SharedProps.ToolTipText = "データを保存します";
-            tool15.SharedProps.Shortcut = System.Windows.Forms.Shortcut.CtrlS;
             tool16.SharedProps.Caption = "名前を付けて保存(&A)";
             tool16.SharedProps.ToolTipText = "データに名前を付けて保存します";
             tool17.SharedProps.Caption = "閉じる(&C)";
@@ -1851,25 +1847,18 @@ namespace Hand.Fendevio.Lambda
             ultraToolbar1.DockedColumn = 0;
             ultraToolbar1.DockedRow = 0;
             ultraToolbar1.IsMainMenuBar = true;
-            ultraToolbar1.Text = "メインメニュー";
             ultraToolbar2.DockedColumn = 0;
             ultraToolbar2.DockedRow = 1;
-            ultraToolbar2.Text = "標準";
             ultraToolbar3.DockedColumn = 1;
             ultraToolbar3.DockedRow = 1;
-            ultraToolbar3.Text = "再計算";
             ultraToolbar4.DockedColumn = 1;
             ultraToolbar4.DockedRow = 2;
-            ultraToolbar4.Text = "編集";
             ultraToolbar5.DockedColumn = 2;
             ultraToolbar5.DockedRow = 2;
-            ultraToolbar5.Text = "列の編集";
             ultraToolbar6.DockedColumn = 3;
             ultraToolbar6.DockedRow = 2;
-            ultraToolbar6.Text = "ページ変更";
             ultraToolbar7.DockedColumn = 0;
             ultraToolbar7.DockedRow = 3;
-            ultraToolbar7.Text = "データ情報";
             this.ultraToolbarsManager1.Toolbars.AddRange(new Infragistics.Win.UltraWinToolbars.UltraToolbar[] {
             ultraToolbar1,
             ultraToolbar2,

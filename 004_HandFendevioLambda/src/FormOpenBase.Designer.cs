@@ -96,7 +96,6 @@ namespace Hand.Fendevio.Lambda
             buttonTool10});
             ultraToolbar1.DockedColumn = 0;
             ultraToolbar1.DockedRow = 0;
-            ultraToolbar1.Text = "データ";
             this.ultraToolbarsManager1.Toolbars.AddRange(new Infragistics.Win.UltraWinToolbars.UltraToolbar[] {
             ultraToolbar1});
             ultraToolbar1.Tools.AddToolRange(new string[] { "Open", "property", "StatusEdit", "Delete", "Search", "Option", "Preview", "Reload", "ヘルプ", "Close" });

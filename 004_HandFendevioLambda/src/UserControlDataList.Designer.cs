@@ -10,7 +10,7 @@ namespace Hand.Fendevio.Lambda
         public Infragistics.Win.UltraWinGrid.UltraGrid ultraGridDataList;
         public Infragistics.Win.UltraWinGrid.UltraGridColumnChooser ultraGridColumnChooser1;
         public DataListColumnSettings dataListColumnSettings1;
-        private Infragistics.Win.UltraWinToolTip.UltraToolTipManager ultraToolTipManager1;
+        private System.Windows.Forms.ToolTip toolTipPath;
         private System.Windows.Forms.SplitContainer splitContainer1;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanelProperty;
         private ColumnSetting columnCheck;
@@ -57,7 +57,7 @@ namespace Hand.Fendevio.Lambda
             this.ultraGridDataList = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.ultraGridColumnChooser1 = new Infragistics.Win.UltraWinGrid.UltraGridColumnChooser();
             this.dataListColumnSettings1 = new Hand.Fendevio.Lambda.DataListColumnSettings(this.components);
-            this.ultraToolTipManager1 = new Infragistics.Win.UltraWinToolTip.UltraToolTipManager(this.components);
+            this.toolTipPath = new System.Windows.Forms.ToolTip(this.components);
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.tableLayoutPanelProperty = new System.Windows.Forms.TableLayoutPanel();
             this.columnCheck = new Hand.Fendevio.Lambda.ColumnSetting();
@@ -251,6 +251,7 @@ namespace Hand.Fendevio.Lambda
             this.ultraGridDataList.AfterSelectChange += new Infragistics.Win.UltraWinGrid.AfterSelectChangeEventHandler(this.ultraGridDataList_AfterSelectChange);
             this.ultraGridDataList.MouseClick += new System.Windows.Forms.MouseEventHandler(this.ultraGridDataList_MouseClick);
             this.ultraGridDataList.DoubleClick += new System.EventHandler(this.ultraGridDataList_DoubleClick);
+            this.ultraGridDataList.MouseMove += new System.Windows.Forms.MouseEventHandler(this.ultraGridDataList_MouseMove);
             this.dataListColumnSettings1.Grid = this.ultraGridDataList;
             // 
             // ultraGridColumnChooser1
@@ -259,10 +260,6 @@ namespace Hand.Fendevio.Lambda
             this.ultraGridColumnChooser1.Size = new System.Drawing.Size(150, 200);
             this.ultraGridColumnChooser1.SourceGrid = this.ultraGridDataList;
             this.ultraGridColumnChooser1.Visible = false;
-            // 
-            // ultraToolTipManager1
-            // 
-            this.ultraToolTipManager1.ContainingControl = this;
             // 
             // tableLayoutPanelProperty
             // 

@@ -251,13 +251,13 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
-        /// ツールチップの表示
+        /// ツールチップ（マウスを置いた行のファイルのフルパス）を表示するか
         /// </summary>
         [DefaultValue(true)]
         public bool ToolTipVisible
         {
-            get { return ultraToolTipManager1.Enabled; }
-            set { ultraToolTipManager1.Enabled = value; }
+            get { return toolTipPath.Active; }
+            set { toolTipPath.Active = value; }
         }
 
         #endregion
@@ -355,6 +355,16 @@ namespace Hand.Fendevio.Lambda
             if (isChecked) checkedDatas.Add(path); else checkedDatas.Remove(path);
             cell.Value = isChecked;
             SelectChanged();
+        }
+
+        /// <summary>
+        /// マウスを置いた行のファイルのフルパスをツールチップに出す
+        /// </summary>
+        private void ultraGridDataList_MouseMove(object sender, MouseEventArgs e)
+        {
+            UltraGridRow row = Utility.GetMouseSelectRow(ultraGridDataList, e.X, e.Y);
+            string path = row == null ? "" : RowPath(row);
+            if (toolTipPath.GetToolTip(ultraGridDataList) != path) toolTipPath.SetToolTip(ultraGridDataList, path);
         }
 
         private void ultraGridDataList_DoubleClick(object sender, EventArgs e)
