@@ -1,0 +1,69 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using Hand.Fendevio.Lambda;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+
+namespace Genka.Tests
+{
+    public class UserControlDataListTests : IDisposable
+    {
+        private readonly string directory = Path.Combine(Path.GetTempPath(), "UserControlDataListTests_" + Guid.NewGuid().ToString("N"));
+
+        public UserControlDataListTests()
+        {
+            Directory.CreateDirectory(directory);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(directory, true);
+        }
+
+        // A data file made through DataManager and written by LambdaStorage, the program's storage.
+        private void SaveData(string fileName, string number, string name)
+        {
+            DataSet ds = new DataSet("DB");
+            ds.Tables.Add("MainMenu").Columns.Add("ID", typeof(string));
+            DataManager dm = new DataManager();
+            dm.Edition = 2011;
+            dm.Version = "1.3";
+            dm.Ban = "五";
+            dm.DataSet = ds;
+            LambdaStorage storage = new LambdaStorage();
+            dm.StorageForSave = storage;
+            dm.StorageForLoad = storage;
+            dm.LoadDBType = DBType.dbXML;
+            dm.SaveDBType = DBType.dbXML;
+            dm.New();
+            dm["X_Number"].SS = number;
+            dm["X_NOZEISHANM"].SS = name;
+            storage.Save(dm, Path.Combine(directory, fileName));
+        }
+
+        [Fact]
+        public void ListsTheDataFilesOfTheFolderAndGivesTheCheckedOnes()
+        {
+            string extention = LambdaMainProperty.GetExtention(ProductType.ptGenka);
+            SaveData("a" + extention, "0001", "見本一");
+            SaveData("b" + extention, "0002", "見本二");
+            File.Copy(Path.Combine(directory, "a" + extention), Path.Combine(directory, "a.bak"));
+
+            using (UserControlDataList list = new UserControlDataList())
+            {
+                list.FileExtention = extention;
+                list.Storage = new LambdaStorage();
+                list.Check.IsUse = true;
+                list.InitializeProc();
+                list.CurrentDirectory = directory;
+
+                List<UltraGridRow> rows = list.ultraGridDataList.Rows.Cast<UltraGridRow>().ToList();
+                Assert.Equal(new[] { "0001", "0002" }, rows.Select(r => r.Cells["HojinNo"].Value.ToString()).OrderBy(s => s).ToArray());
+                Assert.Empty(list.SelectDatas);
+            }
+        }
+    }
+}
