@@ -1,0 +1,154 @@
+using System;
+using System.Data;
+using System.IO;
+using Hand.Fendevio.GenkaData;
+using Hand.Fendevio.Lambda;
+using Hand.Fendevio.MahoujinCommon2;
+using Xunit;
+
+namespace Genka.Tests
+{
+    public class GenkaDataTests : IDisposable
+    {
+        private readonly string directory = Path.Combine(Path.GetTempPath(), "GenkaDataTests_" + Guid.NewGuid().ToString("N"));
+
+        public GenkaDataTests()
+        {
+            Directory.CreateDirectory(directory);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(directory, true);
+        }
+
+        /// <summary>
+        /// A data manager over the program's DB, with the schema read as FormMain reads it.
+        /// </summary>
+        private static DataManager NewDataManager()
+        {
+            DataManager dm = new DataManager();
+            dm.Edition = 2011;
+            dm.Version = "1.3";
+            dm.DataSet = new DB();
+            GenkaUtility.DBSchemaRead(dm);
+            LambdaStorage storage = new LambdaStorage();
+            dm.StorageForSave = storage;
+            dm.StorageForLoad = storage;
+            dm.LoadDBType = DBType.dbXML;
+            dm.SaveDBType = DBType.dbXML;
+            return dm;
+        }
+
+        private static DB.KKAMOK1Row AddKamoku(DB db, string name, KamokuType type, int viewIndex)
+        {
+            DB.KKAMOK1Row row = db.KKAMOK1.NewKKAMOK1Row();
+            row.C2 = name;
+            row.C3 = (int)type;
+            row.VIEWIDX = viewIndex;
+            db.KKAMOK1.AddKKAMOK1Row(row);
+            return row;
+        }
+
+        private static DB.SKOTEI1Row AddSisan(DB db, int kamokuNo, string name, decimal bookValue)
+        {
+            DB.SKOTEI1Row row = db.SKOTEI1.NewSKOTEI1Row();
+            row.VIEWIDX = db.SKOTEI1.Count + 1;
+            row.C2 = (int)KamokuType.有形固定資産;
+            row.C3 = kamokuNo;
+            row.C11 = name;
+            row.C287 = "建物";
+            row.C30 = (int)GenkaUtility.SyokyakuHoho.定額法;
+            row.C36 = bookValue;
+            row.C251 = bookValue;
+            row.FP11 = true;
+            db.SKOTEI1.AddSKOTEI1Row(row);
+            return row;
+        }
+
+        [Fact]
+        public void AssetPrintsTheNamesOfItsAccountAndDepartment()
+        {
+            DataManager dm = NewDataManager();
+            DB db = (DB)dm.T;
+            DB.KKAMOK1Row kamoku = AddKamoku(db, "建物", KamokuType.有形固定資産, 1);
+            AddKamoku(db, "", KamokuType.有形固定資産, 2);    // the blank input row of the account screen
+            DB.KBUMON1Row bumon = db.KBUMON1.NewKBUMON1Row();
+            bumon.C2 = "営業部";
+            bumon["VIEWIDX"] = 1;
+            db.KBUMON1.AddKBUMON1Row(bumon);
+            int bumonNo = (int)bumon["C1"];
+            DB.SKOTEI1Row sisan = AddSisan(db, kamoku.C1, "本社ビル", 1000000m);
+            sisan.C5 = bumonNo;
+
+            Assert.Equal("建物", GenkaUtility.GetPrintString(dm, sisan, "SKOTEI_D_1_C3"));
+            Assert.Equal("営業部", GenkaUtility.GetPrintString(dm, sisan, "SKOTEI_D_1_C5"));
+            Assert.Equal("", GenkaUtility.GetPrintString(dm, sisan, "SKOTEI_D_1_C4"));
+            Assert.Equal(1, GenkaUtilityKamoku.KamokuCount(dm));
+            Assert.Equal(0, GenkaUtilityKamoku.KamokuCount(dm, KamokuType.一括償却資産));
+            string[,] bumonList = GenkaUtilityBumon.GetBumonList(dm, 1);
+            Assert.Equal(new string[,] { { "", "0" }, { "営業部", bumonNo.ToString() } }, bumonList);
+            Assert.Equal(bumonNo, GenkaUtilityBumon.GetBumonNo(dm, GenkaUtilityBumon.GetBumonViewIndex(dm, bumonNo)));
+        }
+
+        [Fact]
+        public void SavedFileOpensWithTheTypedRows()
+        {
+            string path = Path.Combine(directory, "genka.genka");
+            DataManager dm = NewDataManager();
+            dm.New();
+            DB db = (DB)dm.T;
+            DB.KKAMOK1Row kamoku = AddKamoku(db, "器具備品", KamokuType.有形固定資産, 1);
+            DB.SKOTEI1Row sisan = AddSisan(db, kamoku.C1, "応接セット", 350000m);
+            sisan.F1 = true;
+            DB.SKOTEI2Row suii = db.SKOTEI2.NewSKOTEI2Row();
+            suii.C1 = sisan.C1;
+            suii.C150 = 340000m;
+            db.SKOTEI2.AddSKOTEI2Row(suii);
+            int kamokuNo = kamoku.C1;
+            int sisanNo = sisan.C1;
+            dm.FilePath = path;
+            dm.SaveIfModifiedOnly(false);
+            dm.Clear();
+
+            DataManager opened = NewDataManager();
+            opened.Open(path, false);
+            DB openedDB = Assert.IsType<DB>(opened.T);
+            DB.SKOTEI1Row row = openedDB.SKOTEI1.FindByC1(sisanNo);
+            Assert.Equal("応接セット", row.C11);
+            Assert.Equal(350000m, row.C36);
+            Assert.True(row.F1);
+            Assert.Equal("器具備品", GenkaUtilityKamoku.GetKamokuName(opened, row.C3));
+            Assert.Equal(340000m, openedDB.SKOTEI2.FindByC1(sisanNo).C150);
+            // The next account created after opening takes the next key, not one already used.
+            Assert.Equal(kamokuNo + 1, AddKamoku(openedDB, "車両運搬具", KamokuType.有形固定資産, 2).C1);
+            opened.Clear();
+        }
+
+        [Fact]
+        public void H16ScheduleListsTheAssetsOfTheAccountAndTheirTotal()
+        {
+            DataManager dm = NewDataManager();
+            dm.New();
+            DB db = (DB)dm.T;
+            DB.KKAMOK1Row kamoku = AddKamoku(db, "建物", KamokuType.有形固定資産, 1);
+            AddSisan(db, kamoku.C1, "本社ビル", 800000m);
+            AddSisan(db, kamoku.C1, "倉庫", 200000m);
+            AddSisan(db, kamoku.C1, "旧社屋", 500000m).FP11 = false;    // not on schedule 16(1)
+            H16SettingItem setting = new H16SettingItem("H16010");
+            setting.PrintPattern = H16SettingItem.PrintPatternType.科目内訳_期末残高比例表示;
+            setting.SumPrint = H16SettingItem.SumPrintType.期末数列に合算する;
+
+            Make_H16010.GetData(dm, setting, H16TYPE.H16010);
+
+            DataRow[] rows = db.H160101.Select();
+            Assert.Equal(3, rows.Length);
+            Assert.Equal("建物", rows[0]["C1"]);
+            Assert.Equal(800000m, rows[0]["C15"]);
+            Assert.Equal(200000m, rows[1]["C15"]);
+            Assert.Equal(Make_H16010.KAMOKU_SUM, rows[2]["C1"]);
+            Assert.Equal(1000000m, rows[2]["C15"]);
+            Assert.Equal(1000000m, dm["H16010_T_2_1_2"].C);
+        }
+    }
+}
