@@ -453,6 +453,52 @@ namespace Hand.Fendevio.Genka23
 
       return ret;
     }
+    /// <summary>
+    /// GetListName が電子リストとした項目の選択肢（列0が表示文字、列1が値）を返します。
+    /// 表示は GetDenshiListView と同じ文字になります。選択肢の元がない項目は空の配列です。
+    /// </summary>
+    public static string[,] GetDenshiList(DataManager d_, string fieldName_, DataRow row_)
+    {
+      if (GenkaUtility.IsGengoList(fieldName_))
+      {
+        return Utility.GetGengoShortList();
+      }
+
+      switch (fieldName_)
+      {
+        case "KKAMOK_D_1_C7":
+          return GenkaUtility.GetSyokyakuHohoList(true, GenkaUtility.GetKamokuType((row_ as DB.KKAMOK1Row).C3), true, null);
+        case "KKAMOK_D_1_C8":
+        case "SKOTEI_D_1_C307":
+          return GenkaUtility.GetGenkaList(typeof(GenkaUtility.SyokyakuSisanzeiKamoku));
+        case "KJIGYO_D_1_C4":
+        case "SKOTEI_D_1_C309":
+          return GenkaUtilityYakusyo.GetYakusyoList(d_, 1);
+        case "SKOTEI_D_1_C4":
+        case "SKOTEI_D_1_C233":
+        case "SIKKAT_D_1_C5":
+          return GenkaUtilityJigyosyo.GetJigyosyoList(d_, 1);
+        case "SKOTEI_D_1_C5":
+        case "SKOTEI_D_1_C236":
+        case "SIKKAT_D_1_C7":
+          return GenkaUtilityBumon.GetBumonList(d_, 1);
+        case "SKOTEI_D_1_C8":
+          return GenkaUtilityGenson.GetGensonList(d_, 1);
+        case "SKOTEI_D_1_C21":
+          return GenkaUtility.GetZokajiyuList(GenkaUtilityKamoku.GetKamokuType(d_, (row_ as DB.SKOTEI1Row).C3));
+        case "SKOTEI_D_1_C30":
+          return GenkaUtility.GetSyokyakuHohoList(true, GenkaUtilityKamoku.GetKamokuType(d_, (row_ as DB.SKOTEI1Row).C3), false, row_ as DB.SKOTEI1Row);
+        case "SKOTEI_D_1_C85":
+          return GenkaUtility.GetTokubetuSyokyakuList(GenkaUtilityKamoku.GetKamokuType(d_, (row_ as DB.SKOTEI1Row).C3));
+        case "SKOTEI_D_1_C106":
+          return GenkaUtility.GetGensyojiyuList(GenkaUtilityKamoku.GetKamokuType(d_, (row_ as DB.SKOTEI1Row).C3));
+        case "SKOTEI_D_1_C91":
+        case "SIKKAT_D_1_C9":
+          return GenkaUtility.GetGenkaList(typeof(GenkaUtility.KeihiKubun));
+      }
+      // 都道府県・事務所・市町村（KYAKUS_D_1_C7～C9）はマスタに一覧の取り出し口がない
+      return new string[0, 0];
+    }
     public static string GetDenshiListView(DataManager d_, string fieldName_, DataRow row_)
     {
       string ret = "";

@@ -6,6 +6,8 @@ namespace Hand.Fendevio.Lambda {
     /// </summary>
     public enum DataStatusType {
         作成中 = 0,
-        作成済 = 1
+        作成済 = 1,
+        登録済み = 2,
+        申告書等のひな形 = 3
     }
 }

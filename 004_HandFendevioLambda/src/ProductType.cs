@@ -12,6 +12,10 @@ namespace Hand.Fendevio.Lambda {
         ptSozoku = 4,
         ptHotei = 5,
         ptShohi = 6,
-        ptGenka = 7
+        ptGenka = 7,
+
+        // 減価償却（Genka23）が使う名前：ptGenka と同じ製品
+        Genka = ptGenka,
+        Genka23 = ptGenka
     }
 }
