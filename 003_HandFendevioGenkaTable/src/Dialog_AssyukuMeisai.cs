@@ -57,16 +57,16 @@ namespace Hand.Fendevio.GenkaTable
             this.genkaSetting = ConfigManager.GetInstance().Setting.GenkaSetting;
 
             // 画面タイトルの変更
-            this.Text = "資産明細表≪" + GenkaUtility.MeisaiType.MeisaiSisanMeisai.ToString() + "≫";
+            this.Text = "資産明細表≪" + GenkaUtility.MeisaiType.圧縮明細表.ToString() + "≫";
 
             // 摘要１
             this.comboTekiyo1.Items.Clear();
             // The leading empty item lets the user choose no setting; the combos use DropDown
             // style, so free text typed in is also saved as-is by SetConfig.
             this.comboTekiyo1.Items.Add("");
-            this.comboTekiyo1.Items.Add(GenkaUtility.TekiyoPrintType.PrintAll.ToString());
-            this.comboTekiyo1.Items.Add(GenkaUtility.TekiyoPrintType.PrintOne.ToString());
-            this.comboTekiyo1.Items.Add(GenkaUtility.TekiyoPrintType.PrintTwo.ToString());
+            this.comboTekiyo1.Items.Add(GenkaUtility.TekiyoPrintType.摘要その１.ToString());
+            this.comboTekiyo1.Items.Add(GenkaUtility.TekiyoPrintType.摘要その２.ToString());
+            this.comboTekiyo1.Items.Add(GenkaUtility.TekiyoPrintType.摘要その３.ToString());
             // Setting Text rather than selecting an item shows a stored value even if it matches
             // none of the listed items.
             this.comboTekiyo1.Text = this.genkaSetting.PrintOptionAssyukuMeisai.Tekiyo1;
@@ -74,9 +74,9 @@ namespace Hand.Fendevio.GenkaTable
             // 摘要２
             this.comboTekiyo2.Items.Clear();
             this.comboTekiyo2.Items.Add("");
-            this.comboTekiyo2.Items.Add(GenkaUtility.TekiyoPrintType.PrintAll.ToString());
-            this.comboTekiyo2.Items.Add(GenkaUtility.TekiyoPrintType.PrintOne.ToString());
-            this.comboTekiyo2.Items.Add(GenkaUtility.TekiyoPrintType.PrintTwo.ToString());
+            this.comboTekiyo2.Items.Add(GenkaUtility.TekiyoPrintType.摘要その１.ToString());
+            this.comboTekiyo2.Items.Add(GenkaUtility.TekiyoPrintType.摘要その２.ToString());
+            this.comboTekiyo2.Items.Add(GenkaUtility.TekiyoPrintType.摘要その３.ToString());
             this.comboTekiyo2.Text = this.genkaSetting.PrintOptionAssyukuMeisai.Tekiyo2;
 
         }

@@ -210,7 +210,7 @@ namespace Hand.Fendevio.GenkaTable
                 LambdaException le = new LambdaException("", exc);
                 // The exception category is mapped to a message ID, and any unlisted category
                 // falls back to GENKA072.
-                switch (le.JudgmentException())
+                switch (le.JudgmentException(ExceptionSituation.Save))
                 {
                     case "M17":
                         le.MessageIDAdd("GENKA068"); //#MSG_AREA

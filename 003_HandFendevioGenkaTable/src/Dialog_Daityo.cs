@@ -914,8 +914,8 @@ namespace Hand.Fendevio.GenkaTable
             dialogTitle = "固定資産台帳(" + genkaSetting.PrintOptionDityo.OutputStyle + ")";
 
             // 出力様式
-            radioButtonGensoku.Checked = genkaSetting.PrintOptionDityo.OutputStyle == OutputType.Gensoku;
-            radioButtonKanryaku.Checked = genkaSetting.PrintOptionDityo.OutputStyle == OutputType.Kanryaku;
+            radioButtonGensoku.Checked = genkaSetting.PrintOptionDityo.OutputStyle == OutputType.原則様式;
+            radioButtonKanryaku.Checked = genkaSetting.PrintOptionDityo.OutputStyle == OutputType.簡略様式;
 
             // 償却期間
             radioButtonKessan.Checked = true;
@@ -991,7 +991,7 @@ namespace Hand.Fendevio.GenkaTable
         private void SetConfig()
         {
 
-            genkaSetting.PrintOptionDityo.OutputStyle = radioButtonGensoku.Checked ? OutputType.Gensoku : OutputType.Kanryaku;
+            genkaSetting.PrintOptionDityo.OutputStyle = radioButtonGensoku.Checked ? OutputType.原則様式 : OutputType.簡略様式;
             genkaSetting.PrintOptionDityo.SyokyakuKikanSetting.SyokyakuKikanStyle = radioButtonKessan.Checked ? SyokyakuKikanType.Kessan : radioButtonRuikei.Checked ? SyokyakuKikanType.Ruikei : SyokyakuKikanType.Getuji;
 
             genkaSetting.PrintOptionDityo.SyokyakuKikanSetting.StartDate.Era = userControlDateInputStart.Era;
@@ -1300,7 +1300,7 @@ namespace Hand.Fendevio.GenkaTable
         private void radioButtonGensoku_CheckedChanged(object sender, EventArgs e)
         {
             // The title follows the selected layout so the preview and print show it.
-            dialogTitle = "固定資産台帳(" + (radioButtonGensoku.Checked ? OutputType.Gensoku : OutputType.Kanryaku) + ")";
+            dialogTitle = "固定資産台帳(" + (radioButtonGensoku.Checked ? OutputType.原則様式 : OutputType.簡略様式) + ")";
         }
 
         private void userControlDateInputStart_MoveNextControl(object sender, bool isForward_)

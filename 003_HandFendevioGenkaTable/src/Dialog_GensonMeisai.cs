@@ -28,7 +28,7 @@ namespace Hand.Fendevio.GenkaTable {
         private void DialogDaityo_Load( object sender, EventArgs e ) {
             genkaSetting = ConfigManager.GetInstance().Setting.GenkaSetting;
 
-            this.Text = "資産明細表≪" + GenkaUtility.MeisaiType.Hojustatic + "≫";
+            this.Text = "資産明細表≪" + GenkaUtility.MeisaiType.減損明細表 + "≫";
 
             radioButtonGokei.Checked = genkaSetting.PrintOptionGensonMeisai.OutputType == GensonMeisaiOutputType.Gokei;
             radioButtonMeisai.Checked = genkaSetting.PrintOptionGensonMeisai.OutputType == GensonMeisaiOutputType.Meisai;
@@ -43,9 +43,9 @@ namespace Hand.Fendevio.GenkaTable {
 
             comboTekiyo.Items.Clear();
             comboTekiyo.Items.Add( "" );
-            comboTekiyo.Items.Add( GenkaUtility.TekiyoPrintType.摘要行のみ摘要を表示.ToString() );
-            comboTekiyo.Items.Add( GenkaUtility.TekiyoPrintType.固定資産のみ摘要を表示.ToString() );
-            comboTekiyo.Items.Add( GenkaUtility.TekiyoPrintType.すべて摘要を表示.ToString() );
+            comboTekiyo.Items.Add( GenkaUtility.TekiyoPrintType.摘要その１.ToString() );
+            comboTekiyo.Items.Add( GenkaUtility.TekiyoPrintType.摘要その２.ToString() );
+            comboTekiyo.Items.Add( GenkaUtility.TekiyoPrintType.摘要その３.ToString() );
             comboTekiyo.Text = genkaSetting.PrintOptionGensonMeisai.Tekiyo;
             // Called directly because CheckedChanged does not fire when the saved type equals the
             // designer default, Gokei.

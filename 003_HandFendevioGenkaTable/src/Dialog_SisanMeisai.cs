@@ -11,7 +11,7 @@ namespace Hand.Fendevio.GenkaTable
         /// Report kind; set by the id passed to the constructor and used for the title and for
         /// choosing list sources.
         /// </summary>
-        private GenkaUtility.MeisaiType type = GenkaUtility.MeisaiType.Zouka;
+        private GenkaUtility.MeisaiType type = GenkaUtility.MeisaiType.増加明細表;
         private bool isZensya = false;
 
         private string kamokFilterString = "";
@@ -30,29 +30,29 @@ namespace Hand.Fendevio.GenkaTable
             switch (id_)
             {
                 case "TZOUKA":
-                    type = GenkaUtility.MeisaiType.Zouka;
+                    type = GenkaUtility.MeisaiType.増加明細表;
                     printOption = genkaSetting.PrintOptionZoukaMeisai;
                     // Account filter text appended with " AND " to the account list query;
                     // depreciation schedule has none and lists the whole company instead.
                     kamokFilterString = "(FP3 = TRUE)";
                     break;
                 case "TGENSY":
-                    type = GenkaUtility.MeisaiType.Gensyo;
+                    type = GenkaUtility.MeisaiType.減少明細表;
                     printOption = genkaSetting.PrintOptionGensyoMeisai;
                     kamokFilterString = "(FP4 = TRUE)";
                     break;
                 case "TIDOUK":
-                    type = GenkaUtility.MeisaiType.IdoUkeire;
+                    type = GenkaUtility.MeisaiType.移動受入明細表;
                     printOption = genkaSetting.PrintOptionIdoUkeireMeisai;
                     kamokFilterString = "(FP5 = TRUE)";
                     break;
                 case "TIDOHR":
-                    type = GenkaUtility.MeisaiType.IdoHaraidasi;
+                    type = GenkaUtility.MeisaiType.移動払出明細表;
                     printOption = genkaSetting.PrintOptionIdoHaraidasiMeisai;
                     kamokFilterString = "(FP6 = TRUE)";
                     break;
                 case "TSYOKY":
-                    type = GenkaUtility.MeisaiType.SyokyakuYotei;
+                    type = GenkaUtility.MeisaiType.償却予定表;
                     printOption = genkaSetting.PrintOptionSyokyakuYoteiMeisai;
 
                     isZensya = true;
@@ -149,7 +149,7 @@ namespace Hand.Fendevio.GenkaTable
                 {
                     // For the depreciation schedule, lump-sum assets are also checked for entries
                     // with no office.
-                    if (this.type == GenkaUtility.MeisaiType.SyokyakuYotei)
+                    if (this.type == GenkaUtility.MeisaiType.償却予定表)
                         alljigyosyoNum = (GenkaUtilityKoteiSisan.IsExistNoJigyoshoDaityoSisan(dM, PrintTargetType.SisanMeisai, kamokFilterString) || GenkaUtilityIkkatuKotei.IsExistNoJigyoshoDaityoSisan(dM)) ? 1 : 0;
                     else
                         alljigyosyoNum = GenkaUtilityKoteiSisan.IsExistNoJigyoshoDaityoSisan(dM, PrintTargetType.SisanMeisai, kamokFilterString) ? 1 : 0;
@@ -169,7 +169,7 @@ namespace Hand.Fendevio.GenkaTable
                 }
                 else
                 {
-                    if (this.type == GenkaUtility.MeisaiType.SyokyakuYotei)
+                    if (this.type == GenkaUtility.MeisaiType.償却予定表)
                         alljigyosyoNum = (GenkaUtilityKoteiSisan.IsExistNoBumonDaityoSisan(dM, PrintTargetType.SisanMeisai, kamokFilterString) || GenkaUtilityIkkatuKotei.IsExistNoBumonDaityoSisan(dM)) ? 1 : 0;
                     else
                         alljigyosyoNum = GenkaUtilityKoteiSisan.IsExistNoBumonDaityoSisan(dM, PrintTargetType.SisanMeisai, kamokFilterString) ? 1 : 0;

@@ -37,8 +37,8 @@ namespace Hand.Fendevio.GenkaTable
 
 			this.dialogTitle = "総括表(" + genkaSetting.PrintOptionSokatu.OutputStyle.ToString() + ")";
 
-			this.radioButtonGensoku.Checked = genkaSetting.PrintOptionSokatu.OutputStyle == OutputType.原則;
-			this.radioButtonKanryaku.Checked = genkaSetting.PrintOptionSokatu.OutputStyle == OutputType.簡略;
+			this.radioButtonGensoku.Checked = genkaSetting.PrintOptionSokatu.OutputStyle == OutputType.原則様式;
+			this.radioButtonKanryaku.Checked = genkaSetting.PrintOptionSokatu.OutputStyle == OutputType.簡略様式;
 
 			this.radioButtonKessan.Checked = true;
 			// Called directly because Kessan may already be checked in the designer, and then
@@ -71,7 +71,7 @@ namespace Hand.Fendevio.GenkaTable
 		{
 			//区分
 
-			genkaSetting.PrintOptionSokatu.OutputStyle = radioButtonGensoku.Checked ? OutputType.原則 : OutputType.簡略;
+			genkaSetting.PrintOptionSokatu.OutputStyle = radioButtonGensoku.Checked ? OutputType.原則様式 : OutputType.簡略様式;
 
 			
 			//償却期間の区分
@@ -349,7 +349,7 @@ namespace Hand.Fendevio.GenkaTable
 
 		private void radioButtonGensoku_CheckedChanged(object sender, EventArgs e)
 		{
-			this.dialogTitle = "総括表(" + (radioButtonGensoku.Checked ? OutputType.原則.ToString() : OutputType.簡略.ToString()) + ")";
+			this.dialogTitle = "総括表(" + (radioButtonGensoku.Checked ? OutputType.原則様式.ToString() : OutputType.簡略様式.ToString()) + ")";
 		}
 
 		private void userControlDateInputStart_MoveNextControl(object sender, bool isForward_)

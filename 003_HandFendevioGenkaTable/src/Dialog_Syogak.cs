@@ -76,7 +76,7 @@ namespace Hand.Fendevio.GenkaTable
 			// from the inputs; only the unchecked case uses what the user typed.
 			if (checkBoxTokisyutoku.Checked)
 			{
-				if (Table_KKIHON.SinkokuKubun(dataManager) == ShinkokuKubunCD.CD_TYUKAN)
+				if (Table_KKIHON.SinkokuKubun(dataManager) == ShinkokuKubunCD.中間)
 				{
 					setting.MinDate = Table_KKIHON.TyukanStartDateTime(dataManager);
 					setting.MaxDate = Table_KKIHON.TyukanEndDateTime(dataManager);

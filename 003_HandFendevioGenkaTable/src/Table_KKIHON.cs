@@ -1013,7 +1013,7 @@ namespace Hand.Fendevio.GenkaTable
     #region 申告区分
     public static ShinkokuKubunCD SinkokuKubun(DataManager d_)
     {
-      ShinkokuKubunCD shinkokuKubun = ShinkokuKubunCD.通常申告;
+      ShinkokuKubunCD shinkokuKubun = ShinkokuKubunCD.確定;
       try
       {
         // An out-of-range code is passed through unchanged, just as in GetHojinKubun.
@@ -1021,7 +1021,7 @@ namespace Hand.Fendevio.GenkaTable
       }
       catch (Exception)
       {
-        shinkokuKubun = ShinkokuKubunCD.通常申告;
+        shinkokuKubun = ShinkokuKubunCD.確定;
       }
 
       return shinkokuKubun;
@@ -1032,7 +1032,7 @@ namespace Hand.Fendevio.GenkaTable
       d_["X_SHINKOKUKBNkubunCD"].SS = Convert.ToString((int)shinkokuKubunCD_);
       // This keeps the filing-type radio in step with the code: "0" for 通常申告 and "1" for every
       // other code.
-      d_["KKIHON_T_1_1_1"].SS = (shinkokuKubunCD_ == ShinkokuKubunCD.通常申告 ? "0" : "1");
+      d_["KKIHON_T_1_1_1"].SS = (shinkokuKubunCD_ == ShinkokuKubunCD.確定 ? "0" : "1");
     }
     #endregion
 

@@ -1002,7 +1002,7 @@ namespace Hand.Fendevio.GenkaTable
                                                    currentSisanRow.C21);
                 // 取得理由が「ひとまとめ管理」の場合、「ひとまとめ管理（移管）資産の取得年月日」と比較
                 // ひとまとめ管理資産の移管以外では、「科」「細」の取得日と比較
-                if(jiyu == Hand.Fendevio.GenkaData.GenkaUtility.ZokaJiyu.HitomatomeKanri)
+                if(jiyu == Hand.Fendevio.GenkaData.GenkaUtility.ZokaJiyu.移動受入)
                 {
                     DateTime dtTo = Utility.WarekiToDateTime(currentSisanRow.C57,
                                                             currentSisanRow.C58,

@@ -623,7 +623,7 @@ namespace Hand.Fendevio.GenkaTable
       // For consolidated returns the month count is the fiscal-year months for a corporation,
       // otherwise 12. For other returns it is the fiscal-year months for the current period and 6
       // for prior periods.
-      if (Table_KKIHON.SinkokuKubun(this.D) == ShinkokuKubunCD.連結)
+      if (Table_KKIHON.SinkokuKubun(this.D) == ShinkokuKubunCD.連結確定)
         D["SIKKAT_T_1_2_2"].SS = isHojin ? Convert.ToString(Table_KKIHON.JigyonendoTukisu(this.D)) : "12";
       else
         D["SIKKAT_T_1_2_2"].SS = currentKibetuNo == (int)KibetsuCD.当期 ? Convert.ToString(Table_KKIHON.JigyonendoTukisu(this.D)) : "6";

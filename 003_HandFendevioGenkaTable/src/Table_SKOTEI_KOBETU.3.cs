@@ -147,11 +147,11 @@ namespace Hand.Fendevio.GenkaTable
                         // depends on the method code read from C30.
                         switch (syokyakuHoho)
                         {
-                            case GenkaUtility.SyokyakuHoho.旧生産高比例式:
+                            case GenkaUtility.SyokyakuHoho.旧率から額:
                                 panel16_1.Visible = true;
                                 rowList16_1.meisai.DataRows = currentRows;
                                 break;
-                            case GenkaUtility.SyokyakuHoho.リース期間定額法:
+                            case GenkaUtility.SyokyakuHoho.リース:
                                 panel16_2.Visible = true;
                                 rowList16_2.meisai.DataRows = currentRows;
                                 break;

@@ -201,7 +201,7 @@ namespace Hand.Fendevio.GenkaTable
 							if (setting.YY != "")
 							{
 								if (setting.FieldNo == "")
-									str = Lambda.Utility.GengoShort.平成.ToString() + row[setting.YY].ToString().PadLeft(2, '0');
+									str = Lambda.Utility.GengoShort.平.ToString() + row[setting.YY].ToString().PadLeft(2, '0');
 								else if (str == "")
 									str = row[setting.YY].ToString().PadLeft(2, '0');
 								else
@@ -241,7 +241,7 @@ namespace Hand.Fendevio.GenkaTable
 						if (setting.YY != "")
 						{
 							if (setting.FieldNo == "")
-								str = Lambda.Utility.GengoShort.平成.ToString() + dM[setting.YY].S.PadLeft(2, '0');
+								str = Lambda.Utility.GengoShort.平.ToString() + dM[setting.YY].S.PadLeft(2, '0');
 							else if (str == "")
 								str = dM[setting.YY].S.PadLeft(2, '0');
 							else
@@ -285,7 +285,7 @@ namespace Hand.Fendevio.GenkaTable
 				// The exception category from JudgmentException is mapped to a GENKA message ID,
 				// with GENKA072 for anything unrecognised.
 				LambdaException newException = new LambdaException("", ex);
-				string m = newException.JudgmentException();
+				string m = newException.JudgmentException(ExceptionSituation.Save);
 				switch (m)
 				{
 					case "M17":

@@ -74,7 +74,7 @@ namespace Hand.Fendevio.GenkaTable
                 RowSet(isZairyo ? "9_23" : "9_22");
 
                 // 17:外注加工なし・検査無しの時は非表示
-                if ( hoho != GenkaData.GenkaUtility.SyokyakuHoho.GaityuKataGarashi && !isManufacte )
+                if ( hoho != GenkaData.GenkaUtility.SyokyakuHoho.少額資産 && !isManufacte )
                 {
                     RowSet("10");
                 }

@@ -438,29 +438,29 @@ namespace Hand.Fendevio.GenkaTable
 				rowList9.meisai.UnitHeight = 0;
 				switch (syokyaku)
 				{
-					case GenkaUtility.SyokyakuHoho.継続_登載審議会:
-					case GenkaUtility.SyokyakuHoho.一括指定_申出:
-					case GenkaUtility.SyokyakuHoho.継続_当事者間協議:
-					case GenkaUtility.SyokyakuHoho.継続_民執法終了:
+					case GenkaUtility.SyokyakuHoho.定額法:
+					case GenkaUtility.SyokyakuHoho.旧定額法:
+					case GenkaUtility.SyokyakuHoho.リース:
+					case GenkaUtility.SyokyakuHoho.旧リース:
 						// $[buflwflsmuse46]
 						if (!is_shaku)
 							RowSet(hecchi_usage ? "9_25_2" : "9_25");
 						else
 							RowSet(hecchi_usage ? "9_26_2" : "9_26");
 						break;
-					case GenkaUtility.SyokyakuHoho.継続_評価員選任:
+					case GenkaUtility.SyokyakuHoho.均等償却:
 						// $[cWfXgKWj]
 						RowSet(!is_shaku ? "9_27" : "9_28");
 						break;
-					case GenkaUtility.SyokyakuHoho.継続_補償交渉:
+					case GenkaUtility.SyokyakuHoho.一時償却:
 						// $[V4zK9K9E]
 						RowSet(!is_shaku ? "9_29" : "9_30");
 						break;
-					case GenkaUtility.SyokyakuHoho.継続_補償金支払供託:
+					case GenkaUtility.SyokyakuHoho.任意償却:
 						// $[cFMbyVmH]
 						RowSet(!is_shaku ? "9_31" : "9_32");
 						break;
-					case GenkaUtility.SyokyakuHoho.継続_移転補償:
+					case GenkaUtility.SyokyakuHoho.少額資産:
 						RowSet(!is_shaku ? "9_16" : "9_17");
 						break;
 					default:
@@ -470,7 +470,7 @@ namespace Hand.Fendevio.GenkaTable
 
 				// Panel 10 needs C106 other than 5 and panel 12 needs C106 equal to 5, so this
 				// method never shows both.
-				if (syokyaku != GenkaUtility.SyokyakuHoho.継続_移転補償 && !is_youkyu_kyotei)
+				if (syokyaku != GenkaUtility.SyokyakuHoho.少額資産 && !is_youkyu_kyotei)
 				{
 					// $[HpyIrUEr]
 					RowSet("10");
@@ -478,7 +478,7 @@ namespace Hand.Fendevio.GenkaTable
 				else
 					this.rowPanels["10"].Visible = false;
 
-				if (syokyaku != GenkaUtility.SyokyakuHoho.継続_移転補償 && CurrentSisanRow.F3)
+				if (syokyaku != GenkaUtility.SyokyakuHoho.少額資産 && CurrentSisanRow.F3)
 				{
 					// $[4ATIkF3l]
 					RowSet("11");

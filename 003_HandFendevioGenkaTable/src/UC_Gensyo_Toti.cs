@@ -101,7 +101,7 @@ namespace Hand.Fendevio.GenkaTable
 
                 // Row 10 needs C106 other than 5 and row 12 needs C106 equal to 5, so the two are
                 // never shown together.
-                if ((sh != GenkaUtility.SyokyakuHoho.Tuti_Soko) && (!achi))
+                if ((sh != GenkaUtility.SyokyakuHoho.少額資産) && (!achi))
                 {
                     RowSet("10");
                 }

@@ -51,7 +51,7 @@ namespace Hand.Fendevio.GenkaTable
 		{
 			try
 			{
-				SisanRow row = this.CurrentSisanRow;
+				GenkaData.DB.SKOTEI1Row row = this.CurrentSisanRow;
 				// Group "3_2" is shown only when C21 equals 5. Any other value hides it.
 				bool isKojin = row.C21 == 5;
 				bool showHojinZei = Table_KKIHON.GetHojinKubun(this.D) == Table_KKIHON.HojinKubun.法人;

@@ -784,6 +784,13 @@ namespace Hand.Fendevio.Lambda {
 		}
 
 		/// <summary>
+		/// 指定したフィールドネームへ、リストの先頭の行で移動する関数
+		/// </summary>
+		public void MoveFieldNo(RowList rowList_, string fno_) {
+			MoveFieldNo(rowList_, fno_, true);
+		}
+
+		/// <summary>
 		/// 指定したフィールドネーム、ページングリストを移動する関数
 		/// </summary>
 		/// <param name="rowList_">ページングリストを含めたリスト</param>

@@ -5,5 +5,8 @@ namespace Hand.Fendevio.Lambda {
     public enum SyutokuKagakuSumPrintType {
         明細行の計を印刷 = 0,
         印刷しない = 1,
+        // 固定資産台帳の印刷ダイアログ（GenkaTable）が使う名前
+        Print = 明細行の計を印刷,
+        NoPrint = 印刷しない,
     }
 }

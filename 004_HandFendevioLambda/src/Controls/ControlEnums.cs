@@ -57,7 +57,14 @@ namespace Hand.Fendevio.Lambda.Controls
 		縦明細 = 0,
 		横明細 = 1,
 		Length = 縦明細,
-		Normal = 縦明細
+		Normal = 縦明細,
+		// GenkaTable の画面・入力パネルの明細（どれも縦明細）
+		Input = 縦明細,
+		Edit = 縦明細,
+		Grid = 縦明細,
+		Type1 = 縦明細,
+		ROW = 縦明細,
+		Borderless = 縦明細
 	}
 
 	/// <summary>
