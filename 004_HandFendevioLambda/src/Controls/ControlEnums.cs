@@ -50,12 +50,19 @@ namespace Hand.Fendevio.Lambda.Controls
 	}
 
 	/// <summary>
-	/// 明細の向き。Length と Normal は縦明細の別名です。
+	/// 明細の種類。Length と Normal は縦明細の別名です。
+	/// 画面が指定する Grid・Edit・Input・Borderless・ROW・Type1 は、RowList では横明細以外として縦に並べます。
 	/// </summary>
 	public enum MeisaiType
 	{
 		縦明細 = 0,
 		横明細 = 1,
+		Grid = 2,
+		Edit = 3,
+		Input = 4,
+		Borderless = 5,
+		ROW = 6,
+		Type1 = 7,
 		Length = 縦明細,
 		Normal = 縦明細
 	}
