@@ -12,29 +12,6 @@ using System.Xml;
 namespace Hand.Fendevio.Lambda.Print
 {
     /// <summary>
-    /// 描画要素を出力する前に、帳票ごとの条件で要素を調整するためのデリゲート（条件ありの要素）。
-    /// </summary>
-    /// <param name="outrec_">出力する要素</param>
-    /// <param name="dm_">データマネージャ</param>
-    /// <param name="recno_">明細の行番号（LOOP外は0）</param>
-    public delegate void judgeJyoken(ref OutRecClass outrec_, DataManager dm_, int recno_);
-
-    /// <summary>
-    /// 描画要素を出力する直前に、出力文字列などを加工するためのデリゲート。
-    /// </summary>
-    public delegate void ProcessData(ref OutRecClass outrec_);
-
-    /// <summary>
-    /// 値がゼロの要素について、ゼロを印字するかどうかを返すデリゲート。
-    /// </summary>
-    public delegate bool JyokenZero(FieldNameClass fieldname_, DataManager dm_, int recno_);
-
-    /// <summary>
-    /// ページのLOOP外の要素が参照する明細の行番号（1から）を返すデリゲート。
-    /// </summary>
-    public delegate int DataRowNo();
-
-    /// <summary>
     /// 帳票１種類を、帳票定義ライブラリの定義に従ってページ単位に描画するクラスです。
     /// </summary>
     /// <remarks>
@@ -49,6 +26,33 @@ namespace Hand.Fendevio.Lambda.Print
     /// </remarks>
     public class DrawClass
     {
+        #region デリゲート（描画クラスの継承先が使うため、このクラスの中で宣言します）
+
+        /// <summary>
+        /// 描画要素を出力する前に、帳票ごとの条件で要素を調整するためのデリゲート（条件ありの要素）。
+        /// </summary>
+        /// <param name="outrec_">出力する要素</param>
+        /// <param name="dm_">データマネージャ</param>
+        /// <param name="recno_">明細の行番号（LOOP外は0）</param>
+        public delegate void judgeJyoken(ref OutRecClass outrec_, DataManager dm_, int recno_);
+
+        /// <summary>
+        /// 描画要素を出力する直前に、出力文字列などを加工するためのデリゲート。
+        /// </summary>
+        public delegate void ProcessData(ref OutRecClass outrec_);
+
+        /// <summary>
+        /// 値がゼロの要素について、ゼロを印字するかどうかを返すデリゲート。
+        /// </summary>
+        public delegate bool JyokenZero(FieldNameClass fieldname_, DataManager dm_, int recno_);
+
+        /// <summary>
+        /// ページのLOOP外の要素が参照する明細の行番号（1から）を返すデリゲート。
+        /// </summary>
+        public delegate int DataRowNo();
+
+        #endregion
+
         /// <summary>帳票定義の種類（ライブラリ内のリソース名は「帳票ID.CSV」）</summary>
         public const string DEFINITION = "CSV";
         /// <summary>帳票情報の名前</summary>
