@@ -62,6 +62,13 @@ namespace Genka.Tests
             row.C36 = bookValue;
             row.C251 = bookValue;
             row.FP11 = true;
+            // The asset screen adds the change-history and memo rows of an asset with it (same C1).
+            DB.SKOTEI2Row suii = db.SKOTEI2.NewSKOTEI2Row();
+            suii.C1 = row.C1;
+            db.SKOTEI2.AddSKOTEI2Row(suii);
+            DB.SKOTEI3Row memo = db.SKOTEI3.NewSKOTEI3Row();
+            memo.C1 = row.C1;
+            db.SKOTEI3.AddSKOTEI3Row(memo);
             db.SKOTEI1.AddSKOTEI1Row(row);
             return row;
         }
@@ -101,10 +108,7 @@ namespace Genka.Tests
             DB.KKAMOK1Row kamoku = AddKamoku(db, "器具備品", KamokuType.有形固定資産, 1);
             DB.SKOTEI1Row sisan = AddSisan(db, kamoku.C1, "応接セット", 350000m);
             sisan.F1 = true;
-            DB.SKOTEI2Row suii = db.SKOTEI2.NewSKOTEI2Row();
-            suii.C1 = sisan.C1;
-            suii.C150 = 340000m;
-            db.SKOTEI2.AddSKOTEI2Row(suii);
+            db.SKOTEI2.FindByC1(sisan.C1).C150 = 340000m;
             int kamokuNo = kamoku.C1;
             int sisanNo = sisan.C1;
             dm.FilePath = path;
