@@ -3,13 +3,18 @@ using System.Collections.ObjectModel;
 namespace Hand.Fendevio.Lambda.Controls
 {
 	/// <summary>
-	/// 行・明細のセルの集まり（Row.Cells、RowList.MeisaiCells など）にまとめて足す、デザイナが使う AddRange です。
+	/// セル・固定文字の並び（RowList.MeisaiCells など）にデザイナがまとめて追加するための AddRange
 	/// </summary>
 	public static class CellCollectionExtensions
 	{
-		public static void AddRange<T>(this Collection<T> collection_, T[] items_)
+		public static void AddRange(this Collection<Cell> cells_, Cell[] items_)
 		{
-			foreach (T item in items_) collection_.Add(item);
+			foreach (Cell c in items_) cells_.Add(c);
+		}
+
+		public static void AddRange(this Collection<FixedCell> cells_, FixedCell[] items_)
+		{
+			foreach (FixedCell c in items_) cells_.Add(c);
 		}
 	}
 }
