@@ -25,7 +25,7 @@ namespace Genka.Tests
         /// <summary>
         /// A data manager over the program's DB, with the schema read as FormMain reads it.
         /// </summary>
-        private static DataManager NewDataManager()
+        internal static DataManager NewDataManager()
         {
             DataManager dm = new DataManager();
             dm.Edition = 2011;
