@@ -26,7 +26,7 @@ namespace Hand.Fendevio.GenkaTable
         public delegate GridSettingComponent InvokeGetGridSetting( int no_, bool isGenson_ );
         public InvokeGetGridSetting GetGridSetting;
 
-        KamokuType defaultKamokuType = KamokuType.k_FIXIDASSET;
+        KamokuType defaultKamokuType = KamokuType.有形固定資産;
         private GridSettingComponent currentGridSetting = null;
         private int selectTabNo = -1;
 

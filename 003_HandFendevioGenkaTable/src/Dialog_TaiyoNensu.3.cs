@@ -23,7 +23,7 @@ namespace Hand.Fendevio.GenkaTable
         /// This is the default when the Kamoku setter is not called before the dialog loads. It
         /// makes Load select the first kubun row.
         /// </summary>
-        private Lambda.KamokuType kamoku = Lambda.KamokuType.DogukaguArimotoDaikayarart;
+        private Lambda.KamokuType kamoku = Lambda.KamokuType.有形固定資産;
         private TaiyoNensuDB.TaiyoNensuRow currentTaiyoNensuRow = null;
         private int kubunNo = 0;
         private int syuruiNo = 0;
@@ -93,10 +93,10 @@ namespace Hand.Fendevio.GenkaTable
             // rows.
             switch (kamoku)
             {
-                case Lambda.KamokuType.KensetuKarikaessou:
+                case Lambda.KamokuType.無形固定資産:
                     ultraGridKubun.Rows[1].Selected = true;
                     break;
-                case Lambda.KamokuType.DogukaguArimotoDaikayarart:
+                case Lambda.KamokuType.有形固定資産:
                 default:
                     ultraGridKubun.Rows[0].Selected = true;
                     break;

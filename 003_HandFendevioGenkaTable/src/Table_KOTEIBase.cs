@@ -221,7 +221,7 @@ namespace Hand.Fendevio.GenkaTable
             }
         }
 
-        private KamokuType kamokuType = KamokuType.NULL;
+        private KamokuType kamokuType = default(KamokuType);
         public KamokuType KamokuType
         {
             get
@@ -237,7 +237,7 @@ namespace Hand.Fendevio.GenkaTable
 
                 // The layout of the previous KamokuType is saved before switching. This is skipped
                 // while the type is still NULL, since no layout is bound yet.
-                if(kamokuType != KamokuType.NULL)
+                if(kamokuType != default(KamokuType))
                     // Load時のキャンセルも含めてSaveしているのでChangeのときだけじゃない
                     SaveGridSetting();
 
@@ -742,7 +742,7 @@ namespace Hand.Fendevio.GenkaTable
                         // field writes do not each fire row events. One Change event is then
                         // raised by hand. The finally block turns events back on even if the edit
                         // throws.
-                        if(dt == DateTime.MinValue && currentSisanRow.C2 != (long)KamokuType.GOUMEI)
+                        if(dt == DateTime.MinValue && currentSisanRow.C2 != (long)KamokuType.建設仮勘定)
                         {
                             D.InvokeEvent = false;
                             try
@@ -874,8 +874,8 @@ namespace Hand.Fendevio.GenkaTable
                         break;
 
                     case "SKOTEI_D_1_C23":// 譲渡
-                        if(currentSisanRow.C2 == (long)KamokuType.KENSETUKARI ||
-                          currentSisanRow.C2 == (long)KamokuType.SKENSETUKARI)
+                        if(currentSisanRow.C2 == (long)KamokuType.建設仮勘定 ||
+                          currentSisanRow.C2 == (long)KamokuType.建設仮勘定)
                         {
                             if(DateCheck3JigyoKyoyo() == false)
                             {

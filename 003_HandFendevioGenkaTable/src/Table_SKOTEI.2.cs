@@ -60,7 +60,7 @@ namespace Hand.Fendevio.GenkaTable
                 // view is hidden, so no category list is shown.
                 ultraGridSisan.Parent = panelBase;
                 splitContainer1.Hide();
-                KamokuType = Lambda.KamokuType.Genson;
+                KamokuType = Lambda.KamokuType.減損選択;
             }
         }
 
@@ -426,11 +426,11 @@ namespace Hand.Fendevio.GenkaTable
                 // In impairment mode, rows from all categories are listed, limited to the five
                 // category types below and to rows where FP2 is false. Otherwise, only the rows of
                 // the current category are listed, and C3 is compared as text.
-                string f = GensonSelectMode ? "(C2 = " + Convert.ToString((int)Lambda.KamokuType.Tanaoroshi) +
-                                              " OR C2 = " + Convert.ToString((int)Lambda.KamokuType.Tototsu) +
-                                              " OR C2 = " + Convert.ToString((int)Lambda.KamokuType.Tokunou) +
-                                              " OR C2 = " + Convert.ToString((int)Lambda.KamokuType.Tudukunou1000) +
-                                              " OR C2 = " + Convert.ToString((int)Lambda.KamokuType.Tukuono1000) + 
+                string f = GensonSelectMode ? "(C2 = " + Convert.ToString((int)Lambda.KamokuType.有形固定資産) +
+                                              " OR C2 = " + Convert.ToString((int)Lambda.KamokuType.土地等) +
+                                              " OR C2 = " + Convert.ToString((int)Lambda.KamokuType.建設仮勘定) +
+                                              " OR C2 = " + Convert.ToString((int)Lambda.KamokuType.無形固定資産) +
+                                              " OR C2 = " + Convert.ToString((int)Lambda.KamokuType.無形固定資産) + 
                                             ") AND (FP2 = FALSE)" :
                                            "C3 = '" + KamokuNo.ToString() + "'";
 

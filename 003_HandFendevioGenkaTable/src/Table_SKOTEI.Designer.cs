@@ -3296,11 +3296,11 @@ namespace Hand.Fendevio.GenkaTable
                 switch ((KamokuType)no_)
                 {
                     case KamokuType.Yukei: currentGridSetting = gridSettingComponent有形; break;
-                    case KamokuType.Toti: currentGridSetting = gridSettingComponent土地; break;
-                    case KamokuType.Kensetu: currentGridSetting = gridSettingComponent建設; break;
-                    case KamokuType.Mukei: currentGridSetting = gridSettingComponent無形; break;
-                    case KamokuType.KuriKin: currentGridSetting = gridSettingComponent均等; break;
-                    case KamokuType.KuriIti: currentGridSetting = gridSettingComponent一時; break;
+                    case KamokuType.土地等: currentGridSetting = gridSettingComponent土地; break;
+                    case KamokuType.建設仮勘定: currentGridSetting = gridSettingComponent建設; break;
+                    case KamokuType.無形固定資産: currentGridSetting = gridSettingComponent無形; break;
+                    case KamokuType.繰延資産均等: currentGridSetting = gridSettingComponent均等; break;
+                    case KamokuType.繰延資産一時: currentGridSetting = gridSettingComponent一時; break;
                     default: currentGridSetting = null; break;
                 }
             }

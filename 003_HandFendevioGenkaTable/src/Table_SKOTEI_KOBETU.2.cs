@@ -161,7 +161,7 @@ namespace Hand.Fendevio.GenkaTable
                 string fno = GetActiveFldNo();
 				// The impairment selection button is enabled only on C33, and only for Tate or
 				// Hyou accounts.
-				this.button減損選択.Enabled = fno == "SKOTEI_D_1_C33" && (kamokuType == KamokuType.Tate || kamokuType == KamokuType.Hyou);
+				this.button減損選択.Enabled = fno == "SKOTEI_D_1_C33" && (kamokuType == KamokuType.有形固定資産 || kamokuType == KamokuType.無形固定資産);
 
 				if (changePanel14)
 				{

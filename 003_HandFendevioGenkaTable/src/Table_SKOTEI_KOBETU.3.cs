@@ -113,9 +113,9 @@ namespace Hand.Fendevio.GenkaTable
                 laCheckBox14_3.Visible = false;
                 switch (kamokuType)
                 {
-                    case KamokuType.建物:
+                    case KamokuType.有形固定資産:
                     case KamokuType.船舶:
-                    case KamokuType.車輌:
+                    case KamokuType.車両:
                         // The choice depends on the exact text in C263. Any other value, including
                         // an empty one, picks the other panel.
                         if (currentSisanRow.C263 == "10/9定率")
@@ -141,7 +141,7 @@ namespace Hand.Fendevio.GenkaTable
                 panel16_2.Visible = false;
                 switch (kamokuType)
                 {
-                    case KamokuType.建物:
+                    case KamokuType.有形固定資産:
                     case KamokuType.船舶:
                         // Only buildings and ships get a section-16 panel. Which one is chosen
                         // depends on the method code read from C30.

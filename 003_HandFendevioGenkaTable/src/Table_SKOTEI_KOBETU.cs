@@ -35,7 +35,7 @@ namespace Hand.Fendevio.GenkaTable
         private DB.KKAMOK1Row kamokuRow = null;
 
         //  資産関連タイプ
-        private KamokuType kamokuType = KamokuType.Undefined;
+        private KamokuType kamokuType = default(KamokuType);
 
         private int kamokuNo = 0;
         private Table_KKIHON.HojinKubun currentHojinKubun = Table_KKIHON.HojinKubun.法人;
@@ -341,13 +341,13 @@ namespace Hand.Fendevio.GenkaTable
                 switch (kamokuType)
                 {
                     case KamokuType.Yukei:
-                    case KamokuType.Mukei:
-                    case KamokuType.KuriKin:
-                    case KamokuType.KuriIti:
+                    case KamokuType.無形固定資産:
+                    case KamokuType.繰延資産均等:
+                    case KamokuType.繰延資産一時:
                         ultraTabControl1.Tabs["減少処理"].Text = "償却・減少処理";
                         break;
-                    case KamokuType.Toti:
-                    case KamokuType.Kensetu:
+                    case KamokuType.土地等:
+                    case KamokuType.建設仮勘定:
                         ultraTabControl1.Tabs["減少処理"].Text = "減少処理";
                         break;
                 }
@@ -382,23 +382,23 @@ namespace Hand.Fendevio.GenkaTable
                         _uc_Kihon = new UC_Kihon_Yukei();
                         _uc_Gensyo = new UC_Gensyo_Yukei();
                         break;
-                    case KamokuType.Toti:
+                    case KamokuType.土地等:
                         _uc_Kihon = new UC_Kihon_Toti();
                         _uc_Gensyo = new UC_Gensyo_Toti();
                         break;
-                    case KamokuType.Kensetu:
+                    case KamokuType.建設仮勘定:
                         _uc_Kihon = new UC_Kihon_Kensetu();
                         _uc_Gensyo = new UC_Gensyo_Kensetu();
                         break;
-                    case KamokuType.Mukei:
+                    case KamokuType.無形固定資産:
                         _uc_Kihon = new UC_Kihon_Mukei();
                         _uc_Gensyo = new UC_Gensyo_Mukei();
                         break;
-                    case KamokuType.KuriKin:
+                    case KamokuType.繰延資産均等:
                         _uc_Kihon = new UC_Kihon_KuriKin();
                         _uc_Gensyo = new UC_Gensyo_Kurikin();
                         break;
-                    case KamokuType.KuriIti:
+                    case KamokuType.繰延資産一時:
                         _uc_Kihon = new UC_Kihon_KuriIti();
                         _uc_Gensyo = new UC_Gensyo_Kuriiti();
                         break;
@@ -553,7 +553,7 @@ namespace Hand.Fendevio.GenkaTable
                         ultraTabControl1.Tabs["償却資産税"].Enabled = true;
                         break;
 
-                    case KamokuType.Toti:
+                    case KamokuType.土地等:
                         ultraTabControl1.Tabs["圧縮記帳"].Enabled = true;
                         ultraTabControl1.Tabs["減損等処理"].Enabled = isGenson;
                         ultraTabControl1.Tabs["月次償却"].Enabled = false;
@@ -561,7 +561,7 @@ namespace Hand.Fendevio.GenkaTable
                         ultraTabControl1.Tabs["償却資産税"].Enabled = false;
                         break;
 
-                    case KamokuType.Kensetu:
+                    case KamokuType.建設仮勘定:
                         ultraTabControl1.Tabs["圧縮記帳"].Enabled = false;
                         ultraTabControl1.Tabs["減損等処理"].Enabled = isGenson;
                         ultraTabControl1.Tabs["月次償却"].Enabled = false;
@@ -569,7 +569,7 @@ namespace Hand.Fendevio.GenkaTable
                         ultraTabControl1.Tabs["償却資産税"].Enabled = false;
                         break;
 
-                    case KamokuType.Mukei:
+                    case KamokuType.無形固定資産:
                         ultraTabControl1.Tabs["圧縮記帳"].Enabled = true;
                         ultraTabControl1.Tabs["減損等処理"].Enabled = isGenson;
                         ultraTabControl1.Tabs["月次償却"].Enabled = true;
@@ -577,7 +577,7 @@ namespace Hand.Fendevio.GenkaTable
                         ultraTabControl1.Tabs["償却資産税"].Enabled = false;
                         break;
 
-                    case KamokuType.KuriKin:
+                    case KamokuType.繰延資産均等:
                         ultraTabControl1.Tabs["圧縮記帳"].Enabled = false;
                         ultraTabControl1.Tabs["減損等処理"].Enabled = isGenson;
                         ultraTabControl1.Tabs["月次償却"].Enabled = true;
@@ -585,7 +585,7 @@ namespace Hand.Fendevio.GenkaTable
                         ultraTabControl1.Tabs["償却資産税"].Enabled = false;
                         break;
 
-                    case KamokuType.KuriIti:
+                    case KamokuType.繰延資産一時:
                         ultraTabControl1.Tabs["圧縮記帳"].Enabled = false;
                         ultraTabControl1.Tabs["減損等処理"].Enabled = false;
                         ultraTabControl1.Tabs["月次償却"].Enabled = true;

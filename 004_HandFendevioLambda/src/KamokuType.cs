@@ -55,32 +55,9 @@ namespace Hand.Fendevio.Lambda {
         航空機 = 14,
         除却 = 15,
 
-        // GenkaTable（科目情報・固定資産台帳・個別入力・耐用年数）が使う名前
-        NULL = 0,
-        Undefined = NULL,
-        k_FIXIDASSET = 有形固定資産,
-        Toti = 土地等,
-        Kensetu = 建設仮勘定,
-        Mukei = 無形固定資産,
-        KuriKin = 繰延資産均等,
-        KuriIti = 繰延資産一時,
-        Genson = 減損選択,
-        // 減損の対象になる科目の種類（1～4、GenkaUtilityKamoku.KamokuCountGenson と同じ）
-        Tanaoroshi = 有形固定資産,
-        Tototsu = 土地等,
-        Tokunou = 建設仮勘定,
-        Tudukunou1000 = 無形固定資産,
-        Tukuono1000 = 無形固定資産,
-        Tate = 有形固定資産,
-        Hyou = 無形固定資産,
-        建物 = 有形固定資産,
+        // GenkaTable（個別入力）が使う、科目の種類 1～7 にない値（車両・航空機と並ぶ）。
+        // 値の名前は GenkaUtility.GetKamokuTypeString で表示されるので、同じ値の別名はこれ以上足さないこと
+        // （Mono の Enum.ToString は同じ値の名前のどれを返すかが名前の数で変わる）
         船舶 = 16,
-        車輌 = 車両,
-        GOUMEI = 建設仮勘定,
-        KENSETUKARI = 建設仮勘定,
-        SKENSETUKARI = 建設仮勘定,
-        // 耐用年数表の区分の初期選択：有形は別表第一、無形は別表第三
-        DogukaguArimotoDaikayarart = 有形固定資産,
-        KensetuKarikaessou = 無形固定資産,
     }
 }
