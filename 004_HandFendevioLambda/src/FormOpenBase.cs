@@ -244,7 +244,8 @@ namespace Hand.Fendevio.Lambda
         private DataSet MakeDataListDataSet()
         {
             DataSet ds = new DataSet("DataList");
-            DataTable dt = ds.Tables.Add("DataList");
+            // The data-list print (DATLST) reads its rows from a table of its own id.
+            DataTable dt = ds.Tables.Add("DATLST");
             UltraGrid grid = userControlDataList1.ultraGridDataList;
             List<UltraGridColumn> columns = new List<UltraGridColumn>();
             foreach (UltraGridColumn c in grid.DisplayLayout.Bands[0].Columns)

@@ -229,6 +229,8 @@ namespace Infragistics.Win.UltraWinEditors
 
     public class UltraNumericEditor : UltraNumericEditorBase
     {
+        /// <summary>Kept for designer code: the editor is a text box, always ready for typing.</summary>
+        public bool AlwaysInEditMode { get; set; }
     }
 
     /// <summary>A combo box over a value list or a bound table.</summary>

@@ -412,6 +412,9 @@ namespace Infragistics.Win.UltraWinTabControl
         public Infragistics.Win.DefaultableInteger InterTabSpacing { get; set; }
 
         public PageMargins TabPageMargins { get { return tabPageMargins; } }
+
+        /// <summary>Rows of tabs shown at most (kept for designer code: the tabs stand in one row).</summary>
+        public int MaxVisibleTabRows { get; set; }
     }
 
     /// <summary>Margins around the tab pages (kept for designer code).</summary>
