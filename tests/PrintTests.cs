@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.Xml;
+using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
 using Xunit;
@@ -167,6 +169,65 @@ namespace Genka.Tests
             var items = DrawPage(draw, 1);
             Assert.Contains(items, i => i.Value == "科目一覧");
             Assert.DoesNotContain(items, i => i.Key.StartsWith("KKAMOK_D_"));
+        }
+
+        /// <summary>
+        /// Dots darker than light grey on a page picture.
+        /// </summary>
+        static int Ink(Image page)
+        {
+            int ink = 0;
+            using (Bitmap bmp = new Bitmap(page))
+            {
+                for (int y = 0; y < bmp.Height; y++)
+                    for (int x = 0; x < bmp.Width; x++)
+                        if (bmp.GetPixel(x, y).GetBrightness() < 0.5f) ink++;
+            }
+            return ink;
+        }
+
+        [Fact]
+        public void AccountListDocumentPrintsItsPagesForThePreview()
+        {
+            // As Print_KKAMOK and PrintGenka.Preview build it: the accounts of the program's DB,
+            // one part in a HandDocument, printed into page pictures as the preview does.
+            DataManager dm = new DataManager();
+            DB db = new DB();
+            dm.DataSet = db;
+            for (int i = 0; i < 27; i++)
+            {
+                DB.KKAMOK1Row row = db.KKAMOK1.NewKKAMOK1Row();
+                row.C2 = "科目" + i;
+                row.C3 = 1;
+                row.VIEWIDX = i;
+                db.KKAMOK1.AddKKAMOK1Row(row);
+            }
+            ListDraw draw = new ListDraw(dm);
+            draw.DataRows = new DataRow[][] { dm.T.Tables["KKAMOK1"].Select("C2 <> ''", "C3,VIEWIDX") };
+            draw.MaxPageNo = 2;
+            HandDocument document = new HandDocument();
+            document.PrintMode = PrintMode.Preview;
+            document.DocumentName = draw.DocumentName;
+            document.DrawClassList.Add(draw);
+            PreviewPrintController preview = new PreviewPrintController();
+            document.PrintController = preview;
+
+            document.Print();
+
+            PreviewPageInfo[] pages = preview.GetPreviewPageInfo();
+            Assert.Equal(2, pages.Length);
+            List<string> names = new List<string>();
+            foreach (var item in draw.Items)
+            {
+                if (item.Key == "KKAMOK_D_1_C2") names.Add(item.Value);
+            }
+            Assert.Equal(27, names.Count);
+            Assert.Equal("科目0", names[0]);
+            Assert.Equal("科目26", names[26]);
+            // Both pages carry the form; the first, with 25 rows against 2, carries more writing.
+            int first = Ink(pages[0].Image), second = Ink(pages[1].Image);
+            Assert.True(second > 0);
+            Assert.True(first > second, first + " <= " + second);
         }
     }
 }

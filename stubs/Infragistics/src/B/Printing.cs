@@ -1,9 +1,9 @@
 // Replacement of the commercial Infragistics control library (namespace Infragistics.Win.Printing),
 // written from this project's calls only. UltraPrintPreviewControl shows the pages of the
 // PrintDocument it is given (Document), Settings.Rows x Settings.Columns at a time from StartPage.
-// The pages are printed into pictures through a PreviewPrintController; where no printer is
-// installed (the printing system then refuses to print), the document's own printing steps are
-// run on pictures of its page size (A4 when even that can't be read).
+// The pages are printed into pictures through a PreviewPrintController (one that turns landscape
+// pages); where no printer is installed (the printing system then refuses to print), the
+// document's own printing steps are run on pictures of its page size (A4 when even that can't be read).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -104,15 +104,44 @@ namespace Infragistics.Win.Printing
             try
             {
                 PrintController saved = document.PrintController;
-                PreviewPrintController preview = new PreviewPrintController();
+                PagePictureController preview = new PagePictureController(pages);
                 document.PrintController = preview;
                 try { document.Print(); }
                 finally { document.PrintController = saved; }
-                foreach (PreviewPageInfo info in preview.GetPreviewPageInfo()) pages.Add(info.Image);
             }
             catch (InvalidPrinterException)
             {
                 PrintWithoutPrinter();
+            }
+        }
+
+        /// <summary>
+        /// The preview's page pictures: one a page, of the page's paper size turned for a landscape
+        /// page, at 100 dots an inch so that a dot is a hundredth of an inch as on a printed page
+        /// (the printing system's own preview keeps the paper upright and draws at the screen's resolution).
+        /// </summary>
+        private sealed class PagePictureController : PreviewPrintController
+        {
+            private readonly List<Image> pages;
+
+            public PagePictureController(List<Image> pages) { this.pages = pages; }
+
+            public override Graphics OnStartPage(PrintDocument document, PrintPageEventArgs e)
+            {
+                PaperSize size = e.PageSettings.PaperSize;
+                Bitmap page = e.PageSettings.Landscape ? new Bitmap(size.Height, size.Width) : new Bitmap(size.Width, size.Height);
+                page.SetResolution(100, 100);
+                pages.Add(page);
+                Graphics g = Graphics.FromImage(page);
+                g.Clear(Color.White);
+                g.PageUnit = GraphicsUnit.Display;
+                return g;
+            }
+
+            public override void OnEndPage(PrintDocument document, PrintPageEventArgs e)
+            {
+                base.OnEndPage(document, e);
+                e.Graphics.Dispose();
             }
         }
 
