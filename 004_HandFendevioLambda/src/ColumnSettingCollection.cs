@@ -19,6 +19,14 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
+        /// 列の設定をまとめて加えます（デザイナが使います）。
+        /// </summary>
+        public void AddRange(ColumnSetting[] settings_)
+        {
+            foreach (ColumnSetting setting in settings_) Add(setting);
+        }
+
+        /// <summary>
         /// キーの列の設定。無ければnull。
         /// </summary>
         public ColumnSetting this[string key_]
