@@ -59,7 +59,7 @@ namespace Hand.Fendevio.Genka23
                         }
                         else
                         {
-                            outrec_.Text[0] = Utility.GengoString(dm_[outrec_.FieldName].I);
+                            outrec_.Text[0] = Utility.GengoString(dm_[outrec_.FieldName.ToString()].I);
                         }
                     }
                 }
