@@ -10,6 +10,9 @@ namespace Hand.Fendevio.Lambda {
         挿入 = 2,
         削除 = 3,
         上へ移動 = 4,
-        下へ移動 = 5
+        下へ移動 = 5,
+
+        // 減価償却（Genka23）が使う名前
+        DELETE = 削除
     }
 }
