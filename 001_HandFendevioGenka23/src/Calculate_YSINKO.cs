@@ -101,7 +101,8 @@ namespace Hand.Fendevio.Genka23
         {
             string column = ColumnName(syurui_, koumoku_);
             if (row_.Table.Columns.Contains("A_" + column) && !Utility.DataFieldInputCheck(row_, column)) return;
-            if (GetValue(row_, syurui_, koumoku_) != value_) row_[column] = value_;
+            // 同じ値なら書かない（書けば変更の通知で計算がもう一度走る）
+            if (row_[column] == DBNull.Value || GetValue(row_, syurui_, koumoku_) != value_) row_[column] = value_;
         }
     }
 }
