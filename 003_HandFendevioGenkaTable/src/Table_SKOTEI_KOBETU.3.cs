@@ -113,9 +113,9 @@ namespace Hand.Fendevio.GenkaTable
                 laCheckBox14_3.Visible = false;
                 switch (kamokuType)
                 {
-                    case KamokuType.建物:
+                    case KamokuType.有形固定資産:
                     case KamokuType.船舶:
-                    case KamokuType.車輌:
+                    case KamokuType.車両:
                         // The choice depends on the exact text in C263. Any other value, including
                         // an empty one, picks the other panel.
                         if (currentSisanRow.C263 == "10/9定率")
@@ -141,17 +141,17 @@ namespace Hand.Fendevio.GenkaTable
                 panel16_2.Visible = false;
                 switch (kamokuType)
                 {
-                    case KamokuType.建物:
+                    case KamokuType.有形固定資産:
                     case KamokuType.船舶:
                         // Only buildings and ships get a section-16 panel. Which one is chosen
                         // depends on the method code read from C30.
                         switch (syokyakuHoho)
                         {
-                            case GenkaUtility.SyokyakuHoho.旧生産高比例式:
+                            case GenkaUtility.SyokyakuHoho.旧率から額:
                                 panel16_1.Visible = true;
                                 rowList16_1.meisai.DataRows = currentRows;
                                 break;
-                            case GenkaUtility.SyokyakuHoho.リース期間定額法:
+                            case GenkaUtility.SyokyakuHoho.リース:
                                 panel16_2.Visible = true;
                                 rowList16_2.meisai.DataRows = currentRows;
                                 break;

@@ -55,5 +55,10 @@ namespace Hand.Fendevio.Lambda {
         車両 = 13,
         航空機 = 14,
         除却 = 15,
+
+        // GenkaTable（個別入力）が使う、科目の種類 1～7 にない値（車両・航空機と並ぶ）。
+        // 値の名前は GenkaUtility.GetKamokuTypeString で表示されるので、同じ値の別名はこれ以上足さないこと
+        // （Mono の Enum.ToString は同じ値の名前のどれを返すかが名前の数で変わる）
+        船舶 = 16,
     }
 }

@@ -19,5 +19,8 @@ namespace Hand.Fendevio.Lambda {
         物件 = 科目ごと,
         科目 = 事業所ごと,
         部門 = 部門ごと,
+        // 資産明細表の印刷ダイアログ（GenkaTable）が使う名前
+        Zensya = 全社,
+        Kamoku = 科目ごと,
     }
 }

@@ -10,5 +10,8 @@ namespace Hand.Fendevio.Lambda {
         種類種類計 = 全資産,
         SyokyakuInPast = 全資産,
         SyokyakuRateInPast = 増加資産,
+        // 償却資産明細の印刷ダイアログ（GenkaTable）が使う名前
+        AllSisan = 全資産,
+        ZoukaSisan = 増加資産
     }
 }

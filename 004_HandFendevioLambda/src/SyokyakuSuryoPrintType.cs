@@ -13,5 +13,9 @@ namespace Hand.Fendevio.Lambda {
         VALUE = 数量の計,
         一単位 = 行数の計,
         設定了別明細書アリ = 数量の計,
+        // 償却資産明細の印刷ダイアログ（GenkaTable）が使う名前
+        NoPrint = 印刷しない,
+        RowCount = 行数の計,
+        Count = 数量の計,
     }
 }
