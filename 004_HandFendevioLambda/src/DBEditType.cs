@@ -11,6 +11,9 @@ namespace Hand.Fendevio.Lambda {
         削除 = 3,
         上へ移動 = 4,
         下へ移動 = 5,
+
+        // 減価償却（Genka23）が使う名前
+        DELETE = 削除,
         // GenkaTable の科目・一括償却・減損グループ画面が使う名前
         Copy = コピー,
         Paste = 貼付け,
@@ -24,7 +27,6 @@ namespace Hand.Fendevio.Lambda {
         RowDelete = 削除,
         RowUp = 上へ移動,
         RowDown = 下へ移動,
-        DELETE = 削除,
         // 役所情報（Table_KYAKUS.AfterRowEdit）：削除は必須列チェックを外して通す
         Delect_InvokeEvent_ENABLE = 削除,
         Add = 挿入,
