@@ -5,6 +5,10 @@ using Hand.Fendevio.GenkaTable;
 using Hand.Fendevio.Lambda;
 using Xunit;
 
+// Windows Forms under Mono (fonts, GDI+) is not safe to use from several threads at once: the test
+// classes that open forms would otherwise run side by side and can corrupt the native heap.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Genka.Tests
 {
     public class GenkaTableTests : IDisposable
