@@ -40,13 +40,5 @@ namespace Hand.Fendevio.Lambda
                 return null;
             }
         }
-
-        /// <summary>
-        /// 列の設定をまとめて足します（デザイナが使います）。
-        /// </summary>
-        public void AddRange(ColumnSetting[] settings_)
-        {
-            foreach (ColumnSetting setting in settings_) Add(setting);
-        }
     }
 }
