@@ -101,7 +101,8 @@ namespace Hand.Fendevio.GenkaData
         {
             if(kamokuType_ == KamokuType.繰延資産均等) return "繰延資産(均等)";
             else if(kamokuType_ == KamokuType.繰延資産一時)return "繰延資産(一時)";
-            else return kamokuType_.ToString();
+            // The kind has other names for other callers; the name it prints is the one declared first.
+            else return System.Linq.Enumerable.First(typeof(KamokuType).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static), f => (KamokuType)f.GetValue(null) == kamokuType_).Name;
         }
 
         /// <summary>
