@@ -6770,6 +6770,10 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC2;
 
+            private global::System.Data.DataColumn columnA_C1;
+
+            private global::System.Data.DataColumn columnA_C2;
+
             public event KBUMON1RowChangeEventHandler KBUMON1RowChanging;
 
             public event KBUMON1RowChangeEventHandler KBUMON1RowChanged;
@@ -6810,6 +6814,20 @@ namespace Hand.Fendevio.GenkaData {
             public global::System.Data.DataColumn C2Column {
                 get {
                     return this.columnC2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1Column {
+                get {
+                    return this.columnA_C1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C2Column {
+                get {
+                    return this.columnA_C2;
                 }
             }
 
@@ -6861,6 +6879,8 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnVIEWIDX = base.Columns["VIEWIDX"];
                 this.columnC1 = base.Columns["C1"];
                 this.columnC2 = base.Columns["C2"];
+                this.columnA_C1 = base.Columns["A_C1"];
+                this.columnA_C2 = base.Columns["A_C2"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -6871,6 +6891,10 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC1);
                 this.columnC2 = new global::System.Data.DataColumn("C2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC2);
+                this.columnA_C1 = new global::System.Data.DataColumn("A_C1", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1);
+                this.columnA_C2 = new global::System.Data.DataColumn("A_C2", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C2);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
@@ -6879,6 +6903,8 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC1.AllowDBNull = false;
                 this.columnC1.Unique = true;
                 this.columnC2.DefaultValue = ((string)(""));
+                this.columnA_C1.DefaultValue = ((byte)(0));
+                this.columnA_C2.DefaultValue = ((byte)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7014,6 +7040,10 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC2;
 
+            private global::System.Data.DataColumn columnA_C1;
+
+            private global::System.Data.DataColumn columnA_C2;
+
             public event KGENSO1RowChangeEventHandler KGENSO1RowChanging;
 
             public event KGENSO1RowChangeEventHandler KGENSO1RowChanged;
@@ -7054,6 +7084,20 @@ namespace Hand.Fendevio.GenkaData {
             public global::System.Data.DataColumn C2Column {
                 get {
                     return this.columnC2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1Column {
+                get {
+                    return this.columnA_C1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C2Column {
+                get {
+                    return this.columnA_C2;
                 }
             }
 
@@ -7105,6 +7149,8 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnVIEWIDX = base.Columns["VIEWIDX"];
                 this.columnC1 = base.Columns["C1"];
                 this.columnC2 = base.Columns["C2"];
+                this.columnA_C1 = base.Columns["A_C1"];
+                this.columnA_C2 = base.Columns["A_C2"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7115,6 +7161,10 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC1);
                 this.columnC2 = new global::System.Data.DataColumn("C2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC2);
+                this.columnA_C1 = new global::System.Data.DataColumn("A_C1", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1);
+                this.columnA_C2 = new global::System.Data.DataColumn("A_C2", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C2);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
@@ -7123,6 +7173,8 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC1.AllowDBNull = false;
                 this.columnC1.Unique = true;
                 this.columnC2.DefaultValue = ((string)(""));
+                this.columnA_C1.DefaultValue = ((byte)(0));
+                this.columnA_C2.DefaultValue = ((byte)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7292,6 +7344,14 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC4;
 
+            private global::System.Data.DataColumn columnA_C1;
+
+            private global::System.Data.DataColumn columnA_C2;
+
+            private global::System.Data.DataColumn columnA_C3;
+
+            private global::System.Data.DataColumn columnA_C4;
+
             public event KJIGYO1RowChangeEventHandler KJIGYO1RowChanging;
 
             public event KJIGYO1RowChangeEventHandler KJIGYO1RowChanged;
@@ -7350,6 +7410,34 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1Column {
+                get {
+                    return this.columnA_C1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C2Column {
+                get {
+                    return this.columnA_C2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C3Column {
+                get {
+                    return this.columnA_C3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C4Column {
+                get {
+                    return this.columnA_C4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -7399,6 +7487,10 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC2 = base.Columns["C2"];
                 this.columnC3 = base.Columns["C3"];
                 this.columnC4 = base.Columns["C4"];
+                this.columnA_C1 = base.Columns["A_C1"];
+                this.columnA_C2 = base.Columns["A_C2"];
+                this.columnA_C3 = base.Columns["A_C3"];
+                this.columnA_C4 = base.Columns["A_C4"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7413,6 +7505,14 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC3);
                 this.columnC4 = new global::System.Data.DataColumn("C4", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC4);
+                this.columnA_C1 = new global::System.Data.DataColumn("A_C1", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1);
+                this.columnA_C2 = new global::System.Data.DataColumn("A_C2", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C2);
+                this.columnA_C3 = new global::System.Data.DataColumn("A_C3", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C3);
+                this.columnA_C4 = new global::System.Data.DataColumn("A_C4", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C4);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
@@ -7423,6 +7523,10 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC2.DefaultValue = ((string)(""));
                 this.columnC3.DefaultValue = ((int)(0));
                 this.columnC4.DefaultValue = ((int)(0));
+                this.columnA_C1.DefaultValue = ((byte)(0));
+                this.columnA_C2.DefaultValue = ((byte)(0));
+                this.columnA_C3.DefaultValue = ((byte)(0));
+                this.columnA_C4.DefaultValue = ((byte)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7615,6 +7719,18 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC8;
 
+            private global::System.Data.DataColumn columnA_C2;
+
+            private global::System.Data.DataColumn columnA_C4;
+
+            private global::System.Data.DataColumn columnA_C5;
+
+            private global::System.Data.DataColumn columnA_C6;
+
+            private global::System.Data.DataColumn columnA_C7;
+
+            private global::System.Data.DataColumn columnA_C8;
+
             public event KKAMOK1RowChangeEventHandler KKAMOK1RowChanging;
 
             public event KKAMOK1RowChangeEventHandler KKAMOK1RowChanged;
@@ -7701,6 +7817,48 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C2Column {
+                get {
+                    return this.columnA_C2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C4Column {
+                get {
+                    return this.columnA_C4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C5Column {
+                get {
+                    return this.columnA_C5;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C6Column {
+                get {
+                    return this.columnA_C6;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C7Column {
+                get {
+                    return this.columnA_C7;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C8Column {
+                get {
+                    return this.columnA_C8;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -7754,6 +7912,12 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC6 = base.Columns["C6"];
                 this.columnC7 = base.Columns["C7"];
                 this.columnC8 = base.Columns["C8"];
+                this.columnA_C2 = base.Columns["A_C2"];
+                this.columnA_C4 = base.Columns["A_C4"];
+                this.columnA_C5 = base.Columns["A_C5"];
+                this.columnA_C6 = base.Columns["A_C6"];
+                this.columnA_C7 = base.Columns["A_C7"];
+                this.columnA_C8 = base.Columns["A_C8"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -7776,6 +7940,18 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC7);
                 this.columnC8 = new global::System.Data.DataColumn("C8", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC8);
+                this.columnA_C2 = new global::System.Data.DataColumn("A_C2", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C2);
+                this.columnA_C4 = new global::System.Data.DataColumn("A_C4", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C4);
+                this.columnA_C5 = new global::System.Data.DataColumn("A_C5", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C5);
+                this.columnA_C6 = new global::System.Data.DataColumn("A_C6", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C6);
+                this.columnA_C7 = new global::System.Data.DataColumn("A_C7", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C7);
+                this.columnA_C8 = new global::System.Data.DataColumn("A_C8", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C8);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
@@ -7790,6 +7966,12 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC6.DefaultValue = ((decimal)(0m));
                 this.columnC7.DefaultValue = ((int)(0));
                 this.columnC8.DefaultValue = ((int)(0));
+                this.columnA_C2.DefaultValue = ((byte)(0));
+                this.columnA_C4.DefaultValue = ((byte)(0));
+                this.columnA_C5.DefaultValue = ((byte)(0));
+                this.columnA_C6.DefaultValue = ((byte)(0));
+                this.columnA_C7.DefaultValue = ((byte)(0));
+                this.columnA_C8.DefaultValue = ((byte)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11310,6 +11492,22 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC12;
 
+            private global::System.Data.DataColumn columnA_C1;
+
+            private global::System.Data.DataColumn columnA_C2;
+
+            private global::System.Data.DataColumn columnA_C7;
+
+            private global::System.Data.DataColumn columnA_C8;
+
+            private global::System.Data.DataColumn columnA_C9;
+
+            private global::System.Data.DataColumn columnA_C10;
+
+            private global::System.Data.DataColumn columnA_C11;
+
+            private global::System.Data.DataColumn columnA_C12;
+
             public event KYAKUS1RowChangeEventHandler KYAKUS1RowChanging;
 
             public event KYAKUS1RowChangeEventHandler KYAKUS1RowChanged;
@@ -11396,6 +11594,62 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1Column {
+                get {
+                    return this.columnA_C1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C2Column {
+                get {
+                    return this.columnA_C2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C7Column {
+                get {
+                    return this.columnA_C7;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C8Column {
+                get {
+                    return this.columnA_C8;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C9Column {
+                get {
+                    return this.columnA_C9;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C10Column {
+                get {
+                    return this.columnA_C10;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C11Column {
+                get {
+                    return this.columnA_C11;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C12Column {
+                get {
+                    return this.columnA_C12;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -11449,6 +11703,14 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC10 = base.Columns["C10"];
                 this.columnC11 = base.Columns["C11"];
                 this.columnC12 = base.Columns["C12"];
+                this.columnA_C1 = base.Columns["A_C1"];
+                this.columnA_C2 = base.Columns["A_C2"];
+                this.columnA_C7 = base.Columns["A_C7"];
+                this.columnA_C8 = base.Columns["A_C8"];
+                this.columnA_C9 = base.Columns["A_C9"];
+                this.columnA_C10 = base.Columns["A_C10"];
+                this.columnA_C11 = base.Columns["A_C11"];
+                this.columnA_C12 = base.Columns["A_C12"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11471,6 +11733,22 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC11);
                 this.columnC12 = new global::System.Data.DataColumn("C12", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC12);
+                this.columnA_C1 = new global::System.Data.DataColumn("A_C1", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1);
+                this.columnA_C2 = new global::System.Data.DataColumn("A_C2", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C2);
+                this.columnA_C7 = new global::System.Data.DataColumn("A_C7", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C7);
+                this.columnA_C8 = new global::System.Data.DataColumn("A_C8", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C8);
+                this.columnA_C9 = new global::System.Data.DataColumn("A_C9", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C9);
+                this.columnA_C10 = new global::System.Data.DataColumn("A_C10", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C10);
+                this.columnA_C11 = new global::System.Data.DataColumn("A_C11", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C11);
+                this.columnA_C12 = new global::System.Data.DataColumn("A_C12", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C12);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
@@ -11485,6 +11763,14 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC10.DefaultValue = ((int)(0));
                 this.columnC11.DefaultValue = ((int)(0));
                 this.columnC12.DefaultValue = ((int)(0));
+                this.columnA_C1.DefaultValue = ((byte)(0));
+                this.columnA_C2.DefaultValue = ((byte)(0));
+                this.columnA_C7.DefaultValue = ((byte)(0));
+                this.columnA_C8.DefaultValue = ((byte)(0));
+                this.columnA_C9.DefaultValue = ((byte)(0));
+                this.columnA_C10.DefaultValue = ((byte)(0));
+                this.columnA_C11.DefaultValue = ((byte)(0));
+                this.columnA_C12.DefaultValue = ((byte)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12166,13 +12452,39 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC1002;
 
+            private global::System.Data.DataColumn columnA_C5;
+
+            private global::System.Data.DataColumn columnA_C6;
+
+            private global::System.Data.DataColumn columnA_C7;
+
+            private global::System.Data.DataColumn columnA_C8;
+
+            private global::System.Data.DataColumn columnA_C9;
+
+            private global::System.Data.DataColumn columnA_C10;
+
+            private global::System.Data.DataColumn columnA_C11;
+
             private global::System.Data.DataColumn columnA_C12;
 
             private global::System.Data.DataColumn columnA_C13;
 
+            private global::System.Data.DataColumn columnA_C14;
+
             private global::System.Data.DataColumn columnA_C15;
 
+            private global::System.Data.DataColumn columnA_C16;
+
+            private global::System.Data.DataColumn columnA_C17;
+
             private global::System.Data.DataColumn columnA_C18;
+
+            private global::System.Data.DataColumn columnA_C19;
+
+            private global::System.Data.DataColumn columnA_C20;
+
+            private global::System.Data.DataColumn columnA_C22;
 
             public event SIKKAT1RowChangeEventHandler SIKKAT1RowChanging;
 
@@ -12358,6 +12670,55 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C5Column {
+                get {
+                    return this.columnA_C5;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C6Column {
+                get {
+                    return this.columnA_C6;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C7Column {
+                get {
+                    return this.columnA_C7;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C8Column {
+                get {
+                    return this.columnA_C8;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C9Column {
+                get {
+                    return this.columnA_C9;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C10Column {
+                get {
+                    return this.columnA_C10;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C11Column {
+                get {
+                    return this.columnA_C11;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn A_C12Column {
                 get {
                     return this.columnA_C12;
@@ -12372,6 +12733,13 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C14Column {
+                get {
+                    return this.columnA_C14;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn A_C15Column {
                 get {
                     return this.columnA_C15;
@@ -12379,9 +12747,44 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C16Column {
+                get {
+                    return this.columnA_C16;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C17Column {
+                get {
+                    return this.columnA_C17;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn A_C18Column {
                 get {
                     return this.columnA_C18;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C19Column {
+                get {
+                    return this.columnA_C19;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C20Column {
+                get {
+                    return this.columnA_C20;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C22Column {
+                get {
+                    return this.columnA_C22;
                 }
             }
 
@@ -12453,10 +12856,23 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC21 = base.Columns["C21"];
                 this.columnC22 = base.Columns["C22"];
                 this.columnC1002 = base.Columns["C1002"];
+                this.columnA_C5 = base.Columns["A_C5"];
+                this.columnA_C6 = base.Columns["A_C6"];
+                this.columnA_C7 = base.Columns["A_C7"];
+                this.columnA_C8 = base.Columns["A_C8"];
+                this.columnA_C9 = base.Columns["A_C9"];
+                this.columnA_C10 = base.Columns["A_C10"];
+                this.columnA_C11 = base.Columns["A_C11"];
                 this.columnA_C12 = base.Columns["A_C12"];
                 this.columnA_C13 = base.Columns["A_C13"];
+                this.columnA_C14 = base.Columns["A_C14"];
                 this.columnA_C15 = base.Columns["A_C15"];
+                this.columnA_C16 = base.Columns["A_C16"];
+                this.columnA_C17 = base.Columns["A_C17"];
                 this.columnA_C18 = base.Columns["A_C18"];
+                this.columnA_C19 = base.Columns["A_C19"];
+                this.columnA_C20 = base.Columns["A_C20"];
+                this.columnA_C22 = base.Columns["A_C22"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -12507,14 +12923,40 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC22);
                 this.columnC1002 = new global::System.Data.DataColumn("C1002", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC1002);
+                this.columnA_C5 = new global::System.Data.DataColumn("A_C5", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C5);
+                this.columnA_C6 = new global::System.Data.DataColumn("A_C6", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C6);
+                this.columnA_C7 = new global::System.Data.DataColumn("A_C7", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C7);
+                this.columnA_C8 = new global::System.Data.DataColumn("A_C8", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C8);
+                this.columnA_C9 = new global::System.Data.DataColumn("A_C9", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C9);
+                this.columnA_C10 = new global::System.Data.DataColumn("A_C10", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C10);
+                this.columnA_C11 = new global::System.Data.DataColumn("A_C11", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C11);
                 this.columnA_C12 = new global::System.Data.DataColumn("A_C12", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C12);
                 this.columnA_C13 = new global::System.Data.DataColumn("A_C13", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C13);
+                this.columnA_C14 = new global::System.Data.DataColumn("A_C14", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C14);
                 this.columnA_C15 = new global::System.Data.DataColumn("A_C15", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C15);
+                this.columnA_C16 = new global::System.Data.DataColumn("A_C16", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C16);
+                this.columnA_C17 = new global::System.Data.DataColumn("A_C17", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C17);
                 this.columnA_C18 = new global::System.Data.DataColumn("A_C18", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C18);
+                this.columnA_C19 = new global::System.Data.DataColumn("A_C19", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C19);
+                this.columnA_C20 = new global::System.Data.DataColumn("A_C20", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C20);
+                this.columnA_C22 = new global::System.Data.DataColumn("A_C22", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C22);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
@@ -12543,10 +12985,23 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC21.DefaultValue = ((decimal)(0m));
                 this.columnC22.DefaultValue = ((decimal)(0m));
                 this.columnC1002.DefaultValue = ((int)(0));
+                this.columnA_C5.DefaultValue = ((byte)(0));
+                this.columnA_C6.DefaultValue = ((byte)(0));
+                this.columnA_C7.DefaultValue = ((byte)(0));
+                this.columnA_C8.DefaultValue = ((byte)(0));
+                this.columnA_C9.DefaultValue = ((byte)(0));
+                this.columnA_C10.DefaultValue = ((byte)(0));
+                this.columnA_C11.DefaultValue = ((byte)(0));
                 this.columnA_C12.DefaultValue = ((byte)(0));
                 this.columnA_C13.DefaultValue = ((byte)(0));
+                this.columnA_C14.DefaultValue = ((byte)(0));
                 this.columnA_C15.DefaultValue = ((byte)(0));
+                this.columnA_C16.DefaultValue = ((byte)(0));
+                this.columnA_C17.DefaultValue = ((byte)(0));
                 this.columnA_C18.DefaultValue = ((byte)(0));
+                this.columnA_C19.DefaultValue = ((byte)(0));
+                this.columnA_C20.DefaultValue = ((byte)(0));
+                this.columnA_C22.DefaultValue = ((byte)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13090,6 +13545,24 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC11;
 
+            private global::System.Data.DataColumn columnA_C3;
+
+            private global::System.Data.DataColumn columnA_C4;
+
+            private global::System.Data.DataColumn columnA_C5;
+
+            private global::System.Data.DataColumn columnA_C6;
+
+            private global::System.Data.DataColumn columnA_C7;
+
+            private global::System.Data.DataColumn columnA_C8;
+
+            private global::System.Data.DataColumn columnA_C9;
+
+            private global::System.Data.DataColumn columnA_C10;
+
+            private global::System.Data.DataColumn columnA_C11;
+
             public event SIKKAT2RowChangeEventHandler SIKKAT2RowChanging;
 
             public event SIKKAT2RowChangeEventHandler SIKKAT2RowChanged;
@@ -13197,6 +13670,69 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C3Column {
+                get {
+                    return this.columnA_C3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C4Column {
+                get {
+                    return this.columnA_C4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C5Column {
+                get {
+                    return this.columnA_C5;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C6Column {
+                get {
+                    return this.columnA_C6;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C7Column {
+                get {
+                    return this.columnA_C7;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C8Column {
+                get {
+                    return this.columnA_C8;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C9Column {
+                get {
+                    return this.columnA_C9;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C10Column {
+                get {
+                    return this.columnA_C10;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C11Column {
+                get {
+                    return this.columnA_C11;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -13247,6 +13783,15 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC9 = base.Columns["C9"];
                 this.columnC10 = base.Columns["C10"];
                 this.columnC11 = base.Columns["C11"];
+                this.columnA_C3 = base.Columns["A_C3"];
+                this.columnA_C4 = base.Columns["A_C4"];
+                this.columnA_C5 = base.Columns["A_C5"];
+                this.columnA_C6 = base.Columns["A_C6"];
+                this.columnA_C7 = base.Columns["A_C7"];
+                this.columnA_C8 = base.Columns["A_C8"];
+                this.columnA_C9 = base.Columns["A_C9"];
+                this.columnA_C10 = base.Columns["A_C10"];
+                this.columnA_C11 = base.Columns["A_C11"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13275,6 +13820,24 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC10);
                 this.columnC11 = new global::System.Data.DataColumn("C11", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC11);
+                this.columnA_C3 = new global::System.Data.DataColumn("A_C3", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C3);
+                this.columnA_C4 = new global::System.Data.DataColumn("A_C4", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C4);
+                this.columnA_C5 = new global::System.Data.DataColumn("A_C5", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C5);
+                this.columnA_C6 = new global::System.Data.DataColumn("A_C6", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C6);
+                this.columnA_C7 = new global::System.Data.DataColumn("A_C7", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C7);
+                this.columnA_C8 = new global::System.Data.DataColumn("A_C8", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C8);
+                this.columnA_C9 = new global::System.Data.DataColumn("A_C9", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C9);
+                this.columnA_C10 = new global::System.Data.DataColumn("A_C10", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C10);
+                this.columnA_C11 = new global::System.Data.DataColumn("A_C11", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C11);
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
                 this.columnC1.DefaultValue = ((int)(0));
                 this.columnC2.DefaultValue = ((int)(0));
@@ -13287,6 +13850,15 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC9.DefaultValue = ((string)(""));
                 this.columnC10.DefaultValue = ((decimal)(0m));
                 this.columnC11.DefaultValue = ((string)(""));
+                this.columnA_C3.DefaultValue = ((byte)(0));
+                this.columnA_C4.DefaultValue = ((byte)(0));
+                this.columnA_C5.DefaultValue = ((byte)(0));
+                this.columnA_C6.DefaultValue = ((byte)(0));
+                this.columnA_C7.DefaultValue = ((byte)(0));
+                this.columnA_C8.DefaultValue = ((byte)(0));
+                this.columnA_C9.DefaultValue = ((byte)(0));
+                this.columnA_C10.DefaultValue = ((byte)(0));
+                this.columnA_C11.DefaultValue = ((byte)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13602,6 +14174,30 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnA_C4;
 
+            private global::System.Data.DataColumn columnA_C5;
+
+            private global::System.Data.DataColumn columnA_C10;
+
+            private global::System.Data.DataColumn columnA_C11;
+
+            private global::System.Data.DataColumn columnA_C12;
+
+            private global::System.Data.DataColumn columnA_C13;
+
+            private global::System.Data.DataColumn columnA_C14;
+
+            private global::System.Data.DataColumn columnA_C15;
+
+            private global::System.Data.DataColumn columnA_C16;
+
+            private global::System.Data.DataColumn columnA_C17;
+
+            private global::System.Data.DataColumn columnA_C18;
+
+            private global::System.Data.DataColumn columnA_C19;
+
+            private global::System.Data.DataColumn columnA_C20;
+
             public event SIKKAT3RowChangeEventHandler SIKKAT3RowChanging;
 
             public event SIKKAT3RowChangeEventHandler SIKKAT3RowChanged;
@@ -13751,6 +14347,90 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C5Column {
+                get {
+                    return this.columnA_C5;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C10Column {
+                get {
+                    return this.columnA_C10;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C11Column {
+                get {
+                    return this.columnA_C11;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C12Column {
+                get {
+                    return this.columnA_C12;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C13Column {
+                get {
+                    return this.columnA_C13;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C14Column {
+                get {
+                    return this.columnA_C14;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C15Column {
+                get {
+                    return this.columnA_C15;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C16Column {
+                get {
+                    return this.columnA_C16;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C17Column {
+                get {
+                    return this.columnA_C17;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C18Column {
+                get {
+                    return this.columnA_C18;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C19Column {
+                get {
+                    return this.columnA_C19;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C20Column {
+                get {
+                    return this.columnA_C20;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -13807,6 +14487,18 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC19 = base.Columns["C19"];
                 this.columnC20 = base.Columns["C20"];
                 this.columnA_C4 = base.Columns["A_C4"];
+                this.columnA_C5 = base.Columns["A_C5"];
+                this.columnA_C10 = base.Columns["A_C10"];
+                this.columnA_C11 = base.Columns["A_C11"];
+                this.columnA_C12 = base.Columns["A_C12"];
+                this.columnA_C13 = base.Columns["A_C13"];
+                this.columnA_C14 = base.Columns["A_C14"];
+                this.columnA_C15 = base.Columns["A_C15"];
+                this.columnA_C16 = base.Columns["A_C16"];
+                this.columnA_C17 = base.Columns["A_C17"];
+                this.columnA_C18 = base.Columns["A_C18"];
+                this.columnA_C19 = base.Columns["A_C19"];
+                this.columnA_C20 = base.Columns["A_C20"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -13847,6 +14539,30 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC20);
                 this.columnA_C4 = new global::System.Data.DataColumn("A_C4", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C4);
+                this.columnA_C5 = new global::System.Data.DataColumn("A_C5", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C5);
+                this.columnA_C10 = new global::System.Data.DataColumn("A_C10", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C10);
+                this.columnA_C11 = new global::System.Data.DataColumn("A_C11", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C11);
+                this.columnA_C12 = new global::System.Data.DataColumn("A_C12", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C12);
+                this.columnA_C13 = new global::System.Data.DataColumn("A_C13", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C13);
+                this.columnA_C14 = new global::System.Data.DataColumn("A_C14", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C14);
+                this.columnA_C15 = new global::System.Data.DataColumn("A_C15", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C15);
+                this.columnA_C16 = new global::System.Data.DataColumn("A_C16", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C16);
+                this.columnA_C17 = new global::System.Data.DataColumn("A_C17", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C17);
+                this.columnA_C18 = new global::System.Data.DataColumn("A_C18", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C18);
+                this.columnA_C19 = new global::System.Data.DataColumn("A_C19", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C19);
+                this.columnA_C20 = new global::System.Data.DataColumn("A_C20", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C20);
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
                 this.columnC1.DefaultValue = ((int)(0));
                 this.columnC2.DefaultValue = ((int)(0));
@@ -13865,6 +14581,18 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC19.DefaultValue = ((decimal)(0m));
                 this.columnC20.DefaultValue = ((decimal)(0m));
                 this.columnA_C4.DefaultValue = ((byte)(0));
+                this.columnA_C5.DefaultValue = ((byte)(0));
+                this.columnA_C10.DefaultValue = ((byte)(0));
+                this.columnA_C11.DefaultValue = ((byte)(0));
+                this.columnA_C12.DefaultValue = ((byte)(0));
+                this.columnA_C13.DefaultValue = ((byte)(0));
+                this.columnA_C14.DefaultValue = ((byte)(0));
+                this.columnA_C15.DefaultValue = ((byte)(0));
+                this.columnA_C16.DefaultValue = ((byte)(0));
+                this.columnA_C17.DefaultValue = ((byte)(0));
+                this.columnA_C18.DefaultValue = ((byte)(0));
+                this.columnA_C19.DefaultValue = ((byte)(0));
+                this.columnA_C20.DefaultValue = ((byte)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -14256,6 +14984,16 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC122;
 
+            private global::System.Data.DataColumn columnA_C100;
+
+            private global::System.Data.DataColumn columnA_C111;
+
+            private global::System.Data.DataColumn columnA_C120;
+
+            private global::System.Data.DataColumn columnA_C121;
+
+            private global::System.Data.DataColumn columnA_C122;
+
             public event SIKKAT4RowChangeEventHandler SIKKAT4RowChanging;
 
             public event SIKKAT4RowChangeEventHandler SIKKAT4RowChanged;
@@ -14356,6 +15094,41 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C100Column {
+                get {
+                    return this.columnA_C100;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C111Column {
+                get {
+                    return this.columnA_C111;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C120Column {
+                get {
+                    return this.columnA_C120;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C121Column {
+                get {
+                    return this.columnA_C121;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C122Column {
+                get {
+                    return this.columnA_C122;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -14411,6 +15184,11 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC120 = base.Columns["C120"];
                 this.columnC121 = base.Columns["C121"];
                 this.columnC122 = base.Columns["C122"];
+                this.columnA_C100 = base.Columns["A_C100"];
+                this.columnA_C111 = base.Columns["A_C111"];
+                this.columnA_C120 = base.Columns["A_C120"];
+                this.columnA_C121 = base.Columns["A_C121"];
+                this.columnA_C122 = base.Columns["A_C122"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -14437,6 +15215,16 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC121);
                 this.columnC122 = new global::System.Data.DataColumn("C122", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC122);
+                this.columnA_C100 = new global::System.Data.DataColumn("A_C100", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C100);
+                this.columnA_C111 = new global::System.Data.DataColumn("A_C111", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C111);
+                this.columnA_C120 = new global::System.Data.DataColumn("A_C120", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C120);
+                this.columnA_C121 = new global::System.Data.DataColumn("A_C121", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C121);
+                this.columnA_C122 = new global::System.Data.DataColumn("A_C122", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C122);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
@@ -14451,6 +15239,11 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC120.DefaultValue = ((decimal)(0m));
                 this.columnC121.DefaultValue = ((decimal)(0m));
                 this.columnC122.DefaultValue = ((decimal)(0m));
+                this.columnA_C100.DefaultValue = ((byte)(0));
+                this.columnA_C111.DefaultValue = ((byte)(0));
+                this.columnA_C120.DefaultValue = ((byte)(0));
+                this.columnA_C121.DefaultValue = ((byte)(0));
+                this.columnA_C122.DefaultValue = ((byte)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -14739,6 +15532,8 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnA_C6;
 
+            private global::System.Data.DataColumn columnA_C7;
+
             public event SJISSI1RowChangeEventHandler SJISSI1RowChanging;
 
             public event SJISSI1RowChangeEventHandler SJISSI1RowChanged;
@@ -14846,6 +15641,13 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C7Column {
+                get {
+                    return this.columnA_C7;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
             public int Count {
                 get {
@@ -14896,6 +15698,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnA_C4 = base.Columns["A_C4"];
                 this.columnA_C5 = base.Columns["A_C5"];
                 this.columnA_C6 = base.Columns["A_C6"];
+                this.columnA_C7 = base.Columns["A_C7"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -14924,6 +15727,8 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnA_C5);
                 this.columnA_C6 = new global::System.Data.DataColumn("A_C6", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C6);
+                this.columnA_C7 = new global::System.Data.DataColumn("A_C7", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C7);
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
                 this.columnC1.DefaultValue = ((int)(0));
                 this.columnC2.DefaultValue = ((int)(0));
@@ -14936,6 +15741,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnA_C4.DefaultValue = ((byte)(0));
                 this.columnA_C5.DefaultValue = ((byte)(0));
                 this.columnA_C6.DefaultValue = ((byte)(0));
+                this.columnA_C7.DefaultValue = ((byte)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17587,9 +18393,47 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC1;
 
+            private global::System.Data.DataColumn columnC2;
+
+            private global::System.Data.DataColumn columnC3;
+
+            private global::System.Data.DataColumn columnC4;
+
+            private global::System.Data.DataColumn columnC5;
+
+            private global::System.Data.DataColumn columnC8;
+
+            private global::System.Data.DataColumn columnC9;
+
+            private global::System.Data.DataColumn columnC10;
+
+            private global::System.Data.DataColumn columnC11;
+
+            private global::System.Data.DataColumn columnC12;
+
+            private global::System.Data.DataColumn columnC13;
+
+            private global::System.Data.DataColumn columnC15;
+
+            private global::System.Data.DataColumn columnC16;
+
+            private global::System.Data.DataColumn columnC17;
+
+            private global::System.Data.DataColumn columnC18;
+
             private global::System.Data.DataColumn columnC19;
 
+            private global::System.Data.DataColumn columnC20;
+
+            private global::System.Data.DataColumn columnC21;
+
+            private global::System.Data.DataColumn columnC22;
+
+            private global::System.Data.DataColumn columnC23;
+
             private global::System.Data.DataColumn columnC24;
+
+            private global::System.Data.DataColumn columnC1003;
 
             public event TGENSY1RowChangeEventHandler TGENSY1RowChanging;
 
@@ -17628,6 +18472,104 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C2Column {
+                get {
+                    return this.columnC2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C3Column {
+                get {
+                    return this.columnC3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C4Column {
+                get {
+                    return this.columnC4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C5Column {
+                get {
+                    return this.columnC5;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C8Column {
+                get {
+                    return this.columnC8;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C9Column {
+                get {
+                    return this.columnC9;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C10Column {
+                get {
+                    return this.columnC10;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C11Column {
+                get {
+                    return this.columnC11;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C12Column {
+                get {
+                    return this.columnC12;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C13Column {
+                get {
+                    return this.columnC13;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C15Column {
+                get {
+                    return this.columnC15;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C16Column {
+                get {
+                    return this.columnC16;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C17Column {
+                get {
+                    return this.columnC17;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C18Column {
+                get {
+                    return this.columnC18;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn C19Column {
                 get {
                     return this.columnC19;
@@ -17635,9 +18577,44 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C20Column {
+                get {
+                    return this.columnC20;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C21Column {
+                get {
+                    return this.columnC21;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C22Column {
+                get {
+                    return this.columnC22;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C23Column {
+                get {
+                    return this.columnC23;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn C24Column {
                 get {
                     return this.columnC24;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1003Column {
+                get {
+                    return this.columnC1003;
                 }
             }
 
@@ -17682,8 +18659,27 @@ namespace Hand.Fendevio.GenkaData {
             internal void InitVars() {
                 this.columnVIEWIDX = base.Columns["VIEWIDX"];
                 this.columnC1 = base.Columns["C1"];
+                this.columnC2 = base.Columns["C2"];
+                this.columnC3 = base.Columns["C3"];
+                this.columnC4 = base.Columns["C4"];
+                this.columnC5 = base.Columns["C5"];
+                this.columnC8 = base.Columns["C8"];
+                this.columnC9 = base.Columns["C9"];
+                this.columnC10 = base.Columns["C10"];
+                this.columnC11 = base.Columns["C11"];
+                this.columnC12 = base.Columns["C12"];
+                this.columnC13 = base.Columns["C13"];
+                this.columnC15 = base.Columns["C15"];
+                this.columnC16 = base.Columns["C16"];
+                this.columnC17 = base.Columns["C17"];
+                this.columnC18 = base.Columns["C18"];
                 this.columnC19 = base.Columns["C19"];
+                this.columnC20 = base.Columns["C20"];
+                this.columnC21 = base.Columns["C21"];
+                this.columnC22 = base.Columns["C22"];
+                this.columnC23 = base.Columns["C23"];
                 this.columnC24 = base.Columns["C24"];
+                this.columnC1003 = base.Columns["C1003"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17692,14 +18688,71 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnVIEWIDX);
                 this.columnC1 = new global::System.Data.DataColumn("C1", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC1);
+                this.columnC2 = new global::System.Data.DataColumn("C2", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC2);
+                this.columnC3 = new global::System.Data.DataColumn("C3", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC3);
+                this.columnC4 = new global::System.Data.DataColumn("C4", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC4);
+                this.columnC5 = new global::System.Data.DataColumn("C5", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC5);
+                this.columnC8 = new global::System.Data.DataColumn("C8", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC8);
+                this.columnC9 = new global::System.Data.DataColumn("C9", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC9);
+                this.columnC10 = new global::System.Data.DataColumn("C10", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC10);
+                this.columnC11 = new global::System.Data.DataColumn("C11", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC11);
+                this.columnC12 = new global::System.Data.DataColumn("C12", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC12);
+                this.columnC13 = new global::System.Data.DataColumn("C13", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC13);
+                this.columnC15 = new global::System.Data.DataColumn("C15", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC15);
+                this.columnC16 = new global::System.Data.DataColumn("C16", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC16);
+                this.columnC17 = new global::System.Data.DataColumn("C17", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC17);
+                this.columnC18 = new global::System.Data.DataColumn("C18", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC18);
                 this.columnC19 = new global::System.Data.DataColumn("C19", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC19);
+                this.columnC20 = new global::System.Data.DataColumn("C20", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC20);
+                this.columnC21 = new global::System.Data.DataColumn("C21", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC21);
+                this.columnC22 = new global::System.Data.DataColumn("C22", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC22);
+                this.columnC23 = new global::System.Data.DataColumn("C23", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC23);
                 this.columnC24 = new global::System.Data.DataColumn("C24", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC24);
+                this.columnC1003 = new global::System.Data.DataColumn("C1003", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1003);
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
                 this.columnC1.DefaultValue = ((int)(0));
+                this.columnC2.DefaultValue = ((int)(0));
+                this.columnC3.DefaultValue = ((int)(0));
+                this.columnC4.DefaultValue = ((int)(0));
+                this.columnC5.DefaultValue = ((int)(0));
+                this.columnC8.DefaultValue = ((string)(""));
+                this.columnC9.DefaultValue = ((string)(""));
+                this.columnC10.DefaultValue = ((string)(""));
+                this.columnC11.DefaultValue = ((int)(0));
+                this.columnC12.DefaultValue = ((string)(""));
+                this.columnC13.DefaultValue = ((decimal)(0m));
+                this.columnC15.DefaultValue = ((int)(0));
+                this.columnC16.DefaultValue = ((int)(0));
+                this.columnC17.DefaultValue = ((int)(0));
+                this.columnC18.DefaultValue = ((int)(0));
                 this.columnC19.DefaultValue = ((int)(0));
+                this.columnC20.DefaultValue = ((int)(0));
+                this.columnC21.DefaultValue = ((int)(0));
+                this.columnC22.DefaultValue = ((int)(0));
+                this.columnC23.DefaultValue = ((int)(0));
                 this.columnC24.DefaultValue = ((int)(0));
+                this.columnC1003.DefaultValue = ((int)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -17790,6 +18843,216 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C2 {
+                get {
+                    try {
+                        return ((int)(this[this.tableTGENSY1.C2Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C2\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C2Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C3 {
+                get {
+                    try {
+                        return ((int)(this[this.tableTGENSY1.C3Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C3\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C3Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C4 {
+                get {
+                    try {
+                        return ((int)(this[this.tableTGENSY1.C4Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C4\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C4Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C5 {
+                get {
+                    try {
+                        return ((int)(this[this.tableTGENSY1.C5Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C5\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C5Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string C8 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGENSY1.C8Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C8\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C8Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string C9 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGENSY1.C9Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C9\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C9Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string C10 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGENSY1.C10Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C10\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C10Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C11 {
+                get {
+                    try {
+                        return ((int)(this[this.tableTGENSY1.C11Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C11\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C11Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string C12 {
+                get {
+                    try {
+                        return ((string)(this[this.tableTGENSY1.C12Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C12\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C12Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal C13 {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableTGENSY1.C13Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C13\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C13Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C15 {
+                get {
+                    try {
+                        return ((int)(this[this.tableTGENSY1.C15Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C15\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C15Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C16 {
+                get {
+                    try {
+                        return ((int)(this[this.tableTGENSY1.C16Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C16\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C16Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C17 {
+                get {
+                    try {
+                        return ((int)(this[this.tableTGENSY1.C17Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C17\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C17Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C18 {
+                get {
+                    try {
+                        return ((int)(this[this.tableTGENSY1.C18Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C18\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C18Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int C19 {
                 get {
                     try {
@@ -17805,6 +19068,66 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C20 {
+                get {
+                    try {
+                        return ((int)(this[this.tableTGENSY1.C20Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C20\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C20Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C21 {
+                get {
+                    try {
+                        return ((int)(this[this.tableTGENSY1.C21Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C21\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C21Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C22 {
+                get {
+                    try {
+                        return ((int)(this[this.tableTGENSY1.C22Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C22\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C22Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C23 {
+                get {
+                    try {
+                        return ((int)(this[this.tableTGENSY1.C23Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C23\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C23Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public int C24 {
                 get {
                     try {
@@ -17816,6 +19139,21 @@ namespace Hand.Fendevio.GenkaData {
                 }
                 set {
                     this[this.tableTGENSY1.C24Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C1003 {
+                get {
+                    try {
+                        return ((int)(this[this.tableTGENSY1.C1003Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C1003\' in table \'TGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableTGENSY1.C1003Column] = value;
                 }
             }
         }
@@ -20379,7 +21717,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC5);
                 this.columnC8 = new global::System.Data.DataColumn("C8", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC8);
-                this.columnC9 = new global::System.Data.DataColumn("C9", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC9 = new global::System.Data.DataColumn("C9", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC9);
                 this.columnC10 = new global::System.Data.DataColumn("C10", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC10);
@@ -20422,7 +21760,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC4.DefaultValue = ((int)(0));
                 this.columnC5.DefaultValue = ((int)(0));
                 this.columnC8.DefaultValue = ((string)(""));
-                this.columnC9.DefaultValue = ((int)(0));
+                this.columnC9.DefaultValue = ((string)(""));
                 this.columnC10.DefaultValue = ((string)(""));
                 this.columnC11.DefaultValue = ((int)(0));
                 this.columnC12.DefaultValue = ((string)(""));
@@ -20605,10 +21943,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C9 {
+            public string C9 {
                 get {
                     try {
-                        return ((int)(this[this.tableTIDOUK1.C9Column]));
+                        return ((string)(this[this.tableTIDOUK1.C9Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C9\' in table \'TIDOUK1\' is DBNull.", e);
@@ -27362,6 +28700,30 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC1;
 
+            private global::System.Data.DataColumn columnC6;
+
+            private global::System.Data.DataColumn columnC8;
+
+            private global::System.Data.DataColumn columnC9;
+
+            private global::System.Data.DataColumn columnC10;
+
+            private global::System.Data.DataColumn columnC11;
+
+            private global::System.Data.DataColumn columnC12;
+
+            private global::System.Data.DataColumn columnC13;
+
+            private global::System.Data.DataColumn columnC14;
+
+            private global::System.Data.DataColumn columnC15;
+
+            private global::System.Data.DataColumn columnC16;
+
+            private global::System.Data.DataColumn columnC21;
+
+            private global::System.Data.DataColumn columnC22;
+
             public event YGENSY1RowChangeEventHandler YGENSY1RowChanging;
 
             public event YGENSY1RowChangeEventHandler YGENSY1RowChanged;
@@ -27395,6 +28757,90 @@ namespace Hand.Fendevio.GenkaData {
             public global::System.Data.DataColumn C1Column {
                 get {
                     return this.columnC1;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C6Column {
+                get {
+                    return this.columnC6;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C8Column {
+                get {
+                    return this.columnC8;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C9Column {
+                get {
+                    return this.columnC9;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C10Column {
+                get {
+                    return this.columnC10;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C11Column {
+                get {
+                    return this.columnC11;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C12Column {
+                get {
+                    return this.columnC12;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C13Column {
+                get {
+                    return this.columnC13;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C14Column {
+                get {
+                    return this.columnC14;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C15Column {
+                get {
+                    return this.columnC15;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C16Column {
+                get {
+                    return this.columnC16;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C21Column {
+                get {
+                    return this.columnC21;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C22Column {
+                get {
+                    return this.columnC22;
                 }
             }
 
@@ -27439,6 +28885,18 @@ namespace Hand.Fendevio.GenkaData {
             internal void InitVars() {
                 this.columnVIEWIDX = base.Columns["VIEWIDX"];
                 this.columnC1 = base.Columns["C1"];
+                this.columnC6 = base.Columns["C6"];
+                this.columnC8 = base.Columns["C8"];
+                this.columnC9 = base.Columns["C9"];
+                this.columnC10 = base.Columns["C10"];
+                this.columnC11 = base.Columns["C11"];
+                this.columnC12 = base.Columns["C12"];
+                this.columnC13 = base.Columns["C13"];
+                this.columnC14 = base.Columns["C14"];
+                this.columnC15 = base.Columns["C15"];
+                this.columnC16 = base.Columns["C16"];
+                this.columnC21 = base.Columns["C21"];
+                this.columnC22 = base.Columns["C22"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -27447,8 +28905,44 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnVIEWIDX);
                 this.columnC1 = new global::System.Data.DataColumn("C1", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC1);
+                this.columnC6 = new global::System.Data.DataColumn("C6", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC6);
+                this.columnC8 = new global::System.Data.DataColumn("C8", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC8);
+                this.columnC9 = new global::System.Data.DataColumn("C9", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC9);
+                this.columnC10 = new global::System.Data.DataColumn("C10", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC10);
+                this.columnC11 = new global::System.Data.DataColumn("C11", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC11);
+                this.columnC12 = new global::System.Data.DataColumn("C12", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC12);
+                this.columnC13 = new global::System.Data.DataColumn("C13", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC13);
+                this.columnC14 = new global::System.Data.DataColumn("C14", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC14);
+                this.columnC15 = new global::System.Data.DataColumn("C15", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC15);
+                this.columnC16 = new global::System.Data.DataColumn("C16", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC16);
+                this.columnC21 = new global::System.Data.DataColumn("C21", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC21);
+                this.columnC22 = new global::System.Data.DataColumn("C22", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC22);
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
                 this.columnC1.DefaultValue = ((int)(0));
+                this.columnC6.DefaultValue = ((int)(0));
+                this.columnC8.DefaultValue = ((int)(0));
+                this.columnC9.DefaultValue = ((string)(""));
+                this.columnC10.DefaultValue = ((string)(""));
+                this.columnC11.DefaultValue = ((int)(0));
+                this.columnC12.DefaultValue = ((int)(0));
+                this.columnC13.DefaultValue = ((int)(0));
+                this.columnC14.DefaultValue = ((int)(0));
+                this.columnC15.DefaultValue = ((decimal)(0m));
+                this.columnC16.DefaultValue = ((int)(0));
+                this.columnC21.DefaultValue = ((int)(0));
+                this.columnC22.DefaultValue = ((string)(""));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -27537,6 +29031,201 @@ namespace Hand.Fendevio.GenkaData {
                     this[this.tableYGENSY1.VIEWIDXColumn] = value;
                 }
             }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C1 {
+                get {
+                    try {
+                        return ((int)(this[this.tableYGENSY1.C1Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C1\' in table \'YGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableYGENSY1.C1Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C6 {
+                get {
+                    try {
+                        return ((int)(this[this.tableYGENSY1.C6Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C6\' in table \'YGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableYGENSY1.C6Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C8 {
+                get {
+                    try {
+                        return ((int)(this[this.tableYGENSY1.C8Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C8\' in table \'YGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableYGENSY1.C8Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string C9 {
+                get {
+                    try {
+                        return ((string)(this[this.tableYGENSY1.C9Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C9\' in table \'YGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableYGENSY1.C9Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string C10 {
+                get {
+                    try {
+                        return ((string)(this[this.tableYGENSY1.C10Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C10\' in table \'YGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableYGENSY1.C10Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C11 {
+                get {
+                    try {
+                        return ((int)(this[this.tableYGENSY1.C11Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C11\' in table \'YGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableYGENSY1.C11Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C12 {
+                get {
+                    try {
+                        return ((int)(this[this.tableYGENSY1.C12Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C12\' in table \'YGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableYGENSY1.C12Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C13 {
+                get {
+                    try {
+                        return ((int)(this[this.tableYGENSY1.C13Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C13\' in table \'YGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableYGENSY1.C13Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C14 {
+                get {
+                    try {
+                        return ((int)(this[this.tableYGENSY1.C14Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C14\' in table \'YGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableYGENSY1.C14Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal C15 {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableYGENSY1.C15Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C15\' in table \'YGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableYGENSY1.C15Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C16 {
+                get {
+                    try {
+                        return ((int)(this[this.tableYGENSY1.C16Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C16\' in table \'YGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableYGENSY1.C16Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int C21 {
+                get {
+                    try {
+                        return ((int)(this[this.tableYGENSY1.C21Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C21\' in table \'YGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableYGENSY1.C21Column] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string C22 {
+                get {
+                    try {
+                        return ((string)(this[this.tableYGENSY1.C22Column]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'C22\' in table \'YGENSY1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableYGENSY1.C22Column] = value;
+                }
+            }
         }
 
         /// <summary>
@@ -27584,15 +29273,63 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC2;
 
+            private global::System.Data.DataColumn columnC3;
+
+            private global::System.Data.DataColumn columnC4;
+
+            private global::System.Data.DataColumn columnC5;
+
+            private global::System.Data.DataColumn columnC6;
+
+            private global::System.Data.DataColumn columnC7;
+
             private global::System.Data.DataColumn columnC8;
 
+            private global::System.Data.DataColumn columnC9;
+
+            private global::System.Data.DataColumn columnC10;
+
+            private global::System.Data.DataColumn columnC11;
+
+            private global::System.Data.DataColumn columnC12;
+
+            private global::System.Data.DataColumn columnC13;
+
+            private global::System.Data.DataColumn columnC14;
+
+            private global::System.Data.DataColumn columnC15;
+
             private global::System.Data.DataColumn columnC16;
+
+            private global::System.Data.DataColumn columnC17;
+
+            private global::System.Data.DataColumn columnC18;
+
+            private global::System.Data.DataColumn columnC20;
+
+            private global::System.Data.DataColumn columnC21;
+
+            private global::System.Data.DataColumn columnC22;
+
+            private global::System.Data.DataColumn columnC23;
+
+            private global::System.Data.DataColumn columnC24;
+
+            private global::System.Data.DataColumn columnC25;
+
+            private global::System.Data.DataColumn columnC26;
 
             private global::System.Data.DataColumn columnC27;
 
             private global::System.Data.DataColumn columnC101;
 
+            private global::System.Data.DataColumn columnC102;
+
+            private global::System.Data.DataColumn columnC103;
+
             private global::System.Data.DataColumn columnC104;
+
+            private global::System.Data.DataColumn columnC105;
 
             private global::System.Data.DataColumn columnC106;
 
@@ -27796,6 +29533,8 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnA_C128;
 
+            private global::System.Data.DataColumn columnA_C131;
+
             private global::System.Data.DataColumn columnA_C132;
 
             private global::System.Data.DataColumn columnA_C133;
@@ -27810,6 +29549,8 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnA_C138;
 
+            private global::System.Data.DataColumn columnA_C141;
+
             private global::System.Data.DataColumn columnA_C142;
 
             private global::System.Data.DataColumn columnA_C143;
@@ -27823,6 +29564,8 @@ namespace Hand.Fendevio.GenkaData {
             private global::System.Data.DataColumn columnA_C147;
 
             private global::System.Data.DataColumn columnA_C148;
+
+            private global::System.Data.DataColumn columnA_C151;
 
             private global::System.Data.DataColumn columnA_C152;
 
@@ -27898,6 +29641,41 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C3Column {
+                get {
+                    return this.columnC3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C4Column {
+                get {
+                    return this.columnC4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C5Column {
+                get {
+                    return this.columnC5;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C6Column {
+                get {
+                    return this.columnC6;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C7Column {
+                get {
+                    return this.columnC7;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn C8Column {
                 get {
                     return this.columnC8;
@@ -27905,9 +29683,121 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C9Column {
+                get {
+                    return this.columnC9;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C10Column {
+                get {
+                    return this.columnC10;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C11Column {
+                get {
+                    return this.columnC11;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C12Column {
+                get {
+                    return this.columnC12;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C13Column {
+                get {
+                    return this.columnC13;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C14Column {
+                get {
+                    return this.columnC14;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C15Column {
+                get {
+                    return this.columnC15;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn C16Column {
                 get {
                     return this.columnC16;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C17Column {
+                get {
+                    return this.columnC17;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C18Column {
+                get {
+                    return this.columnC18;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C20Column {
+                get {
+                    return this.columnC20;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C21Column {
+                get {
+                    return this.columnC21;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C22Column {
+                get {
+                    return this.columnC22;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C23Column {
+                get {
+                    return this.columnC23;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C24Column {
+                get {
+                    return this.columnC24;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C25Column {
+                get {
+                    return this.columnC25;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C26Column {
+                get {
+                    return this.columnC26;
                 }
             }
 
@@ -27926,9 +29816,30 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C102Column {
+                get {
+                    return this.columnC102;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C103Column {
+                get {
+                    return this.columnC103;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn C104Column {
                 get {
                     return this.columnC104;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C105Column {
+                get {
+                    return this.columnC105;
                 }
             }
 
@@ -28640,6 +30551,13 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C131Column {
+                get {
+                    return this.columnA_C131;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn A_C132Column {
                 get {
                     return this.columnA_C132;
@@ -28689,6 +30607,13 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C141Column {
+                get {
+                    return this.columnA_C141;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn A_C142Column {
                 get {
                     return this.columnA_C142;
@@ -28734,6 +30659,13 @@ namespace Hand.Fendevio.GenkaData {
             public global::System.Data.DataColumn A_C148Column {
                 get {
                     return this.columnA_C148;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C151Column {
+                get {
+                    return this.columnA_C151;
                 }
             }
 
@@ -28884,11 +30816,35 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnVIEWIDX = base.Columns["VIEWIDX"];
                 this.columnC1 = base.Columns["C1"];
                 this.columnC2 = base.Columns["C2"];
+                this.columnC3 = base.Columns["C3"];
+                this.columnC4 = base.Columns["C4"];
+                this.columnC5 = base.Columns["C5"];
+                this.columnC6 = base.Columns["C6"];
+                this.columnC7 = base.Columns["C7"];
                 this.columnC8 = base.Columns["C8"];
+                this.columnC9 = base.Columns["C9"];
+                this.columnC10 = base.Columns["C10"];
+                this.columnC11 = base.Columns["C11"];
+                this.columnC12 = base.Columns["C12"];
+                this.columnC13 = base.Columns["C13"];
+                this.columnC14 = base.Columns["C14"];
+                this.columnC15 = base.Columns["C15"];
                 this.columnC16 = base.Columns["C16"];
+                this.columnC17 = base.Columns["C17"];
+                this.columnC18 = base.Columns["C18"];
+                this.columnC20 = base.Columns["C20"];
+                this.columnC21 = base.Columns["C21"];
+                this.columnC22 = base.Columns["C22"];
+                this.columnC23 = base.Columns["C23"];
+                this.columnC24 = base.Columns["C24"];
+                this.columnC25 = base.Columns["C25"];
+                this.columnC26 = base.Columns["C26"];
                 this.columnC27 = base.Columns["C27"];
                 this.columnC101 = base.Columns["C101"];
+                this.columnC102 = base.Columns["C102"];
+                this.columnC103 = base.Columns["C103"];
                 this.columnC104 = base.Columns["C104"];
+                this.columnC105 = base.Columns["C105"];
                 this.columnC106 = base.Columns["C106"];
                 this.columnC107 = base.Columns["C107"];
                 this.columnC108 = base.Columns["C108"];
@@ -28990,6 +30946,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnA_C126 = base.Columns["A_C126"];
                 this.columnA_C127 = base.Columns["A_C127"];
                 this.columnA_C128 = base.Columns["A_C128"];
+                this.columnA_C131 = base.Columns["A_C131"];
                 this.columnA_C132 = base.Columns["A_C132"];
                 this.columnA_C133 = base.Columns["A_C133"];
                 this.columnA_C134 = base.Columns["A_C134"];
@@ -28997,6 +30954,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnA_C136 = base.Columns["A_C136"];
                 this.columnA_C137 = base.Columns["A_C137"];
                 this.columnA_C138 = base.Columns["A_C138"];
+                this.columnA_C141 = base.Columns["A_C141"];
                 this.columnA_C142 = base.Columns["A_C142"];
                 this.columnA_C143 = base.Columns["A_C143"];
                 this.columnA_C144 = base.Columns["A_C144"];
@@ -29004,6 +30962,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnA_C146 = base.Columns["A_C146"];
                 this.columnA_C147 = base.Columns["A_C147"];
                 this.columnA_C148 = base.Columns["A_C148"];
+                this.columnA_C151 = base.Columns["A_C151"];
                 this.columnA_C152 = base.Columns["A_C152"];
                 this.columnA_C153 = base.Columns["A_C153"];
                 this.columnA_C154 = base.Columns["A_C154"];
@@ -29029,16 +30988,64 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC1);
                 this.columnC2 = new global::System.Data.DataColumn("C2", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC2);
+                this.columnC3 = new global::System.Data.DataColumn("C3", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC3);
+                this.columnC4 = new global::System.Data.DataColumn("C4", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC4);
+                this.columnC5 = new global::System.Data.DataColumn("C5", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC5);
+                this.columnC6 = new global::System.Data.DataColumn("C6", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC6);
+                this.columnC7 = new global::System.Data.DataColumn("C7", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC7);
                 this.columnC8 = new global::System.Data.DataColumn("C8", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC8);
+                this.columnC9 = new global::System.Data.DataColumn("C9", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC9);
+                this.columnC10 = new global::System.Data.DataColumn("C10", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC10);
+                this.columnC11 = new global::System.Data.DataColumn("C11", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC11);
+                this.columnC12 = new global::System.Data.DataColumn("C12", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC12);
+                this.columnC13 = new global::System.Data.DataColumn("C13", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC13);
+                this.columnC14 = new global::System.Data.DataColumn("C14", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC14);
+                this.columnC15 = new global::System.Data.DataColumn("C15", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC15);
                 this.columnC16 = new global::System.Data.DataColumn("C16", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC16);
+                this.columnC17 = new global::System.Data.DataColumn("C17", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC17);
+                this.columnC18 = new global::System.Data.DataColumn("C18", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC18);
+                this.columnC20 = new global::System.Data.DataColumn("C20", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC20);
+                this.columnC21 = new global::System.Data.DataColumn("C21", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC21);
+                this.columnC22 = new global::System.Data.DataColumn("C22", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC22);
+                this.columnC23 = new global::System.Data.DataColumn("C23", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC23);
+                this.columnC24 = new global::System.Data.DataColumn("C24", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC24);
+                this.columnC25 = new global::System.Data.DataColumn("C25", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC25);
+                this.columnC26 = new global::System.Data.DataColumn("C26", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC26);
                 this.columnC27 = new global::System.Data.DataColumn("C27", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC27);
                 this.columnC101 = new global::System.Data.DataColumn("C101", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC101);
+                this.columnC102 = new global::System.Data.DataColumn("C102", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC102);
+                this.columnC103 = new global::System.Data.DataColumn("C103", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC103);
                 this.columnC104 = new global::System.Data.DataColumn("C104", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC104);
+                this.columnC105 = new global::System.Data.DataColumn("C105", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC105);
                 this.columnC106 = new global::System.Data.DataColumn("C106", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC106);
                 this.columnC107 = new global::System.Data.DataColumn("C107", typeof(int), null, global::System.Data.MappingType.Element);
@@ -29241,6 +31248,8 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnA_C127);
                 this.columnA_C128 = new global::System.Data.DataColumn("A_C128", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C128);
+                this.columnA_C131 = new global::System.Data.DataColumn("A_C131", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C131);
                 this.columnA_C132 = new global::System.Data.DataColumn("A_C132", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C132);
                 this.columnA_C133 = new global::System.Data.DataColumn("A_C133", typeof(byte), null, global::System.Data.MappingType.Element);
@@ -29255,6 +31264,8 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnA_C137);
                 this.columnA_C138 = new global::System.Data.DataColumn("A_C138", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C138);
+                this.columnA_C141 = new global::System.Data.DataColumn("A_C141", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C141);
                 this.columnA_C142 = new global::System.Data.DataColumn("A_C142", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C142);
                 this.columnA_C143 = new global::System.Data.DataColumn("A_C143", typeof(byte), null, global::System.Data.MappingType.Element);
@@ -29269,6 +31280,8 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnA_C147);
                 this.columnA_C148 = new global::System.Data.DataColumn("A_C148", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C148);
+                this.columnA_C151 = new global::System.Data.DataColumn("A_C151", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C151);
                 this.columnA_C152 = new global::System.Data.DataColumn("A_C152", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C152);
                 this.columnA_C153 = new global::System.Data.DataColumn("A_C153", typeof(byte), null, global::System.Data.MappingType.Element);
@@ -29302,11 +31315,35 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
                 this.columnC1.DefaultValue = ((int)(0));
                 this.columnC2.DefaultValue = ((int)(0));
+                this.columnC3.DefaultValue = ((int)(0));
+                this.columnC4.DefaultValue = ((int)(0));
+                this.columnC5.DefaultValue = ((int)(0));
+                this.columnC6.DefaultValue = ((int)(0));
+                this.columnC7.DefaultValue = ((int)(0));
                 this.columnC8.DefaultValue = ((string)(""));
+                this.columnC9.DefaultValue = ((int)(0));
+                this.columnC10.DefaultValue = ((int)(0));
+                this.columnC11.DefaultValue = ((int)(0));
+                this.columnC12.DefaultValue = ((int)(0));
+                this.columnC13.DefaultValue = ((int)(0));
+                this.columnC14.DefaultValue = ((int)(0));
+                this.columnC15.DefaultValue = ((string)(""));
                 this.columnC16.DefaultValue = ((int)(0));
+                this.columnC17.DefaultValue = ((int)(0));
+                this.columnC18.DefaultValue = ((string)(""));
+                this.columnC20.DefaultValue = ((int)(0));
+                this.columnC21.DefaultValue = ((int)(0));
+                this.columnC22.DefaultValue = ((string)(""));
+                this.columnC23.DefaultValue = ((string)(""));
+                this.columnC24.DefaultValue = ((string)(""));
+                this.columnC25.DefaultValue = ((int)(0));
+                this.columnC26.DefaultValue = ((int)(0));
                 this.columnC27.DefaultValue = ((int)(0));
                 this.columnC101.DefaultValue = ((int)(0));
+                this.columnC102.DefaultValue = ((int)(0));
+                this.columnC103.DefaultValue = ((int)(0));
                 this.columnC104.DefaultValue = ((int)(0));
+                this.columnC105.DefaultValue = ((int)(0));
                 this.columnC106.DefaultValue = ((int)(0));
                 this.columnC107.DefaultValue = ((int)(0));
                 this.columnC108.DefaultValue = ((int)(0));
@@ -29408,6 +31445,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnA_C126.DefaultValue = ((byte)(0));
                 this.columnA_C127.DefaultValue = ((byte)(0));
                 this.columnA_C128.DefaultValue = ((byte)(0));
+                this.columnA_C131.DefaultValue = ((byte)(0));
                 this.columnA_C132.DefaultValue = ((byte)(0));
                 this.columnA_C133.DefaultValue = ((byte)(0));
                 this.columnA_C134.DefaultValue = ((byte)(0));
@@ -29415,6 +31453,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnA_C136.DefaultValue = ((byte)(0));
                 this.columnA_C137.DefaultValue = ((byte)(0));
                 this.columnA_C138.DefaultValue = ((byte)(0));
+                this.columnA_C141.DefaultValue = ((byte)(0));
                 this.columnA_C142.DefaultValue = ((byte)(0));
                 this.columnA_C143.DefaultValue = ((byte)(0));
                 this.columnA_C144.DefaultValue = ((byte)(0));
@@ -29422,6 +31461,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnA_C146.DefaultValue = ((byte)(0));
                 this.columnA_C147.DefaultValue = ((byte)(0));
                 this.columnA_C148.DefaultValue = ((byte)(0));
+                this.columnA_C151.DefaultValue = ((byte)(0));
                 this.columnA_C152.DefaultValue = ((byte)(0));
                 this.columnA_C153.DefaultValue = ((byte)(0));
                 this.columnA_C154.DefaultValue = ((byte)(0));
