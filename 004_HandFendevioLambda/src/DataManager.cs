@@ -142,6 +142,14 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
+        /// 印刷定義のフィールド名の入力項目を取り出します。
+        /// </summary>
+        public DataItem this[Print.FieldNameClass fieldName_]
+        {
+            get { return this[fieldName_.ToString()]; }
+        }
+
+        /// <summary>
         /// 入力項目の数
         /// </summary>
         public int ItemCount
