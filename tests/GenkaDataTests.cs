@@ -111,6 +111,19 @@ namespace Genka.Tests
             db.SKOTEI2.FindByC1(sisan.C1).C150 = 340000m;
             int kamokuNo = kamoku.C1;
             int sisanNo = sisan.C1;
+            // An office with the address the label print reads, and a lump-sum asset's last month.
+            DB.KYAKUS1Row yakusyo = db.KYAKUS1.NewKYAKUS1Row();
+            yakusyo.C2 = "中央税務署";
+            yakusyo["C3"] = "104";
+            yakusyo["C4"] = "8449";
+            yakusyo["C6"] = "東京都中央区1-2-3";
+            yakusyo["C13"] = "資産税課";
+            db.KYAKUS1.AddKYAKUS1Row(yakusyo);
+            int yakusyoNo = (int)yakusyo["C1"];
+            DB.SIKKAT4Row getuji = db.SIKKAT4.NewSIKKAT4Row();
+            getuji.C1 = 1;
+            getuji["C1222"] = 120000m;
+            db.SIKKAT4.AddSIKKAT4Row(getuji);
             dm.FilePath = path;
             dm.SaveIfModifiedOnly(false);
             dm.Clear();
@@ -124,6 +137,10 @@ namespace Genka.Tests
             Assert.True(row.F1);
             Assert.Equal("器具備品", GenkaUtilityKamoku.GetKamokuName(opened, row.C3));
             Assert.Equal(340000m, openedDB.SKOTEI2.FindByC1(sisanNo).C150);
+            DB.KYAKUS1Row openedYakusyo = openedDB.KYAKUS1.FindByC1(yakusyoNo);
+            Assert.Equal(new object[] { "104", "8449", "", "東京都中央区1-2-3", "資産税課" },
+                new object[] { openedYakusyo["C3"], openedYakusyo["C4"], openedYakusyo["C5"], openedYakusyo["C6"], openedYakusyo["C13"] });
+            Assert.Equal(120000m, openedDB.SIKKAT4.FindByC1(1)["C1222"]);
             // The next account created after opening takes the next key, not one already used.
             Assert.Equal(kamokuNo + 1, AddKamoku(openedDB, "車両運搬具", KamokuType.有形固定資産, 2).C1);
             opened.Clear();

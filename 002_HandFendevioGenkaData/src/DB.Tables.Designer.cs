@@ -11480,6 +11480,14 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC2;
 
+            private global::System.Data.DataColumn columnC3;
+
+            private global::System.Data.DataColumn columnC4;
+
+            private global::System.Data.DataColumn columnC5;
+
+            private global::System.Data.DataColumn columnC6;
+
             private global::System.Data.DataColumn columnC7;
 
             private global::System.Data.DataColumn columnC8;
@@ -11492,9 +11500,19 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC12;
 
+            private global::System.Data.DataColumn columnC13;
+
             private global::System.Data.DataColumn columnA_C1;
 
             private global::System.Data.DataColumn columnA_C2;
+
+            private global::System.Data.DataColumn columnA_C3;
+
+            private global::System.Data.DataColumn columnA_C4;
+
+            private global::System.Data.DataColumn columnA_C5;
+
+            private global::System.Data.DataColumn columnA_C6;
 
             private global::System.Data.DataColumn columnA_C7;
 
@@ -11507,6 +11525,8 @@ namespace Hand.Fendevio.GenkaData {
             private global::System.Data.DataColumn columnA_C11;
 
             private global::System.Data.DataColumn columnA_C12;
+
+            private global::System.Data.DataColumn columnA_C13;
 
             public event KYAKUS1RowChangeEventHandler KYAKUS1RowChanging;
 
@@ -11548,6 +11568,34 @@ namespace Hand.Fendevio.GenkaData {
             public global::System.Data.DataColumn C2Column {
                 get {
                     return this.columnC2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C3Column {
+                get {
+                    return this.columnC3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C4Column {
+                get {
+                    return this.columnC4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C5Column {
+                get {
+                    return this.columnC5;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C6Column {
+                get {
+                    return this.columnC6;
                 }
             }
 
@@ -11594,6 +11642,13 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C13Column {
+                get {
+                    return this.columnC13;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn A_C1Column {
                 get {
                     return this.columnA_C1;
@@ -11604,6 +11659,34 @@ namespace Hand.Fendevio.GenkaData {
             public global::System.Data.DataColumn A_C2Column {
                 get {
                     return this.columnA_C2;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C3Column {
+                get {
+                    return this.columnA_C3;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C4Column {
+                get {
+                    return this.columnA_C4;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C5Column {
+                get {
+                    return this.columnA_C5;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C6Column {
+                get {
+                    return this.columnA_C6;
                 }
             }
 
@@ -11646,6 +11729,13 @@ namespace Hand.Fendevio.GenkaData {
             public global::System.Data.DataColumn A_C12Column {
                 get {
                     return this.columnA_C12;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C13Column {
+                get {
+                    return this.columnA_C13;
                 }
             }
 
@@ -11697,20 +11787,30 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnVIEWIDX = base.Columns["VIEWIDX"];
                 this.columnC1 = base.Columns["C1"];
                 this.columnC2 = base.Columns["C2"];
+                this.columnC3 = base.Columns["C3"];
+                this.columnC4 = base.Columns["C4"];
+                this.columnC5 = base.Columns["C5"];
+                this.columnC6 = base.Columns["C6"];
                 this.columnC7 = base.Columns["C7"];
                 this.columnC8 = base.Columns["C8"];
                 this.columnC9 = base.Columns["C9"];
                 this.columnC10 = base.Columns["C10"];
                 this.columnC11 = base.Columns["C11"];
                 this.columnC12 = base.Columns["C12"];
+                this.columnC13 = base.Columns["C13"];
                 this.columnA_C1 = base.Columns["A_C1"];
                 this.columnA_C2 = base.Columns["A_C2"];
+                this.columnA_C3 = base.Columns["A_C3"];
+                this.columnA_C4 = base.Columns["A_C4"];
+                this.columnA_C5 = base.Columns["A_C5"];
+                this.columnA_C6 = base.Columns["A_C6"];
                 this.columnA_C7 = base.Columns["A_C7"];
                 this.columnA_C8 = base.Columns["A_C8"];
                 this.columnA_C9 = base.Columns["A_C9"];
                 this.columnA_C10 = base.Columns["A_C10"];
                 this.columnA_C11 = base.Columns["A_C11"];
                 this.columnA_C12 = base.Columns["A_C12"];
+                this.columnA_C13 = base.Columns["A_C13"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -11721,6 +11821,14 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC1);
                 this.columnC2 = new global::System.Data.DataColumn("C2", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC2);
+                this.columnC3 = new global::System.Data.DataColumn("C3", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC3);
+                this.columnC4 = new global::System.Data.DataColumn("C4", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC4);
+                this.columnC5 = new global::System.Data.DataColumn("C5", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC5);
+                this.columnC6 = new global::System.Data.DataColumn("C6", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC6);
                 this.columnC7 = new global::System.Data.DataColumn("C7", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC7);
                 this.columnC8 = new global::System.Data.DataColumn("C8", typeof(string), null, global::System.Data.MappingType.Element);
@@ -11733,10 +11841,20 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC11);
                 this.columnC12 = new global::System.Data.DataColumn("C12", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC12);
+                this.columnC13 = new global::System.Data.DataColumn("C13", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC13);
                 this.columnA_C1 = new global::System.Data.DataColumn("A_C1", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C1);
                 this.columnA_C2 = new global::System.Data.DataColumn("A_C2", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C2);
+                this.columnA_C3 = new global::System.Data.DataColumn("A_C3", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C3);
+                this.columnA_C4 = new global::System.Data.DataColumn("A_C4", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C4);
+                this.columnA_C5 = new global::System.Data.DataColumn("A_C5", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C5);
+                this.columnA_C6 = new global::System.Data.DataColumn("A_C6", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C6);
                 this.columnA_C7 = new global::System.Data.DataColumn("A_C7", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C7);
                 this.columnA_C8 = new global::System.Data.DataColumn("A_C8", typeof(byte), null, global::System.Data.MappingType.Element);
@@ -11749,6 +11867,8 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnA_C11);
                 this.columnA_C12 = new global::System.Data.DataColumn("A_C12", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C12);
+                this.columnA_C13 = new global::System.Data.DataColumn("A_C13", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C13);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
@@ -11757,20 +11877,30 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC1.AllowDBNull = false;
                 this.columnC1.Unique = true;
                 this.columnC2.DefaultValue = ((string)(""));
+                this.columnC3.DefaultValue = ((string)(""));
+                this.columnC4.DefaultValue = ((string)(""));
+                this.columnC5.DefaultValue = ((string)(""));
+                this.columnC6.DefaultValue = ((string)(""));
                 this.columnC7.DefaultValue = ((string)(""));
                 this.columnC8.DefaultValue = ((string)(""));
                 this.columnC9.DefaultValue = ((string)(""));
                 this.columnC10.DefaultValue = ((int)(0));
                 this.columnC11.DefaultValue = ((int)(0));
                 this.columnC12.DefaultValue = ((int)(0));
+                this.columnC13.DefaultValue = ((string)(""));
                 this.columnA_C1.DefaultValue = ((byte)(0));
                 this.columnA_C2.DefaultValue = ((byte)(0));
+                this.columnA_C3.DefaultValue = ((byte)(0));
+                this.columnA_C4.DefaultValue = ((byte)(0));
+                this.columnA_C5.DefaultValue = ((byte)(0));
+                this.columnA_C6.DefaultValue = ((byte)(0));
                 this.columnA_C7.DefaultValue = ((byte)(0));
                 this.columnA_C8.DefaultValue = ((byte)(0));
                 this.columnA_C9.DefaultValue = ((byte)(0));
                 this.columnA_C10.DefaultValue = ((byte)(0));
                 this.columnA_C11.DefaultValue = ((byte)(0));
                 this.columnA_C12.DefaultValue = ((byte)(0));
+                this.columnA_C13.DefaultValue = ((byte)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -14984,6 +15114,116 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC122;
 
+            private global::System.Data.DataColumn columnC200;
+
+            private global::System.Data.DataColumn columnC211;
+
+            private global::System.Data.DataColumn columnC220;
+
+            private global::System.Data.DataColumn columnC221;
+
+            private global::System.Data.DataColumn columnC222;
+
+            private global::System.Data.DataColumn columnC300;
+
+            private global::System.Data.DataColumn columnC311;
+
+            private global::System.Data.DataColumn columnC320;
+
+            private global::System.Data.DataColumn columnC321;
+
+            private global::System.Data.DataColumn columnC322;
+
+            private global::System.Data.DataColumn columnC400;
+
+            private global::System.Data.DataColumn columnC411;
+
+            private global::System.Data.DataColumn columnC420;
+
+            private global::System.Data.DataColumn columnC421;
+
+            private global::System.Data.DataColumn columnC422;
+
+            private global::System.Data.DataColumn columnC500;
+
+            private global::System.Data.DataColumn columnC511;
+
+            private global::System.Data.DataColumn columnC520;
+
+            private global::System.Data.DataColumn columnC521;
+
+            private global::System.Data.DataColumn columnC522;
+
+            private global::System.Data.DataColumn columnC600;
+
+            private global::System.Data.DataColumn columnC611;
+
+            private global::System.Data.DataColumn columnC620;
+
+            private global::System.Data.DataColumn columnC621;
+
+            private global::System.Data.DataColumn columnC622;
+
+            private global::System.Data.DataColumn columnC700;
+
+            private global::System.Data.DataColumn columnC711;
+
+            private global::System.Data.DataColumn columnC720;
+
+            private global::System.Data.DataColumn columnC721;
+
+            private global::System.Data.DataColumn columnC722;
+
+            private global::System.Data.DataColumn columnC800;
+
+            private global::System.Data.DataColumn columnC811;
+
+            private global::System.Data.DataColumn columnC820;
+
+            private global::System.Data.DataColumn columnC821;
+
+            private global::System.Data.DataColumn columnC822;
+
+            private global::System.Data.DataColumn columnC900;
+
+            private global::System.Data.DataColumn columnC911;
+
+            private global::System.Data.DataColumn columnC920;
+
+            private global::System.Data.DataColumn columnC921;
+
+            private global::System.Data.DataColumn columnC922;
+
+            private global::System.Data.DataColumn columnC1000;
+
+            private global::System.Data.DataColumn columnC1011;
+
+            private global::System.Data.DataColumn columnC1020;
+
+            private global::System.Data.DataColumn columnC1021;
+
+            private global::System.Data.DataColumn columnC1022;
+
+            private global::System.Data.DataColumn columnC1100;
+
+            private global::System.Data.DataColumn columnC1111;
+
+            private global::System.Data.DataColumn columnC1120;
+
+            private global::System.Data.DataColumn columnC1121;
+
+            private global::System.Data.DataColumn columnC1122;
+
+            private global::System.Data.DataColumn columnC1200;
+
+            private global::System.Data.DataColumn columnC1211;
+
+            private global::System.Data.DataColumn columnC1220;
+
+            private global::System.Data.DataColumn columnC1221;
+
+            private global::System.Data.DataColumn columnC1222;
+
             private global::System.Data.DataColumn columnA_C100;
 
             private global::System.Data.DataColumn columnA_C111;
@@ -14993,6 +15233,116 @@ namespace Hand.Fendevio.GenkaData {
             private global::System.Data.DataColumn columnA_C121;
 
             private global::System.Data.DataColumn columnA_C122;
+
+            private global::System.Data.DataColumn columnA_C200;
+
+            private global::System.Data.DataColumn columnA_C211;
+
+            private global::System.Data.DataColumn columnA_C220;
+
+            private global::System.Data.DataColumn columnA_C221;
+
+            private global::System.Data.DataColumn columnA_C222;
+
+            private global::System.Data.DataColumn columnA_C300;
+
+            private global::System.Data.DataColumn columnA_C311;
+
+            private global::System.Data.DataColumn columnA_C320;
+
+            private global::System.Data.DataColumn columnA_C321;
+
+            private global::System.Data.DataColumn columnA_C322;
+
+            private global::System.Data.DataColumn columnA_C400;
+
+            private global::System.Data.DataColumn columnA_C411;
+
+            private global::System.Data.DataColumn columnA_C420;
+
+            private global::System.Data.DataColumn columnA_C421;
+
+            private global::System.Data.DataColumn columnA_C422;
+
+            private global::System.Data.DataColumn columnA_C500;
+
+            private global::System.Data.DataColumn columnA_C511;
+
+            private global::System.Data.DataColumn columnA_C520;
+
+            private global::System.Data.DataColumn columnA_C521;
+
+            private global::System.Data.DataColumn columnA_C522;
+
+            private global::System.Data.DataColumn columnA_C600;
+
+            private global::System.Data.DataColumn columnA_C611;
+
+            private global::System.Data.DataColumn columnA_C620;
+
+            private global::System.Data.DataColumn columnA_C621;
+
+            private global::System.Data.DataColumn columnA_C622;
+
+            private global::System.Data.DataColumn columnA_C700;
+
+            private global::System.Data.DataColumn columnA_C711;
+
+            private global::System.Data.DataColumn columnA_C720;
+
+            private global::System.Data.DataColumn columnA_C721;
+
+            private global::System.Data.DataColumn columnA_C722;
+
+            private global::System.Data.DataColumn columnA_C800;
+
+            private global::System.Data.DataColumn columnA_C811;
+
+            private global::System.Data.DataColumn columnA_C820;
+
+            private global::System.Data.DataColumn columnA_C821;
+
+            private global::System.Data.DataColumn columnA_C822;
+
+            private global::System.Data.DataColumn columnA_C900;
+
+            private global::System.Data.DataColumn columnA_C911;
+
+            private global::System.Data.DataColumn columnA_C920;
+
+            private global::System.Data.DataColumn columnA_C921;
+
+            private global::System.Data.DataColumn columnA_C922;
+
+            private global::System.Data.DataColumn columnA_C1000;
+
+            private global::System.Data.DataColumn columnA_C1011;
+
+            private global::System.Data.DataColumn columnA_C1020;
+
+            private global::System.Data.DataColumn columnA_C1021;
+
+            private global::System.Data.DataColumn columnA_C1022;
+
+            private global::System.Data.DataColumn columnA_C1100;
+
+            private global::System.Data.DataColumn columnA_C1111;
+
+            private global::System.Data.DataColumn columnA_C1120;
+
+            private global::System.Data.DataColumn columnA_C1121;
+
+            private global::System.Data.DataColumn columnA_C1122;
+
+            private global::System.Data.DataColumn columnA_C1200;
+
+            private global::System.Data.DataColumn columnA_C1211;
+
+            private global::System.Data.DataColumn columnA_C1220;
+
+            private global::System.Data.DataColumn columnA_C1221;
+
+            private global::System.Data.DataColumn columnA_C1222;
 
             public event SIKKAT4RowChangeEventHandler SIKKAT4RowChanging;
 
@@ -15094,6 +15444,391 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C200Column {
+                get {
+                    return this.columnC200;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C211Column {
+                get {
+                    return this.columnC211;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C220Column {
+                get {
+                    return this.columnC220;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C221Column {
+                get {
+                    return this.columnC221;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C222Column {
+                get {
+                    return this.columnC222;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C300Column {
+                get {
+                    return this.columnC300;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C311Column {
+                get {
+                    return this.columnC311;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C320Column {
+                get {
+                    return this.columnC320;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C321Column {
+                get {
+                    return this.columnC321;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C322Column {
+                get {
+                    return this.columnC322;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C400Column {
+                get {
+                    return this.columnC400;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C411Column {
+                get {
+                    return this.columnC411;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C420Column {
+                get {
+                    return this.columnC420;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C421Column {
+                get {
+                    return this.columnC421;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C422Column {
+                get {
+                    return this.columnC422;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C500Column {
+                get {
+                    return this.columnC500;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C511Column {
+                get {
+                    return this.columnC511;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C520Column {
+                get {
+                    return this.columnC520;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C521Column {
+                get {
+                    return this.columnC521;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C522Column {
+                get {
+                    return this.columnC522;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C600Column {
+                get {
+                    return this.columnC600;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C611Column {
+                get {
+                    return this.columnC611;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C620Column {
+                get {
+                    return this.columnC620;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C621Column {
+                get {
+                    return this.columnC621;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C622Column {
+                get {
+                    return this.columnC622;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C700Column {
+                get {
+                    return this.columnC700;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C711Column {
+                get {
+                    return this.columnC711;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C720Column {
+                get {
+                    return this.columnC720;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C721Column {
+                get {
+                    return this.columnC721;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C722Column {
+                get {
+                    return this.columnC722;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C800Column {
+                get {
+                    return this.columnC800;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C811Column {
+                get {
+                    return this.columnC811;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C820Column {
+                get {
+                    return this.columnC820;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C821Column {
+                get {
+                    return this.columnC821;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C822Column {
+                get {
+                    return this.columnC822;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C900Column {
+                get {
+                    return this.columnC900;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C911Column {
+                get {
+                    return this.columnC911;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C920Column {
+                get {
+                    return this.columnC920;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C921Column {
+                get {
+                    return this.columnC921;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C922Column {
+                get {
+                    return this.columnC922;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1000Column {
+                get {
+                    return this.columnC1000;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1011Column {
+                get {
+                    return this.columnC1011;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1020Column {
+                get {
+                    return this.columnC1020;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1021Column {
+                get {
+                    return this.columnC1021;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1022Column {
+                get {
+                    return this.columnC1022;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1100Column {
+                get {
+                    return this.columnC1100;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1111Column {
+                get {
+                    return this.columnC1111;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1120Column {
+                get {
+                    return this.columnC1120;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1121Column {
+                get {
+                    return this.columnC1121;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1122Column {
+                get {
+                    return this.columnC1122;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1200Column {
+                get {
+                    return this.columnC1200;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1211Column {
+                get {
+                    return this.columnC1211;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1220Column {
+                get {
+                    return this.columnC1220;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1221Column {
+                get {
+                    return this.columnC1221;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1222Column {
+                get {
+                    return this.columnC1222;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn A_C100Column {
                 get {
                     return this.columnA_C100;
@@ -15125,6 +15860,391 @@ namespace Hand.Fendevio.GenkaData {
             public global::System.Data.DataColumn A_C122Column {
                 get {
                     return this.columnA_C122;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C200Column {
+                get {
+                    return this.columnA_C200;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C211Column {
+                get {
+                    return this.columnA_C211;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C220Column {
+                get {
+                    return this.columnA_C220;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C221Column {
+                get {
+                    return this.columnA_C221;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C222Column {
+                get {
+                    return this.columnA_C222;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C300Column {
+                get {
+                    return this.columnA_C300;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C311Column {
+                get {
+                    return this.columnA_C311;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C320Column {
+                get {
+                    return this.columnA_C320;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C321Column {
+                get {
+                    return this.columnA_C321;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C322Column {
+                get {
+                    return this.columnA_C322;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C400Column {
+                get {
+                    return this.columnA_C400;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C411Column {
+                get {
+                    return this.columnA_C411;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C420Column {
+                get {
+                    return this.columnA_C420;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C421Column {
+                get {
+                    return this.columnA_C421;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C422Column {
+                get {
+                    return this.columnA_C422;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C500Column {
+                get {
+                    return this.columnA_C500;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C511Column {
+                get {
+                    return this.columnA_C511;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C520Column {
+                get {
+                    return this.columnA_C520;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C521Column {
+                get {
+                    return this.columnA_C521;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C522Column {
+                get {
+                    return this.columnA_C522;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C600Column {
+                get {
+                    return this.columnA_C600;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C611Column {
+                get {
+                    return this.columnA_C611;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C620Column {
+                get {
+                    return this.columnA_C620;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C621Column {
+                get {
+                    return this.columnA_C621;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C622Column {
+                get {
+                    return this.columnA_C622;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C700Column {
+                get {
+                    return this.columnA_C700;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C711Column {
+                get {
+                    return this.columnA_C711;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C720Column {
+                get {
+                    return this.columnA_C720;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C721Column {
+                get {
+                    return this.columnA_C721;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C722Column {
+                get {
+                    return this.columnA_C722;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C800Column {
+                get {
+                    return this.columnA_C800;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C811Column {
+                get {
+                    return this.columnA_C811;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C820Column {
+                get {
+                    return this.columnA_C820;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C821Column {
+                get {
+                    return this.columnA_C821;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C822Column {
+                get {
+                    return this.columnA_C822;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C900Column {
+                get {
+                    return this.columnA_C900;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C911Column {
+                get {
+                    return this.columnA_C911;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C920Column {
+                get {
+                    return this.columnA_C920;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C921Column {
+                get {
+                    return this.columnA_C921;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C922Column {
+                get {
+                    return this.columnA_C922;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1000Column {
+                get {
+                    return this.columnA_C1000;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1011Column {
+                get {
+                    return this.columnA_C1011;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1020Column {
+                get {
+                    return this.columnA_C1020;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1021Column {
+                get {
+                    return this.columnA_C1021;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1022Column {
+                get {
+                    return this.columnA_C1022;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1100Column {
+                get {
+                    return this.columnA_C1100;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1111Column {
+                get {
+                    return this.columnA_C1111;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1120Column {
+                get {
+                    return this.columnA_C1120;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1121Column {
+                get {
+                    return this.columnA_C1121;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1122Column {
+                get {
+                    return this.columnA_C1122;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1200Column {
+                get {
+                    return this.columnA_C1200;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1211Column {
+                get {
+                    return this.columnA_C1211;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1220Column {
+                get {
+                    return this.columnA_C1220;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1221Column {
+                get {
+                    return this.columnA_C1221;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn A_C1222Column {
+                get {
+                    return this.columnA_C1222;
                 }
             }
 
@@ -15184,11 +16304,121 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC120 = base.Columns["C120"];
                 this.columnC121 = base.Columns["C121"];
                 this.columnC122 = base.Columns["C122"];
+                this.columnC200 = base.Columns["C200"];
+                this.columnC211 = base.Columns["C211"];
+                this.columnC220 = base.Columns["C220"];
+                this.columnC221 = base.Columns["C221"];
+                this.columnC222 = base.Columns["C222"];
+                this.columnC300 = base.Columns["C300"];
+                this.columnC311 = base.Columns["C311"];
+                this.columnC320 = base.Columns["C320"];
+                this.columnC321 = base.Columns["C321"];
+                this.columnC322 = base.Columns["C322"];
+                this.columnC400 = base.Columns["C400"];
+                this.columnC411 = base.Columns["C411"];
+                this.columnC420 = base.Columns["C420"];
+                this.columnC421 = base.Columns["C421"];
+                this.columnC422 = base.Columns["C422"];
+                this.columnC500 = base.Columns["C500"];
+                this.columnC511 = base.Columns["C511"];
+                this.columnC520 = base.Columns["C520"];
+                this.columnC521 = base.Columns["C521"];
+                this.columnC522 = base.Columns["C522"];
+                this.columnC600 = base.Columns["C600"];
+                this.columnC611 = base.Columns["C611"];
+                this.columnC620 = base.Columns["C620"];
+                this.columnC621 = base.Columns["C621"];
+                this.columnC622 = base.Columns["C622"];
+                this.columnC700 = base.Columns["C700"];
+                this.columnC711 = base.Columns["C711"];
+                this.columnC720 = base.Columns["C720"];
+                this.columnC721 = base.Columns["C721"];
+                this.columnC722 = base.Columns["C722"];
+                this.columnC800 = base.Columns["C800"];
+                this.columnC811 = base.Columns["C811"];
+                this.columnC820 = base.Columns["C820"];
+                this.columnC821 = base.Columns["C821"];
+                this.columnC822 = base.Columns["C822"];
+                this.columnC900 = base.Columns["C900"];
+                this.columnC911 = base.Columns["C911"];
+                this.columnC920 = base.Columns["C920"];
+                this.columnC921 = base.Columns["C921"];
+                this.columnC922 = base.Columns["C922"];
+                this.columnC1000 = base.Columns["C1000"];
+                this.columnC1011 = base.Columns["C1011"];
+                this.columnC1020 = base.Columns["C1020"];
+                this.columnC1021 = base.Columns["C1021"];
+                this.columnC1022 = base.Columns["C1022"];
+                this.columnC1100 = base.Columns["C1100"];
+                this.columnC1111 = base.Columns["C1111"];
+                this.columnC1120 = base.Columns["C1120"];
+                this.columnC1121 = base.Columns["C1121"];
+                this.columnC1122 = base.Columns["C1122"];
+                this.columnC1200 = base.Columns["C1200"];
+                this.columnC1211 = base.Columns["C1211"];
+                this.columnC1220 = base.Columns["C1220"];
+                this.columnC1221 = base.Columns["C1221"];
+                this.columnC1222 = base.Columns["C1222"];
                 this.columnA_C100 = base.Columns["A_C100"];
                 this.columnA_C111 = base.Columns["A_C111"];
                 this.columnA_C120 = base.Columns["A_C120"];
                 this.columnA_C121 = base.Columns["A_C121"];
                 this.columnA_C122 = base.Columns["A_C122"];
+                this.columnA_C200 = base.Columns["A_C200"];
+                this.columnA_C211 = base.Columns["A_C211"];
+                this.columnA_C220 = base.Columns["A_C220"];
+                this.columnA_C221 = base.Columns["A_C221"];
+                this.columnA_C222 = base.Columns["A_C222"];
+                this.columnA_C300 = base.Columns["A_C300"];
+                this.columnA_C311 = base.Columns["A_C311"];
+                this.columnA_C320 = base.Columns["A_C320"];
+                this.columnA_C321 = base.Columns["A_C321"];
+                this.columnA_C322 = base.Columns["A_C322"];
+                this.columnA_C400 = base.Columns["A_C400"];
+                this.columnA_C411 = base.Columns["A_C411"];
+                this.columnA_C420 = base.Columns["A_C420"];
+                this.columnA_C421 = base.Columns["A_C421"];
+                this.columnA_C422 = base.Columns["A_C422"];
+                this.columnA_C500 = base.Columns["A_C500"];
+                this.columnA_C511 = base.Columns["A_C511"];
+                this.columnA_C520 = base.Columns["A_C520"];
+                this.columnA_C521 = base.Columns["A_C521"];
+                this.columnA_C522 = base.Columns["A_C522"];
+                this.columnA_C600 = base.Columns["A_C600"];
+                this.columnA_C611 = base.Columns["A_C611"];
+                this.columnA_C620 = base.Columns["A_C620"];
+                this.columnA_C621 = base.Columns["A_C621"];
+                this.columnA_C622 = base.Columns["A_C622"];
+                this.columnA_C700 = base.Columns["A_C700"];
+                this.columnA_C711 = base.Columns["A_C711"];
+                this.columnA_C720 = base.Columns["A_C720"];
+                this.columnA_C721 = base.Columns["A_C721"];
+                this.columnA_C722 = base.Columns["A_C722"];
+                this.columnA_C800 = base.Columns["A_C800"];
+                this.columnA_C811 = base.Columns["A_C811"];
+                this.columnA_C820 = base.Columns["A_C820"];
+                this.columnA_C821 = base.Columns["A_C821"];
+                this.columnA_C822 = base.Columns["A_C822"];
+                this.columnA_C900 = base.Columns["A_C900"];
+                this.columnA_C911 = base.Columns["A_C911"];
+                this.columnA_C920 = base.Columns["A_C920"];
+                this.columnA_C921 = base.Columns["A_C921"];
+                this.columnA_C922 = base.Columns["A_C922"];
+                this.columnA_C1000 = base.Columns["A_C1000"];
+                this.columnA_C1011 = base.Columns["A_C1011"];
+                this.columnA_C1020 = base.Columns["A_C1020"];
+                this.columnA_C1021 = base.Columns["A_C1021"];
+                this.columnA_C1022 = base.Columns["A_C1022"];
+                this.columnA_C1100 = base.Columns["A_C1100"];
+                this.columnA_C1111 = base.Columns["A_C1111"];
+                this.columnA_C1120 = base.Columns["A_C1120"];
+                this.columnA_C1121 = base.Columns["A_C1121"];
+                this.columnA_C1122 = base.Columns["A_C1122"];
+                this.columnA_C1200 = base.Columns["A_C1200"];
+                this.columnA_C1211 = base.Columns["A_C1211"];
+                this.columnA_C1220 = base.Columns["A_C1220"];
+                this.columnA_C1221 = base.Columns["A_C1221"];
+                this.columnA_C1222 = base.Columns["A_C1222"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15205,7 +16435,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC21);
                 this.columnC22 = new global::System.Data.DataColumn("C22", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC22);
-                this.columnC100 = new global::System.Data.DataColumn("C100", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC100 = new global::System.Data.DataColumn("C100", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC100);
                 this.columnC111 = new global::System.Data.DataColumn("C111", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC111);
@@ -15215,6 +16445,116 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC121);
                 this.columnC122 = new global::System.Data.DataColumn("C122", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC122);
+                this.columnC200 = new global::System.Data.DataColumn("C200", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC200);
+                this.columnC211 = new global::System.Data.DataColumn("C211", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC211);
+                this.columnC220 = new global::System.Data.DataColumn("C220", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC220);
+                this.columnC221 = new global::System.Data.DataColumn("C221", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC221);
+                this.columnC222 = new global::System.Data.DataColumn("C222", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC222);
+                this.columnC300 = new global::System.Data.DataColumn("C300", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC300);
+                this.columnC311 = new global::System.Data.DataColumn("C311", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC311);
+                this.columnC320 = new global::System.Data.DataColumn("C320", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC320);
+                this.columnC321 = new global::System.Data.DataColumn("C321", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC321);
+                this.columnC322 = new global::System.Data.DataColumn("C322", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC322);
+                this.columnC400 = new global::System.Data.DataColumn("C400", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC400);
+                this.columnC411 = new global::System.Data.DataColumn("C411", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC411);
+                this.columnC420 = new global::System.Data.DataColumn("C420", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC420);
+                this.columnC421 = new global::System.Data.DataColumn("C421", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC421);
+                this.columnC422 = new global::System.Data.DataColumn("C422", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC422);
+                this.columnC500 = new global::System.Data.DataColumn("C500", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC500);
+                this.columnC511 = new global::System.Data.DataColumn("C511", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC511);
+                this.columnC520 = new global::System.Data.DataColumn("C520", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC520);
+                this.columnC521 = new global::System.Data.DataColumn("C521", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC521);
+                this.columnC522 = new global::System.Data.DataColumn("C522", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC522);
+                this.columnC600 = new global::System.Data.DataColumn("C600", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC600);
+                this.columnC611 = new global::System.Data.DataColumn("C611", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC611);
+                this.columnC620 = new global::System.Data.DataColumn("C620", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC620);
+                this.columnC621 = new global::System.Data.DataColumn("C621", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC621);
+                this.columnC622 = new global::System.Data.DataColumn("C622", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC622);
+                this.columnC700 = new global::System.Data.DataColumn("C700", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC700);
+                this.columnC711 = new global::System.Data.DataColumn("C711", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC711);
+                this.columnC720 = new global::System.Data.DataColumn("C720", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC720);
+                this.columnC721 = new global::System.Data.DataColumn("C721", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC721);
+                this.columnC722 = new global::System.Data.DataColumn("C722", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC722);
+                this.columnC800 = new global::System.Data.DataColumn("C800", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC800);
+                this.columnC811 = new global::System.Data.DataColumn("C811", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC811);
+                this.columnC820 = new global::System.Data.DataColumn("C820", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC820);
+                this.columnC821 = new global::System.Data.DataColumn("C821", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC821);
+                this.columnC822 = new global::System.Data.DataColumn("C822", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC822);
+                this.columnC900 = new global::System.Data.DataColumn("C900", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC900);
+                this.columnC911 = new global::System.Data.DataColumn("C911", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC911);
+                this.columnC920 = new global::System.Data.DataColumn("C920", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC920);
+                this.columnC921 = new global::System.Data.DataColumn("C921", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC921);
+                this.columnC922 = new global::System.Data.DataColumn("C922", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC922);
+                this.columnC1000 = new global::System.Data.DataColumn("C1000", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1000);
+                this.columnC1011 = new global::System.Data.DataColumn("C1011", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1011);
+                this.columnC1020 = new global::System.Data.DataColumn("C1020", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1020);
+                this.columnC1021 = new global::System.Data.DataColumn("C1021", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1021);
+                this.columnC1022 = new global::System.Data.DataColumn("C1022", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1022);
+                this.columnC1100 = new global::System.Data.DataColumn("C1100", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1100);
+                this.columnC1111 = new global::System.Data.DataColumn("C1111", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1111);
+                this.columnC1120 = new global::System.Data.DataColumn("C1120", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1120);
+                this.columnC1121 = new global::System.Data.DataColumn("C1121", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1121);
+                this.columnC1122 = new global::System.Data.DataColumn("C1122", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1122);
+                this.columnC1200 = new global::System.Data.DataColumn("C1200", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1200);
+                this.columnC1211 = new global::System.Data.DataColumn("C1211", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1211);
+                this.columnC1220 = new global::System.Data.DataColumn("C1220", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1220);
+                this.columnC1221 = new global::System.Data.DataColumn("C1221", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1221);
+                this.columnC1222 = new global::System.Data.DataColumn("C1222", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1222);
                 this.columnA_C100 = new global::System.Data.DataColumn("A_C100", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C100);
                 this.columnA_C111 = new global::System.Data.DataColumn("A_C111", typeof(byte), null, global::System.Data.MappingType.Element);
@@ -15225,6 +16565,116 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnA_C121);
                 this.columnA_C122 = new global::System.Data.DataColumn("A_C122", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C122);
+                this.columnA_C200 = new global::System.Data.DataColumn("A_C200", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C200);
+                this.columnA_C211 = new global::System.Data.DataColumn("A_C211", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C211);
+                this.columnA_C220 = new global::System.Data.DataColumn("A_C220", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C220);
+                this.columnA_C221 = new global::System.Data.DataColumn("A_C221", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C221);
+                this.columnA_C222 = new global::System.Data.DataColumn("A_C222", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C222);
+                this.columnA_C300 = new global::System.Data.DataColumn("A_C300", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C300);
+                this.columnA_C311 = new global::System.Data.DataColumn("A_C311", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C311);
+                this.columnA_C320 = new global::System.Data.DataColumn("A_C320", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C320);
+                this.columnA_C321 = new global::System.Data.DataColumn("A_C321", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C321);
+                this.columnA_C322 = new global::System.Data.DataColumn("A_C322", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C322);
+                this.columnA_C400 = new global::System.Data.DataColumn("A_C400", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C400);
+                this.columnA_C411 = new global::System.Data.DataColumn("A_C411", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C411);
+                this.columnA_C420 = new global::System.Data.DataColumn("A_C420", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C420);
+                this.columnA_C421 = new global::System.Data.DataColumn("A_C421", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C421);
+                this.columnA_C422 = new global::System.Data.DataColumn("A_C422", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C422);
+                this.columnA_C500 = new global::System.Data.DataColumn("A_C500", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C500);
+                this.columnA_C511 = new global::System.Data.DataColumn("A_C511", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C511);
+                this.columnA_C520 = new global::System.Data.DataColumn("A_C520", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C520);
+                this.columnA_C521 = new global::System.Data.DataColumn("A_C521", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C521);
+                this.columnA_C522 = new global::System.Data.DataColumn("A_C522", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C522);
+                this.columnA_C600 = new global::System.Data.DataColumn("A_C600", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C600);
+                this.columnA_C611 = new global::System.Data.DataColumn("A_C611", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C611);
+                this.columnA_C620 = new global::System.Data.DataColumn("A_C620", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C620);
+                this.columnA_C621 = new global::System.Data.DataColumn("A_C621", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C621);
+                this.columnA_C622 = new global::System.Data.DataColumn("A_C622", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C622);
+                this.columnA_C700 = new global::System.Data.DataColumn("A_C700", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C700);
+                this.columnA_C711 = new global::System.Data.DataColumn("A_C711", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C711);
+                this.columnA_C720 = new global::System.Data.DataColumn("A_C720", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C720);
+                this.columnA_C721 = new global::System.Data.DataColumn("A_C721", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C721);
+                this.columnA_C722 = new global::System.Data.DataColumn("A_C722", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C722);
+                this.columnA_C800 = new global::System.Data.DataColumn("A_C800", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C800);
+                this.columnA_C811 = new global::System.Data.DataColumn("A_C811", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C811);
+                this.columnA_C820 = new global::System.Data.DataColumn("A_C820", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C820);
+                this.columnA_C821 = new global::System.Data.DataColumn("A_C821", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C821);
+                this.columnA_C822 = new global::System.Data.DataColumn("A_C822", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C822);
+                this.columnA_C900 = new global::System.Data.DataColumn("A_C900", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C900);
+                this.columnA_C911 = new global::System.Data.DataColumn("A_C911", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C911);
+                this.columnA_C920 = new global::System.Data.DataColumn("A_C920", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C920);
+                this.columnA_C921 = new global::System.Data.DataColumn("A_C921", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C921);
+                this.columnA_C922 = new global::System.Data.DataColumn("A_C922", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C922);
+                this.columnA_C1000 = new global::System.Data.DataColumn("A_C1000", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1000);
+                this.columnA_C1011 = new global::System.Data.DataColumn("A_C1011", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1011);
+                this.columnA_C1020 = new global::System.Data.DataColumn("A_C1020", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1020);
+                this.columnA_C1021 = new global::System.Data.DataColumn("A_C1021", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1021);
+                this.columnA_C1022 = new global::System.Data.DataColumn("A_C1022", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1022);
+                this.columnA_C1100 = new global::System.Data.DataColumn("A_C1100", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1100);
+                this.columnA_C1111 = new global::System.Data.DataColumn("A_C1111", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1111);
+                this.columnA_C1120 = new global::System.Data.DataColumn("A_C1120", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1120);
+                this.columnA_C1121 = new global::System.Data.DataColumn("A_C1121", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1121);
+                this.columnA_C1122 = new global::System.Data.DataColumn("A_C1122", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1122);
+                this.columnA_C1200 = new global::System.Data.DataColumn("A_C1200", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1200);
+                this.columnA_C1211 = new global::System.Data.DataColumn("A_C1211", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1211);
+                this.columnA_C1220 = new global::System.Data.DataColumn("A_C1220", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1220);
+                this.columnA_C1221 = new global::System.Data.DataColumn("A_C1221", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1221);
+                this.columnA_C1222 = new global::System.Data.DataColumn("A_C1222", typeof(byte), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnA_C1222);
                 this.Constraints.Add(new global::System.Data.UniqueConstraint("Constraint1", new global::System.Data.DataColumn[] {
                                                                 this.columnC1}, true));
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
@@ -15234,16 +16684,126 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC20.DefaultValue = ((decimal)(0m));
                 this.columnC21.DefaultValue = ((decimal)(0m));
                 this.columnC22.DefaultValue = ((decimal)(0m));
-                this.columnC100.DefaultValue = ((int)(0));
+                this.columnC100.DefaultValue = ((decimal)(0m));
                 this.columnC111.DefaultValue = ((decimal)(0m));
                 this.columnC120.DefaultValue = ((decimal)(0m));
                 this.columnC121.DefaultValue = ((decimal)(0m));
                 this.columnC122.DefaultValue = ((decimal)(0m));
+                this.columnC200.DefaultValue = ((decimal)(0m));
+                this.columnC211.DefaultValue = ((decimal)(0m));
+                this.columnC220.DefaultValue = ((decimal)(0m));
+                this.columnC221.DefaultValue = ((decimal)(0m));
+                this.columnC222.DefaultValue = ((decimal)(0m));
+                this.columnC300.DefaultValue = ((decimal)(0m));
+                this.columnC311.DefaultValue = ((decimal)(0m));
+                this.columnC320.DefaultValue = ((decimal)(0m));
+                this.columnC321.DefaultValue = ((decimal)(0m));
+                this.columnC322.DefaultValue = ((decimal)(0m));
+                this.columnC400.DefaultValue = ((decimal)(0m));
+                this.columnC411.DefaultValue = ((decimal)(0m));
+                this.columnC420.DefaultValue = ((decimal)(0m));
+                this.columnC421.DefaultValue = ((decimal)(0m));
+                this.columnC422.DefaultValue = ((decimal)(0m));
+                this.columnC500.DefaultValue = ((decimal)(0m));
+                this.columnC511.DefaultValue = ((decimal)(0m));
+                this.columnC520.DefaultValue = ((decimal)(0m));
+                this.columnC521.DefaultValue = ((decimal)(0m));
+                this.columnC522.DefaultValue = ((decimal)(0m));
+                this.columnC600.DefaultValue = ((decimal)(0m));
+                this.columnC611.DefaultValue = ((decimal)(0m));
+                this.columnC620.DefaultValue = ((decimal)(0m));
+                this.columnC621.DefaultValue = ((decimal)(0m));
+                this.columnC622.DefaultValue = ((decimal)(0m));
+                this.columnC700.DefaultValue = ((decimal)(0m));
+                this.columnC711.DefaultValue = ((decimal)(0m));
+                this.columnC720.DefaultValue = ((decimal)(0m));
+                this.columnC721.DefaultValue = ((decimal)(0m));
+                this.columnC722.DefaultValue = ((decimal)(0m));
+                this.columnC800.DefaultValue = ((decimal)(0m));
+                this.columnC811.DefaultValue = ((decimal)(0m));
+                this.columnC820.DefaultValue = ((decimal)(0m));
+                this.columnC821.DefaultValue = ((decimal)(0m));
+                this.columnC822.DefaultValue = ((decimal)(0m));
+                this.columnC900.DefaultValue = ((decimal)(0m));
+                this.columnC911.DefaultValue = ((decimal)(0m));
+                this.columnC920.DefaultValue = ((decimal)(0m));
+                this.columnC921.DefaultValue = ((decimal)(0m));
+                this.columnC922.DefaultValue = ((decimal)(0m));
+                this.columnC1000.DefaultValue = ((decimal)(0m));
+                this.columnC1011.DefaultValue = ((decimal)(0m));
+                this.columnC1020.DefaultValue = ((decimal)(0m));
+                this.columnC1021.DefaultValue = ((decimal)(0m));
+                this.columnC1022.DefaultValue = ((decimal)(0m));
+                this.columnC1100.DefaultValue = ((decimal)(0m));
+                this.columnC1111.DefaultValue = ((decimal)(0m));
+                this.columnC1120.DefaultValue = ((decimal)(0m));
+                this.columnC1121.DefaultValue = ((decimal)(0m));
+                this.columnC1122.DefaultValue = ((decimal)(0m));
+                this.columnC1200.DefaultValue = ((decimal)(0m));
+                this.columnC1211.DefaultValue = ((decimal)(0m));
+                this.columnC1220.DefaultValue = ((decimal)(0m));
+                this.columnC1221.DefaultValue = ((decimal)(0m));
+                this.columnC1222.DefaultValue = ((decimal)(0m));
                 this.columnA_C100.DefaultValue = ((byte)(0));
                 this.columnA_C111.DefaultValue = ((byte)(0));
                 this.columnA_C120.DefaultValue = ((byte)(0));
                 this.columnA_C121.DefaultValue = ((byte)(0));
                 this.columnA_C122.DefaultValue = ((byte)(0));
+                this.columnA_C200.DefaultValue = ((byte)(0));
+                this.columnA_C211.DefaultValue = ((byte)(0));
+                this.columnA_C220.DefaultValue = ((byte)(0));
+                this.columnA_C221.DefaultValue = ((byte)(0));
+                this.columnA_C222.DefaultValue = ((byte)(0));
+                this.columnA_C300.DefaultValue = ((byte)(0));
+                this.columnA_C311.DefaultValue = ((byte)(0));
+                this.columnA_C320.DefaultValue = ((byte)(0));
+                this.columnA_C321.DefaultValue = ((byte)(0));
+                this.columnA_C322.DefaultValue = ((byte)(0));
+                this.columnA_C400.DefaultValue = ((byte)(0));
+                this.columnA_C411.DefaultValue = ((byte)(0));
+                this.columnA_C420.DefaultValue = ((byte)(0));
+                this.columnA_C421.DefaultValue = ((byte)(0));
+                this.columnA_C422.DefaultValue = ((byte)(0));
+                this.columnA_C500.DefaultValue = ((byte)(0));
+                this.columnA_C511.DefaultValue = ((byte)(0));
+                this.columnA_C520.DefaultValue = ((byte)(0));
+                this.columnA_C521.DefaultValue = ((byte)(0));
+                this.columnA_C522.DefaultValue = ((byte)(0));
+                this.columnA_C600.DefaultValue = ((byte)(0));
+                this.columnA_C611.DefaultValue = ((byte)(0));
+                this.columnA_C620.DefaultValue = ((byte)(0));
+                this.columnA_C621.DefaultValue = ((byte)(0));
+                this.columnA_C622.DefaultValue = ((byte)(0));
+                this.columnA_C700.DefaultValue = ((byte)(0));
+                this.columnA_C711.DefaultValue = ((byte)(0));
+                this.columnA_C720.DefaultValue = ((byte)(0));
+                this.columnA_C721.DefaultValue = ((byte)(0));
+                this.columnA_C722.DefaultValue = ((byte)(0));
+                this.columnA_C800.DefaultValue = ((byte)(0));
+                this.columnA_C811.DefaultValue = ((byte)(0));
+                this.columnA_C820.DefaultValue = ((byte)(0));
+                this.columnA_C821.DefaultValue = ((byte)(0));
+                this.columnA_C822.DefaultValue = ((byte)(0));
+                this.columnA_C900.DefaultValue = ((byte)(0));
+                this.columnA_C911.DefaultValue = ((byte)(0));
+                this.columnA_C920.DefaultValue = ((byte)(0));
+                this.columnA_C921.DefaultValue = ((byte)(0));
+                this.columnA_C922.DefaultValue = ((byte)(0));
+                this.columnA_C1000.DefaultValue = ((byte)(0));
+                this.columnA_C1011.DefaultValue = ((byte)(0));
+                this.columnA_C1020.DefaultValue = ((byte)(0));
+                this.columnA_C1021.DefaultValue = ((byte)(0));
+                this.columnA_C1022.DefaultValue = ((byte)(0));
+                this.columnA_C1100.DefaultValue = ((byte)(0));
+                this.columnA_C1111.DefaultValue = ((byte)(0));
+                this.columnA_C1120.DefaultValue = ((byte)(0));
+                this.columnA_C1121.DefaultValue = ((byte)(0));
+                this.columnA_C1122.DefaultValue = ((byte)(0));
+                this.columnA_C1200.DefaultValue = ((byte)(0));
+                this.columnA_C1211.DefaultValue = ((byte)(0));
+                this.columnA_C1220.DefaultValue = ((byte)(0));
+                this.columnA_C1221.DefaultValue = ((byte)(0));
+                this.columnA_C1222.DefaultValue = ((byte)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -15394,10 +16954,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C100 {
+            public decimal C100 {
                 get {
                     try {
-                        return ((int)(this[this.tableSIKKAT4.C100Column]));
+                        return ((decimal)(this[this.tableSIKKAT4.C100Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C100\' in table \'SIKKAT4\' is DBNull.", e);
