@@ -16,7 +16,7 @@ namespace Hand.Fendevio.GenkaTable
         /// <param name="isStartDate_">true：月次の開始日、false：締日</param>
         /// <param name="isTyukan_">true：中間期間の月次、false：事業年度の月次</param>
         /// <returns>日付（事業年度が未入力のときは DateTime.MinValue）</returns>
-        public static DateTime GetFirstGetujiDate(DataManager d_, bool isStartDate_, bool isTyukan_)
+        public static DateTime GetFirstGetujiDate(DataManager d_, bool isStartDate_, bool isTyukan_ = false)
         {
             Getuji first = MakeGetujiList(d_, isTyukan_)[1];
             return isStartDate_ ? first.StartDate : first.EndDate;

@@ -64,6 +64,7 @@ namespace Hand.Fendevio.Lambda
         public FormSearchBase SearchForm
         {
             get { return searchForm; }
+            set { searchForm = value; }
         }
 
         /// <summary>
@@ -73,6 +74,7 @@ namespace Hand.Fendevio.Lambda
         public FormBackupLogBase BackupLogForm
         {
             get { return backupLogForm; }
+            set { backupLogForm = value; }
         }
 
         #endregion
