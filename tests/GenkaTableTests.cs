@@ -1,8 +1,10 @@
 using System;
+using System.Data;
 using System.IO;
 using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.GenkaTable;
 using Hand.Fendevio.Lambda;
+using Hand.Fendevio.Lambda.Controls;
 using Xunit;
 
 // Windows Forms under Mono (fonts, GDI+) is not safe to use from several threads at once: the test
@@ -58,6 +60,24 @@ namespace Genka.Tests
             Assert.Equal((int)KamokuType.無形固定資産, (int)second.C2);
             Assert.NotNull(db.SKOTEI2.FindByC1(second.C1));
             Assert.NotNull(db.SKOTEI3.FindByC1(second.C1));
+        }
+
+        [Fact]
+        public void MonthlyViewShowsTheAssetsMonthsFromSKOTEI2()
+        {
+            DataManager dm = GenkaDataTests.NewDataManager();
+            DB db = (DB)dm.T;
+            DB.KKAMOK1Row kamoku = (DB.KKAMOK1Row)Table_KKAMOK.MakeNewKamokRow(dm, (int)KamokuType.有形固定資産);
+            Table_SKOTEI.MakeNewSisan(dm, kamoku.C1);
+            DB.SKOTEI1Row sisan = Table_SKOTEI.MakeNewSisan(dm, kamoku.C1);
+
+            using (Table_SKOTEI_TUKI form = new Table_SKOTEI_TUKI(dm))
+            {
+                form.SisanNo = sisan.C1;
+
+                RowList list = (RowList)form.Controls.Find("rowList1", true)[0];
+                Assert.Equal(new DataRow[] { db.SKOTEI2.FindByC1(sisan.C1) }, list.DataRows);
+            }
         }
 
         [Fact]

@@ -1,8 +1,5 @@
 using System;
-using System.Data;
-using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
-using Hand.Fendevio.Lambda.Controls;
 using Hand.Fendevio.GenkaData;
 
 namespace Hand.Fendevio.GenkaTable
@@ -11,118 +8,29 @@ namespace Hand.Fendevio.GenkaTable
 	/// 固定資産の月推移（確認用）
 	/// １資産（SisanNo）の月ごとの推移（SKOTEI2 の月別の列）を、期首と１～１２月の行で表示します。
 	/// </summary>
-	public class Table_SKOTEI_TUKI : FormMDIBaseGenka
+	public class Table_SKOTEI_TUKI : Table_TUKIBase
 	{
-		private Hand.Fendevio.Lambda.Controls.RowList rowList1;
-		private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox1;
-		private System.ComponentModel.IContainer components = null;
-
-		/// <summary>
-		/// 表示中の資産番号（SKOTEI1.C1）
-		/// </summary>
-		private int sisanNo = 0;
-
 		public Table_SKOTEI_TUKI()
+			: base("SKOTEI2", 730)
 		{
-			InitializeComponent();
 		}
 
 		/// <summary>
 		/// コンストラクタ
 		/// </summary>
 		public Table_SKOTEI_TUKI(DataManager dataManager_)
+			: this()
 		{
-			InitializeComponent();
-
 			this.D = dataManager_;
 		}
 
 		/// <summary>
-		/// 表示する資産番号。設定すると再描画します。
+		/// 表示する資産番号（SKOTEI1.C1）。設定すると再描画します。
 		/// </summary>
 		public int SisanNo
 		{
-			get { return sisanNo; }
-			set
-			{
-				sisanNo = value;
-				DBReDraw();
-			}
+			get { return No; }
+			set { No = value; }
 		}
-
-		/// <summary>
-		/// 画面を再描画します
-		/// </summary>
-		public override void DBReDraw()
-		{
-			rowList1.meisai.DataRows = (D.T as GenkaData.DB).SKOTEI2.Select("C1 = " + sisanNo.ToString());
-		}
-
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && (components != null))
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
-		}
-
-		#region Windows Form Designer generated code
-		private void InitializeComponent()
-		{
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Table_SKOTEI_TUKI));
-			this.rowList1 = new Hand.Fendevio.Lambda.Controls.RowList();
-			this.laTextBox1 = new Hand.Fendevio.Lambda.Controls.laTextBox();
-			this.SuspendLayout();
-			// 
-			// rowList1
-			// 
-			this.rowList1.AlternatingRowColor = System.Drawing.Color.Cornsilk;
-			this.rowList1.BackColor = System.Drawing.SystemColors.HotTrack;
-			this.rowList1.ColumnCursorHeight = 0;
-			this.rowList1.CurrentRowNum = 0;
-			this.rowList1.DataRows = null;
-			this.rowList1.DesignRowCount = 1;
-			this.rowList1.Font = new System.Drawing.Font("ＭＳ ゴシック", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-			this.rowList1.FooterHeight = 1;
-			this.rowList1.GridType = Hand.Fendevio.Lambda.Controls.MeisaiType.Normal;
-			LayoutResource.AddRange(resources, "rowList1.HeaderFixedCells", this.rowList1.HeaderFixedCells);
-			this.rowList1.HeaderHeight = 21;
-			this.rowList1.Location = new System.Drawing.Point(1, 1);
-			LayoutResource.AddRange(resources, "rowList1.MeisaiFixedCells", this.rowList1.MeisaiFixedCells);
-			LayoutResource.AddRange(resources, "rowList1.MeisaiCells", this.rowList1.MeisaiCells);
-			this.rowList1.Name = "rowList1";
-			this.rowList1.RowCursorWidth = 0;
-			this.rowList1.ShowColumnCursor = false;
-			this.rowList1.ShowRowCursor = false;
-			this.rowList1.Size = new System.Drawing.Size(730, 290);
-			this.rowList1.TabIndex = 1;
-			this.rowList1.Text = "rowList1";
-			// 
-			// laTextBox1
-			// 
-			this.laTextBox1.Cell = null;
-			this.laTextBox1.CurrentRecordNum = 0;
-			this.laTextBox1.DataItem = null;
-			this.laTextBox1.IsInput = false;
-			this.laTextBox1.Location = new System.Drawing.Point(280, 14);
-			this.laTextBox1.Name = "laTextBox1";
-			this.laTextBox1.Size = new System.Drawing.Size(100, 20);
-			this.laTextBox1.TabIndex = 9;
-			// 
-			// Table_SKOTEI_TUKI
-			// 
-			this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 13F);
-			this.ClientSize = new System.Drawing.Size(720, 560);
-			this.Controls.Add(this.laTextBox1);
-			this.Controls.Add(this.rowList1);
-			this.Name = "Table_SKOTEI_TUKI";
-			this.Controls.SetChildIndex(this.rowList1, 0);
-			this.Controls.SetChildIndex(this.laTextBox1, 0);
-			this.Controls.SetChildIndex(this.DummyScrollControl, 0);
-			this.ResumeLayout(false);
-			this.PerformLayout();
-		}
-		#endregion
 	}
 }
