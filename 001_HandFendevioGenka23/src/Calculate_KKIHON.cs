@@ -49,7 +49,7 @@ namespace Hand.Fendevio.Genka23
                 D[ "X_HOJINKOJINKUBUN" ].I = isHojin ? 1 : 2;
 
                 // 中間か確定。
-                ShinkokuKubunCD czklKubunCD = (D [ "KKIHON_T_1_1_1" ].I == 0) ? ShinkokuKubunCD.KAKUTEI : ShinkokuKubunCD.CHUKAN;
+                ShinkokuKubunCD czklKubunCD = (D [ "KKIHON_T_1_1_1" ].I == 0) ? ShinkokuKubunCD.確定 : ShinkokuKubunCD.中間;
                 D [ "X_SHINKOKUKBNkubunCD" ].I = (int)czklKubunCD;
 
 
@@ -71,7 +71,7 @@ namespace Hand.Fendevio.Genka23
 
 
                 // 中間納付期間
-                bool isTyukan = czklKubunCD == ShinkokuKubunCD.CHUKAN;
+                bool isTyukan = czklKubunCD == ShinkokuKubunCD.中間;
                 D [ "X_TYUKANKIKANFROMera" ].I = isTyukan ? D [ "X_JIGYONENDOFROMera" ].I : 0;
                 D [ "X_TYUKANKIKANFROMyy" ].I = isTyukan ? D [ "X_JIGYONENDOFROMyy" ].I : 0;
                 D [ "X_TYUKANKIKANFROMmm" ].I = isTyukan ? D [ "X_JIGYONENDOFROMmm" ].I : 0;

@@ -43,7 +43,7 @@ namespace Hand.Fendevio.Genka23
                 GenkaData.DB.SIKKAT3Row SIKKAT3Row_;
                 GenkaData.GenkaUtility.SyokyakuHoho eSyokyakuHoho_;
 
-                int iJigyonendoTukisu_ = Table_KKIHON.GetHojinKubun(d_) == Table_KKIHON.HojinKubun.Koujin ? Table_KKIHON.JigyonendoTukisu(d_) : 12;
+                int iJigyonendoTukisu_ = Table_KKIHON.GetHojinKubun(d_) == Table_KKIHON.HojinKubun.法人 ? Table_KKIHON.JigyonendoTukisu(d_) : 12;
                 foreach (DataRow Row_ in SIKKAT1_.Rows)
                 {
                     Row_.BeginEdit();
@@ -114,7 +114,7 @@ namespace Hand.Fendevio.Genka23
                     {
                         int iDekimasu_;
                         //  【更新条件】月割償却限度額 ＝ 取得価額 / 耐用 ＊ 事業月数 / 12
-                        if (Table_KKIHON.SinkokuKubun(d_) == Lambda.ShinkokuKubunCD.Kakutei)
+                        if (Table_KKIHON.SinkokuKubun(d_) == Lambda.ShinkokuKubunCD.確定)
                         {
                             iDekimasu_ = iJigyonendoTukisu_;
                         }
@@ -236,7 +236,7 @@ namespace Hand.Fendevio.Genka23
 
 
 
-                if (Table_KKIHON.GetHojinKubun(d_) != Table_KKIHON.HojinKubun.Koujin)
+                if (Table_KKIHON.GetHojinKubun(d_) != Table_KKIHON.HojinKubun.法人)
                 {
                     // 表４ーー＞表３への償却限度額控除額明細の積み上げ
                     {
@@ -358,7 +358,7 @@ namespace Hand.Fendevio.Genka23
                                 dAmin_ = Lambda.Utility.CalcDivision(SIKKAT4Row_.C100 * (decimal)KKAMOK1Row_.C6, 100M * iJigyonendoTukisu_X_);
                             }
                             else
-                                dAmin_ = SIKKAT4Row_.C100 * (decimal)KKAMOK1Row_.C6 / (Table_KKIHON.GetHojinKubun(d_) == Table_KKIHON.HojinKubun.Koujin ? 3600M : 300M * iJigyonendoTukisu_X_);
+                                dAmin_ = SIKKAT4Row_.C100 * (decimal)KKAMOK1Row_.C6 / (Table_KKIHON.GetHojinKubun(d_) == Table_KKIHON.HojinKubun.法人 ? 3600M : 300M * iJigyonendoTukisu_X_);
                         }
                         else
                         {
@@ -400,7 +400,7 @@ namespace Hand.Fendevio.Genka23
                                     dAmin_ = Lambda.Utility.CalcDivision((decimal)SIKKAT4Row_["C" + Convert.ToString(i_ * 100)] * (decimal)KKAMOK1Row_.C6, 100M * (iJigyonendoTukisu_X_ - i_ + 1));
                                 }
                                 else
-                                    dAmin_ = Lambda.Utility.CalcDivision((decimal)SIKKAT4Row_["C" + Convert.ToString(i_ * 100)] * (decimal)KKAMOK1Row_.C6 * iMinasiTukisu_, (Table_KKIHON.GetHojinKubun(d_) == Table_KKIHON.HojinKubun.Koujin ? 3600M : 300M * iJigyonendoTukisu_X_) * (iMinasiTukisu_ - i_ + 1));
+                                    dAmin_ = Lambda.Utility.CalcDivision((decimal)SIKKAT4Row_["C" + Convert.ToString(i_ * 100)] * (decimal)KKAMOK1Row_.C6 * iMinasiTukisu_, (Table_KKIHON.GetHojinKubun(d_) == Table_KKIHON.HojinKubun.法人 ? 3600M : 300M * iJigyonendoTukisu_X_) * (iMinasiTukisu_ - i_ + 1));
                             }
                             dAmin_ += (decimal)SIKKAT4Row_["C" + Convert.ToString(i_ * 100 - 100 + 11)];
 

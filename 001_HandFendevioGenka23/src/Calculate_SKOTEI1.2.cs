@@ -38,8 +38,8 @@ namespace Hand.Fendevio.Genka23
                     suiiTable = ((GenkaData.DB)d_.T).SKOTEI2;
                     memoriTable = ((GenkaData.DB)d_.T).SKOTEI3;
 
-                    isHojin = GenkaTable.Table_KKIHON.GetHojinKubun(d_) == GenkaTable.Table_KKIHON.HojinKubun.Houjin;
-                    isKakutei = GenkaTable.Table_KKIHON.SinkokuKubun(d_) == Lambda.ShinkokuKubunCD.申告書;
+                    isHojin = GenkaTable.Table_KKIHON.GetHojinKubun(d_) == GenkaTable.Table_KKIHON.HojinKubun.法人;
+                    isKakutei = GenkaTable.Table_KKIHON.SinkokuKubun(d_) == Lambda.ShinkokuKubunCD.確定;
                     // When either date is MinValue, row2 is still cleared, but the monthly
                     // schedule, the spreading and the yearly totals are all skipped.
                     isJigyoNendoIncorrect = (jigyoNendoStartDate == DateTime.MinValue || jigyoNendoEndDate == DateTime.MinValue);

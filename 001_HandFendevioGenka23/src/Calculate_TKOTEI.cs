@@ -400,7 +400,7 @@ namespace Hand.Fendevio.Genka23
                     GenkaUtility.SyokyakuHoho syokyakuHoho = (GenkaUtility.SyokyakuHoho)Enum.ToObject(typeof(GenkaUtility.SyokyakuHoho), skoteiRow.C30);
 
                     // 法人区分
-                    bool hojin = Table_KKIHON.GetHojinKubun(d_) == Table_KKIHON.HojinKubun.kojin;
+                    bool hojin = Table_KKIHON.GetHojinKubun(d_) == Table_KKIHON.HojinKubun.法人;
                     // 積立金方式
                     bool tumitateMode = GenkaUtilityKoteiSisan.IsTumitatekin(skoteiRow);
 

@@ -81,7 +81,7 @@ namespace Hand.Fendevio.Genka23
             try {
                 // Rows are carried forward only while the filing is in progress. The status is set
                 // to in-progress for the next year either way.
-                if (Table_KKIHON.SinkokuKubun(D) == ShinkokuKubunCD._1申告中)
+                if (Table_KKIHON.SinkokuKubun(D) == ShinkokuKubunCD.確定)
                 {
                     D["X_STATUS"].SS = DataStatusType.登録済み.ToString();
                     ConvertKurikoshi.FirstKurikoshi(D);
@@ -90,7 +90,7 @@ namespace Hand.Fendevio.Genka23
                 }
 
                 // 申告区分を申告中（次年度）に
-                Table_KKIHON.SetShinkokuKubunCD(D, ShinkokuKubunCD._1申告中);
+                Table_KKIHON.SetShinkokuKubunCD(D, ShinkokuKubunCD.確定);
 
                 GenkaUtility.SetRendoVersion(D);
             }catch{
@@ -168,7 +168,7 @@ namespace Hand.Fendevio.Genka23
         public static void TyobokagakuCheck(DataManager dM_, IDialogProgress dialog_, MessageManager messageMan_)
         {
             //（１）、（４）以外の申告区分コード
-            if (Table_KKIHON.SinkokuKubun(dM_) == ShinkokuKubunCD._2修正申告) return;
+            if (Table_KKIHON.SinkokuKubun(dM_) == ShinkokuKubunCD.中間) return;
 
             if (dialog_ != null && dialog_ is DialogProgress2)
             {

@@ -625,13 +625,13 @@ namespace Hand.Fendevio.Genka23
             D["X_DAIHYONM"].SS = r["Daihyosha"].ToString();
             // Non-corporate maps to "0" and everything else to "1", comparing against the enum
             // name as text.
-            D["X_HOJINKUBUN"].SS = (r["Kubun"].ToString() == Table_KKIHON.HojinKubun.MIHOZIN.ToString() ? "0" : "1");
+            D["X_HOJINKUBUN"].SS = (r["Kubun"].ToString() == Table_KKIHON.HojinKubun.法人.ToString() ? "0" : "1");
 
             // Only the exact KAKUTEI name counts as a final return. Any other text is treated as
             // provisional (KARI).
             Table_KKIHON.SetShinkokuKubunCD(D
-                , ((r["KessanKubun"].ToString() == ShinkokuKubunCD.KAKUTEI.ToString()
-                    ? ShinkokuKubunCD.KAKUTEI : ShinkokuKubunCD.KARI)));
+                , ((r["KessanKubun"].ToString() == ShinkokuKubunCD.確定.ToString()
+                    ? ShinkokuKubunCD.確定 : ShinkokuKubunCD.中間)));
 
             //-------------------------固定資産画面-------------------------
             //事業年度開始年月日
@@ -2125,7 +2125,7 @@ namespace Hand.Fendevio.Genka23
                 // Outside conversion mode, the first-valuation-only path also needs a provisional
                 // return.
                 if (D["X_JIGYONENDOFROMmm"].I == 1 && D["X_JIGYONENDOFROMdd"].I == 1 &&
-                    Table_KKIHON.SinkokuKubun(D) == ShinkokuKubunCD.KARI)
+                    Table_KKIHON.SinkokuKubun(D) == ShinkokuKubunCD.中間)
                 {
                     newRow_["C318"] = 0;
                     if (GetOldData(oldRow_["FirstHyokagaku"]) != 0)
@@ -2589,7 +2589,7 @@ namespace Hand.Fendevio.Genka23
                 // overrides and the amount is net of the reduction depreciation. An error leaves
                 // both unconverted.
                 if (((Int32)newRow_["C30"] == 11 || (Int32)newRow_["C30"] == 14) &&
-                        Table_KKIHON.SinkokuKubun(D) == ShinkokuKubunCD.KAKUTEI)
+                        Table_KKIHON.SinkokuKubun(D) == ShinkokuKubunCD.確定)
                 {
                     newRow_["A_C178"] = (byte)FieldAttribute.CHANGECOLOR;
                     DBRowDataConvert(newRow_, "C178", oldRow_, "ShokyakuMonths");

@@ -65,7 +65,7 @@ namespace Hand.Fendevio.Genka23
                         case "中間":
                             // The interim mark is shown only for an interim filing. Because of &=,
                             // it also stays hidden if it was already switched off.
-                            outrec_.IsPrint &= (GenkaTable.Table_KKIHON.SinkokuKubun(dm) == ShinkokuKubunCD.Tyukan
+                            outrec_.IsPrint &= (GenkaTable.Table_KKIHON.SinkokuKubun(dm) == ShinkokuKubunCD.中間
                                 ? true : false);
                             break;
                     }
@@ -85,7 +85,7 @@ namespace Hand.Fendevio.Genka23
                         switch (keyword)
                         {
                             case "中間":
-                                outrec_.IsPrint &= (GenkaTable.Table_KKIHON.SinkokuKubun(dm) == ShinkokuKubunCD.Tyukan
+                                outrec_.IsPrint &= (GenkaTable.Table_KKIHON.SinkokuKubun(dm) == ShinkokuKubunCD.中間
                                ? true : false);
                                 break;
                         }

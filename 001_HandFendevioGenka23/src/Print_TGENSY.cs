@@ -173,7 +173,7 @@ namespace Hand.Fendevio.Genka23
                             case "中間":
                                 // "中間" keeps a record only for the SAN return category. It uses &=
                                 // so a record that is already hidden stays hidden.
-                                outrec_.IsPrint &= (Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.SAN);
+                                outrec_.IsPrint &= (Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.中間);
                                 break;
 
                             case "タイトル１":

@@ -120,7 +120,7 @@ namespace Hand.Fendevio.Genka23
 						switch (str) {
 							// 中間申告のみ
 							case "中間":
-								outrec_.IsPrint &= (Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.CHUUKAN);
+								outrec_.IsPrint &= (Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.中間);
 								break;
 							// recnoに指定する行数分の行が表示されているか
 							case "点":

@@ -67,7 +67,7 @@ namespace Hand.Fendevio.Genka23
                         switch (key)
                         {
                             case "出力単位": outrec_.Text[0] = jigyosyoBumon; break;
-                            case "中間": outrec_.IsPrint = outrec_.IsPrint && ( Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.CHUKAN ); break;
+                            case "中間": outrec_.IsPrint = outrec_.IsPrint && ( Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.中間 ); break;
                             case "タイトル１": outrec_.Text[0] = ( ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionIdoHaraidasiMeisai.OutputUnit == MeisaiOutputUnitType.科目 ? "事業所" : "科目" ); break;
                             case "タイトル２": outrec_.Text[0] = ( ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionIdoHaraidasiMeisai.OutputUnit == MeisaiOutputUnitType.部門 ? "事業所" : "部門" ); break;
                             case "合計タイトル":

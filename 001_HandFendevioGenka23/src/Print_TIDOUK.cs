@@ -177,7 +177,7 @@ namespace Hand.Fendevio.Genka23
                                 outrec_.Text[0] = jigyosyoBumon;
                                 break;
                             case "中間":
-                                outrec_.IsPrint &= (Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.Chukan);
+                                outrec_.IsPrint &= (Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.中間);
                                 break;
                             case "タイトル１":
                                 // The first column title names office unless the split is by

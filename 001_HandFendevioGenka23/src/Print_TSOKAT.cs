@@ -152,7 +152,7 @@ namespace Hand.Fendevio.Genka23
                                 // and the filing is interim. Otherwise even month-end deduction
                                 // gives an empty label. Even annual spread gives "(累計)", monthly
                                 // spread gives "(月次)", and any other style gives an empty label.
-                                outrec_.Text[0] = (_printSetting.SyokyakuKikanSetting.SyokyakuKikanStyle == SyokyakuKikanType.月末控除 && GenkaTable.Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.Tyukan)
+                                outrec_.Text[0] = (_printSetting.SyokyakuKikanSetting.SyokyakuKikanStyle == SyokyakuKikanType.月末控除 && GenkaTable.Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.中間)
                                     ? "(中間)"
                                     : _printSetting.SyokyakuKikanSetting.SyokyakuKikanStyle == SyokyakuKikanType.年間均等按分 ? "(累計)"
                                     : _printSetting.SyokyakuKikanSetting.SyokyakuKikanStyle == SyokyakuKikanType.月割按分 ? "(月次)"

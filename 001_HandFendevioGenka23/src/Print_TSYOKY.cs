@@ -177,7 +177,7 @@ namespace Hand.Fendevio.Genka23
                                 break;
                             case "中間":
                                 // Items tagged "中間" print only for an interim return.
-                                outrec_.IsPrint &= (Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.Chukan);
+                                outrec_.IsPrint &= (Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.中間);
                                 break;
                             case "合計タイトル":
                                 // The subtotal title follows the same output unit setting used to

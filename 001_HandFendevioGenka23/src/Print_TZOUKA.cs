@@ -206,7 +206,7 @@ namespace Hand.Fendevio.Genka23
                             case "中間":
                                 // Cleared with &= so that an earlier false is never turned back to
                                 // true; the middle part prints only for a new filing.
-                                outrec_.IsPrint &= (Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.新規申告);
+                                outrec_.IsPrint &= (Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.中間);
                                 break;
 
                             // 出力単位

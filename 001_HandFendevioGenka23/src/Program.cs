@@ -167,7 +167,7 @@ namespace Hand.Fendevio.Genka23
                         switch (ss)
                         {
                             case "中間":
-                                if (Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.Type2)
+                                if (Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.中間)
                                 {
                                     outrec_.Text[0] = "(中間)";
                                 }

@@ -23,6 +23,13 @@ namespace Hand.Fendevio.Lambda {
         LockRed = 計算,
         Lock = 上書入力,
         NoLock = 上書計算,
+        // 旧データの変換と繰越が使う名前：上書き（OR…）された値は CHANGECOLOR（上書入力、入力の色に変わる）、
+        // 上書きのない値は DEFCOLOR（上書計算の既定の色）、チェックで入力に切り替える項目（償却方法・率・
+        // 市町村など）の上書きは LOCKED（入力。計算が値を書き換えない）、繰越で入力できなくする項目は ReadOnly（計算）
+        CHANGECOLOR = 上書入力,
+        DEFCOLOR = 上書計算,
+        LOCKED = 入力,
+        ReadOnly = 計算,
         // 和暦の元号年・年・月のセル（入り直すと先頭から）。データが付ける属性とは重ならない値
         GENGO_NEN = 11,
         YEAR = 12,
