@@ -53,7 +53,7 @@ namespace Hand.Fendevio.Genka23
                 DB.TGNSON1Row rowGenson2Gokei = null;
 
                 //総和計
-                if (setting.OutputType == GensonMeisaiOutputType.一括)
+                if (setting.OutputType == GensonMeisaiOutputType.合計表)
                 {
                     // The grand total row exists only in 一括 mode. The null check in the loop skips
                     // it otherwise.
@@ -77,7 +77,7 @@ namespace Hand.Fendevio.Genka23
                 {
                     //項目順で基幹品目マスタサマリを取得
                     results = (DB.SKOTEI1Row[])daSKOTEI1.Select(
-                        "F16 = TRUE" + (setting.OutputType == GensonMeisaiOutputType.一括 ? "" : " AND C8 = " + gensonCode),
+                        "F16 = TRUE" + (setting.OutputType == GensonMeisaiOutputType.合計表 ? "" : " AND C8 = " + gensonCode),
                         "C1008,C2,C1003,VIEWIDX");
 
                     foreach (DB.SKOTEI1Row SKOTEI1Row in results)
@@ -127,7 +127,7 @@ namespace Hand.Fendevio.Genka23
                                 rowGensonGokei.BeginEdit();
                                 // The " 合計" suffix is added only in 原価種別毎 mode; in 一括 mode the
                                 // category name stands alone.
-                                rowGensonGokei.C4 = strGensonName + (setting.OutputType == GensonMeisaiOutputType.原価種別毎 ? " 合計" : "");
+                                rowGensonGokei.C4 = strGensonName + (setting.OutputType == GensonMeisaiOutputType.明細表 ? " 合計" : "");
                                 rowGensonGokei.C37 = SKOTEI1Row.C8;
                                 rowGensonGokei.VIEWIDX = 5;
                             }
@@ -264,7 +264,7 @@ namespace Hand.Fendevio.Genka23
 
                         rowGensonGokei = null;
                     }
-                    else if (setting.OutputType == GensonMeisaiOutputType.原価種別毎 && rowGensonGokei == null)
+                    else if (setting.OutputType == GensonMeisaiOutputType.明細表 && rowGensonGokei == null)
                     {
                         //原価種別がなかったら作っておく（無限ループ対応）
                         strGensonName = GenkaUtilityGenson.GetGensonName(d_, Convert.ToInt32(gensonCode));

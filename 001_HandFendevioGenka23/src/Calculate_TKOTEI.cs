@@ -24,17 +24,17 @@ namespace Hand.Fendevio.Genka23
                 PrintOptionDityoClass setting = Lambda.ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionDityo;
 
                 // 出力形式
-                bool isMeisai = setting.OutputStyle == OutputType.Meisai;
+                bool isMeisai = setting.OutputStyle == OutputType.原則様式;
                 // 科目改頁
                 isKamokuPageChange = setting.IsKamokuPageChange;
                 // 印刷対象
-                isLeaseOnly = setting.PrintTargetStyle == PrintTargetType.LeaseOnly;
+                isLeaseOnly = setting.PrintTargetStyle == PrintTargetType.リース資産のみを印刷;
 
                 // 出力単位
                 bool isJigyosyoGoto = setting.OutputUnitStyle == OutputUnitType.Bumon;
 
                 // 償却期間指定
-                bool isSyokyakuKikanSetting = setting.SyokyakuKikanSetting.SyokyakuKikanStyle != SyokyakuKikanType.Mukoh;
+                bool isSyokyakuKikanSetting = setting.SyokyakuKikanSetting.SyokyakuKikanStyle != SyokyakuKikanType.決算;
 
                 // 月計算
                 GetujiList getujiList = new GetujiList();
@@ -137,10 +137,10 @@ namespace Hand.Fendevio.Genka23
                     // so both kinds are printed.
                     switch (setting.PrintTargetStyle)
                     {
-                        case PrintTargetType.Noomal:
+                        case PrintTargetType.リース資産以外を印刷:
                             printTargetFilter = "(F48 = FALSE)";
                             break;
-                        case PrintTargetType.LeaseOnly:
+                        case PrintTargetType.リース資産のみを印刷:
                             printTargetFilter = "(F48 = TRUE)";
                             break;
                     }
@@ -224,7 +224,7 @@ namespace Hand.Fendevio.Genka23
                         // 印刷単位変更判定
                         switch (setting.OutputUnitStyle)
                         {
-                            case OutputUnitType.All:
+                            case OutputUnitType.Zensya:
                                 backJigyoshoGotoChange = false;
                                 break;
 
@@ -245,7 +245,7 @@ namespace Hand.Fendevio.Genka23
                         // 科目変更判定
                         backBesshoGotoChange = currentKamokuNo == skoteiRow.C3 ? false : true;
                         // 資産番号変更判定
-                        backSisanNoChange = ((setting.IsHonbanSumPrint)||(setting.EdabanPrintStyle == EdabanPrintType.Nothing)) &&
+                        backSisanNoChange = ((setting.IsHonbanSumPrint)||(setting.EdabanPrintStyle == EdabanPrintType.まとめて印刷)) &&
                             (currentSisanNo != skoteiRow.C9);
                     }
 
@@ -384,7 +384,7 @@ namespace Hand.Fendevio.Genka23
                     {
                         if (setting.IsHonbanSumPrint)
                             sisanNoSumRow = MakeNewTKOTEIRow(sisanNoSumRow, skoteiRow, "小　計", GenkaUtility.PrintSumRowType.Enter);
-                        else if (setting.EdabanPrintStyle == EdabanPrintType.Nothing)
+                        else if (setting.EdabanPrintStyle == EdabanPrintType.まとめて印刷)
                         {
                             // When branch numbers are suppressed, the per-asset row is a Header
                             // row titled with the description C11. It is keyed by the current
@@ -730,7 +730,7 @@ namespace Hand.Fendevio.Genka23
                     // The flag is true only when branch numbers are suppressed. In that case the
                     // per-asset row also collects C29, C30, C59 and C60, which no other sum row
                     // totals.
-                    AddToSumRow(sisanNoSumRow, meisaiRow, setting.EdabanPrintStyle == EdabanPrintType.Nothing);  // 資産番号合計行
+                    AddToSumRow(sisanNoSumRow, meisaiRow, setting.EdabanPrintStyle == EdabanPrintType.まとめて印刷);  // 資産番号合計行
                     AddToSumRow(kamokuSumRow, meisaiRow, false);  // 科目合計行
                     AddToSumRow(leaseSumRow, meisaiRow, false);  // リース料合計行
                     AddToSumRow(kamokTypeSumRow, meisaiRow, false);  // 科目種別合計行
@@ -741,7 +741,7 @@ namespace Hand.Fendevio.Genka23
                     // When branch numbers are suppressed, detail rows are never added one by one.
                     // Only sisanNoSumRow, which was built with the asset number as a header, is
                     // printed with the accumulated amounts.
-                    if (setting.EdabanPrintStyle != EdabanPrintType.Nothing)
+                    if (setting.EdabanPrintStyle != EdabanPrintType.まとめて印刷)
                         AddRow(skoteiRow, ref meisaiRow);
                 }
                 if (skoteiRow != null)
@@ -809,7 +809,7 @@ namespace Hand.Fendevio.Genka23
                         box = "";
                         switch (setting.OutputUnitStyle)
                         {
-                            case OutputUnitType.All:
+                            case OutputUnitType.Zensya:
                                 break;
                             case OutputUnitType.Bumon:
                                 box = "C4 = " + outputJigyosyo;
@@ -989,7 +989,7 @@ namespace Hand.Fendevio.Genka23
                         // 印刷単位変更判定
                         switch (setting.OutputUnitStyle)
                         {
-                            case OutputUnitType.All:
+                            case OutputUnitType.Zensya:
                                 backJigyoshoGotoChange = false;
                                 break;
 
@@ -1122,7 +1122,7 @@ namespace Hand.Fendevio.Genka23
                     // it shows only that unit's name.
                     switch (setting.OutputUnitStyle)
                     {
-                        case OutputUnitType.All:
+                        case OutputUnitType.Zensya:
                             meisaiRow.C89 = GenkaUtilityJigyosyo.GetJigyosyoName(d_, sikkatRow.C5) + Environment.NewLine + GenkaUtilityBumon.GetBumonName(d_, sikkatRow.C7);
                             break;
                         case OutputUnitType.Bumon:
@@ -1244,7 +1244,7 @@ namespace Hand.Fendevio.Genka23
                         box = "";
                         switch (setting.OutputUnitStyle)
                         {
-                            case OutputUnitType.All:
+                            case OutputUnitType.Zensya:
                                 break;
                             case OutputUnitType.Bumon:
                                 box = "C4 = " + outputJigyosyo;

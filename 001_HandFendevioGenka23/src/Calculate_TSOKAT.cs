@@ -37,7 +37,7 @@ namespace Hand.Fendevio.Genka23
 
         #endregion
 
-        private OutputUnitTypeSokatu outputUnitType = OutputUnitTypeSokatu.Daityo;
+        private OutputUnitTypeSokatu outputUnitType = OutputUnitTypeSokatu.事業所ごと科目ごと;
 
         private bool isGensoku = false;
 
@@ -68,9 +68,9 @@ namespace Hand.Fendevio.Genka23
 
                 ConfigManager configManager_ = ConfigManager.GetInstance();
                 PrintOptionSokatuClass op1 = configManager_.Setting.GenkaSetting.PrintOptionSokatu;
-                bool isLease = op1.PrintTargetStyle.Equals(PrintTargetType.Lease);
+                bool isLease = op1.PrintTargetStyle.Equals(PrintTargetType.リース資産のみを印刷);
                 this.outputUnitType = op1.OutputUnitStyle;
-                isGensoku = op1.OutputStyle.Equals(Lambda.OutputType.Gensoku);
+                isGensoku = op1.OutputStyle.Equals(Lambda.OutputType.原則様式);
 
                 //原価償却計算期間
                 GetujiList gl = new GetujiList();
@@ -130,13 +130,13 @@ namespace Hand.Fendevio.Genka23
                 switch (outputUnitType)
                 {
 
-                    case OutputUnitTypeSokatu.Daityo:
+                    case OutputUnitTypeSokatu.事業所ごと科目ごと:
                         kamokuList = GenkaUtilityKamoku.GetKamokuListForDaityo(d_, op1.PrintTargetStyle);
                         break;
-                    case OutputUnitTypeSokatu.Sintikan:
+                    case OutputUnitTypeSokatu.部門ごと科目ごと:
                         kamokuList = GenkaUtilityKamoku.GetKamokuListForDaityo(d_, op1.PrintTargetStyle);
                         break;
-                    case OutputUnitTypeSokatu.Jigyosyo:
+                    case OutputUnitTypeSokatu.科目ごと事業所ごと:
                         iskamokuFP1Exist = GenkaUtilityKoteiSisan.IsExistNoJigyoshoDaityoSisan(d_, op1.PrintTargetStyle, "FP1 = TRUE");
                         isIkkatuFP1Exist = GenkaUtilityIkkatuKotei.IsExistNoJigyoshoDaityoSisan(d_);
                         // exceptionNo is 1 only when some selected asset has no office.
@@ -153,7 +153,7 @@ namespace Hand.Fendevio.Genka23
                             kamokuList[kamokuList.Length / 2 - 1, 1] = "0";
                         }
                         break;
-                    case OutputUnitTypeSokatu.Bumon:
+                    case OutputUnitTypeSokatu.科目ごと部門ごと:
                         iskamokuFP1Exist = GenkaUtilityKoteiSisan.IsExistNoBumonDaityoSisan(d_, op1.PrintTargetStyle, "FP1 = TRUE");
                         isIkkatuFP1Exist = GenkaUtilityIkkatuKotei.IsExistNoBumonDaityoSisan(d_);
                         exceptionNo = (iskamokuFP1Exist || isIkkatuFP1Exist) ? 1 : 0;
@@ -187,8 +187,8 @@ namespace Hand.Fendevio.Genka23
                     {
                         subNo = Convert.ToInt32(kamokuList[i, 1]);
 
-                        if (outputUnitType.Equals(OutputUnitTypeSokatu.Jigyosyo)
-                            || outputUnitType.Equals(OutputUnitTypeSokatu.Bumon))
+                        if (outputUnitType.Equals(OutputUnitTypeSokatu.科目ごと事業所ごと)
+                            || outputUnitType.Equals(OutputUnitTypeSokatu.科目ごと部門ごと))
                         {
                             // The "not specified" subrow (code 0) is made only when an asset of
                             // that group's kind, lump-sum or other, has no office or department.
@@ -225,24 +225,24 @@ namespace Hand.Fendevio.Genka23
                         meisaiRow.BeginEdit();
                         switch (outputUnitType)
                         {
-                            case OutputUnitTypeSokatu.Daityo:
+                            case OutputUnitTypeSokatu.事業所ごと科目ごと:
                                 meisaiRow.C3 = subNo;
                                 meisaiRow.C4 = mainNo;
                                 meisaiRow.C7 = GenkaUtilityKamoku.GetKamokuName(d_, subNo);
                                 break;
-                            case OutputUnitTypeSokatu.Sintikan:
+                            case OutputUnitTypeSokatu.部門ごと科目ごと:
                                 meisaiRow.C3 = subNo;
                                 meisaiRow.C5 = mainNo;
                                 meisaiRow.C7 = GenkaUtilityKamoku.GetKamokuName(d_, subNo);
                                 break;
-                            case OutputUnitTypeSokatu.Jigyosyo:
+                            case OutputUnitTypeSokatu.科目ごと事業所ごと:
                                 meisaiRow.C3 = mainNo;
                                 meisaiRow.C4 = subNo;
                                 // Code 0 has no master record, so its name comes from the
                                 // placeholder text put into kamokuList.
                                 meisaiRow.C7 = (subNo < 1) ? kamokuList[i, 0] : GenkaUtilityJigyosyo.GetJigyosyoName(d_, subNo);
                                 break;
-                            case OutputUnitTypeSokatu.Bumon:
+                            case OutputUnitTypeSokatu.科目ごと部門ごと:
                                 meisaiRow.C3 = mainNo;
                                 meisaiRow.C5 = subNo;
                                 meisaiRow.C7 = (subNo < 1) ? kamokuList[i, 0] : GenkaUtilityBumon.GetBumonName(d_, subNo);
@@ -276,14 +276,14 @@ namespace Hand.Fendevio.Genka23
 
                     switch (outputUnitType)
                     {
-                        case OutputUnitTypeSokatu.Daityo:
+                        case OutputUnitTypeSokatu.事業所ごと科目ごと:
                             sumRow.C4 = mainNo;
                             break;
-                        case OutputUnitTypeSokatu.Sintikan:
+                        case OutputUnitTypeSokatu.部門ごと科目ごと:
                             sumRow.C5 = mainNo;
                             break;
-                        case OutputUnitTypeSokatu.Jigyosyo:
-                        case OutputUnitTypeSokatu.Bumon:
+                        case OutputUnitTypeSokatu.科目ごと事業所ごと:
+                        case OutputUnitTypeSokatu.科目ごと部門ごと:
                             sumRow.C3 = mainNo;
                             break;
                     }
@@ -321,13 +321,13 @@ namespace Hand.Fendevio.Genka23
                         // report leaves them out.
                         switch (op1.PrintTargetStyle)
                         {
-                            case PrintTargetType.Tochi:
+                            case PrintTargetType.リース資産以外を印刷:
                                 if (skotei1Row.F48 == true)
                                 {
                                     continue;
                                 }
                                 break;
-                            case PrintTargetType.Lease:
+                            case PrintTargetType.リース資産のみを印刷:
                                 if (skotei1Row.F48 == false)
                                 {
                                     continue;
@@ -340,19 +340,19 @@ namespace Hand.Fendevio.Genka23
                         switch (outputUnitType)
                         {
 
-                            case OutputUnitTypeSokatu.Daityo:
+                            case OutputUnitTypeSokatu.事業所ごと科目ごと:
                                 mainNo = skotei1Row.C4;
                                 subNo = skotei1Row.C3;
                                 break;
-                            case OutputUnitTypeSokatu.Sintikan:
+                            case OutputUnitTypeSokatu.部門ごと科目ごと:
                                 mainNo = skotei1Row.C5;
                                 subNo = skotei1Row.C3;
                                 break;
-                            case OutputUnitTypeSokatu.Jigyosyo:
+                            case OutputUnitTypeSokatu.科目ごと事業所ごと:
                                 mainNo = skotei1Row.C3;
                                 subNo = skotei1Row.C4;
                                 break;
-                            case OutputUnitTypeSokatu.Bumon:
+                            case OutputUnitTypeSokatu.科目ごと部門ごと:
                                 mainNo = skotei1Row.C3;
                                 subNo = skotei1Row.C5;
                                 break;
@@ -426,7 +426,7 @@ namespace Hand.Fendevio.Genka23
                         }
 
                         // 償却計算終了時差引簿価
-                        SetValue("C79", op1.SyokyakuKikanSetting.SyokyakuKikanStyle == SyokyakuKikanType.Syuryogo ? skotei2Row.C1344 : 0);
+                        SetValue("C79", op1.SyokyakuKikanSetting.SyokyakuKikanStyle == SyokyakuKikanType.決算 ? skotei2Row.C1344 : 0);
 
                         // 本年度剰欠
                         if ((object)meisaiRow != null && meisaiRow.C79 != 0) meisaiRow.C78 = "剰";
@@ -502,19 +502,19 @@ namespace Hand.Fendevio.Genka23
 
                     switch (outputUnitType)
                     {
-                        case Lambda.OutputUnitTypeSokatu.Daityo:
+                        case Lambda.OutputUnitTypeSokatu.事業所ごと科目ごと:
                             mainNo = sikkat1Row.C5;
                             subNo = sikkat1Row.C2;
                             break;
-                        case Lambda.OutputUnitTypeSokatu.Sintikan:
+                        case Lambda.OutputUnitTypeSokatu.部門ごと科目ごと:
                             mainNo = sikkat1Row.C7;
                             subNo = sikkat1Row.C2;
                             break;
-                        case Lambda.OutputUnitTypeSokatu.Jigyosyo:
+                        case Lambda.OutputUnitTypeSokatu.科目ごと事業所ごと:
                             mainNo = sikkat1Row.C2;
                             subNo = sikkat1Row.C5;
                             break;
-                        case Lambda.OutputUnitTypeSokatu.Bumon:
+                        case Lambda.OutputUnitTypeSokatu.科目ごと部門ごと:
                             mainNo = sikkat1Row.C2;
                             subNo = sikkat1Row.C7;
                             break;
@@ -623,19 +623,19 @@ namespace Hand.Fendevio.Genka23
 
                 switch (outputUnitType)
                 {
-                    case OutputUnitTypeSokatu.Daityo:
+                    case OutputUnitTypeSokatu.事業所ごと科目ごと:
                         row.C3 = subNo_;
                         row.C4 = mainNo_;
                         break;
-                    case OutputUnitTypeSokatu.Sintikan:
+                    case OutputUnitTypeSokatu.部門ごと科目ごと:
                         row.C3 = subNo_;
                         row.C5 = mainNo_;
                         break;
-                    case OutputUnitTypeSokatu.Jigyosyo:
+                    case OutputUnitTypeSokatu.科目ごと事業所ごと:
                         row.C4 = subNo_;
                         row.C3 = mainNo_;
                         break;
-                    case OutputUnitTypeSokatu.Bumon:
+                    case OutputUnitTypeSokatu.科目ごと部門ごと:
                         row.C5 = subNo_;
                         row.C3 = mainNo_;
                         break;

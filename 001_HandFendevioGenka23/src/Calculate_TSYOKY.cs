@@ -114,9 +114,9 @@ namespace Hand.Fendevio.Genka23
                     // maps to SIKKAT1 C7.
                     switch (config_eigyo.PrintOptionSyokyakuYoteiMeisai.OutputUnit)
                     {
-                        case MeisaiOutputUnitType.Doc:
+                        case MeisaiOutputUnitType.全社:
                             break;
-                        case MeisaiOutputUnitType.ShohyoBangoKamoku:
+                        case MeisaiOutputUnitType.事業所ごと:
                             // The output value is put into the filter unquoted, so it must be an
                             // integer string. Convert.ToInt32 on the next lines throws otherwise.
                             strConditionCombined += " AND C4 = " + output;
@@ -124,7 +124,7 @@ namespace Hand.Fendevio.Genka23
                             watchRow.C4 = Convert.ToInt32(output);
                             strConditionTSYOKY = "C4 = " + output;
                             break;
-                        case MeisaiOutputUnitType.KamokuMeisho:
+                        case MeisaiOutputUnitType.部門ごと:
                             strConditionCombined += " AND C5 = " + output;
                             strConditionSIKKAT = "C7 = " + output;
                             watchRow.C5 = Convert.ToInt32(output);

@@ -1046,38 +1046,38 @@ namespace Hand.Fendevio.Genka23
                     break;
                 case "Sokatu-OutputStyle":
                     // "0" is White and every other value is Logic.
-                    cs.PrintOptionSokatu.OutputStyle = (iniValue_ == "0" ? OutputType.White : OutputType.Logic);
+                    cs.PrintOptionSokatu.OutputStyle = (iniValue_ == "0" ? OutputType.原則様式 : OutputType.簡略様式);
                     break;
                 case "Sokatu-OutputUnitStyle":
                     switch (iniValue_)
                     {
-                        case "1": cs.PrintOptionSokatu.OutputUnitStyle = OutputUnitTypeSokatu.Hojin; break;
-                        case "2": cs.PrintOptionSokatu.OutputUnitStyle = OutputUnitTypeSokatu.Jigyosha; break;
-                        case "4": cs.PrintOptionSokatu.OutputUnitStyle = OutputUnitTypeSokatu.KamokuHojin; break;
-                        case "5": cs.PrintOptionSokatu.OutputUnitStyle = OutputUnitTypeSokatu.KamokuJigyo; break;
+                        case "1": cs.PrintOptionSokatu.OutputUnitStyle = OutputUnitTypeSokatu.事業所ごと科目ごと; break;
+                        case "2": cs.PrintOptionSokatu.OutputUnitStyle = OutputUnitTypeSokatu.部門ごと科目ごと; break;
+                        case "4": cs.PrintOptionSokatu.OutputUnitStyle = OutputUnitTypeSokatu.科目ごと事業所ごと; break;
+                        case "5": cs.PrintOptionSokatu.OutputUnitStyle = OutputUnitTypeSokatu.科目ごと部門ごと; break;
                     }
                     break;
                 case "Sokatu-PrintTargetStyle":
                     switch (iniValue_)
                     {
-                        case "0": cs.PrintOptionSokatu.PrintTargetStyle = PrintTargetType.KamokuPageChangeInSection; break;
-                        case "1": cs.PrintOptionSokatu.PrintTargetStyle = PrintTargetType.OutputTarget; break;
-                        case "2": cs.PrintOptionSokatu.PrintTargetStyle = PrintTargetType.KamokuPageChangeInPage; break;
+                        case "0": cs.PrintOptionSokatu.PrintTargetStyle = PrintTargetType.全ての資産を印刷; break;
+                        case "1": cs.PrintOptionSokatu.PrintTargetStyle = PrintTargetType.リース資産以外を印刷; break;
+                        case "2": cs.PrintOptionSokatu.PrintTargetStyle = PrintTargetType.リース資産のみを印刷; break;
                     }
                     break;
                 case "Daityo-OutputStyle":
-                    cs.PrintOptionDityo.OutputStyle = (iniValue_ == "0" ? OutputType.White : OutputType.Logic);
+                    cs.PrintOptionDityo.OutputStyle = (iniValue_ == "0" ? OutputType.原則様式 : OutputType.簡略様式);
                     break;
                 case "Daityo-OutputUnitStyle":
                     switch (iniValue_)
                     {
-                        case "0": cs.PrintOptionDityo.OutputUnitStyle = OutputUnitType.Hojin; break;
-                        case "1": cs.PrintOptionDityo.OutputUnitStyle = OutputUnitType.Jigyosha; break;
-                        case "2": cs.PrintOptionDityo.OutputUnitStyle = OutputUnitType.Kamoku; break;
+                        case "0": cs.PrintOptionDityo.OutputUnitStyle = OutputUnitType.Zensya; break;
+                        case "1": cs.PrintOptionDityo.OutputUnitStyle = OutputUnitType.Jigyosyo; break;
+                        case "2": cs.PrintOptionDityo.OutputUnitStyle = OutputUnitType.Bumon; break;
                     }
                     break;
                 case "Daityo-EdabanPrintStyle":
-                    cs.PrintOptionDityo.EdabanPrintStyle = (iniValue_ == "0" ? EdabanPrintType.Normal : EdabanPrintType.Hojinsumi);
+                    cs.PrintOptionDityo.EdabanPrintStyle = (iniValue_ == "0" ? EdabanPrintType.Matomete : EdabanPrintType.Betubetu);
                     break;
                 case "Daityo-IsKamokuPageChange":
                     // This check works only because true/false was lower-cased above.
@@ -1089,9 +1089,9 @@ namespace Hand.Fendevio.Genka23
                 case "Daityo-PrintTargetStyle":
                     switch (iniValue_)
                     {
-                        case "0": cs.PrintOptionDityo.PrintTargetStyle = PrintTargetType.KamokuPageChangeInSection; break;
-                        case "1": cs.PrintOptionDityo.PrintTargetStyle = PrintTargetType.OutputTarget; break;
-                        case "2": cs.PrintOptionDityo.PrintTargetStyle = PrintTargetType.KamokuPageChangeInPage; break;
+                        case "0": cs.PrintOptionDityo.PrintTargetStyle = PrintTargetType.全ての資産を印刷; break;
+                        case "1": cs.PrintOptionDityo.PrintTargetStyle = PrintTargetType.リース資産以外を印刷; break;
+                        case "2": cs.PrintOptionDityo.PrintTargetStyle = PrintTargetType.リース資産のみを印刷; break;
                     }
                     break;
                 case "Daityo-SyutokuKagakuSumPrintStyle":
@@ -1100,7 +1100,7 @@ namespace Hand.Fendevio.Genka23
                         case "0":
                         // Old values "0" and "1" both mean print.
                         case "1": cs.PrintOptionDityo.SyutokuKagakuSumPrintStyle = SyutokuKagakuSumPrintType.Print; break;
-                        case "2": cs.PrintOptionDityo.SyutokuKagakuSumPrintStyle = SyutokuKagakuSumPrintType.Hide; break;
+                        case "2": cs.PrintOptionDityo.SyutokuKagakuSumPrintStyle = SyutokuKagakuSumPrintType.NoPrint; break;
                     }
                     break;
 
@@ -1120,28 +1120,28 @@ namespace Hand.Fendevio.Genka23
                 case "Zoka-OutputUnit":
                     switch (iniValue_)
                     {
-                        case "3": cs.PrintOptionZoukaMeisai.OutputUnit = MeisaiOutputUnitType.Denpyo; break;
-                        case "1": cs.PrintOptionZoukaMeisai.OutputUnit = MeisaiOutputUnitType.ZenduKamoku; break;
-                        case "2": cs.PrintOptionZoukaMeisai.OutputUnit = MeisaiOutputUnitType.Hojin; break;
+                        case "3": cs.PrintOptionZoukaMeisai.OutputUnit = MeisaiOutputUnitType.Kamoku; break;
+                        case "1": cs.PrintOptionZoukaMeisai.OutputUnit = MeisaiOutputUnitType.Jigyosyo; break;
+                        case "2": cs.PrintOptionZoukaMeisai.OutputUnit = MeisaiOutputUnitType.Bumon; break;
                     }
                     break;
                 case "Gensyo-OutputUnit":
                     switch (iniValue_)
                     {
-                        case "3": cs.PrintOptionGensyoMeisai.OutputUnit = MeisaiOutputUnitType.Denpyo; break;
-                        case "1": cs.PrintOptionGensyoMeisai.OutputUnit = MeisaiOutputUnitType.ZenduKamoku; break;
-                        case "2": cs.PrintOptionGensyoMeisai.OutputUnit = MeisaiOutputUnitType.Hojin; break;
+                        case "3": cs.PrintOptionGensyoMeisai.OutputUnit = MeisaiOutputUnitType.Kamoku; break;
+                        case "1": cs.PrintOptionGensyoMeisai.OutputUnit = MeisaiOutputUnitType.Jigyosyo; break;
+                        case "2": cs.PrintOptionGensyoMeisai.OutputUnit = MeisaiOutputUnitType.Bumon; break;
                     }
                     break;
                 case "Ido-OutputUnit":
                     // Unknown values fall back to ZenduKamoku. The same choice is written to both
                     // the receiving and the paying movement reports.
-                    meisaiOutputUnitType = MeisaiOutputUnitType.ZenduKamoku;
+                    meisaiOutputUnitType = MeisaiOutputUnitType.Jigyosyo;
                     switch (iniValue_)
                     {
-                        case "3": meisaiOutputUnitType = MeisaiOutputUnitType.Denpyo; break;
-                        case "1": meisaiOutputUnitType = MeisaiOutputUnitType.ZenduKamoku; break;
-                        case "2": meisaiOutputUnitType = MeisaiOutputUnitType.Hojin; break;
+                        case "3": meisaiOutputUnitType = MeisaiOutputUnitType.Kamoku; break;
+                        case "1": meisaiOutputUnitType = MeisaiOutputUnitType.Jigyosyo; break;
+                        case "2": meisaiOutputUnitType = MeisaiOutputUnitType.Bumon; break;
                     }
                     cs.PrintOptionIdoUkeireMeisai.OutputUnit = meisaiOutputUnitType;
                     cs.PrintOptionIdoHaraidasiMeisai.OutputUnit = meisaiOutputUnitType;
@@ -1150,8 +1150,8 @@ namespace Hand.Fendevio.Genka23
                     switch (iniValue_)
                     {
                         case "0": cs.PrintOptionSyokyakuYoteiMeisai.OutputUnit = MeisaiOutputUnitType.Kamoku; break;
-                        case "1": cs.PrintOptionSyokyakuYoteiMeisai.OutputUnit = MeisaiOutputUnitType.ZenduKamoku; break;
-                        case "2": cs.PrintOptionSyokyakuYoteiMeisai.OutputUnit = MeisaiOutputUnitType.Hojin; break;
+                        case "1": cs.PrintOptionSyokyakuYoteiMeisai.OutputUnit = MeisaiOutputUnitType.Jigyosyo; break;
+                        case "2": cs.PrintOptionSyokyakuYoteiMeisai.OutputUnit = MeisaiOutputUnitType.Bumon; break;
                     }
                     break;
                 case "H16010-PrintPattern":

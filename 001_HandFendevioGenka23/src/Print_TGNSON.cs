@@ -25,7 +25,7 @@ namespace Hand.Fendevio.Genka23
 				if(printSetting.PrintOptionGensonMeisai.OutputList.Count <= 0) {
 					// The form id suffix follows the output type, "_1" for OPT_A and "_2"
 					// otherwise, so the empty case picks the same layout as the filled one.
-					DrawTGNSON drawClass = new DrawTGNSON(id_ + ((printSetting.PrintOptionGensonMeisai.OutputType == GensonMeisaiOutputType.OPT_A) ? "_1" : "_2"), PrintGenka.PRINTDATADLL, dm_);
+					DrawTGNSON drawClass = new DrawTGNSON(id_ + ((printSetting.PrintOptionGensonMeisai.OutputType == GensonMeisaiOutputType.明細表) ? "_1" : "_2"), PrintGenka.PRINTDATADLL, dm_);
 					DataTable temp = new DataTable();
 					// Both row sets are empty arrays rather than null, so the range checks in
 					// JyokenPrint see zero rows and hide every table field.
@@ -34,7 +34,7 @@ namespace Hand.Fendevio.Genka23
 					this.drawClasses.Add(drawClass);
 				}
 				else {
-					if(printSetting.PrintOptionGensonMeisai.OutputType == GensonMeisaiOutputType.OPT_A) {
+					if(printSetting.PrintOptionGensonMeisai.OutputType == GensonMeisaiOutputType.明細表) {
 						foreach(string kamoku in printSetting.PrintOptionGensonMeisai.OutputList) {
 							strSQL = "";
 							// Detail rows are those with VIEWIDX 0 or 1 for this item, ordered by

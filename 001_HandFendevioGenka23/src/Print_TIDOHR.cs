@@ -68,13 +68,13 @@ namespace Hand.Fendevio.Genka23
                         {
                             case "出力単位": outrec_.Text[0] = jigyosyoBumon; break;
                             case "中間": outrec_.IsPrint = outrec_.IsPrint && ( Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.CHUKAN ); break;
-                            case "タイトル１": outrec_.Text[0] = ( ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionIdoHaraidasiMeisai.OutputUnit == MeisaiOutputUnitType.科目 ? "事業所" : "科目" ); break;
+                            case "タイトル１": outrec_.Text[0] = ( ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionIdoHaraidasiMeisai.OutputUnit == MeisaiOutputUnitType.科目ごと ? "事業所" : "科目" ); break;
                             case "タイトル２": outrec_.Text[0] = ( ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionIdoHaraidasiMeisai.OutputUnit == MeisaiOutputUnitType.部門 ? "事業所" : "部門" ); break;
                             case "合計タイトル":
                                 switch ( ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionIdoHaraidasiMeisai.OutputUnit )
                                 {
-                                    case MeisaiOutputUnitType.科目: outrec_.Text[0] = ( "科目計" ); break;
-                                    case MeisaiOutputUnitType.事業所: outrec_.Text[0] = ( "事業所計" ); break;
+                                    case MeisaiOutputUnitType.科目ごと: outrec_.Text[0] = ( "科目計" ); break;
+                                    case MeisaiOutputUnitType.事業所ごと: outrec_.Text[0] = ( "事業所計" ); break;
                                     case MeisaiOutputUnitType.部門: outrec_.Text[0] = ( "部門計" ); break;
                                 }
                                 break;
@@ -212,13 +212,13 @@ namespace Hand.Fendevio.Genka23
                         string filter2 = "";
                         switch ( csg.PrintOptionIdoHaraidasiMeisai.OutputUnit )
                         {
-                            case MeisaiOutputUnitType.科目:
+                            case MeisaiOutputUnitType.科目ごと:
                                 // The item value is placed directly into the DataTable filter.
                                 // Numeric parsing then requires it to be an integer code.
                                 filter = "C3 = " + item;
                                 jigyosyoBumon = GenkaUtilityKamoku.GetKamokuName( dm_, Convert.ToInt32( item ) );
                                 break;
-                            case MeisaiOutputUnitType.事業所:
+                            case MeisaiOutputUnitType.事業所ごと:
                                 filter = "C4 = " + item;
                                 jigyosyoBumon = item == "0" ? "事業所指定なし" : GenkaUtilityJigyosyo.GetJigyosyoName( dm_, Convert.ToInt32( item ) );
                                 break;

@@ -59,15 +59,15 @@ namespace Hand.Fendevio.Genka23
                         // column filter, so the " AND" joins below always follow a condition.
                         switch (settetei.PrintOptionIdoUkeireMeisai.OutputUnit)
                         {
-                            case MeisaiOutputUnitType.OutputKamoku:
+                            case MeisaiOutputUnitType.科目ごと:
                                 sentakuJigyoin = "C3 = " + item;
                                 jigyosyoBumon = GenkaUtilityKamoku.GetKamokuName(dm_, Convert.ToInt32(item));
                                 break;
-                            case MeisaiOutputUnitType.OutputJigyousyo:
+                            case MeisaiOutputUnitType.事業所ごと:
                                 sentakuJigyoin = "C4 = " + item;
                                 jigyosyoBumon = item == "0" ? "事業所指定なし" : GenkaUtilityJigyosyo.GetJigyosyoName(dm_, Convert.ToInt32(item));
                                 break;
-                            case MeisaiOutputUnitType.OutputBumon:
+                            case MeisaiOutputUnitType.部門ごと:
                                 sentakuJigyoin = "C5 = " + item;
                                 jigyosyoBumon = item == "0" ? "部門指定なし" : GenkaUtilityBumon.GetBumonName(dm_, Convert.ToInt32(item));
                                 break;
@@ -182,23 +182,23 @@ namespace Hand.Fendevio.Genka23
                             case "タイトル１":
                                 // The first column title names office unless the split is by
                                 // account, in which case it names account.
-                                outrec_.Text[0] = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionIdoUkeireMeisai.OutputUnit == MeisaiOutputUnitType.OutputKamoku ? "事業所" : "科目";
+                                outrec_.Text[0] = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionIdoUkeireMeisai.OutputUnit == MeisaiOutputUnitType.科目ごと ? "事業所" : "科目";
                                 break;
                             case "タイトル２":
                                 // The second column title names department unless the split is by
                                 // department, in which case it names office.
-                                outrec_.Text[0] = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionIdoUkeireMeisai.OutputUnit == MeisaiOutputUnitType.OutputBumon ? "事業所" : "部門";
+                                outrec_.Text[0] = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionIdoUkeireMeisai.OutputUnit == MeisaiOutputUnitType.部門ごと ? "事業所" : "部門";
                                 break;
                             case "合計タイトル":
                                 switch (ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionIdoUkeireMeisai.OutputUnit)
                                 {
-                                    case MeisaiOutputUnitType.OutputKamoku:
+                                    case MeisaiOutputUnitType.科目ごと:
                                         outrec_.Text[0] = "科目計";
                                         break;
-                                    case MeisaiOutputUnitType.OutputJigyousyo:
+                                    case MeisaiOutputUnitType.事業所ごと:
                                         outrec_.Text[0] = "事業所計";
                                         break;
-                                    case MeisaiOutputUnitType.OutputBumon:
+                                    case MeisaiOutputUnitType.部門ごと:
                                         outrec_.Text[0] = "部門計";
                                         break;
                                 }

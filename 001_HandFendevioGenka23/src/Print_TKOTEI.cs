@@ -101,22 +101,22 @@ namespace Hand.Fendevio.Genka23
                         switch( kam )
                         {
                             case KamokuType.一般:
-                                id = ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.一行摘要表示 ? "1" : "2" );
+                                id = ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.簡略様式 ? "1" : "2" );
                                 break;
                             case KamokuType.機械:
-                                id = ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.一行摘要表示 ? "3" : "4" );
+                                id = ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.簡略様式 ? "3" : "4" );
                                 break;
                             case KamokuType.車両:
-                                id = ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.一行摘要表示 ? "5" : "6" );
+                                id = ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.簡略様式 ? "5" : "6" );
                                 break;
                             case KamokuType.航空機:
-                                id = ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.一行摘要表示 ? "7" : "8" );
+                                id = ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.簡略様式 ? "7" : "8" );
                                 break;
                             case KamokuType.無形資産:
-                                id = ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.一行摘要表示 ? "9" : "A" );
+                                id = ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.簡略様式 ? "9" : "A" );
                                 break;
                             case KamokuType.繰延資産:
-                                id = ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.一行摘要表示 ? "B" : "C" );
+                                id = ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.簡略様式 ? "B" : "C" );
                                 break;
                             case KamokuType.除却:
                                 id = "D";
@@ -164,7 +164,7 @@ namespace Hand.Fendevio.Genka23
                 if( drawClasses.Count == 0 )
                 {
                     if( id == "" )
-                        id = "TKOTEI_" + ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.一行摘要表示 ? "1" : "2" );
+                        id = "TKOTEI_" + ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.簡略様式 ? "1" : "2" );
 
                     DrawTKOTEI drawClasss = new DrawTKOTEI( id , PrintGenka.PRINTDATADLL , dm_ );
                     drawClasss.DataRows[0] = new DataRow[0];
@@ -273,7 +273,7 @@ namespace Hand.Fendevio.Genka23
                                 outrec_.IsPrint &= ( genkaSetting.PrintOptionDityo.SyokyakuKikanSetting.SyokyakuKikanStyle != SyokyakuKikanType.累計 );
                                 break;
                             case "中間":
-                                outrec_.Text[0] = ( genkaSetting.PrintOptionDityo.SyokyakuKikanSetting.SyokyakuKikanStyle == SyokyakuKikanType.なし && GenkaTable.Table_KKIHON.SinkokuKubun( dm_ ) == ShinkokuKubunCD.中間 ? "(中間)" :
+                                outrec_.Text[0] = ( genkaSetting.PrintOptionDityo.SyokyakuKikanSetting.SyokyakuKikanStyle == SyokyakuKikanType.決算 && GenkaTable.Table_KKIHON.SinkokuKubun( dm_ ) == ShinkokuKubunCD.中間 ? "(中間)" :
                                     ( genkaSetting.PrintOptionDityo.SyokyakuKikanSetting.SyokyakuKikanStyle == SyokyakuKikanType.累計 ? "(累計)" :
                                     ( genkaSetting.PrintOptionDityo.SyokyakuKikanSetting.SyokyakuKikanStyle == SyokyakuKikanType.月次 ? "(月次)" : "" ) ) );
                                 break;
@@ -395,7 +395,7 @@ namespace Hand.Fendevio.Genka23
                             break;
 
                         case "TKOTEI_D_1_C69":
-                            if( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.二行摘要表示 )
+                            if( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.原則様式 )
                             {
                                 if( this.ID != "TKOTEI_D" )
                                     outrec_.Text[0] = ( outrec_.Text[0] == "0" ? "" : outrec_.Text[0] + "%" );
@@ -462,7 +462,7 @@ namespace Hand.Fendevio.Genka23
                             case "明細計印刷":
                                 // Detail and VIEWIDX 4 lines always print. Sum lines for
                                 // acquisition cost print only when that total is turned on.
-                                outrec_.IsPrint &= ( genkaSetting.PrintOptionDityo.SyutokuKagakuSumPrintStyle == SyutokuKagakuSumPrintType.印刷する || ( tkoteiRow.VIEWIDX == 0 || tkoteiRow.VIEWIDX == 4 ? true : false ) );
+                                outrec_.IsPrint &= ( genkaSetting.PrintOptionDityo.SyutokuKagakuSumPrintStyle == SyutokuKagakuSumPrintType.明細行の計を印刷 || ( tkoteiRow.VIEWIDX == 0 || tkoteiRow.VIEWIDX == 4 ? true : false ) );
                                 break;
                             case "当期分":
 
@@ -510,7 +510,7 @@ namespace Hand.Fendevio.Genka23
         /// </summary>
         public static int GetMaxLine( KamokuType kamokuType_ )
         {
-            return kamokuType_ == KamokuType.除却 ? 20 : ( ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionDityo.OutputStyle == OutputType.一行摘要表示 ? 13 : 25 );
+            return kamokuType_ == KamokuType.除却 ? 20 : ( ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionDityo.OutputStyle == OutputType.簡略様式 ? 13 : 25 );
         }
     } // クラスPrint_TKOTEI
 }

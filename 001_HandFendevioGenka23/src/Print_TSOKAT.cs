@@ -23,7 +23,7 @@ namespace Hand.Fendevio.Genka23
 		{
             // The vertical style uses layout TSOKAT, and any other style uses TSOKAT_2. GetMaxLine
             // below must follow the same choice.
-            string printid = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionSokatu.OutputStyle == OutputType.縦 ? "TSOKAT" : "TSOKAT_2";
+            string printid = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionSokatu.OutputStyle == OutputType.原則様式 ? "TSOKAT" : "TSOKAT_2";
             PrintOptionSokatuClass option = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionSokatu;
 
             GenkaData.DB.TSOKAT1DataTable tb_ = (dm_.T as GenkaData.DB).TSOKAT1;
@@ -35,7 +35,7 @@ namespace Hand.Fendevio.Genka23
                 DrawTSOKAT print = new DrawTSOKAT(printid, PrintGenka.PRINTDATADLL, dm_);
                 switch (option.OutputUnitStyle)
                 {
-                    case OutputUnitTypeSokatu.社別会社別:
+                    case OutputUnitTypeSokatu.事業所ごと科目ごと:
                         // The key is joined straight into the Select filter, so it must be an
                         // integer string. Convert.ToInt32 on the title path relies on the same
                         // thing.
@@ -46,15 +46,15 @@ namespace Hand.Fendevio.Genka23
                             : key == "0" ? "事業所指定なし"
                             : GenkaData.GenkaUtilityJigyosyo.GetJigyosyoName(dm_, Convert.ToInt32(key));
                         break;
-                    case OutputUnitTypeSokatu.部門別:
+                    case OutputUnitTypeSokatu.部門ごと科目ごと:
                         selectkey = "C5 = " + key;
                         print.Title = key == "-1" ? "　 全　　　　　 社 　"
                             : key == "0" ? "部門指定なし"
                             : GenkaData.GenkaUtilityBumon.GetBumonName(dm_, Convert.ToInt32(key));
 
                         break;
-                    case OutputUnitTypeSokatu.科目別:
-                    case OutputUnitTypeSokatu.科目別再計算:
+                    case OutputUnitTypeSokatu.科目ごと事業所ごと:
+                    case OutputUnitTypeSokatu.科目ごと部門ごと:
                         // The account style and the account-recalculation style select and title
                         // rows the same way.
                         selectkey = "C3 = " + key;
@@ -71,7 +71,7 @@ namespace Hand.Fendevio.Genka23
 
                 // Pages round up per sheet. For example, 7 rows at 6 lines give 2 pages, and 0
                 // rows give 0, which the next line raises to 1.
-                print.MaxPageNo = (int)Math.Ceiling((decimal)datarow_.Length / (decimal)GetMaxLine(option.OutputStyle == OutputType.縦));
+                print.MaxPageNo = (int)Math.Ceiling((decimal)datarow_.Length / (decimal)GetMaxLine(option.OutputStyle == OutputType.原則様式));
                 if (print.MaxPageNo < 1) print.MaxPageNo = 1;
                 print.DataRows[0] = datarow_;
                 this.drawClasses.Add(print);
@@ -152,10 +152,10 @@ namespace Hand.Fendevio.Genka23
                                 // and the filing is interim. Otherwise even month-end deduction
                                 // gives an empty label. Even annual spread gives "(累計)", monthly
                                 // spread gives "(月次)", and any other style gives an empty label.
-                                outrec_.Text[0] = (_printSetting.SyokyakuKikanSetting.SyokyakuKikanStyle == SyokyakuKikanType.月末控除 && GenkaTable.Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.Tyukan)
+                                outrec_.Text[0] = (_printSetting.SyokyakuKikanSetting.SyokyakuKikanStyle == SyokyakuKikanType.決算 && GenkaTable.Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.Tyukan)
                                     ? "(中間)"
-                                    : _printSetting.SyokyakuKikanSetting.SyokyakuKikanStyle == SyokyakuKikanType.年間均等按分 ? "(累計)"
-                                    : _printSetting.SyokyakuKikanSetting.SyokyakuKikanStyle == SyokyakuKikanType.月割按分 ? "(月次)"
+                                    : _printSetting.SyokyakuKikanSetting.SyokyakuKikanStyle == SyokyakuKikanType.累計 ? "(累計)"
+                                    : _printSetting.SyokyakuKikanSetting.SyokyakuKikanStyle == SyokyakuKikanType.月次 ? "(月次)"
                                     : "";
                                 break;
                         }

@@ -58,16 +58,16 @@ namespace Hand.Fendevio.Genka23
                         // applies and every company row is selected.
                         switch (setteing.PrintOptionSyokyakuYoteiMeisai.OutputUnit)
                         {
-                            case MeisaiOutputUnitType.OutputAll:
+                            case MeisaiOutputUnitType.全社:
                                 jigyosyoBumon = "全社";
                                 break;
-                            case MeisaiOutputUnitType.OutputJigyousyo:
+                            case MeisaiOutputUnitType.事業所ごと:
                                 sentakuJigyoin = "C4 = " + item;
                                 // Item "0" means rows with no office set; it is titled here rather
                                 // than looked up by code.
                                 jigyosyoBumon = item == "0" ? "事業所指定なし" : GenkaUtilityJigyosyo.GetJigyosyoName(dm_, Convert.ToInt32(item));
                                 break;
-                            case MeisaiOutputUnitType.OutputBumon:
+                            case MeisaiOutputUnitType.部門ごと:
                                 sentakuJigyoin = "C5 = " + item;
                                 jigyosyoBumon = item == "0" ? "部門指定なし" : GenkaUtilityBumon.GetBumonName(dm_, Convert.ToInt32(item));
                                 break;
@@ -184,13 +184,13 @@ namespace Hand.Fendevio.Genka23
                                 // split the pages.
                                 switch (ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionSyokyakuYoteiMeisai.OutputUnit)
                                 {
-                                    case MeisaiOutputUnitType.OutputAll:
+                                    case MeisaiOutputUnitType.全社:
                                         outrec_.Text[0] = "合計";
                                         break;
-                                    case MeisaiOutputUnitType.OutputJigyousyo:
+                                    case MeisaiOutputUnitType.事業所ごと:
                                         outrec_.Text[0] = "事業所計";
                                         break;
-                                    case MeisaiOutputUnitType.OutputBumon:
+                                    case MeisaiOutputUnitType.部門ごと:
                                         outrec_.Text[0] = "部門計";
                                         break;
                                 }
