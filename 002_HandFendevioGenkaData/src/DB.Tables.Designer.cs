@@ -22377,7 +22377,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC5);
                 this.columnC8 = new global::System.Data.DataColumn("C8", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC8);
-                this.columnC9 = new global::System.Data.DataColumn("C9", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC9 = new global::System.Data.DataColumn("C9", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC9);
                 this.columnC10 = new global::System.Data.DataColumn("C10", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC10);
@@ -22424,7 +22424,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC4.DefaultValue = ((int)(0));
                 this.columnC5.DefaultValue = ((int)(0));
                 this.columnC8.DefaultValue = ((string)(""));
-                this.columnC9.DefaultValue = ((int)(0));
+                this.columnC9.DefaultValue = ((string)(""));
                 this.columnC10.DefaultValue = ((string)(""));
                 this.columnC11.DefaultValue = ((int)(0));
                 this.columnC12.DefaultValue = ((string)(""));
@@ -22609,10 +22609,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C9 {
+            public string C9 {
                 get {
                     try {
-                        return ((int)(this[this.tableTIDOHR1.C9Column]));
+                        return ((string)(this[this.tableTIDOHR1.C9Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C9\' in table \'TIDOHR1\' is DBNull.", e);
@@ -29739,7 +29739,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC5);
                 this.columnC8 = new global::System.Data.DataColumn("C8", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC8);
-                this.columnC9 = new global::System.Data.DataColumn("C9", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC9 = new global::System.Data.DataColumn("C9", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC9);
                 this.columnC10 = new global::System.Data.DataColumn("C10", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC10);
@@ -29747,9 +29747,9 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC11);
                 this.columnC12 = new global::System.Data.DataColumn("C12", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC12);
-                this.columnC13 = new global::System.Data.DataColumn("C13", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC13 = new global::System.Data.DataColumn("C13", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC13);
-                this.columnC14 = new global::System.Data.DataColumn("C14", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC14 = new global::System.Data.DataColumn("C14", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC14);
                 this.columnC15 = new global::System.Data.DataColumn("C15", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC15);
@@ -29780,12 +29780,12 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC4.DefaultValue = ((int)(0));
                 this.columnC5.DefaultValue = ((int)(0));
                 this.columnC8.DefaultValue = ((string)(""));
-                this.columnC9.DefaultValue = ((int)(0));
+                this.columnC9.DefaultValue = ((string)(""));
                 this.columnC10.DefaultValue = ((string)(""));
                 this.columnC11.DefaultValue = ((int)(0));
                 this.columnC12.DefaultValue = ((string)(""));
-                this.columnC13.DefaultValue = ((int)(0));
-                this.columnC14.DefaultValue = ((int)(0));
+                this.columnC13.DefaultValue = ((decimal)(0m));
+                this.columnC14.DefaultValue = ((string)(""));
                 this.columnC15.DefaultValue = ((int)(0));
                 this.columnC16.DefaultValue = ((int)(0));
                 this.columnC17.DefaultValue = ((int)(0));
@@ -29962,10 +29962,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C9 {
+            public string C9 {
                 get {
                     try {
-                        return ((int)(this[this.tableTZOUKA1.C9Column]));
+                        return ((string)(this[this.tableTZOUKA1.C9Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C9\' in table \'TZOUKA1\' is DBNull.", e);
@@ -30022,10 +30022,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C13 {
+            public decimal C13 {
                 get {
                     try {
-                        return ((int)(this[this.tableTZOUKA1.C13Column]));
+                        return ((decimal)(this[this.tableTZOUKA1.C13Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C13\' in table \'TZOUKA1\' is DBNull.", e);
@@ -30037,10 +30037,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C14 {
+            public string C14 {
                 get {
                     try {
-                        return ((int)(this[this.tableTZOUKA1.C14Column]));
+                        return ((string)(this[this.tableTZOUKA1.C14Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C14\' in table \'TZOUKA1\' is DBNull.", e);
@@ -34466,7 +34466,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC13);
                 this.columnC14 = new global::System.Data.DataColumn("C14", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC14);
-                this.columnC15 = new global::System.Data.DataColumn("C15", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC15 = new global::System.Data.DataColumn("C15", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC15);
                 this.columnC16 = new global::System.Data.DataColumn("C16", typeof(int), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC16);
@@ -34492,7 +34492,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC12.DefaultValue = ((int)(0));
                 this.columnC13.DefaultValue = ((int)(0));
                 this.columnC14.DefaultValue = ((int)(0));
-                this.columnC15.DefaultValue = ((int)(0));
+                this.columnC15.DefaultValue = ((decimal)(0m));
                 this.columnC16.DefaultValue = ((int)(0));
                 this.columnC17.DefaultValue = ((decimal)(0m));
                 this.columnC18.DefaultValue = ((decimal)(0m));
@@ -34710,10 +34710,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C15 {
+            public decimal C15 {
                 get {
                     try {
-                        return ((int)(this[this.tableYZOUKA1.C15Column]));
+                        return ((decimal)(this[this.tableYZOUKA1.C15Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C15\' in table \'YZOUKA1\' is DBNull.", e);
