@@ -134,12 +134,12 @@ namespace Hand.Fendevio.Genka23
                     }
 
                     eSyokyakuHoho_ = (GenkaData.GenkaUtility.SyokyakuHoho)Enum.ToObject(typeof(GenkaData.GenkaUtility.SyokyakuHoho), KKAMOK1Row_.C7);
-                    if (eSyokyakuHoho_ == GenkaData.GenkaUtility.SyokyakuHoho.TokubetsuSyokikaKunrenKenkyuyou)
+                    if (eSyokyakuHoho_ == GenkaData.GenkaUtility.SyokyakuHoho.一時償却)
                     {
                         //  【更新条件】圧縮限度額(税法上の) ＝ (IF C3 = "0"(新規取得の場合) THEN (eF-C50003 * 償却率) ELSE (F-C50004 * 償却率))->少数点以下切捨て
                         SIKKAT1Row_.C22 = Lambda.Utility.RoundDown((SIKKAT1Row_.C3 == 0 ? SIKKAT1Row_.C11 : SIKKAT1Row_.C12) * (decimal)KKAMOK1Row_.C6 / 100, 0);//C50006
                     }
-                    else if (eSyokyakuHoho_ == GenkaData.GenkaUtility.SyokyakuHoho.K27sdSeisaku_SE)
+                    else if (eSyokyakuHoho_ == GenkaData.GenkaUtility.SyokyakuHoho.さん年償却)
                     {
                         if(SIKKAT1Row_.C3 == 0)
                         {
@@ -353,7 +353,7 @@ namespace Hand.Fendevio.Genka23
                         if (SIKKAT1Row_.C3 == 0)
                         {
                             // 償却費のための月数
-                            if (eSyokyakuHoho_ == GenkaData.GenkaUtility.SyokyakuHoho.TokubetsuSyokikaKunrenKenkyuyou)
+                            if (eSyokyakuHoho_ == GenkaData.GenkaUtility.SyokyakuHoho.一時償却)
                             {
                                 dAmin_ = Lambda.Utility.CalcDivision(SIKKAT4Row_.C100 * (decimal)KKAMOK1Row_.C6, 100M * iJigyonendoTukisu_X_);
                             }
@@ -395,7 +395,7 @@ namespace Hand.Fendevio.Genka23
                         {
                             if (SIKKAT1Row_.C3 == 0)
                             {
-                                if (eSyokyakuHoho_ == GenkaData.GenkaUtility.SyokyakuHoho.TokubetsuSyokikaKunrenKenkyuyou)
+                                if (eSyokyakuHoho_ == GenkaData.GenkaUtility.SyokyakuHoho.一時償却)
                                 {
                                     dAmin_ = Lambda.Utility.CalcDivision((decimal)SIKKAT4Row_["C" + Convert.ToString(i_ * 100)] * (decimal)KKAMOK1Row_.C6, 100M * (iJigyonendoTukisu_X_ - i_ + 1));
                                 }

@@ -280,7 +280,7 @@ namespace Hand.Fendevio.Genka23
                 bool isTansyuku = (row.C355 == "有");
 
                 bool hohoChanged = false;
-                GenkaData.GenkaUtility.SyokyakuHoho hoho = GenkaData.GenkaUtility.SyokyakuHoho.未選択;
+                GenkaData.GenkaUtility.SyokyakuHoho hoho = (GenkaData.GenkaUtility.SyokyakuHoho)0;
                 bool isZanzon = false;
                 bool isZanzonChanged = false;
 
@@ -316,31 +316,31 @@ namespace Hand.Fendevio.Genka23
                                     case GenkaData.GenkaUtility.SyokyakuHoho.定額法:
                                         hoho = (isHojin ? jyoutoDate : gensoKaishi) <= date_19_3_31 ? GenkaData.GenkaUtility.SyokyakuHoho.旧定額法 : GenkaData.GenkaUtility.SyokyakuHoho.定額法;
                                         break;
-                                    case GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数:
+                                    case GenkaData.GenkaUtility.SyokyakuHoho.率から額:
                                         // A 残存年数 account falls back to plain 定額法 or 旧定額法 when F1
                                         // holds or isTansyuku is set. isTansyuku here is still the
                                         // value read from C355 before C355 may be cleared further
                                         // down.
-                                        hoho = (isHojin ? jyoutoDate : gensoKaishi) <= date_19_3_31 ? (row.F1 || isTansyuku ? GenkaData.GenkaUtility.SyokyakuHoho.旧定額法 : GenkaData.GenkaUtility.SyokyakuHoho.旧定額法_残存年数) :
-                                                                                                        (row.F1 || isTansyuku ? GenkaData.GenkaUtility.SyokyakuHoho.定額法 : GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数);
+                                        hoho = (isHojin ? jyoutoDate : gensoKaishi) <= date_19_3_31 ? (row.F1 || isTansyuku ? GenkaData.GenkaUtility.SyokyakuHoho.旧定額法 : GenkaData.GenkaUtility.SyokyakuHoho.旧率から額) :
+                                                                                                        (row.F1 || isTansyuku ? GenkaData.GenkaUtility.SyokyakuHoho.定額法 : GenkaData.GenkaUtility.SyokyakuHoho.率から額);
                                         if (row.F1)
                                         {
                                             row.C31 = 1;
                                             row.A_C30 = input;
                                         }
                                         break;
-                                    case GenkaData.GenkaUtility.SyokyakuHoho.リース期間定額法:
+                                    case GenkaData.GenkaUtility.SyokyakuHoho.リース:
                                         if (isHojin)
                                         {
-                                            hoho = (gensoKaishi <= date_20_3_31 ? (jigyoNendoEndDate >= date_20_4_1 ? GenkaData.GenkaUtility.SyokyakuHoho.旧リース期間定額法 : GenkaData.GenkaUtility.SyokyakuHoho.リース資産_改正前) : GenkaData.GenkaUtility.SyokyakuHoho.リース期間定額法);
+                                            hoho = (gensoKaishi <= date_20_3_31 ? (jigyoNendoEndDate >= date_20_4_1 ? GenkaData.GenkaUtility.SyokyakuHoho.旧リース : GenkaData.GenkaUtility.SyokyakuHoho.旧国外) : GenkaData.GenkaUtility.SyokyakuHoho.リース);
                                         }
                                         else
                                         {
-                                            hoho = (gensoKaishi <= date_20_3_31 ? (jigyoNendoStartDate >= date_20_1_1 ? GenkaData.GenkaUtility.SyokyakuHoho.旧リース期間定額法 : GenkaData.GenkaUtility.SyokyakuHoho.リース資産_改正前) : GenkaData.GenkaUtility.SyokyakuHoho.リース期間定額法);
+                                            hoho = (gensoKaishi <= date_20_3_31 ? (jigyoNendoStartDate >= date_20_1_1 ? GenkaData.GenkaUtility.SyokyakuHoho.旧リース : GenkaData.GenkaUtility.SyokyakuHoho.旧国外) : GenkaData.GenkaUtility.SyokyakuHoho.リース);
                                         }
                                         break;
-                                    case GenkaData.GenkaUtility.SyokyakuHoho.非償却資産:
-                                        if (row.F16) hoho = GenkaData.GenkaUtility.SyokyakuHoho.未選択;
+                                    case GenkaData.GenkaUtility.SyokyakuHoho.少額資産:
+                                        if (row.F16) hoho = (GenkaData.GenkaUtility.SyokyakuHoho)0;
                                         break;
                                 }
                                 if (row.C30 != (Int32)hoho) hohoChanged = true;
@@ -348,7 +348,7 @@ namespace Hand.Fendevio.Genka23
                                 {
                                     if (!isZanzon)
                                     {
-                                        if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧定額法_残存年数) isZanzonChanged = true;
+                                        if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.率から額 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧率から額) isZanzonChanged = true;
                                     }
                                 }
                             }
@@ -421,10 +421,10 @@ namespace Hand.Fendevio.Genka23
                     {
                         case GenkaData.GenkaUtility.SyokyakuHoho.定率法:
                         case GenkaData.GenkaUtility.SyokyakuHoho.定額法:
-                        case GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数:
+                        case GenkaData.GenkaUtility.SyokyakuHoho.率から額:
                         case GenkaData.GenkaUtility.SyokyakuHoho.旧定率法:
                         case GenkaData.GenkaUtility.SyokyakuHoho.旧定額法:
-                        case GenkaData.GenkaUtility.SyokyakuHoho.旧定額法_残存年数:
+                        case GenkaData.GenkaUtility.SyokyakuHoho.旧率から額:
                             isTansyukuFuka = isHojin ? jigyoNendoStartDate < Lambda.Utility.WarekiToDateTime("平成", 23, 4, 1) : jigyoNendoStartDate < Lambda.Utility.WarekiToDateTime("平成", 24, 1, 1);
                             break;
                     }
@@ -458,12 +458,12 @@ namespace Hand.Fendevio.Genka23
                     row.C358 = 0;
                 }
 
-                bool isHiSyokyaku = hoho == GenkaData.GenkaUtility.SyokyakuHoho.非償却資産;
-                bool isKyuHoho = hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧定額法 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧定率法 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧定額法_残存年数;
-                isZanzon = hoho == GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧定額法_残存年数;
+                bool isHiSyokyaku = hoho == GenkaData.GenkaUtility.SyokyakuHoho.少額資産;
+                bool isKyuHoho = hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧定額法 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧定率法 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧率から額;
+                isZanzon = hoho == GenkaData.GenkaUtility.SyokyakuHoho.率から額 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧率から額;
                 bool isTeirituHo = hoho == GenkaData.GenkaUtility.SyokyakuHoho.定率法;
                 bool isTeigakuHo = hoho == GenkaData.GenkaUtility.SyokyakuHoho.定額法;
-                bool isKyuLease = hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧リース期間定額法;
+                bool isKyuLease = hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧リース;
 
                 if (isHojin && !isHiSyokyaku && (isYukei || isMukei))
                 {
@@ -658,12 +658,12 @@ namespace Hand.Fendevio.Genka23
                                 row.C263 = (row.C260 == 0 ? "10/9定率" : GenkaData.GenkaUtility.SyokyakuHoho.定率法.ToString());
                                 break;
                             case GenkaData.GenkaUtility.SyokyakuHoho.定額法:
-                            case GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数:
-                            case GenkaData.GenkaUtility.SyokyakuHoho.リース期間定額法:
+                            case GenkaData.GenkaUtility.SyokyakuHoho.率から額:
+                            case GenkaData.GenkaUtility.SyokyakuHoho.リース:
                             case GenkaData.GenkaUtility.SyokyakuHoho.旧定額法:
-                            case GenkaData.GenkaUtility.SyokyakuHoho.旧定額法_残存年数:
-                            case GenkaData.GenkaUtility.SyokyakuHoho.旧リース期間定額法:
-                            case GenkaData.GenkaUtility.SyokyakuHoho.リース資産_改正前:
+                            case GenkaData.GenkaUtility.SyokyakuHoho.旧率から額:
+                            case GenkaData.GenkaUtility.SyokyakuHoho.旧リース:
+                            case GenkaData.GenkaUtility.SyokyakuHoho.旧国外:
                             case GenkaData.GenkaUtility.SyokyakuHoho.均等償却:
                                 row.C263 = GenkaData.GenkaUtility.SyokyakuHoho.定額法.ToString();
                                 break;
@@ -696,7 +696,7 @@ namespace Hand.Fendevio.Genka23
                     }
                 }
 
-                row.F48 = hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース期間定額法 || isKyuLease || hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース資産_改正前;
+                row.F48 = hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース || isKyuLease || hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧国外;
 
                 // Missing 事業所 or 部門 references are reset to 0 along with their view index.
                 if (jigyoRow == null)
@@ -830,8 +830,8 @@ namespace Hand.Fendevio.Genka23
                 {
                     switch (hoho)
                     {
-                        case GenkaData.GenkaUtility.SyokyakuHoho.リース期間定額法:
-                        case GenkaData.GenkaUtility.SyokyakuHoho.償却対象外:
+                        case GenkaData.GenkaUtility.SyokyakuHoho.リース:
+                        case GenkaData.GenkaUtility.SyokyakuHoho.非償却:
                         case GenkaData.GenkaUtility.SyokyakuHoho.任意償却:
                             row.A_C33 = auto; row.C33 = 0;
                             break;
@@ -860,9 +860,9 @@ namespace Hand.Fendevio.Genka23
                 {
                     switch (hoho)
                     {
-                        case GenkaData.GenkaUtility.SyokyakuHoho.償却対象外:
+                        case GenkaData.GenkaUtility.SyokyakuHoho.非償却:
                         case GenkaData.GenkaUtility.SyokyakuHoho.任意償却:
-                        case GenkaData.GenkaUtility.SyokyakuHoho.即時償却:
+                        case GenkaData.GenkaUtility.SyokyakuHoho.一時償却:
                             row.A_C328 = auto; row.C328 = 0;
                             break;
                         default:
@@ -1280,13 +1280,13 @@ namespace Hand.Fendevio.Genka23
                     if (row.A_C302 != input) row.C302 = row.C23;
                     if (row.A_C303 != input) row.C303 = row.C24;
                     if (row.A_C304 != input) row.C304 = row.C25;
-                    if (row.A_C307 != input) row.C307 = (hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース期間定額法) ? 7 : kamokuRow.C8;
+                    if (row.A_C307 != input) row.C307 = (hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース) ? 7 : kamokuRow.C8;
                 }
                 // C306 carries C307 except for 非課税 and なし. F38 and the property-tax flags later
                 // test C306 != 0.
                 GenkaData.GenkaUtility.SyokyakuSisanzeiKamoku syokyakuSisanzeiKamoku = (GenkaData.GenkaUtility.SyokyakuSisanzeiKamoku)Enum.ToObject(typeof(GenkaData.GenkaUtility.SyokyakuSisanzeiKamoku), row.C307);
-                if (syokyakuSisanzeiKamoku == GenkaData.GenkaUtility.SyokyakuSisanzeiKamoku.非課税 ||
-                    syokyakuSisanzeiKamoku == GenkaData.GenkaUtility.SyokyakuSisanzeiKamoku.なし)
+                if (syokyakuSisanzeiKamoku == GenkaData.GenkaUtility.SyokyakuSisanzeiKamoku.対象外 ||
+                    syokyakuSisanzeiKamoku == (GenkaData.GenkaUtility.SyokyakuSisanzeiKamoku)0)
                     row.C306 = 0;
                 else
                     row.C306 = row.C307;
@@ -1381,8 +1381,8 @@ namespace Hand.Fendevio.Genka23
                     }
                 }
 
-                if (syokyakuSisanzeiKamoku == GenkaData.GenkaUtility.SyokyakuSisanzeiKamoku.非課税 ||
-                    syokyakuSisanzeiKamoku == GenkaData.GenkaUtility.SyokyakuSisanzeiKamoku.なし)
+                if (syokyakuSisanzeiKamoku == GenkaData.GenkaUtility.SyokyakuSisanzeiKamoku.対象外 ||
+                    syokyakuSisanzeiKamoku == (GenkaData.GenkaUtility.SyokyakuSisanzeiKamoku)0)
                 {
                     row.A_C318 = auto;
                     row.C318 = 0;
@@ -1494,7 +1494,7 @@ namespace Hand.Fendevio.Genka23
                 {
                     if (row.F4)
                     {
-                        if (row.F1 && hoho != GenkaData.GenkaUtility.SyokyakuHoho.旧リース期間定額法)
+                        if (row.F1 && hoho != GenkaData.GenkaUtility.SyokyakuHoho.旧リース)
                         {
                             row.A_C130 = auto;
                             row.C130 = row.C117;
@@ -1935,8 +1935,8 @@ namespace Hand.Fendevio.Genka23
 
                 // C322 is computed only for a taxable C307 kind whose syo is absent or before
                 // syokyakuzeiTonen_1_2. Otherwise it is auto and zero.
-                bool isC322Keisan = !(syokyakuSisanzeiKamoku == GenkaData.GenkaUtility.SyokyakuSisanzeiKamoku.非課税 ||
-                    syokyakuSisanzeiKamoku == GenkaData.GenkaUtility.SyokyakuSisanzeiKamoku.なし) &&
+                bool isC322Keisan = !(syokyakuSisanzeiKamoku == GenkaData.GenkaUtility.SyokyakuSisanzeiKamoku.対象外 ||
+                    syokyakuSisanzeiKamoku == (GenkaData.GenkaUtility.SyokyakuSisanzeiKamoku)0) &&
                     !(syo > DateTime.MinValue && syo >= syokyakuzeiTonen_1_2);
                 if (!isC322Keisan)
                 {
@@ -1953,7 +1953,7 @@ namespace Hand.Fendevio.Genka23
                         // if syo is 1 January.
                         int kaisu = (syokyakuzeiTonen_1_1.Year - syo.Year) + (syo.Month == 1 && syo.Day == 1 ? 1 : 0);
                         decimal w1 = 0;
-                        if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース期間定額法)
+                        if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース)
                         {
                             w1 = 0;
                         }
@@ -1987,7 +1987,7 @@ namespace Hand.Fendevio.Genka23
                         // w2 is a 5% floor on the same base. For example, 1,000,000 gives 50,000.
                         // C322 is the larger of w1 and w2, rounded down. リース期間定額法 always gives 0
                         // here.
-                        decimal w2 = hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース期間定額法 ? 0 : (seizo <= syokyakuzeiTonen_1_1 ? row.C156 : row.C36) * 5M / 100M;
+                        decimal w2 = hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース ? 0 : (seizo <= syokyakuzeiTonen_1_1 ? row.C156 : row.C36) * 5M / 100M;
 
                         row.C322 = Lambda.Utility.RoundDown(Math.Max(w1, w2), 0);
                     }
@@ -2176,7 +2176,7 @@ namespace Hand.Fendevio.Genka23
                     row2.C50 = (!row.F3 ? row.C37 : 0);
                     if (1 <= row3.C45 && row3.C45 <= 12) row2["C" + Convert.ToString(100 + 100 * row3.C45 - 100)] = row.C36;
 
-                    if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧リース期間定額法)
+                    if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧リース)
                     {
                         if (row.F1)
                         {
@@ -2208,7 +2208,7 @@ namespace Hand.Fendevio.Genka23
                         row2["C" + Convert.ToString(110 + 100 * row3.C47 - 100)] = row.C36;
                         // Transfer month offset 11 carries C39 for 旧リース transfer-ins. Otherwise it
                         // carries C245 + C246 unless isCalcZangaku.
-                        row2["C" + Convert.ToString(111 + 100 * row3.C47 - 100)] = hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧リース期間定額法 ? (row.F3 ? row.C39 : 0) : (isCalcZangaku ? 0 : row.C245 + row.C246);
+                        row2["C" + Convert.ToString(111 + 100 * row3.C47 - 100)] = hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧リース ? (row.F3 ? row.C39 : 0) : (isCalcZangaku ? 0 : row.C245 + row.C246);
                         row2["C" + Convert.ToString(113 + 100 * row3.C47 - 100)] = row.C252 + ((zojyoteki < tyoteki) ? row.C257 : 0);
                     }
 
@@ -2216,8 +2216,8 @@ namespace Hand.Fendevio.Genka23
                     {
                         row2["C" + Convert.ToString(120 + 100 * row3.C48 - 100)] = row.F5 ? row.C116 : 0;
                         row2["C" + Convert.ToString(130 + 100 * row3.C48 - 100)] = row.F6 ? row.C116 : 0;
-                        row2["C" + Convert.ToString(121 + 100 * row3.C48 - 100)] = hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧リース期間定額法 ? (row.F5 ? row.C117 : 0) : !(isCalcZangaku || row.F6) ? row.C147 : 0;
-                        row2["C" + Convert.ToString(131 + 100 * row3.C48 - 100)] = hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧リース期間定額法 ? (row.F6 ? row.C117 : 0) : !(isCalcZangaku || !row.F6) ? row.C147 : 0;
+                        row2["C" + Convert.ToString(121 + 100 * row3.C48 - 100)] = hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧リース ? (row.F5 ? row.C117 : 0) : !(isCalcZangaku || row.F6) ? row.C147 : 0;
+                        row2["C" + Convert.ToString(131 + 100 * row3.C48 - 100)] = hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧リース ? (row.F6 ? row.C117 : 0) : !(isCalcZangaku || !row.F6) ? row.C147 : 0;
                         row2["C" + Convert.ToString(123 + 100 * row3.C48 - 100)] = row.F5 ? row.C148 : 0;
                         row2["C" + Convert.ToString(133 + 100 * row3.C48 - 100)] = row.F6 ? row.C148 : 0;
                     }
@@ -2232,7 +2232,7 @@ namespace Hand.Fendevio.Genka23
 
                     // Opening amounts in row2 C50 to C54 are zeroed for transfer-ins (F3), because
                     // those enter through offsets 10 to 13 in the transfer month.
-                    row2.C51 = hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧リース期間定額法 ? (!(row.F1 || row.F3) ? row.C39 : 0) : (!(isCalcZangaku || row.F3) ? row.C245 : 0);
+                    row2.C51 = hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧リース ? (!(row.F1 || row.F3) ? row.C39 : 0) : (!(isCalcZangaku || row.F3) ? row.C245 : 0);
                     row2.C52 = row2.C50 - row2.C51;
                     row2.C53 = !row.F3 ? row.C252 : 0;
                     row2.C54 = row2.C52 - row2.C53;
@@ -2497,7 +2497,7 @@ namespace Hand.Fendevio.Genka23
                             param = Lambda.Utility.GetTeigakuSyokyakuRate(isTansyuku ? row.C358 : row.C33, true) *
                                 (isKaiteiTaiyo ? minasiJigyoNendoTukisu / 12M : 1M);
                             break;
-                        case GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数:
+                        case GenkaData.GenkaUtility.SyokyakuHoho.率から額:
                             param = Lambda.Utility.GetTeigakuSyokyakuRate(row.C105, true) *
                                 (isKaiteiTaiyo ? minasiJigyoNendoTukisu / 12M : 1M);
                             break;
@@ -2509,7 +2509,7 @@ namespace Hand.Fendevio.Genka23
                             param = Lambda.Utility.GetTeigakuSyokyakuRate(isTansyuku ? row.C358 : row.C33, false) *
                                 (isKaiteiTaiyo ? minasiJigyoNendoTukisu / 12M : 1M);
                             break;
-                        case GenkaData.GenkaUtility.SyokyakuHoho.旧定額法_残存年数:
+                        case GenkaData.GenkaUtility.SyokyakuHoho.旧率から額:
                             param = Lambda.Utility.GetTeigakuSyokyakuRate(row.C105, false) *
                                 (isKaiteiTaiyo ? minasiJigyoNendoTukisu / 12M : 1M);
                             break;
@@ -2538,15 +2538,15 @@ namespace Hand.Fendevio.Genka23
                     case GenkaData.GenkaUtility.SyokyakuHoho.定額法:
                         param = isTansyuku ? row.C360 : row.C118;
                         break;
-                    case GenkaData.GenkaUtility.SyokyakuHoho.旧定額法_残存年数:
+                    case GenkaData.GenkaUtility.SyokyakuHoho.旧率から額:
                         param = row.C128 - Lambda.Utility.RoundDown(Lambda.Utility.CalcDivision(row.C67 * row.C116, row.C36), 0);
                         break;
-                    case GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数:
+                    case GenkaData.GenkaUtility.SyokyakuHoho.率から額:
                         param = row.C128;
                         break;
-                    case GenkaData.GenkaUtility.SyokyakuHoho.リース期間定額法:
-                    case GenkaData.GenkaUtility.SyokyakuHoho.旧リース期間定額法:
-                    case GenkaData.GenkaUtility.SyokyakuHoho.リース資産_改正前:
+                    case GenkaData.GenkaUtility.SyokyakuHoho.リース:
+                    case GenkaData.GenkaUtility.SyokyakuHoho.旧リース:
+                    case GenkaData.GenkaUtility.SyokyakuHoho.旧国外:
                         if (row.F48) param = row.C118 - row.C123;
                         break;
                 }
@@ -2562,11 +2562,11 @@ namespace Hand.Fendevio.Genka23
                         // and at least 1 for 旧リース. 即時償却 keeps nothing.
                         if (tokusyaku != GenkaData.GenkaUtility.TokubetuSyokyaku.即時償却) bibouKagaku = row.C122;
                     }
-                    else if (isTeirituHo || isTeigakuHo || hoho == GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数 || row.F31)
+                    else if (isTeirituHo || isTeigakuHo || hoho == GenkaData.GenkaUtility.SyokyakuHoho.率から額 || row.F31)
                     {
                         if (tokusyaku != GenkaData.GenkaUtility.TokubetuSyokyaku.即時償却 && !isMukei) bibouKagaku = 1;
                     }
-                    else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース期間定額法 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース資産_改正前)
+                    else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース || hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧国外)
                     {
                         bibouKagaku = row.C123;
                     }
@@ -2624,7 +2624,7 @@ namespace Hand.Fendevio.Genka23
                 kikanTukisu = endNo - startNo + 1;
 
                 param = 0;
-                if (isTeirituHo || isTeigakuHo || hoho == GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数 || isKyuHoho)
+                if (isTeirituHo || isTeigakuHo || hoho == GenkaData.GenkaUtility.SyokyakuHoho.率から額 || isKyuHoho)
                 {
                     // The five-year spread uses (C122 - 1) × C138 / 60. For example, 50,001 over
                     // 12 months gives 10,000.
@@ -2639,11 +2639,11 @@ namespace Hand.Fendevio.Genka23
                 }
                 else if (row.F48)
                     param = Lambda.Utility.CalcDivision(row.C132 * row.C138, row.C80);
-                else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.均等償却 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.均等償却_月割)
+                else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.均等償却 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.月で均等)
                     param = Lambda.Utility.CalcDivision(row.C116 * row.C138, row.C328);
-                else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.均等償却_年割)
+                else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.年で均等)
                     param = Lambda.Utility.CalcDivision(row.C116 * 12 * row.C138, row.C328 * kikanTukisu);
-                else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.即時償却)
+                else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.一時償却)
                     param = Lambda.Utility.CalcDivision(row.C116 * row.C138, kikanTukisu);
                 // C133 is the normal amount, rounded and floored at zero. C134 is the matching
                 // C73-based amount.
@@ -2830,14 +2830,14 @@ namespace Hand.Fendevio.Genka23
                 {
                     param = isTansyuku ? row.C361 : row.C158;
                 }
-                else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧定額法_残存年数)
+                else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧率から額)
                 {
                     if (row.F7)
                         param = row.C168 - row.C67;
                     else
                         param = row.C168 - Lambda.Utility.RoundDown(Lambda.Utility.CalcDivision(row.C67 * row.C156, row.C36), 0);
                 }
-                else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数)
+                else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.率から額)
                 {
                     param = row.C168;
                 }
@@ -2858,11 +2858,11 @@ namespace Hand.Fendevio.Genka23
                     {
                         if (tokusyaku != GenkaData.GenkaUtility.TokubetuSyokyaku.即時償却) bibouKagaku2 = row.C162;
                     }
-                    else if (isTeirituHo || isTeigakuHo || hoho == GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数 || row.F31)
+                    else if (isTeirituHo || isTeigakuHo || hoho == GenkaData.GenkaUtility.SyokyakuHoho.率から額 || row.F31)
                     {
                         if (tokusyaku != GenkaData.GenkaUtility.TokubetuSyokyaku.即時償却 && !isMukei) bibouKagaku2 = 1;
                     }
-                    else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース期間定額法 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース資産_改正前)
+                    else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース || hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧国外)
                     {
                         bibouKagaku2 = row.C163;
                     }
@@ -2903,7 +2903,7 @@ namespace Hand.Fendevio.Genka23
                 }
 
                 param = 0;
-                if (isTeirituHo || isTeigakuHo || hoho == GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数 || isKyuHoho)
+                if (isTeirituHo || isTeigakuHo || hoho == GenkaData.GenkaUtility.SyokyakuHoho.率から額 || isKyuHoho)
                 {
                     if (row.F31)
                         param = (row.C162 - 1M) * row.C178 / 60M;
@@ -2916,11 +2916,11 @@ namespace Hand.Fendevio.Genka23
                 }
                 else if (row.F48)
                     param = Lambda.Utility.CalcDivision(row.C172 * row.C178, row.C80);
-                else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.均等償却 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.均等償却_月割)
+                else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.均等償却 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.月で均等)
                     param = Lambda.Utility.CalcDivision(row.C156 * row.C178, row.C328);
-                else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.均等償却_年割)
+                else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.年で均等)
                     param = Lambda.Utility.CalcDivision(row.C156 * 12 * row.C178, row.C328 * kikanTukisu);
-                else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.即時償却)
+                else if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.一時償却)
                     param = Lambda.Utility.CalcDivision(row.C156 * row.C178, kikanTukisu);
                 row.C173 = GenkaTable.Table_KKIHON.SyokyakuhiHasusyori(d_, Lambda.Utility.NegativeToZero(param));
 
@@ -2940,8 +2940,8 @@ namespace Hand.Fendevio.Genka23
                     row.A_C339 = calc;
                     row.C339 = Math.Min(row3.C7, row.C173);
                 }
-                else if (isZanzon || hoho == GenkaData.GenkaUtility.SyokyakuHoho.任意償却 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.償却対象外 ||
-                    isTansyuku || gensyoJiyu != GenkaData.GenkaUtility.GensyoJiyu.なし || row.F3)
+                else if (isZanzon || hoho == GenkaData.GenkaUtility.SyokyakuHoho.任意償却 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.非償却 ||
+                    isTansyuku || gensyoJiyu != (GenkaData.GenkaUtility.GensyoJiyu)0 || row.F3)
                 {
                     if (Lambda.Utility.DataFieldInputCheck(row.A_C339))
                     {
@@ -2966,9 +2966,9 @@ namespace Hand.Fendevio.Genka23
                     switch (hoho)
                     {
                         case GenkaData.GenkaUtility.SyokyakuHoho.任意償却:
-                        case GenkaData.GenkaUtility.SyokyakuHoho.償却対象外:
-                        case GenkaData.GenkaUtility.SyokyakuHoho.旧定額法_残存年数:
-                        case GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数:
+                        case GenkaData.GenkaUtility.SyokyakuHoho.非償却:
+                        case GenkaData.GenkaUtility.SyokyakuHoho.旧率から額:
+                        case GenkaData.GenkaUtility.SyokyakuHoho.率から額:
                             break;
                         default:
                             isJidoKeisan = row.C106 == 0 && !row.F3;
@@ -3646,7 +3646,7 @@ namespace Hand.Fendevio.Genka23
                 {
                     row.A_C144 = auto;
                     if (row.F2)
-                        row.C144 = ((isCalcZangaku && hoho != GenkaData.GenkaUtility.SyokyakuHoho.旧リース期間定額法) ? row.C116 : row.C118) - row.C141;
+                        row.C144 = ((isCalcZangaku && hoho != GenkaData.GenkaUtility.SyokyakuHoho.旧リース) ? row.C116 : row.C118) - row.C141;
                     else if (row.F3)
                         row.C144 = row.C149 - row.C141;
                     else
@@ -3740,7 +3740,7 @@ namespace Hand.Fendevio.Genka23
                 {
                     row.A_C184 = auto;
                     if (row.F2)
-                        row.C184 = ((isCalcZangaku && hoho != GenkaData.GenkaUtility.SyokyakuHoho.旧リース期間定額法) ? row.C156 : row.C158) - row.C181;
+                        row.C184 = ((isCalcZangaku && hoho != GenkaData.GenkaUtility.SyokyakuHoho.旧リース) ? row.C156 : row.C158) - row.C181;
                     else if (row.F3)
                         row.C184 = row.C189 - row.C181;
                     else
@@ -4032,7 +4032,7 @@ namespace Hand.Fendevio.Genka23
                         case GenkaData.GenkaUtility.ZokaJiyu.新品取得:
                             row.C20 = 1;
                             break;
-                        case GenkaData.GenkaUtility.ZokaJiyu.中古品取得:
+                        case GenkaData.GenkaUtility.ZokaJiyu.中古取得:
                             row.C20 = 2;
                             break;
                         case GenkaData.GenkaUtility.ZokaJiyu.移動受入:
@@ -4078,7 +4078,7 @@ namespace Hand.Fendevio.Genka23
                 // 旧リース, 1 for tangible assets outside 即時償却, and 0 otherwise. F23 is false when
                 // C156 is 0.
                 bool hantei = false;
-                if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース期間定額法 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース資産_改正前)
+                if (hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース || hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧国外)
                 {
                     hantei = row.C50 <= row.C163;
                 }
@@ -4164,7 +4164,7 @@ namespace Hand.Fendevio.Genka23
                 // 1,000,000 gives 50,000. F49 holds when C322 does not exceed it, except for
                 // リース期間定額法.
                 decimal menzei = Lambda.Utility.RoundDown((seizo <= GenkaTable.Table_KKIHON.SyokyakuzeiTonenDateTime(d_, 1, 1) ? row.C156 : row.C36) / 20M, 0);
-                row.F49 = hoho != GenkaData.GenkaUtility.SyokyakuHoho.リース期間定額法 && row.C322 <= menzei;
+                row.F49 = hoho != GenkaData.GenkaUtility.SyokyakuHoho.リース && row.C322 <= menzei;
                 row.F51 = (row.C88 != 0);
 
                 #region 償却予定額
@@ -4184,7 +4184,7 @@ namespace Hand.Fendevio.Genka23
                     case GenkaData.GenkaUtility.SyokyakuHoho.旧定額法:
                         kyuRate = Lambda.Utility.GetTeigakuSyokyakuRate(isTansyuku ? row.C358 : row.C33, false);
                         break;
-                    case GenkaData.GenkaUtility.SyokyakuHoho.旧定額法_残存年数:
+                    case GenkaData.GenkaUtility.SyokyakuHoho.旧率から額:
                         kyuRate = Lambda.Utility.GetTeigakuSyokyakuRate(row.C105, false);
                         break;
                     case GenkaData.GenkaUtility.SyokyakuHoho.旧定率法:
@@ -4197,7 +4197,7 @@ namespace Hand.Fendevio.Genka23
                     case GenkaData.GenkaUtility.SyokyakuHoho.定額法:
                         rate = Lambda.Utility.GetTeigakuSyokyakuRate(isTansyuku ? row.C358 : row.C33, true);
                         break;
-                    case GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数:
+                    case GenkaData.GenkaUtility.SyokyakuHoho.率から額:
                         rate = Lambda.Utility.GetTeigakuSyokyakuRate(row.C105, true);
                         break;
                     case GenkaData.GenkaUtility.SyokyakuHoho.定率法:
@@ -4246,11 +4246,11 @@ namespace Hand.Fendevio.Genka23
                                 switch (hoho)
                                 {
                                     case GenkaData.GenkaUtility.SyokyakuHoho.均等償却:
-                                    case GenkaData.GenkaUtility.SyokyakuHoho.均等償却_年割:
-                                    case GenkaData.GenkaUtility.SyokyakuHoho.均等償却_月割:
+                                    case GenkaData.GenkaUtility.SyokyakuHoho.年で均等:
+                                    case GenkaData.GenkaUtility.SyokyakuHoho.月で均等:
                                         yotei = Lambda.Utility.CalcDivision(tokiSyokyaku * 12M, kintoTukisu);
                                         break;
-                                    case GenkaData.GenkaUtility.SyokyakuHoho.即時償却:
+                                    case GenkaData.GenkaUtility.SyokyakuHoho.一時償却:
                                         yotei = zanka;
                                         break;
                                     default:
@@ -4296,13 +4296,13 @@ namespace Hand.Fendevio.Genka23
                                                 case GenkaData.GenkaUtility.SyokyakuHoho.定額法:
                                                     yotei = tokiSyokyaku * rate;
                                                     break;
-                                                case GenkaData.GenkaUtility.SyokyakuHoho.旧定額法_残存年数:
+                                                case GenkaData.GenkaUtility.SyokyakuHoho.旧率から額:
                                                     if (zanka + kasan - zangaku <= kanoGendo)
                                                         yotei = (kanoGendo - 1M) * 12M / 60M;
                                                     else
                                                         yotei = (kyuZanzon - kaisyu) * kyuRate;
                                                     break;
-                                                case GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数:
+                                                case GenkaData.GenkaUtility.SyokyakuHoho.率から額:
                                                     yotei = kyuZanzon * rate;
                                                     break;
                                             }
@@ -4326,7 +4326,7 @@ namespace Hand.Fendevio.Genka23
                         bool isBibou = false;
                         if (!isMukei || isKyuLease)
                         {
-                            isBibou = (hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース期間定額法 || hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース資産_改正前) ?
+                            isBibou = (hoho == GenkaData.GenkaUtility.SyokyakuHoho.リース || hoho == GenkaData.GenkaUtility.SyokyakuHoho.旧国外) ?
                                 false : (!isKyuLease || lease == 0);
                         }
 
@@ -4341,7 +4341,7 @@ namespace Hand.Fendevio.Genka23
                             else
                                 jogen = zanka - 1M;
                         }
-                        else if (isTeirituHo || isTeigakuHo || hoho == GenkaData.GenkaUtility.SyokyakuHoho.定額法_残存年数 || (isKyuLease && lease == 0))
+                        else if (isTeirituHo || isTeigakuHo || hoho == GenkaData.GenkaUtility.SyokyakuHoho.率から額 || (isKyuLease && lease == 0))
                         {
                             jogen = zanka - zangaku - 1M;
                         }

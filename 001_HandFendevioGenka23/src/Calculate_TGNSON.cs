@@ -170,7 +170,7 @@ namespace Hand.Fendevio.Genka23
                         row.C13 = (SKOTEI1Row.C2 == 2 ? SKOTEI1Row.C29 : SKOTEI1Row.C27);  //単価区分
                         // Records with the 付属設備 method take C41. Otherwise, 積立金 records take C249
                         // and all others take C251.
-                        row.C14 = (syokyakuHoho == GenkaUtility.SyokyakuHoho.付属設備 ? SKOTEI1Row.C41 : (bTumitatekin ? SKOTEI1Row.C249 : SKOTEI1Row.C251)); // 金額
+                        row.C14 = (syokyakuHoho == GenkaUtility.SyokyakuHoho.旧リース ? SKOTEI1Row.C41 : (bTumitatekin ? SKOTEI1Row.C249 : SKOTEI1Row.C251)); // 金額
                         // Only 積立金 records carry a reserve amount; all others get 0.
                         row.C15 = (bTumitatekin ? SKOTEI1Row.C250 : 0); // 積立金額
                         row.C16 = SKOTEI1Row.C253; //作成者

@@ -438,11 +438,11 @@ namespace Hand.Fendevio.Genka23
                     meisaiRow.C19 = skoteiRow.C249;
                     // 繰入限度額
                     meisaiRow.C20 =
-                        (syokyakuHoho == GenkaUtility.SyokyakuHoho.Kizon) ? skoteiRow.C39 :
+                        (syokyakuHoho == GenkaUtility.SyokyakuHoho.旧リース) ? skoteiRow.C39 :
                             (!tumitateMode) ? skoteiRow.C250 : 0;
                     // 月割計算額
                     meisaiRow.C21 =
-                        syokyakuHoho == GenkaUtility.SyokyakuHoho.Kizon ? skoteiRow.C41 :
+                        syokyakuHoho == GenkaUtility.SyokyakuHoho.旧リース ? skoteiRow.C41 :
                             (tumitateMode) ? skoteiRow.C249 : skoteiRow.C251;
                     // 積立済額
                     meisaiRow.C22 = (tumitateMode) ? skoteiRow.C250 : 0;
@@ -468,7 +468,7 @@ namespace Hand.Fendevio.Genka23
                     }
                     // 申告均等償却額
                     meisaiRow.C30 = (skoteiRow.F48) ? 0 :
-                        ((syokyakuHoho == GenkaUtility.SyokyakuHoho.Heikin200 || syokyakuHoho == GenkaUtility.SyokyakuHoho.Heikin175) && !skoteiRow.F31) ? skoteiRow.C102 :
+                        ((syokyakuHoho == GenkaUtility.SyokyakuHoho.率から額 || syokyakuHoho == GenkaUtility.SyokyakuHoho.旧率から額) && !skoteiRow.F31) ? skoteiRow.C102 :
                         (skoteiRow.F32) ? skoteiRow.C55 :
                         (skoteiRow.C355 == "有" && !skoteiRow.F31) ? skoteiRow.C356 : 0;
                     // 合併損金措置額
@@ -594,8 +594,8 @@ namespace Hand.Fendevio.Genka23
                     DB.TKOTEI1Row th = meisaiRow;
                     switch (syokyakuHoho)
                     {
-                        case GenkaUtility.SyokyakuHoho.Heikin200:
-                        case GenkaUtility.SyokyakuHoho.Heikin175:
+                        case GenkaUtility.SyokyakuHoho.率から額:
+                        case GenkaUtility.SyokyakuHoho.旧率から額:
                             {
                                 th.C53 = skoteiRow.C105;
                             }
@@ -614,7 +614,7 @@ namespace Hand.Fendevio.Genka23
                     // 合併損金措置累積額
                     meisaiRow.C56 = skoteiRow.C80;
                     // 償却率                   保証率
-                    meisaiRow.C57 = (syokyakuHoho == GenkaUtility.SyokyakuHoho.Kanpan200) ? 0 : skoteiRow.C32;
+                    meisaiRow.C57 = (syokyakuHoho == GenkaUtility.SyokyakuHoho.リース) ? 0 : skoteiRow.C32;
                     // 信用金庫等特別償却保証率
                     meisaiRow.C58 = skoteiRow.C328;
                     // 申告額
@@ -686,7 +686,7 @@ namespace Hand.Fendevio.Genka23
                         // 合併積立金積立額
                         meisaiRow.C74 = (tumitateMode) ? skoteiRow.C248 : 0;
 
-                        meisaiRow.C75 = (tumitateMode && syokyakuHoho != GenkaUtility.SyokyakuHoho.Kizon) ?
+                        meisaiRow.C75 = (tumitateMode && syokyakuHoho != GenkaUtility.SyokyakuHoho.旧リース) ?
                             skoteiRow.C38 :
                             skoteiRow.C42;
 
@@ -696,7 +696,7 @@ namespace Hand.Fendevio.Genka23
                         meisaiRow.C79 = skoteiRow.C44;   // 特別償却承認限度額
                         // For the existing method the remainder is C42 − C44 − C50. For other
                         // methods it is C48 − C50.
-                        meisaiRow.C80 = (syokyakuHoho == GenkaUtility.SyokyakuHoho.Kizon) ?
+                        meisaiRow.C80 = (syokyakuHoho == GenkaUtility.SyokyakuHoho.旧リース) ?
                             (skoteiRow.C42 - skoteiRow.C44 - skoteiRow.C50) :
                             (skoteiRow.C48 - skoteiRow.C50);
                     }
@@ -1694,9 +1694,9 @@ namespace Hand.Fendevio.Genka23
             }
 
             // 摘要
-            sumRow_.C85 = ((GenkaUtility.KeihiKubun)GenkaUtility.KeihiKubun.Ippan).ToString();
-            sumRow_.C86 = ((GenkaUtility.KeihiKubun)GenkaUtility.KeihiKubun.Kabucho).ToString();
-            sumRow_.C87 = ((GenkaUtility.KeihiKubun)GenkaUtility.KeihiKubun.Betsudan).ToString();
+            sumRow_.C85 = ((GenkaUtility.KeihiKubun)GenkaUtility.KeihiKubun.製造費).ToString();
+            sumRow_.C86 = ((GenkaUtility.KeihiKubun)GenkaUtility.KeihiKubun.販管費).ToString();
+            sumRow_.C87 = ((GenkaUtility.KeihiKubun)GenkaUtility.KeihiKubun.営業外).ToString();
 
             // 経費区分
             switch (meisaiRow_.C71)
@@ -1723,7 +1723,7 @@ namespace Hand.Fendevio.Genka23
         /// <returns></returns>
         public static string TekiyoSet(string tekiyoPrintTypeString_, DB.SKOTEI1Row skoteiRow_)
         {
-            GenkaUtility.TekiyoPrintType printType = GenkaUtility.TekiyoPrintType.Nothing;
+            GenkaUtility.TekiyoPrintType printType = GenkaUtility.TekiyoPrintType.無;
             // The setting string is matched against each type's display text. If nothing matches,
             // the result is Nothing and the text is empty.
             foreach (GenkaUtility.TekiyoPrintType type in Enum.GetValues(typeof(GenkaUtility.TekiyoPrintType)))
@@ -1735,24 +1735,24 @@ namespace Hand.Fendevio.Genka23
                 }
             }
 
-            if (printType == GenkaUtility.TekiyoPrintType.Nothing)
+            if (printType == GenkaUtility.TekiyoPrintType.無)
                 return "";
 
             switch (printType)
             {
-                case GenkaUtility.TekiyoPrintType.Tekiyo1:
+                case GenkaUtility.TekiyoPrintType.摘要その１:
                     return skoteiRow_.C99;
-                case GenkaUtility.TekiyoPrintType.Tekiyo2:
+                case GenkaUtility.TekiyoPrintType.摘要その２:
                     return skoteiRow_.C100;
-                case GenkaUtility.TekiyoPrintType.Tekiyo3:
+                case GenkaUtility.TekiyoPrintType.摘要その３:
                     return skoteiRow_.C101;
-                case GenkaUtility.TekiyoPrintType.SinkiSyutoku:
+                case GenkaUtility.TekiyoPrintType._新規取得e資産:
                     return skoteiRow_.F1 ? "新規取得" : "";
-                case GenkaUtility.TekiyoPrintType.SokujiSyokyaku:
+                case GenkaUtility.TekiyoPrintType._即時償却e資産:
                     return skoteiRow_.F12 ? "即時償却" : "";
                 // When both flags are set the two words are joined by one space. When only one
                 // flag is set, that word is returned alone.
-                case GenkaUtility.TekiyoPrintType.SokujiSinki:
+                case GenkaUtility.TekiyoPrintType._新規取得e_即時償却e:
                     string text = skoteiRow_.F12 ? "即時償却" : "";
                     if (text != "") text += " ";
                     text += skoteiRow_.F1 ? "新規取得" : "";

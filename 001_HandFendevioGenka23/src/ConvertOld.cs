@@ -1292,28 +1292,28 @@ namespace Hand.Fendevio.Genka23
             switch (no_)
             {
                 case "0":
-                    rtn = GenkaUtility.GetTekiyoPrintTypeString(GenkaUtility.TekiyoPrintType.Jigyosya);
+                    rtn = GenkaUtility.GetTekiyoPrintTypeString(GenkaUtility.TekiyoPrintType.無);
                     break;
                 case "1":
-                    rtn = GenkaUtility.GetTekiyoPrintTypeString(GenkaUtility.TekiyoPrintType.Bumon);
+                    rtn = GenkaUtility.GetTekiyoPrintTypeString(GenkaUtility.TekiyoPrintType.摘要その１);
                     break;
                 case "2":
-                    rtn = GenkaUtility.GetTekiyoPrintTypeString(GenkaUtility.TekiyoPrintType.Kubun);
+                    rtn = GenkaUtility.GetTekiyoPrintTypeString(GenkaUtility.TekiyoPrintType.摘要その２);
                     break;
                 case "3":
-                    rtn = GenkaUtility.GetTekiyoPrintTypeString(GenkaUtility.TekiyoPrintType.Syotoku);
+                    rtn = GenkaUtility.GetTekiyoPrintTypeString(GenkaUtility.TekiyoPrintType.摘要その３);
                     break;
                 case "4":
-                    rtn = GenkaUtility.GetTekiyoPrintTypeString(GenkaUtility.TekiyoPrintType.Jigyosya);
+                    rtn = GenkaUtility.GetTekiyoPrintTypeString(GenkaUtility.TekiyoPrintType.無);
                     break;
                 case "5":
-                    rtn = GenkaUtility.GetTekiyoPrintTypeString(GenkaUtility.TekiyoPrintType.IraiName);
+                    rtn = GenkaUtility.GetTekiyoPrintTypeString(GenkaUtility.TekiyoPrintType._新規取得e資産);
                     break;
                 case "6":
-                    rtn = GenkaUtility.GetTekiyoPrintTypeString(GenkaUtility.TekiyoPrintType.Bank1);
+                    rtn = GenkaUtility.GetTekiyoPrintTypeString(GenkaUtility.TekiyoPrintType._即時償却e資産);
                     break;
                 case "7":
-                    rtn = GenkaUtility.GetTekiyoPrintTypeString(GenkaUtility.TekiyoPrintType.Bank2);
+                    rtn = GenkaUtility.GetTekiyoPrintTypeString(GenkaUtility.TekiyoPrintType._新規取得e_即時償却e);
                     break;
             }
             return rtn;
@@ -1331,27 +1331,27 @@ namespace Hand.Fendevio.Genka23
             {
                 case "0":
                 case "1":
-                    rtn = GenkaUtility.GetSyotokTekiyoPrintTypeString(GenkaUtility.SyotokTekiyoPrintType.Kamoku);
+                    rtn = GenkaUtility.GetSyotokTekiyoPrintTypeString(GenkaUtility.SyotokTekiyoPrintType.無);
                     break;
                 case "2":
                 case "3":
-                    rtn = GenkaUtility.GetSyotokTekiyoPrintTypeString(GenkaUtility.SyotokTekiyoPrintType.Jigyosho);
+                    rtn = GenkaUtility.GetSyotokTekiyoPrintTypeString(GenkaUtility.SyotokTekiyoPrintType._新規取得e資産);
                     break;
                 case "4":
                 case "5":
-                    rtn = GenkaUtility.GetSyotokTekiyoPrintTypeString(GenkaUtility.SyotokTekiyoPrintType.Bumon);
+                    rtn = GenkaUtility.GetSyotokTekiyoPrintTypeString(GenkaUtility.SyotokTekiyoPrintType._除売却e資産);
                     break;
                 case "6":
-                    rtn = GenkaUtility.GetSyotokTekiyoPrintTypeString(GenkaUtility.SyotokTekiyoPrintType.Yukei);
+                    rtn = GenkaUtility.GetSyotokTekiyoPrintTypeString(GenkaUtility.SyotokTekiyoPrintType._新規取得e_除売却e資産);
                     break;
                 case "7":
-                    rtn = GenkaUtility.GetSyotokTekiyoPrintTypeString(GenkaUtility.SyotokTekiyoPrintType.IraiName);
+                    rtn = GenkaUtility.GetSyotokTekiyoPrintTypeString(GenkaUtility.SyotokTekiyoPrintType.摘要その１);
                     break;
                 case "8":
-                    rtn = GenkaUtility.GetSyotokTekiyoPrintTypeString(GenkaUtility.SyotokTekiyoPrintType.Bank1);
+                    rtn = GenkaUtility.GetSyotokTekiyoPrintTypeString(GenkaUtility.SyotokTekiyoPrintType.摘要その２);
                     break;
                 case "9":
-                    rtn = GenkaUtility.GetSyotokTekiyoPrintTypeString(GenkaUtility.SyotokTekiyoPrintType.Bank2);
+                    rtn = GenkaUtility.GetSyotokTekiyoPrintTypeString(GenkaUtility.SyotokTekiyoPrintType.摘要その３);
                     break;
             }
             return rtn;
@@ -2006,7 +2006,7 @@ namespace Hand.Fendevio.Genka23
             DBRowDataConvert(newRow_, "C231", oldRow_, "Baikyaku");
             // The compression fields apply to every method except TokubetuGenka, which gets zeros.
             // C30 must hold a valid enum number by now.
-            if ((GenkaUtility.SyokyakuHoho)Enum.ToObject(typeof(GenkaUtility.SyokyakuHoho), newRow_["C30"]) != GenkaUtility.SyokyakuHoho.TokubetuGenka)
+            if ((GenkaUtility.SyokyakuHoho)Enum.ToObject(typeof(GenkaUtility.SyokyakuHoho), newRow_["C30"]) != GenkaUtility.SyokyakuHoho.旧リース)
             {
                 decimal asshukugaku = GetOldData(oldRow_["Asshukugaku"]);
                 if (asshukugaku != 0)
@@ -2032,7 +2032,7 @@ namespace Hand.Fendevio.Genka23
                 newRow_["C246"] = 0;
 
             }
-            if ((GenkaUtility.SyokyakuHoho)Enum.ToObject(typeof(GenkaUtility.SyokyakuHoho), newRow_["C30"]) != GenkaUtility.SyokyakuHoho.TokubetuGenka)
+            if ((GenkaUtility.SyokyakuHoho)Enum.ToObject(typeof(GenkaUtility.SyokyakuHoho), newRow_["C30"]) != GenkaUtility.SyokyakuHoho.旧リース)
             {
                 newRow_["C248"] = GetOldData(oldRow_["Asshukugaku"]) - GetOldData(oldRow_["GenshoAsshukugaku"]);
             }
@@ -2391,7 +2391,7 @@ namespace Hand.Fendevio.Genka23
             DBRowDataConvert(newRow_, "C197", oldRow_, "Asshukugaku");
 
             DBRowDataConvert(newRow_, "C231", oldRow_, "Baikyaku");
-            if ((GenkaUtility.SyokyakuHoho)Enum.ToObject(typeof(GenkaUtility.SyokyakuHoho), newRow_["C30"]) != GenkaUtility.SyokyakuHoho.TokubetuGenka)
+            if ((GenkaUtility.SyokyakuHoho)Enum.ToObject(typeof(GenkaUtility.SyokyakuHoho), newRow_["C30"]) != GenkaUtility.SyokyakuHoho.旧リース)
             {
                 decimal asshukugaku = GetOldData(oldRow_["Asshukugaku"]);
                 if (asshukugaku != 0)
@@ -2416,7 +2416,7 @@ namespace Hand.Fendevio.Genka23
                 newRow_["C245"] = 0; 
                 newRow_["C246"] = 0;
             }
-            if ((GenkaUtility.SyokyakuHoho)Enum.ToObject(typeof(GenkaUtility.SyokyakuHoho), newRow_["C30"]) != GenkaUtility.SyokyakuHoho.TokubetuGenka)
+            if ((GenkaUtility.SyokyakuHoho)Enum.ToObject(typeof(GenkaUtility.SyokyakuHoho), newRow_["C30"]) != GenkaUtility.SyokyakuHoho.旧リース)
             {
                 newRow_["C248"] = GetOldData(oldRow_["Asshukugaku"]) - GetOldData(oldRow_["GenshoAsshukugaku"]);
             }

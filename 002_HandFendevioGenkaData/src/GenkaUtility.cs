@@ -1175,7 +1175,9 @@ namespace Hand.Fendevio.GenkaData
         }
 
         public enum KeihiKubun : int { 製造費 = 1, 販管費, 営業外 }
-        public enum PrintSumRowType : int {明細 = 0, 計, 期別計, 空行, 資産Noまとめ行, 頁計, 総計 }
+        public enum PrintSumRowType : int {明細 = 0, 計, 期別計, 空行, 資産Noまとめ行, 頁計, 総計,
+                                            // 台帳の印刷データ（Genka23 の Calculate_TKOTEI）が使う名前：計の行、期別計の行、埋める空行、資産番号ごとの見出し行
+                                            Enter = 計, Gokei = 期別計, Dummy = 空行, Header = 資産Noまとめ行 }
         /// <summary>
         /// 総計 is -1 so that it stays apart from the flag values that start at 0.
         /// </summary>
