@@ -3869,7 +3869,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnF47);
                 this.columnF48 = new global::System.Data.DataColumn("F48", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnF48);
-                this.columnF49 = new global::System.Data.DataColumn("F49", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnF49 = new global::System.Data.DataColumn("F49", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnF49);
                 this.columnF50 = new global::System.Data.DataColumn("F50", typeof(bool), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnF50);
@@ -4928,7 +4928,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnF46.DefaultValue = ((bool)(false));
                 this.columnF47.DefaultValue = ((bool)(false));
                 this.columnF48.DefaultValue = ((bool)(false));
-                this.columnF49.DefaultValue = ((int)(0));
+                this.columnF49.DefaultValue = ((bool)(false));
                 this.columnF50.DefaultValue = ((bool)(false));
                 this.columnF51.DefaultValue = ((bool)(false));
                 this.columnF52.DefaultValue = ((bool)(false));
@@ -11340,10 +11340,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int F49 {
+            public bool F49 {
                 get {
                     try {
-                        return ((int)(this[this.tableSKOTEI1.F49Column]));
+                        return ((bool)(this[this.tableSKOTEI1.F49Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'F49\' in table \'SKOTEI1\' is DBNull.", e);

@@ -21240,7 +21240,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC12);
                 this.columnC13 = new global::System.Data.DataColumn("C13", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC13);
-                this.columnC14 = new global::System.Data.DataColumn("C14", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC14 = new global::System.Data.DataColumn("C14", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC14);
                 this.columnC15 = new global::System.Data.DataColumn("C15", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC15);
@@ -21304,7 +21304,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC11.DefaultValue = ((int)(0));
                 this.columnC12.DefaultValue = ((decimal)(0m));
                 this.columnC13.DefaultValue = ((string)(""));
-                this.columnC14.DefaultValue = ((int)(0));
+                this.columnC14.DefaultValue = ((decimal)(0m));
                 this.columnC15.DefaultValue = ((decimal)(0m));
                 this.columnC16.DefaultValue = ((int)(0));
                 this.columnC17.DefaultValue = ((int)(0));
@@ -21614,10 +21614,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C14 {
+            public decimal C14 {
                 get {
                     try {
-                        return ((int)(this[this.tableTGNSON1.C14Column]));
+                        return ((decimal)(this[this.tableTGNSON1.C14Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C14\' in table \'TGNSON1\' is DBNull.", e);
@@ -24833,9 +24833,9 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC18);
                 this.columnC19 = new global::System.Data.DataColumn("C19", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC19);
-                this.columnC20 = new global::System.Data.DataColumn("C20", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC20 = new global::System.Data.DataColumn("C20", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC20);
-                this.columnC21 = new global::System.Data.DataColumn("C21", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC21 = new global::System.Data.DataColumn("C21", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC21);
                 this.columnC22 = new global::System.Data.DataColumn("C22", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC22);
@@ -24853,7 +24853,7 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC28);
                 this.columnC29 = new global::System.Data.DataColumn("C29", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC29);
-                this.columnC30 = new global::System.Data.DataColumn("C30", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC30 = new global::System.Data.DataColumn("C30", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC30);
                 this.columnC35 = new global::System.Data.DataColumn("C35", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC35);
@@ -24999,8 +24999,8 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC17.DefaultValue = ((decimal)(0m));
                 this.columnC18.DefaultValue = ((string)(""));
                 this.columnC19.DefaultValue = ((decimal)(0m));
-                this.columnC20.DefaultValue = ((int)(0));
-                this.columnC21.DefaultValue = ((int)(0));
+                this.columnC20.DefaultValue = ((decimal)(0m));
+                this.columnC21.DefaultValue = ((decimal)(0m));
                 this.columnC22.DefaultValue = ((decimal)(0m));
                 this.columnC23.DefaultValue = ((int)(0));
                 this.columnC24.DefaultValue = ((int)(0));
@@ -25009,7 +25009,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC27.DefaultValue = ((int)(0));
                 this.columnC28.DefaultValue = ((string)(""));
                 this.columnC29.DefaultValue = ((decimal)(0m));
-                this.columnC30.DefaultValue = ((int)(0));
+                this.columnC30.DefaultValue = ((decimal)(0m));
                 this.columnC35.DefaultValue = ((decimal)(0m));
                 this.columnC36.DefaultValue = ((decimal)(0m));
                 this.columnC37.DefaultValue = ((decimal)(0m));
@@ -25418,10 +25418,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C20 {
+            public decimal C20 {
                 get {
                     try {
-                        return ((int)(this[this.tableTKOTEI1.C20Column]));
+                        return ((decimal)(this[this.tableTKOTEI1.C20Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C20\' in table \'TKOTEI1\' is DBNull.", e);
@@ -25433,10 +25433,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C21 {
+            public decimal C21 {
                 get {
                     try {
-                        return ((int)(this[this.tableTKOTEI1.C21Column]));
+                        return ((decimal)(this[this.tableTKOTEI1.C21Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C21\' in table \'TKOTEI1\' is DBNull.", e);
@@ -25568,10 +25568,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C30 {
+            public decimal C30 {
                 get {
                     try {
-                        return ((int)(this[this.tableTKOTEI1.C30Column]));
+                        return ((decimal)(this[this.tableTKOTEI1.C30Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C30\' in table \'TKOTEI1\' is DBNull.", e);
