@@ -149,7 +149,12 @@ namespace Genka.Tests
 
             dm.CreateInitDBRows("SKOTEI1", 1);
             Assert.Single(calc.Calls);
-            dm.T.Tables["SKOTEI1"].Rows[0]["C33"] = "器具備品";
+            // A table calculates once a screen has entered it (FormMDIBaseGenka.EventEntry).
+            DataTable skotei = dm.T.Tables["SKOTEI1"];
+            skotei.Rows[0]["C33"] = "建物";
+            Assert.Single(calc.Calls);
+            skotei.ColumnChanged += dm.OnDataColumnChange;
+            skotei.Rows[0]["C33"] = "器具備品";
             Assert.Equal(2, calc.Calls.Count);
             Assert.Equal("C33", ((DataColumnChangeEventArgs)calc.Calls[1]).Column.ColumnName);
             dm.Clear();

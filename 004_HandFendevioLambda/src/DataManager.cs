@@ -289,7 +289,7 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
-        /// 使うDataSetを設定します。テーブルの変更はDataChangeとして通知されます。
+        /// 使うDataSetを設定します。テーブルの変更は Modified に反映されます。
         /// </summary>
         public DataSet DataSet
         {
@@ -315,19 +315,34 @@ namespace Hand.Fendevio.Lambda
             foreach (DataTable table in ds_.Tables) UnhookTable(table);
         }
 
+        /// <summary>
+        /// 全テーブルの変更は Modified にだけ反映します。計算を発行するのは、画面が
+        /// OnDataColumnChange・OnDataRowChange を登録したテーブル（FormMDIBaseGenka.EventEntry）です。
+        /// </summary>
         private void HookTable(DataTable table_)
         {
             UnhookTable(table_);
-            table_.ColumnChanged += OnDataColumnChange;
-            table_.RowChanged += OnDataRowChange;
+            table_.ColumnChanged += OnDataTableModified;
+            table_.RowChanged += OnDataRowModified;
             table_.RowDeleted += OnDataRowDeleted;
         }
 
         private void UnhookTable(DataTable table_)
         {
-            table_.ColumnChanged -= OnDataColumnChange;
-            table_.RowChanged -= OnDataRowChange;
+            table_.ColumnChanged -= OnDataTableModified;
+            table_.RowChanged -= OnDataRowModified;
             table_.RowDeleted -= OnDataRowDeleted;
+        }
+
+        private void OnDataTableModified(object sender_, DataColumnChangeEventArgs e_)
+        {
+            Modified = true;
+        }
+
+        private void OnDataRowModified(object sender_, DataRowChangeEventArgs e_)
+        {
+            if (e_.Action == DataRowAction.Commit || e_.Action == DataRowAction.Rollback || e_.Action == DataRowAction.Nothing) return;
+            Modified = true;
         }
 
         private void Tables_CollectionChanged(object sender_, System.ComponentModel.CollectionChangeEventArgs e_)
