@@ -26583,6 +26583,94 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnC79;
 
+            private global::System.Data.DataColumn columnC11;
+
+            private global::System.Data.DataColumn columnC12;
+
+            private global::System.Data.DataColumn columnC13;
+
+            private global::System.Data.DataColumn columnC14;
+
+            private global::System.Data.DataColumn columnC15;
+
+            private global::System.Data.DataColumn columnC16;
+
+            private global::System.Data.DataColumn columnC17;
+
+            private global::System.Data.DataColumn columnC21;
+
+            private global::System.Data.DataColumn columnC22;
+
+            private global::System.Data.DataColumn columnC24;
+
+            private global::System.Data.DataColumn columnC26;
+
+            private global::System.Data.DataColumn columnC27;
+
+            private global::System.Data.DataColumn columnC31;
+
+            private global::System.Data.DataColumn columnC32;
+
+            private global::System.Data.DataColumn columnC33;
+
+            private global::System.Data.DataColumn columnC34;
+
+            private global::System.Data.DataColumn columnC35;
+
+            private global::System.Data.DataColumn columnC36;
+
+            private global::System.Data.DataColumn columnC37;
+
+            private global::System.Data.DataColumn columnC41;
+
+            private global::System.Data.DataColumn columnC42;
+
+            private global::System.Data.DataColumn columnC43;
+
+            private global::System.Data.DataColumn columnC44;
+
+            private global::System.Data.DataColumn columnC45;
+
+            private global::System.Data.DataColumn columnC46;
+
+            private global::System.Data.DataColumn columnC47;
+
+            private global::System.Data.DataColumn columnC51;
+
+            private global::System.Data.DataColumn columnC52;
+
+            private global::System.Data.DataColumn columnC53;
+
+            private global::System.Data.DataColumn columnC54;
+
+            private global::System.Data.DataColumn columnC55;
+
+            private global::System.Data.DataColumn columnC56;
+
+            private global::System.Data.DataColumn columnC57;
+
+            private global::System.Data.DataColumn columnC63;
+
+            private global::System.Data.DataColumn columnC65;
+
+            private global::System.Data.DataColumn columnC66;
+
+            private global::System.Data.DataColumn columnC71;
+
+            private global::System.Data.DataColumn columnC72;
+
+            private global::System.Data.DataColumn columnC73;
+
+            private global::System.Data.DataColumn columnC74;
+
+            private global::System.Data.DataColumn columnC75;
+
+            private global::System.Data.DataColumn columnC76;
+
+            private global::System.Data.DataColumn columnC77;
+
+            private global::System.Data.DataColumn columnC80;
+
             public event TSOKAT1RowChangeEventHandler TSOKAT1RowChanging;
 
             public event TSOKAT1RowChangeEventHandler TSOKAT1RowChanged;
@@ -26660,6 +26748,314 @@ namespace Hand.Fendevio.GenkaData {
                     return this.columnC79;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C11Column {
+                get {
+                    return this.columnC11;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C12Column {
+                get {
+                    return this.columnC12;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C13Column {
+                get {
+                    return this.columnC13;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C14Column {
+                get {
+                    return this.columnC14;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C15Column {
+                get {
+                    return this.columnC15;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C16Column {
+                get {
+                    return this.columnC16;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C17Column {
+                get {
+                    return this.columnC17;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C21Column {
+                get {
+                    return this.columnC21;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C22Column {
+                get {
+                    return this.columnC22;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C24Column {
+                get {
+                    return this.columnC24;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C26Column {
+                get {
+                    return this.columnC26;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C27Column {
+                get {
+                    return this.columnC27;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C31Column {
+                get {
+                    return this.columnC31;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C32Column {
+                get {
+                    return this.columnC32;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C33Column {
+                get {
+                    return this.columnC33;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C34Column {
+                get {
+                    return this.columnC34;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C35Column {
+                get {
+                    return this.columnC35;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C36Column {
+                get {
+                    return this.columnC36;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C37Column {
+                get {
+                    return this.columnC37;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C41Column {
+                get {
+                    return this.columnC41;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C42Column {
+                get {
+                    return this.columnC42;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C43Column {
+                get {
+                    return this.columnC43;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C44Column {
+                get {
+                    return this.columnC44;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C45Column {
+                get {
+                    return this.columnC45;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C46Column {
+                get {
+                    return this.columnC46;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C47Column {
+                get {
+                    return this.columnC47;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C51Column {
+                get {
+                    return this.columnC51;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C52Column {
+                get {
+                    return this.columnC52;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C53Column {
+                get {
+                    return this.columnC53;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C54Column {
+                get {
+                    return this.columnC54;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C55Column {
+                get {
+                    return this.columnC55;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C56Column {
+                get {
+                    return this.columnC56;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C57Column {
+                get {
+                    return this.columnC57;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C63Column {
+                get {
+                    return this.columnC63;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C65Column {
+                get {
+                    return this.columnC65;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C66Column {
+                get {
+                    return this.columnC66;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C71Column {
+                get {
+                    return this.columnC71;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C72Column {
+                get {
+                    return this.columnC72;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C73Column {
+                get {
+                    return this.columnC73;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C74Column {
+                get {
+                    return this.columnC74;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C75Column {
+                get {
+                    return this.columnC75;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C76Column {
+                get {
+                    return this.columnC76;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C77Column {
+                get {
+                    return this.columnC77;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C80Column {
+                get {
+                    return this.columnC80;
+                }
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -26708,6 +27104,50 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC7 = base.Columns["C7"];
                 this.columnC78 = base.Columns["C78"];
                 this.columnC79 = base.Columns["C79"];
+                this.columnC11 = base.Columns["C11"];
+                this.columnC12 = base.Columns["C12"];
+                this.columnC13 = base.Columns["C13"];
+                this.columnC14 = base.Columns["C14"];
+                this.columnC15 = base.Columns["C15"];
+                this.columnC16 = base.Columns["C16"];
+                this.columnC17 = base.Columns["C17"];
+                this.columnC21 = base.Columns["C21"];
+                this.columnC22 = base.Columns["C22"];
+                this.columnC24 = base.Columns["C24"];
+                this.columnC26 = base.Columns["C26"];
+                this.columnC27 = base.Columns["C27"];
+                this.columnC31 = base.Columns["C31"];
+                this.columnC32 = base.Columns["C32"];
+                this.columnC33 = base.Columns["C33"];
+                this.columnC34 = base.Columns["C34"];
+                this.columnC35 = base.Columns["C35"];
+                this.columnC36 = base.Columns["C36"];
+                this.columnC37 = base.Columns["C37"];
+                this.columnC41 = base.Columns["C41"];
+                this.columnC42 = base.Columns["C42"];
+                this.columnC43 = base.Columns["C43"];
+                this.columnC44 = base.Columns["C44"];
+                this.columnC45 = base.Columns["C45"];
+                this.columnC46 = base.Columns["C46"];
+                this.columnC47 = base.Columns["C47"];
+                this.columnC51 = base.Columns["C51"];
+                this.columnC52 = base.Columns["C52"];
+                this.columnC53 = base.Columns["C53"];
+                this.columnC54 = base.Columns["C54"];
+                this.columnC55 = base.Columns["C55"];
+                this.columnC56 = base.Columns["C56"];
+                this.columnC57 = base.Columns["C57"];
+                this.columnC63 = base.Columns["C63"];
+                this.columnC65 = base.Columns["C65"];
+                this.columnC66 = base.Columns["C66"];
+                this.columnC71 = base.Columns["C71"];
+                this.columnC72 = base.Columns["C72"];
+                this.columnC73 = base.Columns["C73"];
+                this.columnC74 = base.Columns["C74"];
+                this.columnC75 = base.Columns["C75"];
+                this.columnC76 = base.Columns["C76"];
+                this.columnC77 = base.Columns["C77"];
+                this.columnC80 = base.Columns["C80"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -26726,8 +27166,96 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC7);
                 this.columnC78 = new global::System.Data.DataColumn("C78", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC78);
-                this.columnC79 = new global::System.Data.DataColumn("C79", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC79 = new global::System.Data.DataColumn("C79", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC79);
+                this.columnC11 = new global::System.Data.DataColumn("C11", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC11);
+                this.columnC12 = new global::System.Data.DataColumn("C12", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC12);
+                this.columnC13 = new global::System.Data.DataColumn("C13", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC13);
+                this.columnC14 = new global::System.Data.DataColumn("C14", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC14);
+                this.columnC15 = new global::System.Data.DataColumn("C15", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC15);
+                this.columnC16 = new global::System.Data.DataColumn("C16", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC16);
+                this.columnC17 = new global::System.Data.DataColumn("C17", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC17);
+                this.columnC21 = new global::System.Data.DataColumn("C21", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC21);
+                this.columnC22 = new global::System.Data.DataColumn("C22", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC22);
+                this.columnC24 = new global::System.Data.DataColumn("C24", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC24);
+                this.columnC26 = new global::System.Data.DataColumn("C26", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC26);
+                this.columnC27 = new global::System.Data.DataColumn("C27", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC27);
+                this.columnC31 = new global::System.Data.DataColumn("C31", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC31);
+                this.columnC32 = new global::System.Data.DataColumn("C32", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC32);
+                this.columnC33 = new global::System.Data.DataColumn("C33", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC33);
+                this.columnC34 = new global::System.Data.DataColumn("C34", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC34);
+                this.columnC35 = new global::System.Data.DataColumn("C35", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC35);
+                this.columnC36 = new global::System.Data.DataColumn("C36", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC36);
+                this.columnC37 = new global::System.Data.DataColumn("C37", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC37);
+                this.columnC41 = new global::System.Data.DataColumn("C41", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC41);
+                this.columnC42 = new global::System.Data.DataColumn("C42", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC42);
+                this.columnC43 = new global::System.Data.DataColumn("C43", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC43);
+                this.columnC44 = new global::System.Data.DataColumn("C44", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC44);
+                this.columnC45 = new global::System.Data.DataColumn("C45", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC45);
+                this.columnC46 = new global::System.Data.DataColumn("C46", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC46);
+                this.columnC47 = new global::System.Data.DataColumn("C47", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC47);
+                this.columnC51 = new global::System.Data.DataColumn("C51", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC51);
+                this.columnC52 = new global::System.Data.DataColumn("C52", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC52);
+                this.columnC53 = new global::System.Data.DataColumn("C53", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC53);
+                this.columnC54 = new global::System.Data.DataColumn("C54", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC54);
+                this.columnC55 = new global::System.Data.DataColumn("C55", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC55);
+                this.columnC56 = new global::System.Data.DataColumn("C56", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC56);
+                this.columnC57 = new global::System.Data.DataColumn("C57", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC57);
+                this.columnC63 = new global::System.Data.DataColumn("C63", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC63);
+                this.columnC65 = new global::System.Data.DataColumn("C65", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC65);
+                this.columnC66 = new global::System.Data.DataColumn("C66", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC66);
+                this.columnC71 = new global::System.Data.DataColumn("C71", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC71);
+                this.columnC72 = new global::System.Data.DataColumn("C72", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC72);
+                this.columnC73 = new global::System.Data.DataColumn("C73", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC73);
+                this.columnC74 = new global::System.Data.DataColumn("C74", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC74);
+                this.columnC75 = new global::System.Data.DataColumn("C75", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC75);
+                this.columnC76 = new global::System.Data.DataColumn("C76", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC76);
+                this.columnC77 = new global::System.Data.DataColumn("C77", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC77);
+                this.columnC80 = new global::System.Data.DataColumn("C80", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC80);
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
                 this.columnC1.DefaultValue = ((int)(0));
                 this.columnC3.DefaultValue = ((int)(0));
@@ -26735,7 +27263,51 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC5.DefaultValue = ((int)(0));
                 this.columnC7.DefaultValue = ((string)(""));
                 this.columnC78.DefaultValue = ((string)(""));
-                this.columnC79.DefaultValue = ((int)(0));
+                this.columnC79.DefaultValue = ((decimal)(0m));
+                this.columnC11.DefaultValue = ((decimal)(0m));
+                this.columnC12.DefaultValue = ((decimal)(0m));
+                this.columnC13.DefaultValue = ((decimal)(0m));
+                this.columnC14.DefaultValue = ((decimal)(0m));
+                this.columnC15.DefaultValue = ((decimal)(0m));
+                this.columnC16.DefaultValue = ((decimal)(0m));
+                this.columnC17.DefaultValue = ((decimal)(0m));
+                this.columnC21.DefaultValue = ((decimal)(0m));
+                this.columnC22.DefaultValue = ((decimal)(0m));
+                this.columnC24.DefaultValue = ((decimal)(0m));
+                this.columnC26.DefaultValue = ((decimal)(0m));
+                this.columnC27.DefaultValue = ((decimal)(0m));
+                this.columnC31.DefaultValue = ((decimal)(0m));
+                this.columnC32.DefaultValue = ((decimal)(0m));
+                this.columnC33.DefaultValue = ((decimal)(0m));
+                this.columnC34.DefaultValue = ((decimal)(0m));
+                this.columnC35.DefaultValue = ((decimal)(0m));
+                this.columnC36.DefaultValue = ((decimal)(0m));
+                this.columnC37.DefaultValue = ((decimal)(0m));
+                this.columnC41.DefaultValue = ((decimal)(0m));
+                this.columnC42.DefaultValue = ((decimal)(0m));
+                this.columnC43.DefaultValue = ((decimal)(0m));
+                this.columnC44.DefaultValue = ((decimal)(0m));
+                this.columnC45.DefaultValue = ((decimal)(0m));
+                this.columnC46.DefaultValue = ((decimal)(0m));
+                this.columnC47.DefaultValue = ((decimal)(0m));
+                this.columnC51.DefaultValue = ((decimal)(0m));
+                this.columnC52.DefaultValue = ((decimal)(0m));
+                this.columnC53.DefaultValue = ((decimal)(0m));
+                this.columnC54.DefaultValue = ((decimal)(0m));
+                this.columnC55.DefaultValue = ((decimal)(0m));
+                this.columnC56.DefaultValue = ((decimal)(0m));
+                this.columnC57.DefaultValue = ((decimal)(0m));
+                this.columnC63.DefaultValue = ((decimal)(0m));
+                this.columnC65.DefaultValue = ((decimal)(0m));
+                this.columnC66.DefaultValue = ((decimal)(0m));
+                this.columnC71.DefaultValue = ((decimal)(0m));
+                this.columnC72.DefaultValue = ((decimal)(0m));
+                this.columnC73.DefaultValue = ((decimal)(0m));
+                this.columnC74.DefaultValue = ((decimal)(0m));
+                this.columnC75.DefaultValue = ((decimal)(0m));
+                this.columnC76.DefaultValue = ((decimal)(0m));
+                this.columnC77.DefaultValue = ((decimal)(0m));
+                this.columnC80.DefaultValue = ((decimal)(0m));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -26901,10 +27473,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C79 {
+            public decimal C79 {
                 get {
                     try {
-                        return ((int)(this[this.tableTSOKAT1.C79Column]));
+                        return ((decimal)(this[this.tableTSOKAT1.C79Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C79\' in table \'TSOKAT1\' is DBNull.", e);
