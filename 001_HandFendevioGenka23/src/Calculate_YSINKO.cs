@@ -39,6 +39,9 @@ namespace Hand.Fendevio.Genka23
 
             foreach (YSINKO1Row yr in db.YSINKO1)
             {
+                // 印刷の並び（Print_YSINKO が並べ替える役所の表示順）
+                yr[FieldNoDef.YSINKO.YAKUSYOVIEWINDEX] = GenkaUtilityYakusyo.GetYakusyoViewIndex(d_, yr.C2);
+
                 // [種類, 欄]：種類 0～5 が資産の種類、欄 0～6 が 1～7
                 decimal[,] sum = new decimal[SYURUI_COUNT, KOUMOKU_COUNT];
 

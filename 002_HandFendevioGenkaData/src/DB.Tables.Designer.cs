@@ -31729,6 +31729,8 @@ namespace Hand.Fendevio.GenkaData {
 
             private global::System.Data.DataColumn columnA_C168;
 
+            private global::System.Data.DataColumn columnC1002;
+
             public event YSINKO1RowChangeEventHandler YSINKO1RowChanging;
 
             public event YSINKO1RowChangeEventHandler YSINKO1RowChanged;
@@ -32905,6 +32907,13 @@ namespace Hand.Fendevio.GenkaData {
                     return this.columnA_C168;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn C1002Column {
+                get {
+                    return this.columnC1002;
+                }
+            }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.ComponentModel.Browsable(false)]
@@ -33110,6 +33119,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnA_C166 = base.Columns["A_C166"];
                 this.columnA_C167 = base.Columns["A_C167"];
                 this.columnA_C168 = base.Columns["A_C168"];
+                this.columnC1002 = base.Columns["C1002"];
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -33444,6 +33454,8 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnA_C167);
                 this.columnA_C168 = new global::System.Data.DataColumn("A_C168", typeof(byte), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnA_C168);
+                this.columnC1002 = new global::System.Data.DataColumn("C1002", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnC1002);
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
                 this.columnC1.DefaultValue = ((int)(0));
                 this.columnC2.DefaultValue = ((int)(0));
@@ -33609,6 +33621,7 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnA_C166.DefaultValue = ((byte)(0));
                 this.columnA_C167.DefaultValue = ((byte)(0));
                 this.columnA_C168.DefaultValue = ((byte)(0));
+                this.columnC1002.DefaultValue = ((int)(0));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

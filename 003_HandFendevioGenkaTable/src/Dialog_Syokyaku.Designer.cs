@@ -102,8 +102,8 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // listBoxYakusyo
             // 
-            this.listBoxYakusyo.DataSource = this.db1;
-            this.listBoxYakusyo.DisplayMember = "KYAKUS1.C2";
+            this.listBoxYakusyo.DataSource = this.db1.KYAKUS1;
+            this.listBoxYakusyo.DisplayMember = "C2";
             this.listBoxYakusyo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.listBoxYakusyo.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.listBoxYakusyo.FormattingEnabled = true;
@@ -113,7 +113,7 @@ namespace Hand.Fendevio.GenkaTable
             this.listBoxYakusyo.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
             this.listBoxYakusyo.Size = new System.Drawing.Size(562, 304);
             this.listBoxYakusyo.TabIndex = 4;
-            this.listBoxYakusyo.ValueMember = "KYAKUS1.C1";
+            this.listBoxYakusyo.ValueMember = "C1";
             // 
             // db1
             // 
