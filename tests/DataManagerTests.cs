@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Xunit;
 
@@ -153,6 +154,35 @@ namespace Genka.Tests
             Assert.Equal(2, calc.Calls.Count);
             Assert.Equal("C33", ((DataColumnChangeEventArgs)calc.Calls[1]).Column.ColumnName);
             dm.Clear();
+        }
+
+        [Fact]
+        public void ShippedListFileGivesTheListOfAScreen()
+        {
+            // ListManager reads List.dat from the program folder; under the test runner that is the
+            // runner's folder, so the List.dat the build wrote beside the program is put there.
+            string shipped = Path.Combine(Path.GetDirectoryName(typeof(ListManager).Assembly.Location), "List.dat");
+            string dat = Path.Combine(Application.StartupPath, "List.dat");
+            string edit = Path.Combine(Application.StartupPath, "List2.dat");
+            string kept = Path.Combine(directory, "List2.dat");
+            bool copy = Path.GetFullPath(shipped) != Path.GetFullPath(dat);
+            if (copy) File.Copy(shipped, dat, true);
+            if (File.Exists(edit)) File.Move(edit, kept);
+            try
+            {
+                ListManager.Load();
+
+                // The accounting method of a compressed entry, as the asset list (Table_SKOTEI) asks for it.
+                string[,] list = ListManager.GetList(new DataManager(), "SKOTEI_D_1_C244", "");
+                Assert.Equal(new string[,] { { "", "" }, { "", "" }, { "直接減額方式", "" }, { "積立金方式", "" } }, list);
+                Assert.True(File.Exists(edit));
+            }
+            finally
+            {
+                File.Delete(edit);
+                if (File.Exists(kept)) File.Move(kept, edit);
+                if (copy) File.Delete(dat);
+            }
         }
     }
 }
