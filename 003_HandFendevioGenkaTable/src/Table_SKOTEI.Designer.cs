@@ -451,14 +451,14 @@ namespace Hand.Fendevio.GenkaTable
             this.ultraDropDownZokaJiyu.Name = "ultraDropDownZokaJiyu";
             this.ultraDropDownZokaJiyu.Visible = false;
             // 
-            // ultraDropDownTani（番号 No を名前 Name で選ぶ。一覧は GridInitialize・DBReDraw が入れる）
+            // ultraDropDownTani（名前 Name を選んでそのまま入れる。一覧は GridInitialize・DBReDraw が入れる）
             // 
             this.ultraDataSourceTani.Band.Columns.AddRange(new object[] {
             new UltraDataColumn("No"),
             new UltraDataColumn("Name")});
             this.ultraDropDownTani.DataSource = this.ultraDataSourceTani;
             this.ultraDropDownTani.DisplayMember = "Name";
-            this.ultraDropDownTani.ValueMember = "No";
+            this.ultraDropDownTani.ValueMember = "Name";
             this.ultraDropDownTani.Name = "ultraDropDownTani";
             this.ultraDropDownTani.Visible = false;
             // 
@@ -517,14 +517,14 @@ namespace Hand.Fendevio.GenkaTable
             this.ultraDropDownZeisyubetu.Name = "ultraDropDownZeisyubetu";
             this.ultraDropDownZeisyubetu.Visible = false;
             // 
-            // ultraDropDownKeiriHosiki（番号 No を名前 Name で選ぶ。一覧は GridInitialize・DBReDraw が入れる）
+            // ultraDropDownKeiriHosiki（名前 Name を選んでそのまま入れる。一覧は GridInitialize・DBReDraw が入れる）
             // 
             this.ultraDataSourceKeiriHosiki.Band.Columns.AddRange(new object[] {
             new UltraDataColumn("No"),
             new UltraDataColumn("Name")});
             this.ultraDropDownKeiriHosiki.DataSource = this.ultraDataSourceKeiriHosiki;
             this.ultraDropDownKeiriHosiki.DisplayMember = "Name";
-            this.ultraDropDownKeiriHosiki.ValueMember = "No";
+            this.ultraDropDownKeiriHosiki.ValueMember = "Name";
             this.ultraDropDownKeiriHosiki.Name = "ultraDropDownKeiriHosiki";
             this.ultraDropDownKeiriHosiki.Visible = false;
             // 
