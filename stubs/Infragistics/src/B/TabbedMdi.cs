@@ -178,7 +178,12 @@ namespace Infragistics.Win.UltraWinTabbedMdi
                 mdiParent.BeginInvoke((MethodInvoker)delegate
                 {
                     if (!enabled) return;
-                    foreach (Form c in toMaximize) if (!c.IsDisposed) c.WindowState = FormWindowState.Maximized;
+                    // Mono は後ろの子画面を最大化すると前の子画面を元に戻すので、アクティブな画面だけを最大化する。
+                    // 別の子画面が最大化されているときに開いた画面は最大化の状態のまま元の大きさで出るので、いったん戻す
+                    Form active = mdiParent.ActiveMdiChild;
+                    if (active == null || active.IsDisposed) return;
+                    if (active.WindowState == FormWindowState.Maximized && !active.Bounds.Contains(client.ClientRectangle)) active.WindowState = FormWindowState.Normal;
+                    active.WindowState = FormWindowState.Maximized;
                 });
         }
 
