@@ -623,12 +623,12 @@ namespace Hand.Fendevio.Genka23
             D["X_NOZEISHAYAGO"].SS = r["Yago"].ToString();
             D["X_DAIHYONMKN"].SS = r["DaihyoshaFurigana"].ToString();
             D["X_DAIHYONM"].SS = r["Daihyosha"].ToString();
-            // Non-corporate maps to "0" and everything else to "1", comparing against the enum
+            // Corporate (法人) maps to "0" and everything else to "1", comparing against the enum
             // name as text.
             D["X_HOJINKUBUN"].SS = (r["Kubun"].ToString() == Table_KKIHON.HojinKubun.法人.ToString() ? "0" : "1");
 
-            // Only the exact KAKUTEI name counts as a final return. Any other text is treated as
-            // provisional (KARI).
+            // Only the exact 確定 name counts as a final return. Any other text is treated as
+            // interim (中間).
             Table_KKIHON.SetShinkokuKubunCD(D
                 , ((r["KessanKubun"].ToString() == ShinkokuKubunCD.確定.ToString()
                     ? ShinkokuKubunCD.確定 : ShinkokuKubunCD.中間)));
