@@ -229,5 +229,42 @@ namespace Genka.Tests
             Assert.True(second > 0);
             Assert.True(first > second, first + " <= " + second);
         }
+            [Fact]
+        public void AssetListPreviewFromTheProgramDrawsTheEnteredAsset()
+        {
+            // An account and an asset as the asset list makes them (Table_SKOTEI.MakeNewSisan),
+            // then the form the program loads for 資産明細リスト (PrintGenka.Load("SKOBET")), printed
+            // into preview pages as PrintGenka.Preview does.
+            DataManager dm = new DataManager();
+            DB db = new DB();
+            dm.DataSet = db;
+            DB.KKAMOK1Row kamoku = db.KKAMOK1.NewKKAMOK1Row();
+            kamoku.C2 = "建物";
+            kamoku.C3 = 1;
+            db.KKAMOK1.AddKKAMOK1Row(kamoku);
+            DB.SKOTEI1Row asset = Hand.Fendevio.GenkaTable.Table_SKOTEI.MakeNewSisan(dm, kamoku.C1);
+            asset.C11 = "本社ビル";
+            asset.C26 = 50000000;
+
+            Type printGenka = typeof(Hand.Fendevio.Genka23.FormMain).Assembly.GetType("Hand.Fendevio.Genka23.PrintGenka");
+            PrintClass form = (PrintClass)printGenka.GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { "SKOBET", dm });
+            List<string> drawn = new List<string>();
+            HandDocument document = new HandDocument();
+            document.PrintMode = PrintMode.Preview;
+            document.DocumentName = form.DocumentName;
+            foreach (DrawClass draw in form.DrawClasses)
+            {
+                draw.onProcessData += delegate(ref OutRecClass outrec_) { drawn.Add(outrec_.FieldName.ToString() + "=" + outrec_.Text[0]); };
+                document.DrawClassList.Add(draw);
+            }
+            PreviewPrintController preview = new PreviewPrintController();
+            document.PrintController = preview;
+
+            document.Print();
+
+            Assert.Equal(form.DrawClasses.Count, preview.GetPreviewPageInfo().Length);
+            Assert.Contains("SKOTEI_D_1_C11=本社ビル", drawn);
+            Assert.Contains("SKOTEI_D_1_C26=50,000,000", drawn);
+        }
     }
 }
