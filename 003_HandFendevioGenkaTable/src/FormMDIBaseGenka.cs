@@ -1063,6 +1063,9 @@ namespace Hand.Fendevio.GenkaTable
 
         private void FormMDIBaseGenka_Deactivate(object sender, EventArgs e)
         {
+            // Mono raises Deactivate for a closed MDI child after it has left the MDI client.
+            if (this.ParentForm == null)
+                return;
             if ((this.ParentForm as FormMainBase).ForceActiveForm != null)
                 return;
 

@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using Hand.Fendevio.GenkaData;
+using Hand.Fendevio.Genka23;
+using Hand.Fendevio.Lambda;
+using Xunit;
+
+namespace Genka.Tests
+{
+    public class CommandsTests : IDisposable
+    {
+        private readonly string directory = Path.Combine(Path.GetTempPath(), "CommandsTests_" + Guid.NewGuid().ToString("N"));
+
+        public CommandsTests()
+        {
+            Directory.CreateDirectory(directory);
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(directory, true);
+        }
+
+        /// <summary>
+        /// A data manager set up as FormMain sets it up: the program's DB, product, edition and storage.
+        /// </summary>
+        private static DataManager NewDataManager()
+        {
+            LambdaMainProperty.ProductType = ProductType.Genka23;
+            DataManager dm = new DataManager();
+            dm.Product = ProductType.Genka23;
+            dm.Edition = 2011;
+            dm.Version = FormVersionInfo.ProgramVersion;
+            dm.Ban = "五";
+            dm.DataSet = new DB();
+            LambdaStorage storage = new LambdaStorage();
+            dm.StorageForSave = storage;
+            dm.StorageForLoad = storage;
+            dm.LoadDBType = DBType.dbXML;
+            dm.SaveDBType = DBType.dbXML;
+            return dm;
+        }
+
+        /// <summary>
+        /// Saves a year's data (H29.4.1 to H30.3.31; the next year starts H30.4.1) with one fixed
+        /// asset whose closing book value is 80000.
+        /// </summary>
+        private static string SaveYear(string folder_)
+        {
+            string path = Path.Combine(folder_, "見本" + LambdaMainProperty.Extention);
+            DataManager dm = NewDataManager();
+            dm.New();
+            dm["X_NOZEISHANM"].SS = "見本商事";
+            dm["X_SHINKOKUKBNkubunCD"].SS = "1";
+            dm["X_JIGYONENDOFROMera"].SS = "4";
+            dm["X_JIGYONENDOFROMyy"].SS = "29";
+            dm["X_JIGYONENDOFROMmm"].SS = "4";
+            dm["X_JIGYONENDOFROMdd"].SS = "1";
+            dm["X_JIGYONENDOTOera"].SS = "4";
+            dm["X_JIGYONENDOTOyy"].SS = "30";
+            dm["X_JIGYONENDOTOmm"].SS = "3";
+            dm["X_JIGYONENDOTOdd"].SS = "31";
+            dm["KKIHON_T_1_1_22"].SS = "4";
+            dm["KKIHON_T_1_1_23"].SS = "30";
+            dm["KKIHON_T_1_1_24"].SS = "4";
+            dm["KKIHON_T_1_1_25"].SS = "1";
+            DB db = dm.T as DB;
+            DB.SKOTEI1Row asset = db.SKOTEI1.NewSKOTEI1Row();
+            asset.C1 = 1;
+            asset.C49 = 100000m;
+            asset.C50 = 80000m;
+            db.SKOTEI1.AddSKOTEI1Row(asset);
+            DB.SKOTEI3Row asset3 = db.SKOTEI3.NewSKOTEI3Row();
+            asset3.C1 = 1;
+            db.SKOTEI3.AddSKOTEI3Row(asset3);
+            dm.FilePath = path;
+            dm.SaveIfModifiedOnly(false);
+            dm.Clear();
+            return path;
+        }
+
+        [Fact]
+        public void BackedUpDataRestoresIntoTheWorkFolder()
+        {
+            string work = Directory.CreateDirectory(Path.Combine(directory, "work")).FullName;
+            string backup = Directory.CreateDirectory(Path.Combine(directory, "backup")).FullName;
+            string path = SaveYear(work);
+
+            BackupManager backupManager = new BackupManager(null, true);
+            backupManager.SelectDatas = new List<string> { path };
+            backupManager.BackupSrcFolder = work;
+            backupManager.BackupDestFolder = backup;
+            backupManager.ReplaceString = "常に上書きする";
+            Assert.Equal(1, backupManager.Execute());
+            File.Delete(path);
+
+            BackupManager restoreManager = new BackupManager(null, false);
+            restoreManager.SelectDatas = new List<string> { Path.Combine(backup, Path.GetFileName(path)) };
+            restoreManager.BackupSrcFolder = backup;
+            restoreManager.BackupDestFolder = work;
+            restoreManager.ReplaceString = "上書きしない";
+            Assert.Equal(1, restoreManager.Execute());
+
+            DataManager opened = NewDataManager();
+            opened.Open(path, false);
+            Assert.Equal("見本商事", opened["X_NOZEISHANM"].S);
+            Assert.Equal(80000m, (opened.T as DB).SKOTEI1[0].C50);
+            opened.Clear();
+        }
+
+        [Fact]
+        public void CarryOverMakesNextYearWithClosingBookValuesAsOpening()
+        {
+            string path = SaveYear(directory);
+            string next = Path.Combine(directory, "次年度" + LambdaMainProperty.Extention);
+
+            DataManager dm = NewDataManager();
+            dm.ConvertPreOpen(path);
+            dm.FilePath = next;
+            Assert.True(dm.Open(path, new DataManager.ConvertProc(ConvertMain.Kurikoshi)), dm.Exception == null ? "" : dm.Exception.ToString());
+            dm.Clear();
+
+            DataManager opened = NewDataManager();
+            opened.Open(next, false);
+            DB.SKOTEI1Row asset = (opened.T as DB).SKOTEI1[0];
+            Assert.Equal(80000m, asset.C49);
+            Assert.Equal("見本商事", opened["X_NOZEISHANM"].S);
+            Assert.Equal("30", opened["X_JIGYONENDOFROMyy"].S);
+            Assert.Equal("31", opened["X_JIGYONENDOTOyy"].S);
+            opened.Clear();
+            Assert.Equal(100000m, ReadOpening(path));
+        }
+
+        private static decimal ReadOpening(string path_)
+        {
+            DataManager dm = NewDataManager();
+            dm.Open(path_, false);
+            decimal opening = (dm.T as DB).SKOTEI1[0].C49;
+            dm.Clear();
+            return opening;
+        }
+    }
+}
