@@ -6,7 +6,7 @@ using System.Xml;
 namespace Hand.Fendevio.Lambda
 {
     /// <summary>
-    /// データファイル1件の入力項目情報（XMLのIT部、X_で始まる項目）です。データの一覧や確認で使います。
+    /// データファイル1件の入力項目情報（XMLのIT部、X_で始まる項目）と、メタ情報 FileName（フルパス）です。データの一覧や確認で使います。
     /// </summary>
     public class MahoujinData
     {
@@ -60,6 +60,7 @@ namespace Hand.Fendevio.Lambda
                     }
                 }
             }
+            items["FileName"] = fileInfo_.FullName;
             itItems = items;
             fileName = fileInfo_.FullName;
         }
@@ -74,6 +75,7 @@ namespace Hand.Fendevio.Lambda
             {
                 if (key_.StartsWith("X_")) items[key_] = item_.S;
             });
+            items["FileName"] = dataManager_.FilePath;
             itItems = items;
             fileName = dataManager_.FilePath;
         }
