@@ -274,6 +274,8 @@ namespace Hand.Fendevio.Lambda
             string systemDir = Environment.GetFolderPath(Environment.SpecialFolder.System);
             string programFilesDir = Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles);
             string commonFilesDir = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData);
+            // Without a Windows system folder (Mono on Linux) there are no system folders to refuse.
+            if (systemDir == "") return true;
             Uri uri = new Uri(systemDir);
             Uri uri2 = new Uri(uri, ".");
             string windows = uri2.LocalPath.EndsWith("\\") ? uri2.LocalPath.Remove(uri2.LocalPath.Length - 1) : uri2.LocalPath;

@@ -237,6 +237,8 @@ namespace Hand.Fendevio.Lambda
             panelButton.Height = 50;
 
             this.ClientSize = new Size(984, 662);
+            // 右寄せのボタンは、パネルが画面の幅になってから置く
+            panelButton.Width = this.ClientSize.Width;
             buttonFilter = NewButton("フィルタ(&I)", 12, AnchorStyles.Left, new EventHandler(buttonFilter_Click));
             buttonColSetting = NewButton("表示設定(&V)", 118, AnchorStyles.Left, new EventHandler(buttonColSetting_Click));
             buttonLog = NewButton("ログ表示(&L)", 224, AnchorStyles.Left, new EventHandler(buttonLog_Click));

@@ -84,7 +84,8 @@ namespace Infragistics.Win.UltraWinDataSource
         public DefaultableBoolean ReadOnly
         {
             get { return readOnly; }
-            set { readOnly = value; if (Column != null) Column.ReadOnly = value == DefaultableBoolean.True; }
+            // Read-only is for the grid's editing; the code still writes values through SetCellValue.
+            set { readOnly = value; }
         }
 
         public DefaultableBoolean AllowDBNull
@@ -109,7 +110,6 @@ namespace Infragistics.Win.UltraWinDataSource
         {
             Column = column;
             column.DataType = dataType;
-            column.ReadOnly = readOnly == DefaultableBoolean.True;
             column.AllowDBNull = allowDBNull != DefaultableBoolean.False;
             ApplyDefault();
         }
