@@ -39,7 +39,7 @@ namespace Hand.Fendevio.Genka23
                 // The relative path resolves against the current working directory, not the
                 // executable's folder, so a changed working directory makes this throw
                 // FileNotFoundException.
-                FileVersionInfo info = FileVersionInfo.GetVersionInfo(@"lambda2.dll");
+                FileVersionInfo info = FileVersionInfo.GetVersionInfo(@"Lambda2.dll");
                 return info.ProductVersion;
             }
         }
