@@ -41,7 +41,8 @@ namespace Hand.Fendevio.Lambda
             this.buttonCancel.DialogResult = DialogResult.Cancel;
 
             this.panelButton.Dock = DockStyle.Bottom;
-            this.panelButton.Height = 46;
+            // 右寄せのボタンは、パネルをダイアログの幅にしてから置く
+            this.panelButton.Size = new System.Drawing.Size(464, 46);
             this.panelButton.Controls.Add(this.buttonOK);
             this.panelButton.Controls.Add(this.buttonCancel);
 

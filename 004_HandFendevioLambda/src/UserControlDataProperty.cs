@@ -288,7 +288,7 @@ namespace Hand.Fendevio.Lambda
                 xmlIt.XmlResolver = null;
 
                 XmlNamespaceManager xmlNm = new XmlNamespaceManager( xmlDoc.NameTable );
-                xmlNm.AddNamespace( "maho", "http://www.fendevio.co.jp/XSD/fendevio" );
+                xmlNm.AddNamespace( "maho", "http://schemas.vendor.example/XSD/fendevio" );
 
                 // Keeps the file's original layout on save, and keeps indentation as whitespace
                 // nodes in the IT copy.

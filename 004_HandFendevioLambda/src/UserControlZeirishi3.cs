@@ -167,7 +167,7 @@ namespace Hand.Fendevio.Lambda
                                 sourDoc.XmlResolver = null;
                                 itDoc.XmlResolver = null;
                                 XmlNamespaceManager manager = new XmlNamespaceManager(sourDoc.NameTable);
-                                manager.AddNamespace("maho", "http://www.maker.example/XSD/format");
+                                manager.AddNamespace("maho", "http://schemas.vendor.example/XSD/fendevio");
                                 sourDoc.PreserveWhitespace = true;
                                 itDoc.PreserveWhitespace = true;
                                 sourDoc.Load(path);
