@@ -10,7 +10,7 @@ namespace Hand.Fendevio.Lambda
     {
         #region デリゲート
 
-        /// <summary> 変換の前後に行う確認処理 </summary>
+        /// <summary> 変換の前後に行う確認処理（製品固有のメッセージを出すので、製品固有メッセージの窓口を受け取る） </summary>
         public delegate void ConvertCheckProc(DataManager dataManager_, IDialogProgress dialog_, MessageManager messageMan_);
 
         /// <summary> 変換の前に行う確認処理 </summary>
@@ -105,7 +105,7 @@ namespace Hand.Fendevio.Lambda
             Load(fileName_, false);
             Unlock();
 
-            if (BeforeConvertProc != null) BeforeConvertProc(this, progress, MessageMan);
+            if (BeforeConvertProc != null) BeforeConvertProc(this, progress, MessageManKobetu);
 
             bool invoke = invokeEvent;
             invokeEvent = false;
@@ -120,7 +120,7 @@ namespace Hand.Fendevio.Lambda
             }
             RunCalculation(calculateAllExecute);
 
-            if (AfterConvertCheckProc != null) AfterConvertCheckProc(this, progress, MessageMan);
+            if (AfterConvertCheckProc != null) AfterConvertCheckProc(this, progress, MessageManKobetu);
 
             filePath = savePath;
             Modified = true;
