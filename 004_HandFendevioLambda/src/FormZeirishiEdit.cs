@@ -174,7 +174,8 @@ namespace Hand.Fendevio.Lambda
 
             Panel panelButton = new Panel();
             panelButton.Dock = DockStyle.Bottom;
-            panelButton.Height = 46;
+            // 右寄せのボタンは、パネルを画面の幅にしてから置く
+            panelButton.Size = new Size(472, 46);
             buttonOK = new Button();
             buttonOK.Text = "&OK";
             buttonOK.Size = new Size(100, 30);
