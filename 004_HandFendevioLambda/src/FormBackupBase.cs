@@ -22,6 +22,7 @@ namespace Hand.Fendevio.Lambda
         private UserControlBackup1 userControlBackup1;
         private UserControlBackup2 userControlBackup2;
         private UserControlRestore2 userControlRestore2;
+        private UserControlBackupFolderList restoreFolderList;
         private Panel panelPage;
         private Label labelMessage;
         private Panel panelButton;
@@ -49,6 +50,12 @@ namespace Hand.Fendevio.Lambda
             else
             {
                 this.userControlRestore2 = new UserControlRestore2(backupManager, workDirectory);
+                // リストア元は「よく使うフォルダ」から選び、そのフォルダのデータを１ページ目の一覧に出す
+                this.restoreFolderList = new UserControlBackupFolderList();
+                this.restoreFolderList.BackupManager = backupManager;
+                this.restoreFolderList.DataListControl = userControlBackup1.userControlDataList1;
+                this.restoreFolderList.Dock = DockStyle.Top;
+                this.restoreFolderList.Height = 160;
             }
             BuildLayout();
             this.MessageMan = messageManager_;
@@ -113,6 +120,7 @@ namespace Hand.Fendevio.Lambda
             Control page = pageNo_ == 1 ? (Control)userControlBackup1 : (isBackup ? (Control)userControlBackup2 : (Control)userControlRestore2);
             page.Dock = DockStyle.Fill;
             panelPage.Controls.Add(page);
+            if (pageNo_ == 1 && restoreFolderList != null) panelPage.Controls.Add(restoreFolderList);
             bool first = pageNo_ == 1;
             labelMessage.Text = first
                 ? backupManager.BackupOrRestore + "するデータを選択してください"
@@ -150,6 +158,12 @@ namespace Hand.Fendevio.Lambda
             ShowPage(1);
         }
 
+        protected override void OnShown(EventArgs e)
+        {
+            base.OnShown(e);
+            if (restoreFolderList != null) restoreFolderList.ReFreshListView();
+        }
+
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             userControlBackup1.SaveColumnSetting();
@@ -165,6 +179,7 @@ namespace Hand.Fendevio.Lambda
                 {
                     if (!userControlBackup1.CheckInputData()) return;
                     userControlBackup1.SetNextControl();
+                    if (restoreFolderList != null) backupManager.BackupSrcFolder = restoreFolderList.SelectedListItem;
                     ShowPage(2);
                 }
                 else if (isBackup)
