@@ -24,6 +24,8 @@ namespace Hand.Fendevio.GenkaTable
 		private System.Windows.Forms.TabPage tabPage2;
 		private System.Windows.Forms.TabPage tabPage3;
 		private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox1;
+		private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox2;
+		private Hand.Fendevio.Lambda.Controls.laTextBox laTextBox3;
 		private Hand.Fendevio.Lambda.Controls.laComboBox laComboBox1;
 		private System.ComponentModel.IContainer components = null;
 
@@ -66,6 +68,8 @@ namespace Hand.Fendevio.GenkaTable
 			this.tabPage2 = new System.Windows.Forms.TabPage();
 			this.tabPage3 = new System.Windows.Forms.TabPage();
 			this.laTextBox1 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+			this.laTextBox2 = new Hand.Fendevio.Lambda.Controls.laTextBox();
+			this.laTextBox3 = new Hand.Fendevio.Lambda.Controls.laTextBox();
 			this.laComboBox1 = new Hand.Fendevio.Lambda.Controls.laComboBox();
 			this.tabControl1.SuspendLayout();
 			this.SuspendLayout();
@@ -183,6 +187,28 @@ namespace Hand.Fendevio.GenkaTable
 			this.laTextBox1.Size = new System.Drawing.Size(100, 20);
 			this.laTextBox1.TabIndex = 2;
 			// 
+			// laTextBox2
+			// 
+			this.laTextBox2.Cell = null;
+			this.laTextBox2.CurrentRecordNum = 0;
+			this.laTextBox2.DataItem = null;
+			this.laTextBox2.IsInput = false;
+			this.laTextBox2.Location = new System.Drawing.Point(280, 14);
+			this.laTextBox2.Name = "laTextBox2";
+			this.laTextBox2.Size = new System.Drawing.Size(100, 20);
+			this.laTextBox2.TabIndex = 4;
+			// 
+			// laTextBox3
+			// 
+			this.laTextBox3.Cell = null;
+			this.laTextBox3.CurrentRecordNum = 0;
+			this.laTextBox3.DataItem = null;
+			this.laTextBox3.IsInput = false;
+			this.laTextBox3.Location = new System.Drawing.Point(280, 14);
+			this.laTextBox3.Name = "laTextBox3";
+			this.laTextBox3.Size = new System.Drawing.Size(100, 20);
+			this.laTextBox3.TabIndex = 5;
+			// 
 			// laComboBox1
 			// 
 			this.laComboBox1.Cell = null;
@@ -202,6 +228,8 @@ namespace Hand.Fendevio.GenkaTable
 			this.ClientSize = new System.Drawing.Size(740, 620);
 			this.Controls.Add(this.laComboBox1);
 			this.Controls.Add(this.laTextBox1);
+			this.Controls.Add(this.laTextBox2);
+			this.Controls.Add(this.laTextBox3);
 			this.Controls.Add(this.tabControl1);
 			this.Name = "Table_KZTMP1";
 			this.Controls.SetChildIndex(this.tabControl1, 0);

@@ -157,6 +157,13 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             syncing = true;
             try
             {
+                // 子画面と見出しが変わっていなければタブを作り直さない（作り直すとタブにフォーカスが移る）
+                if (SamePages())
+                {
+                    foreach (TabPage page in strip.TabPages)
+                        if (((MdiTab)page.Tag).Form == mdiParent.ActiveMdiChild && strip.SelectedTab != page) strip.SelectedTab = page;
+                    return;
+                }
                 strip.TabPages.Clear();
                 foreach (Form child in mdiParent.MdiChildren)
                 {
@@ -180,6 +187,19 @@ namespace Infragistics.Win.UltraWinTabbedMdi
                     if (!enabled) return;
                     foreach (Form c in toMaximize) if (!c.IsDisposed) c.WindowState = FormWindowState.Maximized;
                 });
+        }
+
+        private bool SamePages()
+        {
+            int i = 0;
+            foreach (Form child in mdiParent.MdiChildren)
+            {
+                if (!child.Visible) continue;
+                if (i >= strip.TabPages.Count) return false;
+                TabPage page = strip.TabPages[i++];
+                if (((MdiTab)page.Tag).Form != child || page.Text != child.Text) return false;
+            }
+            return i == strip.TabPages.Count;
         }
 
         private void Strip_Selecting(object sender, TabControlCancelEventArgs e)
