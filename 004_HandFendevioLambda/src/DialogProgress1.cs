@@ -54,6 +54,7 @@ namespace Hand.Fendevio.Lambda {
                     while (true)
                     {
                         Application.DoEvents();
+                        if (!thread.IsAlive && this.DialogResult == System.Windows.Forms.DialogResult.None) this.DialogResult = System.Windows.Forms.DialogResult.OK;
                         if (this.DialogResult == System.Windows.Forms.DialogResult.Cancel || this.DialogResult == System.Windows.Forms.DialogResult.OK)
                         {
                             break;
