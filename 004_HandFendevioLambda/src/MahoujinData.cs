@@ -60,6 +60,8 @@ namespace Hand.Fendevio.Lambda
                     }
                 }
             }
+            // 一覧のフルパス列（<FileName>）は、旧形式のメタ情報と同じく FileName の項目から読みます
+            items["FileName"] = fileInfo_.FullName;
             itItems = items;
             fileName = fileInfo_.FullName;
         }
@@ -74,6 +76,7 @@ namespace Hand.Fendevio.Lambda
             {
                 if (key_.StartsWith("X_")) items[key_] = item_.S;
             });
+            items["FileName"] = dataManager_.FilePath;
             itItems = items;
             fileName = dataManager_.FilePath;
         }
