@@ -40,7 +40,7 @@ namespace Genka.Tests
             return dm;
         }
 
-        private static DB.KKAMOK1Row AddKamoku(DB db, string name, KamokuType type, int viewIndex)
+        internal static DB.KKAMOK1Row AddKamoku(DB db, string name, KamokuType type, int viewIndex)
         {
             DB.KKAMOK1Row row = db.KKAMOK1.NewKKAMOK1Row();
             row.C2 = name;
@@ -50,7 +50,7 @@ namespace Genka.Tests
             return row;
         }
 
-        private static DB.SKOTEI1Row AddSisan(DB db, int kamokuNo, string name, decimal bookValue)
+        internal static DB.SKOTEI1Row AddSisan(DB db, int kamokuNo, string name, decimal bookValue)
         {
             DB.SKOTEI1Row row = db.SKOTEI1.NewSKOTEI1Row();
             row.VIEWIDX = db.SKOTEI1.Count + 1;
@@ -62,12 +62,16 @@ namespace Genka.Tests
             row.C36 = bookValue;
             row.C251 = bookValue;
             row.FP11 = true;
-            // The asset screen adds the change-history and memo rows of an asset with it (same C1).
+            // The asset screen adds the change-history and memo rows of an asset with it (same C1),
+            // and gives the cells left empty their default values.
             DB.SKOTEI2Row suii = db.SKOTEI2.NewSKOTEI2Row();
             suii.C1 = row.C1;
-            db.SKOTEI2.AddSKOTEI2Row(suii);
             DB.SKOTEI3Row memo = db.SKOTEI3.NewSKOTEI3Row();
             memo.C1 = row.C1;
+            Hand.Fendevio.GenkaTable.Table_SKOTEI.DefaultValueSet(row);
+            Hand.Fendevio.GenkaTable.Table_SKOTEI.DefaultValueSet(suii);
+            Hand.Fendevio.GenkaTable.Table_SKOTEI.DefaultValueSet(memo);
+            db.SKOTEI2.AddSKOTEI2Row(suii);
             db.SKOTEI3.AddSKOTEI3Row(memo);
             db.SKOTEI1.AddSKOTEI1Row(row);
             return row;

@@ -3603,29 +3603,29 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC271);
                 this.columnC272 = new global::System.Data.DataColumn("C272", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC272);
-                this.columnC273 = new global::System.Data.DataColumn("C273", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC273 = new global::System.Data.DataColumn("C273", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC273);
-                this.columnC274 = new global::System.Data.DataColumn("C274", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC274 = new global::System.Data.DataColumn("C274", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC274);
-                this.columnC275 = new global::System.Data.DataColumn("C275", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC275 = new global::System.Data.DataColumn("C275", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC275);
-                this.columnC276 = new global::System.Data.DataColumn("C276", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC276 = new global::System.Data.DataColumn("C276", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC276);
-                this.columnC277 = new global::System.Data.DataColumn("C277", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC277 = new global::System.Data.DataColumn("C277", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC277);
-                this.columnC278 = new global::System.Data.DataColumn("C278", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC278 = new global::System.Data.DataColumn("C278", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC278);
-                this.columnC279 = new global::System.Data.DataColumn("C279", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC279 = new global::System.Data.DataColumn("C279", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC279);
-                this.columnC280 = new global::System.Data.DataColumn("C280", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC280 = new global::System.Data.DataColumn("C280", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC280);
-                this.columnC281 = new global::System.Data.DataColumn("C281", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC281 = new global::System.Data.DataColumn("C281", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC281);
-                this.columnC282 = new global::System.Data.DataColumn("C282", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC282 = new global::System.Data.DataColumn("C282", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC282);
-                this.columnC283 = new global::System.Data.DataColumn("C283", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC283 = new global::System.Data.DataColumn("C283", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC283);
-                this.columnC284 = new global::System.Data.DataColumn("C284", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC284 = new global::System.Data.DataColumn("C284", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC284);
                 this.columnC285 = new global::System.Data.DataColumn("C285", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC285);
@@ -9345,10 +9345,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C273 {
+            public decimal C273 {
                 get {
                     try {
-                        return ((int)(this[this.tableSKOTEI1.C273Column]));
+                        return ((decimal)(this[this.tableSKOTEI1.C273Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C273\' in table \'SKOTEI1\' is DBNull.", e);
@@ -9360,10 +9360,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C274 {
+            public decimal C274 {
                 get {
                     try {
-                        return ((int)(this[this.tableSKOTEI1.C274Column]));
+                        return ((decimal)(this[this.tableSKOTEI1.C274Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C274\' in table \'SKOTEI1\' is DBNull.", e);
@@ -9375,10 +9375,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C275 {
+            public decimal C275 {
                 get {
                     try {
-                        return ((int)(this[this.tableSKOTEI1.C275Column]));
+                        return ((decimal)(this[this.tableSKOTEI1.C275Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C275\' in table \'SKOTEI1\' is DBNull.", e);
@@ -9390,10 +9390,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C276 {
+            public decimal C276 {
                 get {
                     try {
-                        return ((int)(this[this.tableSKOTEI1.C276Column]));
+                        return ((decimal)(this[this.tableSKOTEI1.C276Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C276\' in table \'SKOTEI1\' is DBNull.", e);
@@ -9405,10 +9405,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C277 {
+            public decimal C277 {
                 get {
                     try {
-                        return ((int)(this[this.tableSKOTEI1.C277Column]));
+                        return ((decimal)(this[this.tableSKOTEI1.C277Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C277\' in table \'SKOTEI1\' is DBNull.", e);
@@ -9420,10 +9420,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C278 {
+            public decimal C278 {
                 get {
                     try {
-                        return ((int)(this[this.tableSKOTEI1.C278Column]));
+                        return ((decimal)(this[this.tableSKOTEI1.C278Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C278\' in table \'SKOTEI1\' is DBNull.", e);
@@ -9435,10 +9435,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C279 {
+            public decimal C279 {
                 get {
                     try {
-                        return ((int)(this[this.tableSKOTEI1.C279Column]));
+                        return ((decimal)(this[this.tableSKOTEI1.C279Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C279\' in table \'SKOTEI1\' is DBNull.", e);
@@ -9450,10 +9450,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C280 {
+            public decimal C280 {
                 get {
                     try {
-                        return ((int)(this[this.tableSKOTEI1.C280Column]));
+                        return ((decimal)(this[this.tableSKOTEI1.C280Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C280\' in table \'SKOTEI1\' is DBNull.", e);
@@ -9465,10 +9465,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C281 {
+            public decimal C281 {
                 get {
                     try {
-                        return ((int)(this[this.tableSKOTEI1.C281Column]));
+                        return ((decimal)(this[this.tableSKOTEI1.C281Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C281\' in table \'SKOTEI1\' is DBNull.", e);
@@ -9480,10 +9480,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C282 {
+            public decimal C282 {
                 get {
                     try {
-                        return ((int)(this[this.tableSKOTEI1.C282Column]));
+                        return ((decimal)(this[this.tableSKOTEI1.C282Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C282\' in table \'SKOTEI1\' is DBNull.", e);
@@ -9495,10 +9495,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C283 {
+            public decimal C283 {
                 get {
                     try {
-                        return ((int)(this[this.tableSKOTEI1.C283Column]));
+                        return ((decimal)(this[this.tableSKOTEI1.C283Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C283\' in table \'SKOTEI1\' is DBNull.", e);
@@ -9510,10 +9510,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C284 {
+            public decimal C284 {
                 get {
                     try {
-                        return ((int)(this[this.tableSKOTEI1.C284Column]));
+                        return ((decimal)(this[this.tableSKOTEI1.C284Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C284\' in table \'SKOTEI1\' is DBNull.", e);

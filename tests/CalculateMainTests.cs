@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using Hand.Fendevio.Genka23;
+using Hand.Fendevio.GenkaData;
+using Hand.Fendevio.Lambda;
+using Xunit;
+
+namespace Genka.Tests
+{
+    public class CalculateMainTests
+    {
+        /// <summary>
+        /// A corporation's data for the business year H23.4.1 to H24.3.31 (as typed on the basic-information
+        /// screen), an account depreciated by the straight-line method, and the calculation manager created
+        /// as FormMain creates it, its whole calculation handed to the data manager.
+        /// </summary>
+        private static DataManager NewData(out DB.KKAMOK1Row kamoku)
+        {
+            DataManager dm = GenkaDataTests.NewDataManager();
+            dm.New();
+            dm["X_HOJINKUBUN"].SS = "0";
+            dm["X_JIGYONENDOFROMera"].SS = "4";
+            dm["X_JIGYONENDOFROMyy"].SS = "23";
+            dm["X_JIGYONENDOFROMmm"].SS = "4";
+            dm["X_JIGYONENDOFROMdd"].SS = "1";
+            dm["X_JIGYONENDOTOera"].SS = "4";
+            dm["X_JIGYONENDOTOyy"].SS = "24";
+            dm["X_JIGYONENDOTOmm"].SS = "3";
+            dm["X_JIGYONENDOTOdd"].SS = "31";
+            kamoku = GenkaDataTests.AddKamoku((DB)dm.T, "器具備品", KamokuType.有形固定資産, 1);
+            kamoku.C7 = (int)GenkaUtility.SyokyakuHoho.定額法;
+            new CalculateMain(dm, new MessageManager(), null);
+            dm.calculateAllExecute = CalculateMain.AllExecute;
+            dm.calculatePartExecute = CalculateMain.ZeirishiCalcExecute;
+            // The screens add rows with change events off, and the data manager runs the calculation so.
+            dm.InvokeEvent = false;
+            return dm;
+        }
+
+        /// <summary>
+        /// An asset acquired and put to use on the date given (Heisei year, month, day), with its life in years.
+        /// </summary>
+        private static DB.SKOTEI1Row AddSisan(DataManager dm, DB.KKAMOK1Row kamoku, string name, decimal price, int life, int year, int month, int day)
+        {
+            DB.SKOTEI1Row sisan = GenkaDataTests.AddSisan((DB)dm.T, kamoku.C1, name, price);
+            sisan.C12 = 4; sisan.C13 = year; sisan.C14 = month; sisan.C15 = day;
+            sisan.C22 = 4; sisan.C23 = year; sisan.C24 = month; sisan.C25 = day;
+            sisan.C33 = life;
+            return sisan;
+        }
+
+        [Fact]
+        public void WholeCalculationGivesTheStraightLineDepreciationOfTheMonthsInUse()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = NewData(out kamoku);
+            DB.SKOTEI1Row wholeYear = AddSisan(dm, kamoku, "応接セット", 1000000m, 10, 23, 4, 1);
+            DB.SKOTEI1Row halfYear = AddSisan(dm, kamoku, "複合機", 600000m, 5, 23, 10, 1);
+
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            Assert.Equal(12, dm["KKIHON_T_1_1_2"].I);
+            // Ten years: the straight-line rate 0.100 for the 12 months of the year, 1,000,000 x 0.100.
+            Assert.Equal(0.100m, wholeYear.C34);
+            Assert.Equal(12m, wholeYear.C178);
+            Assert.Equal(100000m, wholeYear.C173);
+            // Five years (0.200) from October: 6 months, 600,000 x 0.200 x 6 / 12.
+            Assert.Equal(0.200m, halfYear.C34);
+            Assert.Equal(6m, halfYear.C178);
+            Assert.Equal(60000m, halfYear.C173);
+            Assert.True(wholeYear.F1 && halfYear.F1);
+        }
+
+        [Fact]
+        public void IncreaseStatementListsTheAssetsAcquiredInTheYearOfTheOffice()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = NewData(out kamoku);
+            DB db = (DB)dm.T;
+            DB.KJIGYO1Row jigyo = db.KJIGYO1.NewKJIGYO1Row();
+            jigyo["C2"] = "本社";
+            jigyo["VIEWIDX"] = 1;
+            db.KJIGYO1.AddKJIGYO1Row(jigyo);
+            int jigyoNo = (int)jigyo["C1"];
+            AddSisan(dm, kamoku, "応接セット", 1000000m, 10, 23, 4, 1).C4 = jigyoNo;
+            AddSisan(dm, kamoku, "複合機", 600000m, 5, 23, 10, 1).C4 = jigyoNo;
+            AddSisan(dm, kamoku, "金庫", 300000m, 10, 22, 4, 1).C4 = jigyoNo;    // acquired the year before
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            PrintOptionSisanMeisaiClass option = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionZoukaMeisai;
+            MeisaiOutputUnitType unit = option.OutputUnit;
+            List<string> list = option.OutputList;
+            option.OutputUnit = MeisaiOutputUnitType.科目;     // the statement per office (C4)
+            option.OutputList = new List<string> { jigyoNo.ToString() };
+            try
+            {
+                Assert.True(CalculateMain.PartExecute(dm, "TZOUKA"));
+            }
+            finally
+            {
+                option.OutputUnit = unit;
+                option.OutputList = list;
+            }
+
+            DataRow[] details = db.TZOUKA1.Select("VIEWIDX = 0", "C12");
+            Assert.Equal(new object[] { "応接セット", "複合機" }, new object[] { details[0]["C12"], details[1]["C12"] });
+            Assert.Equal(2, details.Length);
+            Assert.Equal(1000000m, details[0]["C23"]);
+            Assert.Equal(10m, Convert.ToDecimal(details[0]["C21"]));
+            Assert.Equal(1600000m, db.TZOUKA1.Select("VIEWIDX = 6")[0]["C23"]);
+        }
+    }
+}
