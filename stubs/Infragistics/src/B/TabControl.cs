@@ -174,8 +174,6 @@ namespace Infragistics.Win.UltraWinTabControl
         private UltraTab activeTab;
         private bool syncing;
         private int updateCount;
-        // BeginInit から EndInit まで（デザイナの初期化中）は最初のタブを選ばない：選択の通知はハンドラを付けた後の EndInit で
-        private bool initializing;
 
         protected UltraTabControlBase()
         {
@@ -244,11 +242,10 @@ namespace Infragistics.Win.UltraWinTabControl
             ResumeLayout(true);
         }
 
-        void ISupportInitialize.BeginInit() { initializing = true; }
+        void ISupportInitialize.BeginInit() { }
 
         void ISupportInitialize.EndInit()
         {
-            initializing = false;
             if (selectedTab == null) SelectFirst();
         }
 
@@ -355,7 +352,7 @@ namespace Infragistics.Win.UltraWinTabControl
                 syncing = false;
             }
             if (selectedTab != null && !selectedTab.Visible) selectedTab = null;
-            if (selectedTab == null) { if (!initializing) SelectFirst(); }
+            if (selectedTab == null) SelectFirst();
             else SyncHeader();
             ShowSelectedPage();
         }
