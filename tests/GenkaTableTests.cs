@@ -97,55 +97,91 @@ namespace Genka.Tests
         }
 
         [Fact]
-        public void DepartmentTextExportImportsBackIntoEmptyData()
+        public void BasicInformationScreenEditsEachItemItsCalculationReads()
+        {
+            // The items Calculate_KKIHON reads (itself and through Table_KKIHON's year and
+            // corporation helpers); each must stand on the screen in a cell the user can type in.
+            string[] read = {
+                "X_NOZEISHANM", "X_HOJINKUBUN", "KKIHON_T_1_1_1", "KKIHON_T_1_1_2", "KKIHON_T_1_1_3",
+                "KKIHON_T_1_1_6", "KKIHON_T_1_1_21",
+                "X_JIGYONENDOFROMera", "X_JIGYONENDOFROMyy", "X_JIGYONENDOFROMmm", "X_JIGYONENDOFROMdd",
+                "X_JIGYONENDOTOera", "X_JIGYONENDOTOyy", "X_JIGYONENDOTOmm", "X_JIGYONENDOTOdd" };
+            DataManager dm = GenkaDataTests.NewDataManager();
+            using (Table_KKIHON form = new Table_KKIHON(dm))
+            {
+                // As the screen's Load does: rows are registered, then each editor moves into the
+                // row whose cells name it.
+                form.RowSetting(form.Controls);
+                Invoke(form, "ControlSetting", form.Controls);
+                Row row = (Row)form.Controls.Find("row1", true)[0];
+                foreach (string field in read)
+                {
+                    Cell cell = row.GetCell(field);
+                    Assert.True(cell != null, field + " has no cell");
+                    System.Windows.Forms.Control editor = row.GetInputControl(cell) as System.Windows.Forms.Control;
+                    Assert.True(editor != null && editor.Parent == row, field + " has no editor in its row");
+                }
+            }
+        }
+
+        [Fact]
+        public void AccountsExportedByTextDialogImportIntoEmptyData()
         {
             DataManager source = GenkaDataTests.NewDataManager();
-            DB sourceDb = (DB)source.T;
-            foreach (string name in new[] { "営業部", "製造部" })
-            {
-                DB.KBUMON1Row row = sourceDb.KBUMON1.NewKBUMON1Row();
-                row.C2 = name;
-                row["VIEWIDX"] = sourceDb.KBUMON1.Count + 1;
-                sourceDb.KBUMON1.AddKBUMON1Row(row);
-            }
-            string exported = NewBumonComponent(source).FileExport(directory, ".csv", false);
-            Assert.True(File.Exists(Path.Combine(directory, "部門情報.csv")), exported);
+            DB.KKAMOK1Row building = (DB.KKAMOK1Row)Table_KKAMOK.MakeNewKamokRow(source, (int)KamokuType.有形固定資産);
+            building.C2 = "建物";
+            building.C4 = 10;
+            building.C6 = 100;
+            DB.KKAMOK1Row software = (DB.KKAMOK1Row)Table_KKAMOK.MakeNewKamokRow(source, (int)KamokuType.無形固定資産);
+            software.C2 = "ソフトウェア";
+
+            string exported = RunTextDialog(source, false, "textIOComponentKKAMOK");
+            Assert.True(File.Exists(Path.Combine(directory, "科目情報.csv")), exported);
 
             DataManager target = GenkaDataTests.NewDataManager();
-            string imported = NewBumonComponent(target).FileImport(directory, ".csv", true);
+            string imported = RunTextDialog(target, true, "textIOComponentKKAMOK");
 
-            DB targetDb = (DB)target.T;
-            Assert.True(targetDb.KBUMON1.Count == 2, imported);
-            Assert.Equal(new[] { "営業部", "製造部" },
-                         Array.ConvertAll(targetDb.KBUMON1.Select("", "VIEWIDX"), r => ((DB.KBUMON1Row)r).C2));
+            DataRow[] rows = ((DB)target.T).KKAMOK1.Select("C2 <> ''", "C3,VIEWIDX");
+            Assert.True(rows.Length == 2, imported);
+            DB.KKAMOK1Row first = (DB.KKAMOK1Row)rows[0];
+            DB.KKAMOK1Row second = (DB.KKAMOK1Row)rows[1];
+            Assert.Equal(new object[] { "建物", (int)KamokuType.有形固定資産, 10m, 100m },
+                         new object[] { first.C2, (int)first.C3, Convert.ToDecimal(first.C4), Convert.ToDecimal(first.C6) });
+            Assert.Equal(new object[] { "ソフトウェア", (int)KamokuType.無形固定資産 },
+                         new object[] { second.C2, (int)second.C3 });
         }
 
         /// <summary>
-        /// The department component as the text import/export dialog sets it up.
+        /// Runs one table of the text import/export dialog the way its OK button does (folder and
+        /// file type as the dialog keeps them, the same export/import step), without the progress
+        /// window's thread and messages.
         /// </summary>
-        private static TextIOComponent NewBumonComponent(DataManager dm)
+        private string RunTextDialog(DataManager dm, bool import, string component)
         {
-            TextIOSetting name = new TextIOSetting();
-            name.Caption = "部門名";
-            name.ColumnID = "KBUMON_D_1_C2";
-            name.DataTypeStr = "文字";
-            name.FieldNo = "C2";
-            name.IsDB = true;
-            name.Key = "KBUMON_D_1_C2";
-            name.Length = 40;
-            name.TableNo = 1;
+            using (Dialog_TextIO dialog = new Dialog_TextIO())
+            {
+                dialog.DM = dm;
+                dialog.IsImportMode = import;
+                ((System.Windows.Forms.Label)Field(dialog, "label_Directory")).Text = directory;
+                Invoke(dialog, "TextIOComponentSetting");
+                Invoke(dialog, "FileCheck");
+                object textIO = Field(dialog, component);
+                using (DialogProgress1 progress = new DialogProgress1())
+                {
+                    if (import) return (string)Invoke(dialog, "FileImportSub", textIO, progress);
+                    return (string)Invoke(dialog, "FileExportSub", textIO, false, progress);
+                }
+            }
+        }
 
-            TextIOComponent component = new TextIOComponent();
-            component.Items.Add(name);
-            component.FileName = "部門情報";
-            component.IsMustFile = false;
-            component.TableID = "KBUMON";
-            component.TableNo = 1;
-            component.DM = dm;
-            component.Table = ((DB)dm.T).KBUMON1;
-            component.Filter = "C2 <> ''";
-            component.Sort = "VIEWIDX";
-            return component;
+        private static object Field(object target, string name)
+        {
+            return target.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(target);
+        }
+
+        private static object Invoke(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(target, args);
         }
     }
 }
