@@ -155,15 +155,12 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             client.BringToFront();
             List<Form> toMaximize = new List<Form>();
             syncing = true;
+            // Mono の TabControl は最初のタブを足すと自分にフォーカスを移すので、作り直す間は使えなく
+            // しておく（使えないコントロールはフォーカスを取れない）。でないと、セルをクリックするたびに
+            // 入力がタブに取られる。
+            strip.Enabled = false;
             try
             {
-                // 子画面と見出しが変わっていなければタブを作り直さない（作り直すとタブにフォーカスが移る）
-                if (SamePages())
-                {
-                    foreach (TabPage page in strip.TabPages)
-                        if (((MdiTab)page.Tag).Form == mdiParent.ActiveMdiChild && strip.SelectedTab != page) strip.SelectedTab = page;
-                    return;
-                }
                 strip.TabPages.Clear();
                 foreach (Form child in mdiParent.MdiChildren)
                 {
@@ -179,6 +176,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             finally
             {
                 syncing = false;
+                strip.Enabled = true;
             }
             // タブ表示では子画面を最大化して重ねる（アクティブ化の処理中は変えられないので後で）
             if (toMaximize.Count > 0 && mdiParent.IsHandleCreated)
@@ -187,19 +185,6 @@ namespace Infragistics.Win.UltraWinTabbedMdi
                     if (!enabled) return;
                     foreach (Form c in toMaximize) if (!c.IsDisposed) c.WindowState = FormWindowState.Maximized;
                 });
-        }
-
-        private bool SamePages()
-        {
-            int i = 0;
-            foreach (Form child in mdiParent.MdiChildren)
-            {
-                if (!child.Visible) continue;
-                if (i >= strip.TabPages.Count) return false;
-                TabPage page = strip.TabPages[i++];
-                if (((MdiTab)page.Tag).Form != child || page.Text != child.Text) return false;
-            }
-            return i == strip.TabPages.Count;
         }
 
         private void Strip_Selecting(object sender, TabControlCancelEventArgs e)
