@@ -171,6 +171,7 @@ namespace Infragistics.Win.UltraWinTabControl
         private readonly TabControl header = new TabControl();
         private UltraTabSharedControlsPage sharedControlsPage;
         private UltraTab selectedTab;
+        private bool initialTabAnnounced;
         private UltraTab activeTab;
         private bool syncing;
         private int updateCount;
@@ -299,7 +300,20 @@ namespace Infragistics.Win.UltraWinTabControl
             selectedTab = tab;
             SyncHeader();
             ShowSelectedPage();
+            if (IsHandleCreated) initialTabAnnounced = true;
             SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(previous, tab));
+        }
+
+        /// <summary>
+        /// The tab selected while the designer built the control (before its handlers were attached)
+        /// is announced once with SelectedTabChanged when the control is created.
+        /// </summary>
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            if (initialTabAnnounced) return;
+            initialTabAnnounced = true;
+            if (selectedTab != null) SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(null, selectedTab));
         }
 
         private void SyncHeader()

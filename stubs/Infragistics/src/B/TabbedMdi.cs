@@ -169,7 +169,9 @@ namespace Infragistics.Win.UltraWinTabbedMdi
                     TabPage page = new TabPage(child.Text) { Tag = tab };
                     strip.TabPages.Add(page);
                     if (child == mdiParent.ActiveMdiChild) strip.SelectedTab = page;
-                    if (child.WindowState != FormWindowState.Maximized) toMaximize.Add(child);
+                    // Mono では最大化できる子画面は一つだけ（一つを最大化すると他は元に戻る）なので、前に出ている子画面だけを最大化する
+                    // （前のが最大化のまま新しい子画面が出ると、最大化の状態でも大きさが元のままのことがある）
+                    if (child == mdiParent.ActiveMdiChild && (child.WindowState != FormWindowState.Maximized || child.Width < client.ClientSize.Width)) toMaximize.Add(child);
                 }
                 strip.Visible = strip.TabPages.Count > 0;
             }
@@ -183,7 +185,12 @@ namespace Infragistics.Win.UltraWinTabbedMdi
                 mdiParent.BeginInvoke((MethodInvoker)delegate
                 {
                     if (!enabled) return;
-                    foreach (Form c in toMaximize) if (!c.IsDisposed) c.WindowState = FormWindowState.Maximized;
+                    foreach (Form c in toMaximize)
+                    {
+                        if (c.IsDisposed) continue;
+                        if (c.WindowState == FormWindowState.Maximized) c.WindowState = FormWindowState.Normal;
+                        c.WindowState = FormWindowState.Maximized;
+                    }
                 });
         }
 
