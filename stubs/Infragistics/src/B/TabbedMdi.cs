@@ -169,9 +169,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
                     TabPage page = new TabPage(child.Text) { Tag = tab };
                     strip.TabPages.Add(page);
                     if (child == mdiParent.ActiveMdiChild) strip.SelectedTab = page;
-                    // Mono では最大化できる子画面は一つだけ（一つを最大化すると他は元に戻る）なので、前に出ている子画面だけを最大化する
-                    // （前のが最大化のまま新しい子画面が出ると、最大化の状態でも大きさが元のままのことがある）
-                    if (child == mdiParent.ActiveMdiChild && (child.WindowState != FormWindowState.Maximized || child.Width < client.ClientSize.Width)) toMaximize.Add(child);
+                    if (child.WindowState != FormWindowState.Maximized) toMaximize.Add(child);
                 }
                 strip.Visible = strip.TabPages.Count > 0;
             }
@@ -185,12 +183,12 @@ namespace Infragistics.Win.UltraWinTabbedMdi
                 mdiParent.BeginInvoke((MethodInvoker)delegate
                 {
                     if (!enabled) return;
-                    foreach (Form c in toMaximize)
-                    {
-                        if (c.IsDisposed) continue;
-                        if (c.WindowState == FormWindowState.Maximized) c.WindowState = FormWindowState.Normal;
-                        c.WindowState = FormWindowState.Maximized;
-                    }
+                    // Mono は後ろの子画面を最大化すると前の子画面を元に戻すので、アクティブな画面だけを最大化する。
+                    // 別の子画面が最大化されているときに開いた画面は最大化の状態のまま元の大きさで出るので、いったん戻す
+                    Form active = mdiParent.ActiveMdiChild;
+                    if (active == null || active.IsDisposed) return;
+                    if (active.WindowState == FormWindowState.Maximized && !active.Bounds.Contains(client.ClientRectangle)) active.WindowState = FormWindowState.Normal;
+                    active.WindowState = FormWindowState.Maximized;
                 });
         }
 
