@@ -905,7 +905,7 @@ namespace Infragistics.Win.UltraWinToolbars
             ToolStrip strip;
             if (!strips.TryGetValue(toolbar, out strip))
             {
-                strip = toolbar.IsMainMenuBar ? new MenuStrip() : new ToolStrip();
+                strip = toolbar.IsMainMenuBar ? (ToolStrip)new AltMenuStrip() : new AltToolStrip();
                 strip.Dock = DockStyle.Top;
                 strip.GripStyle = ToolStripGripStyle.Hidden;
                 strip.ShowItemToolTips = showToolTips;
@@ -917,6 +917,32 @@ namespace Infragistics.Win.UltraWinToolbars
             strip.Items.Clear();
             ToolsCollection.FillItems(strip.Items, toolbar.Tools, !toolbar.IsMainMenuBar);
             LayoutToolbars();
+        }
+
+        /// <summary>
+        /// A toolbar's and the menu bar's mnemonics answer only with Alt held (or while the strip has the
+        /// focus), as the toolbars this replaces do: Mono's strips take a plain letter or digit typed while
+        /// no text box has the focus as their mnemonic.
+        /// </summary>
+        private static bool IsMnemonicKey(ToolStrip strip_)
+        {
+            return (Control.ModifierKeys & Keys.Alt) == Keys.Alt || strip_.Focused;
+        }
+
+        private class AltMenuStrip : MenuStrip
+        {
+            protected override bool ProcessMnemonic(char charCode)
+            {
+                return IsMnemonicKey(this) && base.ProcessMnemonic(charCode);
+            }
+        }
+
+        private class AltToolStrip : ToolStrip
+        {
+            protected override bool ProcessMnemonic(char charCode)
+            {
+                return IsMnemonicKey(this) && base.ProcessMnemonic(charCode);
+            }
         }
 
         internal void RemoveStrip(UltraToolbar toolbar)
