@@ -60,6 +60,7 @@ namespace Hand.Fendevio.Lambda
                     }
                 }
             }
+            // 一覧のフルパス列（<FileName>）は、旧形式のメタ情報と同じく FileName の項目から読みます
             items["FileName"] = fileInfo_.FullName;
             itItems = items;
             fileName = fileInfo_.FullName;

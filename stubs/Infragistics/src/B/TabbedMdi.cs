@@ -155,6 +155,10 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             client.BringToFront();
             List<Form> toMaximize = new List<Form>();
             syncing = true;
+            // Mono の TabControl は最初のタブを足すと自分にフォーカスを移すので、作り直す間は使えなく
+            // しておく（使えないコントロールはフォーカスを取れない）。でないと、セルをクリックするたびに
+            // 入力がタブに取られる。
+            strip.Enabled = false;
             try
             {
                 strip.TabPages.Clear();
@@ -172,6 +176,7 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             finally
             {
                 syncing = false;
+                strip.Enabled = true;
             }
             // タブ表示では子画面を最大化して重ねる（アクティブ化の処理中は変えられないので後で）
             if (toMaximize.Count > 0 && mdiParent.IsHandleCreated)
