@@ -20,14 +20,7 @@ namespace Genka.Tests
             DataManager dm = GenkaDataTests.NewDataManager();
             dm.New();
             dm["X_HOJINKUBUN"].SS = "0";
-            dm["X_JIGYONENDOFROMera"].SS = "4";
-            dm["X_JIGYONENDOFROMyy"].SS = "23";
-            dm["X_JIGYONENDOFROMmm"].SS = "4";
-            dm["X_JIGYONENDOFROMdd"].SS = "1";
-            dm["X_JIGYONENDOTOera"].SS = "4";
-            dm["X_JIGYONENDOTOyy"].SS = "24";
-            dm["X_JIGYONENDOTOmm"].SS = "3";
-            dm["X_JIGYONENDOTOdd"].SS = "31";
+            GenkaDataTests.SetBusinessYear(dm, 23);
             kamoku = GenkaDataTests.AddKamoku((DB)dm.T, "器具備品", KamokuType.有形固定資産, 1);
             kamoku.C7 = (int)GenkaUtility.SyokyakuHoho.定額法;
             new CalculateMain(dm, new MessageManager(), null);

@@ -28,17 +28,10 @@ namespace Genka.Tests
         private static DataManager NewDataManager()
         {
             LambdaMainProperty.ProductType = ProductType.Genka23;
-            DataManager dm = new DataManager();
+            DataManager dm = GenkaDataTests.NewDataManager();
             dm.Product = ProductType.Genka23;
-            dm.Edition = 2011;
             dm.Version = FormVersionInfo.ProgramVersion;
             dm.Ban = "五";
-            dm.DataSet = new DB();
-            LambdaStorage storage = new LambdaStorage();
-            dm.StorageForSave = storage;
-            dm.StorageForLoad = storage;
-            dm.LoadDBType = DBType.dbXML;
-            dm.SaveDBType = DBType.dbXML;
             return dm;
         }
 
@@ -53,14 +46,7 @@ namespace Genka.Tests
             dm.New();
             dm["X_NOZEISHANM"].SS = "見本商事";
             dm["X_SHINKOKUKBNkubunCD"].SS = "1";
-            dm["X_JIGYONENDOFROMera"].SS = "4";
-            dm["X_JIGYONENDOFROMyy"].SS = "29";
-            dm["X_JIGYONENDOFROMmm"].SS = "4";
-            dm["X_JIGYONENDOFROMdd"].SS = "1";
-            dm["X_JIGYONENDOTOera"].SS = "4";
-            dm["X_JIGYONENDOTOyy"].SS = "30";
-            dm["X_JIGYONENDOTOmm"].SS = "3";
-            dm["X_JIGYONENDOTOdd"].SS = "31";
+            GenkaDataTests.SetBusinessYear(dm, 29);
             dm["KKIHON_T_1_1_22"].SS = "4";
             dm["KKIHON_T_1_1_23"].SS = "30";
             dm["KKIHON_T_1_1_24"].SS = "4";

@@ -40,6 +40,21 @@ namespace Genka.Tests
             return dm;
         }
 
+        /// <summary>
+        /// The business year from April of Heisei year fromYear_ to March 31 of the next year, as the basic information screen sets it.
+        /// </summary>
+        internal static void SetBusinessYear(DataManager dm, int fromYear_)
+        {
+            dm["X_JIGYONENDOFROMera"].SS = "4";
+            dm["X_JIGYONENDOFROMyy"].SS = fromYear_.ToString();
+            dm["X_JIGYONENDOFROMmm"].SS = "4";
+            dm["X_JIGYONENDOFROMdd"].SS = "1";
+            dm["X_JIGYONENDOTOera"].SS = "4";
+            dm["X_JIGYONENDOTOyy"].SS = (fromYear_ + 1).ToString();
+            dm["X_JIGYONENDOTOmm"].SS = "3";
+            dm["X_JIGYONENDOTOdd"].SS = "31";
+        }
+
         internal static DB.KKAMOK1Row AddKamoku(DB db, string name, KamokuType type, int viewIndex)
         {
             DB.KKAMOK1Row row = db.KKAMOK1.NewKKAMOK1Row();
