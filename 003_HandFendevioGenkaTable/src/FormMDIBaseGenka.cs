@@ -1063,6 +1063,9 @@ namespace Hand.Fendevio.GenkaTable
 
         private void FormMDIBaseGenka_Deactivate(object sender, EventArgs e)
         {
+            // Mono raises Deactivate once more after the screen has closed and left the main window.
+            if (this.ParentForm == null)
+                return;
             if ((this.ParentForm as FormMainBase).ForceActiveForm != null)
                 return;
 
