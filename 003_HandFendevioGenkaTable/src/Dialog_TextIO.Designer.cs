@@ -328,6 +328,8 @@ namespace Hand.Fendevio.GenkaTable
             this.panel1.Controls.Add(this.label_KGENSO);
             this.panel1.Controls.Add(this.label_SKOTEI);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panel1.Location = new System.Drawing.Point(3, 19);
+            this.panel1.Size = new System.Drawing.Size(590, 188);
             this.panel1.Name = "panel1";
             this.panel1.TabIndex = 0;
             // 
