@@ -1063,7 +1063,7 @@ namespace Hand.Fendevio.GenkaTable
 
         private void FormMDIBaseGenka_Deactivate(object sender, EventArgs e)
         {
-            // Mono raises Deactivate once more after the screen has closed and left the main window.
+            // Mono raises Deactivate for a closed MDI child after it has left the MDI client.
             if (this.ParentForm == null)
                 return;
             if ((this.ParentForm as FormMainBase).ForceActiveForm != null)
