@@ -842,8 +842,8 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // listBoxKamoku
             // 
-            this.listBoxKamoku.DataSource = this.db1;
-            this.listBoxKamoku.DisplayMember = "KKAMOK1.C2";
+            this.listBoxKamoku.DataSource = this.db1.KKAMOK1;
+            this.listBoxKamoku.DisplayMember = "C2";
             this.listBoxKamoku.Dock = System.Windows.Forms.DockStyle.Fill;
             this.listBoxKamoku.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.listBoxKamoku.FormattingEnabled = true;
@@ -853,7 +853,7 @@ namespace Hand.Fendevio.GenkaTable
             this.listBoxKamoku.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
             this.listBoxKamoku.Size = new System.Drawing.Size(270, 160);
             this.listBoxKamoku.TabIndex = 0;
-            this.listBoxKamoku.ValueMember = "KKAMOK1.C1";
+            this.listBoxKamoku.ValueMember = "C1";
             // 
             // groupBox1
             // 
@@ -868,8 +868,8 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // listBoxJigyosyo
             // 
-            this.listBoxJigyosyo.DataSource = this.db1;
-            this.listBoxJigyosyo.DisplayMember = "KJIGYO1.C2";
+            this.listBoxJigyosyo.DataSource = this.db1.KJIGYO1;
+            this.listBoxJigyosyo.DisplayMember = "C2";
             this.listBoxJigyosyo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.listBoxJigyosyo.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.listBoxJigyosyo.FormattingEnabled = true;
@@ -879,7 +879,7 @@ namespace Hand.Fendevio.GenkaTable
             this.listBoxJigyosyo.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
             this.listBoxJigyosyo.Size = new System.Drawing.Size(270, 160);
             this.listBoxJigyosyo.TabIndex = 0;
-            this.listBoxJigyosyo.ValueMember = "KJIGYO1.C1";
+            this.listBoxJigyosyo.ValueMember = "C1";
             // 
             // panel3
             // 
@@ -906,8 +906,8 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // listBoxGensonGroup
             // 
-            this.listBoxGensonGroup.DataSource = this.db1;
-            this.listBoxGensonGroup.DisplayMember = "KGENSO1.C2";
+            this.listBoxGensonGroup.DataSource = this.db1.KGENSO1;
+            this.listBoxGensonGroup.DisplayMember = "C2";
             this.listBoxGensonGroup.Dock = System.Windows.Forms.DockStyle.Fill;
             this.listBoxGensonGroup.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.listBoxGensonGroup.FormattingEnabled = true;
@@ -917,7 +917,7 @@ namespace Hand.Fendevio.GenkaTable
             this.listBoxGensonGroup.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
             this.listBoxGensonGroup.Size = new System.Drawing.Size(270, 160);
             this.listBoxGensonGroup.TabIndex = 0;
-            this.listBoxGensonGroup.ValueMember = "KGENSO1.C1";
+            this.listBoxGensonGroup.ValueMember = "C1";
             // 
             // groupBox5
             // 
@@ -932,8 +932,8 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // listBoxBumon
             // 
-            this.listBoxBumon.DataSource = this.db1;
-            this.listBoxBumon.DisplayMember = "KBUMON1.C2";
+            this.listBoxBumon.DataSource = this.db1.KBUMON1;
+            this.listBoxBumon.DisplayMember = "C2";
             this.listBoxBumon.Dock = System.Windows.Forms.DockStyle.Fill;
             this.listBoxBumon.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.listBoxBumon.FormattingEnabled = true;
@@ -943,7 +943,7 @@ namespace Hand.Fendevio.GenkaTable
             this.listBoxBumon.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
             this.listBoxBumon.Size = new System.Drawing.Size(270, 160);
             this.listBoxBumon.TabIndex = 0;
-            this.listBoxBumon.ValueMember = "KBUMON1.C1";
+            this.listBoxBumon.ValueMember = "C1";
             // 
             // Dialog_KOTEIFilter
             // 

@@ -1681,6 +1681,7 @@ namespace Hand.Fendevio.Lambda
             tool56.SharedProps.ToolTipText = "帳票メニューの表示を設定します";
             tool57.SharedProps.Caption = "再計算(&R)";
             tool57.SharedProps.ToolTipText = "再計算します";
+            tool57.SharedProps.Visible = false;
             tool58.SharedProps.Caption = "再計算(&R)";
             tool58.SharedProps.ToolTipText = "再計算します";
             tool58.SharedProps.Visible = false;

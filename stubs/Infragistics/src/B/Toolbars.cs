@@ -765,6 +765,13 @@ namespace Infragistics.Win.UltraWinToolbars
             int total = 0;
             foreach (Control c in Controls)
             {
+                if (c is Panel row)
+                {
+                    bool any = false;
+                    foreach (Control r in row.Controls) any |= r is ToolStrip rs && shown.Contains(rs);
+                    if (any) total += row.Height;
+                    continue;
+                }
                 if (!(c is ToolStrip s) || !shown.Contains(s)) continue;
                 total += (DockedPosition == DockedPosition.Left || DockedPosition == DockedPosition.Right) ? s.PreferredSize.Width : s.PreferredSize.Height;
             }
@@ -971,6 +978,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 return r != 0 ? r : a.DockedColumn.CompareTo(b.DockedColumn);
             });
             HashSet<ToolStrip> shown = new HashSet<ToolStrip>();
+            foreach (Panel row in rows.Values) row.Height = 0;
             // Dock=Top の子は後に追加したものほど上に来るので、逆順に追加する
             for (int i = ordered.Count - 1; i >= 0; i--)
             {
@@ -980,12 +988,32 @@ namespace Infragistics.Win.UltraWinToolbars
                 Control host = HostFor(tb.DockedPosition);
                 if (host == null) continue;
                 bool left = tb.DockedPosition == DockedPosition.Left || tb.DockedPosition == DockedPosition.Right;
-                strip.Dock = left ? DockStyle.Left : DockStyle.Top;
+                // 同じ行に並ぶツールバーは行のパネルに左から列の順に置く（1 本が消えても下の行がずれない）
+                Panel row = left ? null : RowPanel(ordered, tb, host);
+                if (row != null)
+                {
+                    if (row.Parent != host) host.Controls.Add(row);
+                    else row.SendToBack();
+                    host = row;
+                }
+                strip.Dock = row != null ? DockStyle.Left : left ? DockStyle.Left : DockStyle.Top;
                 if (left) strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
+                else if (row != null) strip.LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow;
                 if (strip.Parent != host) host.Controls.Add(strip);
                 else strip.SendToBack();
                 strip.Visible = visible && tb.Visible;
                 if (strip.Visible || (visible && tb.Visible)) shown.Add(strip);
+                if (row != null && shown.Contains(strip))
+                {
+                    strip.Width = strip.PreferredSize.Width;
+                    row.Height = Math.Max(row.Height, strip.PreferredSize.Height);
+                }
+            }
+            foreach (Panel row in rows.Values)
+            {
+                bool any = false;
+                foreach (Control c in row.Controls) any |= c is ToolStrip s && shown.Contains(s);
+                row.Visible = visible && any;
             }
             foreach (UltraToolbarsDockArea area in dockAreas) area.FitToStrips(shown);
             if (dockWithinContainer is Form f && f.MainMenuStrip == null)
@@ -993,6 +1021,21 @@ namespace Infragistics.Win.UltraWinToolbars
                 foreach (UltraToolbar tb in ordered)
                     if (tb.IsMainMenuBar && strips.ContainsKey(tb)) { f.MainMenuStrip = (MenuStrip)strips[tb]; break; }
             }
+        }
+
+        private readonly Dictionary<string, Panel> rows = new Dictionary<string, Panel>();
+
+        /// <summary>The panel of <paramref name="tb"/>'s row when another toolbar shares that row (null otherwise).</summary>
+        private Panel RowPanel(List<UltraToolbar> ordered, UltraToolbar tb, Control host)
+        {
+            int count = 0;
+            foreach (UltraToolbar o in ordered)
+                if (!o.IsMainMenuBar && o.DockedPosition == tb.DockedPosition && o.DockedRow == tb.DockedRow && strips.ContainsKey(o)) count++;
+            if (tb.IsMainMenuBar || count < 2) return null;
+            string key = tb.DockedPosition + "/" + tb.DockedRow;
+            Panel row;
+            if (!rows.TryGetValue(key, out row)) rows[key] = row = new Panel { Dock = DockStyle.Top, Height = 0 };
+            return row;
         }
 
         private Control HostFor(DockedPosition position)
