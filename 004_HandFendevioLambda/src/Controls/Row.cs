@@ -280,7 +280,7 @@ namespace Hand.Fendevio.Lambda.Controls
 		}
 
 		/// <summary>
-		/// セルを編集する入力コントロール（Cell.Control の名前の子コントロール）。
+		/// セルを編集する入力コントロール（Cell.Control の名前の子コントロール。フォームの別の行にあればこの行に移します）。
 		/// 名前の指定が無いセルは、種類の合う最初の入力コントロールを使います。無ければ null。
 		/// </summary>
 		public object GetInputControl(Cell cell_)
@@ -298,6 +298,12 @@ namespace Hand.Fendevio.Lambda.Controls
 				{
 					found = c;
 				}
+			}
+			if (!string.IsNullOrEmpty(cell_.Control) && FindForm() != null)
+			{
+				// 名前の入力コントロールを別の行（他のタブの明細）が持っていれば、この行に移して共用する
+				Control[] shared = FindForm().Controls.Find(cell_.Control, true);
+				if (shared.Length > 0 && shared[0] is IInputCompo) { shared[0].Parent = this; return shared[0]; }
 			}
 			return found;
 		}
