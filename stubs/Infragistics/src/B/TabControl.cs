@@ -306,11 +306,14 @@ namespace Infragistics.Win.UltraWinTabControl
 
         /// <summary>
         /// The tab selected while the designer built the control (before its handlers were attached)
-        /// is announced once with SelectedTabChanged when the control is created.
+        /// is announced once with SelectedTabChanged when the control is created; the shared controls
+        /// move onto its page again then.
         /// </summary>
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
+            // 設計コードが共有コントロールを共有ページへ戻した後なので、選択中のページへ置き直す
+            ShowSelectedPage();
             if (initialTabAnnounced) return;
             initialTabAnnounced = true;
             if (selectedTab != null) SelectedTabChanged?.Invoke(this, new SelectedTabChangedEventArgs(null, selectedTab));
