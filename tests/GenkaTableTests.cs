@@ -125,6 +125,25 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void AccountScreenEditsTheNameOnEveryAssetKindsList()
+        {
+            // The screen has one shared text box (on the first kind's page); the list of each kind
+            // takes it when a name cell is entered.
+            DataManager dm = GenkaDataTests.NewDataManager();
+            using (Table_KKAMOK form = new Table_KKAMOK(dm))
+            {
+                form.RowSetting(form.Controls);
+                Invoke(form, "ControlSetting", form.Controls);
+                for (int kind = 1; kind <= 7; kind++)
+                {
+                    Rows list = ((RowList)form.Controls.Find("rowList" + kind, true)[0]).meisai;
+                    System.Windows.Forms.Control editor = list.GetInputControl(list.GetCell("KKAMOK_D_1_C2")) as System.Windows.Forms.Control;
+                    Assert.True(editor != null && editor.Parent == list, "list " + kind + " has no editor for the name");
+                }
+            }
+        }
+
+        [Fact]
         public void AccountsExportedByTextDialogImportIntoEmptyData()
         {
             DataManager source = GenkaDataTests.NewDataManager();
