@@ -3764,7 +3764,7 @@ namespace Hand.Fendevio.Genka23
 
 				Table_KKIHON.HojinKubun hk = Table_KKIHON.GetHojinKubun(_dataManager);
 
-				if (!Hand.Fendevio.Lambda.UtilityToolbar.IsContainTool(this.ultraToolbarsManager1, hk.ToString()))
+				if (!Hand.Fendevio.Lambda.UtilityToolbar.IsContainTool(this.ultraToolbarsManager1, this.HojinSyotokCaption))
 				{
 					string hojinSyotokCaption = this.HojinSyotokCaption;
 					string hojinSyotokKubunID = this.HojinSyotokKubunID;

@@ -60,8 +60,12 @@ namespace Hand.Fendevio.Lambda {
                             break;
                         }
                     }
-                    // A worker still running when the dialog is cancelled is aborted.
-                    if (thread.IsAlive) thread.Abort();
+                    // A worker still running when the dialog is cancelled is aborted. A worker that set
+                    // the result itself is waited for: under Mono its DialogResult raises the close
+                    // events on the worker, which re-enable the owner's controls, so aborting it leaves
+                    // them disabled.
+                    if (thread.IsAlive && this.DialogResult == System.Windows.Forms.DialogResult.Cancel && threadexception == null) thread.Abort();
+                    while (thread.IsAlive) Application.DoEvents();
                     this.Close();
 
                 }
