@@ -3252,7 +3252,9 @@ namespace Hand.Fendevio.GenkaTable
             this.Name = "Table_SKOTEI";
             this.Text = "固定資産";
             this.Load += new System.EventHandler(this.Table_SKOTEI_Load);
-            this.Shown += new System.EventHandler(this.Table_SKOTEI_Shown);
+            // Shown is handled after the code showing the form has redrawn it (the account list is filled then), as the
+            // event comes on Windows; Mono raises it inside Show().
+            this.Shown += delegate(object s_, System.EventArgs e_) { this.BeginInvoke(new System.EventHandler(this.Table_SKOTEI_Shown), s_, e_); };
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Table_SKOTEI_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Table_SKOTEI_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.ultraGridKamoku)).EndInit();

@@ -138,6 +138,15 @@ namespace Hand.Fendevio.Lambda.Controls
 			}
 		}
 
+		/// <summary>
+		/// 選択肢の行を全角の文字の高さにします（Mono は英字の高さで行を作り、それより高い文字の行を描きません）。
+		/// </summary>
+		protected override void OnDropDown(EventArgs e)
+		{
+			this.ItemHeight = TextRenderer.MeasureText("あ", this.Font).Height;
+			base.OnDropDown(e);
+		}
+
 		protected override void OnSelectedIndexChanged(EventArgs e)
 		{
 			if (!_isLoading) _isInput = true;

@@ -253,6 +253,13 @@ namespace Infragistics.Win.UltraWinEditors
         public event EventHandler ValueChanged;
         public event EventHandler SelectionChanged;
 
+        /// <summary>Items get the height of full-width text (Mono sizes them for Latin text and leaves taller text undrawn).</summary>
+        protected override void OnDropDown(EventArgs e)
+        {
+            ItemHeight = TextRenderer.MeasureText("あ", Font).Height;
+            base.OnDropDown(e);
+        }
+
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
 
         private SeeThroughBackground background;
