@@ -741,7 +741,7 @@ namespace Infragistics.Win.UltraWinToolbars
 
     /// <summary>
     /// One of the four areas of the form the toolbars dock in; the manager puts the strips of the
-    /// toolbars of its DockedPosition in it, one row per toolbar.
+    /// toolbars of its DockedPosition in it, one row per DockedRow (the toolbars of a row side by side).
     /// </summary>
     public class UltraToolbarsDockArea : Panel
     {
@@ -765,6 +765,7 @@ namespace Infragistics.Win.UltraWinToolbars
             int total = 0;
             foreach (Control c in Controls)
             {
+                if (c is UltraToolbarsManager.ToolbarRow r) { total += r.Fit(shown); continue; }
                 if (!(c is ToolStrip s) || !shown.Contains(s)) continue;
                 total += (DockedPosition == DockedPosition.Left || DockedPosition == DockedPosition.Right) ? s.PreferredSize.Width : s.PreferredSize.Height;
             }
@@ -937,6 +938,40 @@ namespace Infragistics.Win.UltraWinToolbars
             }
         }
 
+        /// <summary>One row of a top or bottom area: the strips of the toolbars of one DockedRow, left to right.</summary>
+        internal class ToolbarRow : FlowLayoutPanel
+        {
+            internal readonly int Row;
+
+            internal ToolbarRow(int row_)
+            {
+                Row = row_;
+                Dock = DockStyle.Top;
+                WrapContents = false;
+                Padding = Margin = Padding.Empty;
+            }
+
+            /// <summary>Shows the row as high as its highest shown strip, or hides it; returns its height.</summary>
+            internal int Fit(ICollection<ToolStrip> shown)
+            {
+                int h = 0;
+                foreach (Control c in Controls)
+                    if (c is ToolStrip s && shown.Contains(s)) h = Math.Max(h, s.PreferredSize.Height);
+                Height = h;
+                Visible = h > 0;
+                return h;
+            }
+        }
+
+        private ToolbarRow RowFor(Control host, int row)
+        {
+            foreach (Control c in host.Controls)
+                if (c is ToolbarRow r && r.Row == row) return r;
+            ToolbarRow added = new ToolbarRow(row);
+            host.Controls.Add(added);
+            return added;
+        }
+
         private class AltToolStrip : ToolStrip
         {
             protected override bool ProcessMnemonic(char charCode)
@@ -982,12 +1017,23 @@ namespace Infragistics.Win.UltraWinToolbars
                 bool left = tb.DockedPosition == DockedPosition.Left || tb.DockedPosition == DockedPosition.Right;
                 strip.Dock = left ? DockStyle.Left : DockStyle.Top;
                 if (left) strip.LayoutStyle = ToolStripLayoutStyle.VerticalStackWithOverflow;
-                if (strip.Parent != host) host.Controls.Add(strip);
+                if (!left && !tb.IsMainMenuBar)
+                {
+                    // 同じ行のツールバーは横に並べる（列の順）
+                    ToolbarRow row = RowFor(host, tb.DockedRow);
+                    strip.Dock = DockStyle.None;
+                    if (strip.Parent != row) row.Controls.Add(strip);
+                    row.Controls.SetChildIndex(strip, 0);
+                    row.SendToBack();
+                }
+                else if (strip.Parent != host) host.Controls.Add(strip);
                 else strip.SendToBack();
                 strip.Visible = visible && tb.Visible;
                 if (strip.Visible || (visible && tb.Visible)) shown.Add(strip);
             }
             foreach (UltraToolbarsDockArea area in dockAreas) area.FitToStrips(shown);
+            if (dockAreas.Count == 0 && dockWithinContainer != null)
+                foreach (Control c in dockWithinContainer.Controls) if (c is ToolbarRow r) r.Fit(shown);
             if (dockWithinContainer is Form f && f.MainMenuStrip == null)
             {
                 foreach (UltraToolbar tb in ordered)
