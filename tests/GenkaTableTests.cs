@@ -174,6 +174,31 @@ namespace Genka.Tests
             }
         }
 
+        [Fact]
+        public void StraightLineAssetLayoutBindsTheRateAndDepreciationTheCalculationWrites()
+        {
+            // 定額法の行（4_2）を、パネルと同じ RowSet → RowLoad で読みます
+            RowList list = new RowList();
+            using (UC_SKOTEIBase panel = new UC_SKOTEIBase())
+            {
+                typeof(UC_SKOTEIBase).GetMethod("RowSet", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new Type[] { typeof(RowList), typeof(string) }, null)
+                    .Invoke(panel, new object[] { list, "4_" + (int)GenkaUtility.SyokyakuHoho.定額法 });
+            }
+
+            // Calculate_SKOTEI1 writes the year's rate to C34 and the year's depreciation to C173
+            Assert.Equal("SKOTEI_D_1_C34", FieldBesideHeading(list, "償却率"));
+            Assert.Equal("SKOTEI_D_1_C173", FieldBesideHeading(list, "償却限度額"));
+        }
+
+        private static string FieldBesideHeading(RowList list, string heading)
+        {
+            foreach (FixedCell f in list.meisai.FixedCells)
+                if (f.Text == heading)
+                    foreach (Cell c in list.meisai.Cells)
+                        if (c.Location.Y == f.Location.Y) return c.FieldName;
+            return null;
+        }
+
         private static object Field(object target, string name)
         {
             return target.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(target);
