@@ -185,9 +185,10 @@ namespace Genka.Tests
                     .Invoke(panel, new object[] { list, "4_" + (int)GenkaUtility.SyokyakuHoho.定額法 });
             }
 
-            // Calculate_SKOTEI1 writes the year's rate to C34 and the year's depreciation to C173
+            // Calculate_SKOTEI1 writes the year's rate to C34 and the year's depreciation (C173, capped
+            // at what is left to depreciate) to C339, the column that carries its attribute
             Assert.Equal("SKOTEI_D_1_C34", FieldBesideHeading(list, "償却率"));
-            Assert.Equal("SKOTEI_D_1_C173", FieldBesideHeading(list, "償却限度額"));
+            Assert.Equal("SKOTEI_D_1_C339", FieldBesideHeading(list, "償却限度額"));
         }
 
         private static string FieldBesideHeading(RowList list, string heading)

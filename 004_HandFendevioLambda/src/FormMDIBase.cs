@@ -700,6 +700,8 @@ namespace Hand.Fendevio.Lambda {
             {
                 DBReDraw();				
                 Refresh();
+                // Mono の Refresh は直下の子しか描き直さないので、深い階層の表（パネル内の行）も描き直す
+                foreach (Row row in rowList) row.Invalidate();
 
 				if (Row.Editor != null && Row.Editor is IInputCompo) {
 					try{
