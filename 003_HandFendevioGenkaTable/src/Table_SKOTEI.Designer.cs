@@ -1003,7 +1003,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // columnSetting21
             // 
-            this.columnSetting21.Key = "C69";
+            this.columnSetting21.Key = "C34";
             this.columnSetting21.Caption = "償却率";
             this.columnSetting21.IsUse = true;
             this.columnSetting21.IsDefaultVisible = true;
@@ -1025,7 +1025,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // columnSetting23
             // 
-            this.columnSetting23.Key = "C72";
+            this.columnSetting23.Key = "C74";
             this.columnSetting23.Caption = "調整前償却額";
             this.columnSetting23.IsUse = true;
             this.columnSetting23.IsDefaultVisible = true;
@@ -2211,7 +2211,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // columnSetting134
             // 
-            this.columnSetting134.Key = "C69";
+            this.columnSetting134.Key = "C34";
             this.columnSetting134.Caption = "償却率";
             this.columnSetting134.IsUse = true;
             this.columnSetting134.IsDefaultVisible = true;
@@ -2233,7 +2233,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // columnSetting136
             // 
-            this.columnSetting136.Key = "C72";
+            this.columnSetting136.Key = "C74";
             this.columnSetting136.Caption = "調整前償却額";
             this.columnSetting136.IsUse = true;
             this.columnSetting136.IsDefaultVisible = true;
