@@ -1066,6 +1066,9 @@ namespace Hand.Fendevio.Lambda.Controls
 				}
 			}
 			base.OnMouseDown(e);
+			// 画面の MouseDown で Activate すると Mono ではフォームの ActiveControl（SplitContainer）にフォーカスが移るので、
+			// 編集中のテキスト・コンボに戻す
+			if ((_editor is laTextBox || _editor is laComboBox) && (_editor as Control).Visible) (_editor as Control).Focus();
 		}
 
 		#endregion
