@@ -66,6 +66,25 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void AssetScreensHandRaisedRowChangeRecalculatesTheAsset()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = NewData(out kamoku);
+            DB.SKOTEI1Row sisan = AddSisan(dm, kamoku, "応接セット", 1000000m, 10, 23, 4, 1);
+            sisan.C22 = 0; sisan.C23 = 0; sisan.C24 = 0; sisan.C25 = 0;
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            Assert.Equal((int)GenkaUtility.SyokyakuHoho.旧定額法, sisan.C30);
+
+            // As the asset screen does when it copies the acquisition date into the empty date put to
+            // use: the columns are written with events off, then one row change is raised by hand.
+            sisan.C22 = 4; sisan.C23 = 23; sisan.C24 = 4; sisan.C25 = 1;
+            dm.OnDataRowChange(new object(), new DataRowChangeEventArgs(sisan, DataRowAction.Change));
+
+            Assert.Equal((int)GenkaUtility.SyokyakuHoho.定額法, sisan.C30);
+            Assert.Equal(100000m, sisan.C173);
+        }
+
+        [Fact]
         public void IncreaseStatementListsTheAssetsAcquiredInTheYearOfTheOffice()
         {
             DB.KKAMOK1Row kamoku;

@@ -370,6 +370,9 @@ namespace Hand.Fendevio.Lambda
             if (e_.Action == DataRowAction.Commit || e_.Action == DataRowAction.Rollback || e_.Action == DataRowAction.Nothing) return;
             Modified = true;
             if (e_.Action == DataRowAction.Add) RaiseDataChange(sender_, e_, false);
+            // 画面が列をイベントを止めて書いたあと手で知らせる変更（送り手がテーブルでない）は、止めていても計算を起こす。
+            // テーブル自身の変更の知らせは、列ごとの変更（OnDataColumnChange）で済んでいる
+            else if (e_.Action == DataRowAction.Change && !(sender_ is DataTable)) RaiseDataChange(sender_, e_, true);
         }
 
         private void OnDataRowDeleted(object sender_, DataRowChangeEventArgs e_)
