@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Diagnostics;
+using System.IO;
 using System.Xml;
 using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.Lambda;
@@ -229,12 +231,12 @@ namespace Genka.Tests
             Assert.True(second > 0);
             Assert.True(first > second, first + " <= " + second);
         }
-            [Fact]
-        public void AssetListPreviewFromTheProgramDrawsTheEnteredAsset()
+        /// <summary>
+        /// An account and an asset as the asset list makes them (Table_SKOTEI.MakeNewSisan), then
+        /// the form the program loads for 資産明細リスト (PrintGenka.Load("SKOBET")).
+        /// </summary>
+        static PrintClass AssetListOfAnEnteredAsset()
         {
-            // An account and an asset as the asset list makes them (Table_SKOTEI.MakeNewSisan),
-            // then the form the program loads for 資産明細リスト (PrintGenka.Load("SKOBET")), printed
-            // into preview pages as PrintGenka.Preview does.
             DataManager dm = new DataManager();
             DB db = new DB();
             dm.DataSet = db;
@@ -247,7 +249,14 @@ namespace Genka.Tests
             asset.C26 = 50000000;
 
             Type printGenka = typeof(Hand.Fendevio.Genka23.FormMain).Assembly.GetType("Hand.Fendevio.Genka23.PrintGenka");
-            PrintClass form = (PrintClass)printGenka.GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { "SKOBET", dm });
+            return (PrintClass)printGenka.GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { "SKOBET", dm });
+        }
+
+        [Fact]
+        public void AssetListPreviewFromTheProgramDrawsTheEnteredAsset()
+        {
+            // Printed into preview pages as PrintGenka.Preview does.
+            PrintClass form = AssetListOfAnEnteredAsset();
             List<string> drawn = new List<string>();
             HandDocument document = new HandDocument();
             document.PrintMode = PrintMode.Preview;
@@ -265,6 +274,42 @@ namespace Genka.Tests
             Assert.Equal(form.DrawClasses.Count, preview.GetPreviewPageInfo().Length);
             Assert.Contains("SKOTEI_D_1_C11=本社ビル", drawn);
             Assert.Contains("SKOTEI_D_1_C26=50,000,000", drawn);
+        }
+
+        [Fact]
+        public void AssetListPrintedToThePrinterHoldsThePreviewsPagesAndText()
+        {
+            // As PrintKobetsuDialog prints it: the copies the form has, the default printer, here
+            // into a PostScript file whose text Ghostscript reads back.
+            PrintClass form = AssetListOfAnEnteredAsset();
+            HandDocument document = new HandDocument();
+            document.PrintMode = PrintMode.COMPLETE;
+            document.DocumentName = form.DocumentName;
+            foreach (DrawClass draw in form.DrawClasses)
+            {
+                draw.TargetFlags = draw.Target.Target;
+                document.DrawClassList.Add(draw);
+            }
+            HandPrinter printer = new HandPrinter();
+            document.PrinterSettings = printer.PrinterSettings;
+            document.PrintableRect = printer.PrintableRect;
+            string file = Path.GetTempFileName();
+            document.PrinterSettings.PrintToFile = true;
+            document.PrinterSettings.PrintFileName = file;
+
+            document.Print();
+
+            string text;
+            using (Process gs = Process.Start(new ProcessStartInfo("gs", "-q -dNOPAUSE -dBATCH -sDEVICE=txtwrite -sOutputFile=- \"" + file + "\"")
+                { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = System.Text.Encoding.UTF8 }))
+            {
+                text = gs.StandardOutput.ReadToEnd();
+                gs.WaitForExit();
+            }
+            Assert.Contains("%%Pages: " + form.DrawClasses.Count + "\n", File.ReadAllText(file));
+            File.Delete(file);
+            Assert.Contains("本社ビル", text);
+            Assert.Contains("50,000,000", text);
         }
     }
 }

@@ -83,6 +83,8 @@ namespace Hand.Fendevio.Lambda.Print
         /// <summary>Target の計算に使った DrawItems の数</summary>
         private int targetItemCount = -1;
         private TargetClass target = new TargetClass();
+        /// <summary>帳票情報の提出用・入力用・控用（帳票情報にない帳票はすべて）</summary>
+        private int formTargets = 31;
 
         /// <summary>描画中のページで、これまでにLOOPを繰り返した回数（LOOPのレコード番号ごと）</summary>
         private Dictionary<string, int> pageLoopCount = new Dictionary<string, int>();
@@ -195,7 +197,7 @@ namespace Hand.Fendevio.Lambda.Print
             set { targetFlags = value; }
         }
 
-        /// <summary>この帳票の要素が持つ出力対象のすべて</summary>
+        /// <summary>この帳票の要素が持つ出力対象のうち、帳票情報にある用紙（提出用・入力用・控用）</summary>
         public TargetClass Target
         {
             get
@@ -209,7 +211,7 @@ namespace Hand.Fendevio.Lambda.Print
                         // LOOP と コメント の行は出力対象を持たない（読飛ばしの 15）
                         if (rec.IsPrint && rec.Code != DrawCode.LOOP開始 && rec.Code != DrawCode.LOOP終了) t |= rec.Target.Target;
                     }
-                    target = new TargetClass(t);
+                    target = new TargetClass(t & formTargets);
                     targetItemCount = drawItems.Count;
                 }
                 return target;
@@ -322,7 +324,7 @@ namespace Hand.Fendevio.Lambda.Print
         }
 
         /// <summary>
-        /// 帳票情報からこの帳票の名称、様式番号、カラー、用紙、向きを読み込みます。
+        /// 帳票情報からこの帳票の名称、様式番号、カラー、用紙、向き、出力する用紙（提出用・入力用・控用）を読み込みます。
         /// </summary>
         private void LoadFormInfo(string xml_)
         {
@@ -337,6 +339,14 @@ namespace Hand.Fendevio.Lambda.Print
                 if (form["Color"] != null) isColorForm = bool.Parse(form["Color"].InnerText);
                 if (form["Landscape"] != null) isLandscape = bool.Parse(form["Landscape"].InnerText);
                 if (form["Paper"] != null) paperKind = (PaperKind)Enum.Parse(typeof(PaperKind), form["Paper"].InnerText);
+                if (form["Teishutsu"] != null && form["Nyuryoku"] != null && form["Hikae"] != null)
+                {
+                    TargetClass copies = new TargetClass(formTargets);
+                    copies.提出用 = bool.Parse(form["Teishutsu"].InnerText);
+                    copies.入力用 = bool.Parse(form["Nyuryoku"].InnerText);
+                    copies.控用 = bool.Parse(form["Hikae"].InnerText);
+                    formTargets = copies.Target;
+                }
                 return;
             }
         }
@@ -373,9 +383,19 @@ namespace Hand.Fendevio.Lambda.Print
             try
             {
                 // 座標の単位をミリにする。ページ単位をミリにすると文字の位置と大きさを正しく扱えない
-                // 描画先があるため、画素単位のまま座標変換でミリにし、文字も座標の単位（World）で描く
-                g_.PageUnit = GraphicsUnit.Pixel;
-                g_.ScaleTransform(g_.DpiX / 25.4f, g_.DpiY / 25.4f);
+                // 描画先があるため、描画先の単位のまま座標変換でミリにし、文字も座標の単位（World）で描く。
+                // 描画先の単位は、画面・画像では画素、プリンタではポイント（Mono のプリンタ出力は文字に
+                // ページ単位の換算を掛けないため、出力の単位と同じポイントにする）
+                if (printAction == PrintAction.PrintToPrinter)
+                {
+                    g_.PageUnit = GraphicsUnit.Point;
+                    g_.ScaleTransform(72f / 25.4f, 72f / 25.4f);
+                }
+                else
+                {
+                    g_.PageUnit = GraphicsUnit.Pixel;
+                    g_.ScaleTransform(g_.DpiX / 25.4f, g_.DpiY / 25.4f);
+                }
                 // プリンタへの印刷では原点が印刷できる範囲の左上なので、用紙の左上に戻す（プレビューの原点は用紙の左上）
                 if (printAction == PrintAction.PrintToPrinter)
                 {

@@ -186,9 +186,12 @@ namespace Hand.Fendevio.Lambda.Print {
 			CurrentPageNo = 1;
 			// 終わりの紙番号を紙の総数にする
 			EndPageNo = MaxPageNo;
+			// Mono reports PrintToFile for the printer's job and the preview's alike, so the
+			// controller tells a preview from a printer.
+			PrintAction action = PrintController.IsPreview ? PrintAction.PrintToPreview : PrintAction.PrintToPrinter;
 			// プリント範囲を求める
 			// 範囲で印刷する場合は、1ページ目は有り得ないので変更する
-			if (e.PrintAction == PrintAction.PrintToPrinter) {
+			if (action == PrintAction.PrintToPrinter) {
 				// The page range applies only when printing to a printer. A preview always runs
 				// from page 1 to MaxPageNo.
 				switch (PrinterSettings.PrintRange) {
@@ -200,12 +203,12 @@ namespace Hand.Fendevio.Lambda.Print {
 			}
 			// ダイアログのﾀﾞｲｱﾛｸﾞ初期化
 			PrintingDlg = new HandPrintingDialog();
-			PrintingDlg.PrintAction = e.PrintAction;
+			PrintingDlg.PrintAction = action;
 			PrintingDlg.StartValue = 0;
 			// Number of sheets in the range, so pages 3 to 5 give 3.
 			PrintingDlg.EndValue = EndPageNo-CurrentPageNo+1;
 			PrintingDlg.Caption = DocumentName;
-			if (e.PrintAction != PrintAction.PrintToPreview)
+			if (action != PrintAction.PrintToPreview)
 				PrintingDlg.Show();
 
 			// 印刷紙の総数を０にする
@@ -219,7 +222,7 @@ namespace Hand.Fendevio.Lambda.Print {
 			int di = 0;
 			// 初期化
 			foreach (DrawClass dc in DrawClassList) {
-				dc.PrintAction = e.PrintAction;
+				dc.PrintAction = action;
 				dc.Config = new PrinterConfig(pmPrintMode);
 				// Landscape parts get width and height swapped and keep their origin.
 				if (dc.IsLandscape) {
@@ -249,6 +252,9 @@ namespace Hand.Fendevio.Lambda.Print {
 
 			// 最初に印刷する対象を設定
 			targetflags = CurrentDrawClass.TargetFlags;
+			// The print controller makes the job's page from DefaultPageSettings after this, and
+			// Mono keeps that page for every sheet: it takes the first part's paper and orientation.
+			GetPaperRect(CurrentDrawClass.IsLandscape);
 		}
 
 		/// <summary>

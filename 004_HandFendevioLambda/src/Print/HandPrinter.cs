@@ -56,13 +56,14 @@ namespace Hand.Fendevio.Lambda.Print
             }
         }
 
-        /// <summary>印刷できる範囲（1/100インチ）。プリンタが使えなければ空</summary>
+        /// <summary>印刷できる範囲（1/100インチ）。プリンタが使えなければ空、プリンタが範囲を示さなければ用紙の範囲</summary>
         public Rectangle PrintableRect
         {
             get
             {
                 if (!printerSettings.IsValid) return Rectangle.Empty;
                 RectangleF area = printerSettings.DefaultPageSettings.PrintableArea;
+                if (area.Width <= 0 || area.Height <= 0) return PaperRect;
                 return new Rectangle((int)area.X, (int)area.Y, (int)area.Width, (int)area.Height);
             }
         }

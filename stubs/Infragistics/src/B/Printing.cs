@@ -101,18 +101,12 @@ namespace Infragistics.Win.Printing
             if (pages != null) return;
             pages = new List<Image>();
             if (document == null) return;
-            try
-            {
-                PrintController saved = document.PrintController;
-                PagePictureController preview = new PagePictureController(pages);
-                document.PrintController = preview;
-                try { document.Print(); }
-                finally { document.PrintController = saved; }
-            }
-            catch (InvalidPrinterException)
-            {
-                PrintWithoutPrinter();
-            }
+            PrintController saved = document.PrintController;
+            // Also without a printer the document's controller tells it that it prints a preview.
+            document.PrintController = new PagePictureController(pages);
+            try { document.Print(); }
+            catch (InvalidPrinterException) { PrintWithoutPrinter(); }
+            finally { document.PrintController = saved; }
         }
 
         /// <summary>
