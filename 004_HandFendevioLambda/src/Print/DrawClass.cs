@@ -738,8 +738,12 @@ namespace Hand.Fendevio.Lambda.Print
                     g_.TranslateTransform(-r.X, -r.Y);
                     r.Width /= rec_.Stretch;
                 }
+                // 文字は百分の一ミリを単位に描く（Mono のプリンタ出力は字の送りを座標の単位に丸めるため、
+                // ミリのままでは字の間が空く）
+                g_.ScaleTransform(0.01f, 0.01f);
+                r = new RectangleF(r.X * 100f, r.Y * 100f, r.Width * 100f, r.Height * 100f);
                 string[] lines = rec_.Text;
-                using (Font font = new Font(rec_.Font.FontFamily, FontSizeMillimeter(g_, rec_.Font), rec_.Font.Style, GraphicsUnit.World))
+                using (Font font = new Font(rec_.Font.FontFamily, FontSizeMillimeter(g_, rec_.Font) * 100f, rec_.Font.Style, GraphicsUnit.World))
                 using (Brush brush = new SolidBrush(color_))
                 {
                     float lineHeight = lines.Length > 1 ?

@@ -235,7 +235,6 @@ namespace Hand.Fendevio.Lambda.Print
             numeric.Minimum = min_;
             numeric.Maximum = max_;
             numeric.DecimalPlaces = decimals_;
-            numeric.TextAlign = HorizontalAlignment.Right;
             return numeric;
         }
 
@@ -364,9 +363,10 @@ namespace Hand.Fendevio.Lambda.Print
             buttonClose.Size = new Size(100, 30);
             buttonClose.Name = "buttonClose";
             buttonClose.Click += new EventHandler(buttonClose_Click);
-            panelButtons.Controls.AddRange(new Control[] { buttonAllSelect, buttonHelp, buttonPrintOut, buttonClose });
+            // 右寄せのボタンは、パネルの幅がフォームの幅になってから置く
             panelButtons.Dock = DockStyle.Bottom;
-            panelButtons.Height = 46;
+            panelButtons.Size = new Size(744, 46);
+            panelButtons.Controls.AddRange(new Control[] { buttonAllSelect, buttonHelp, buttonPrintOut, buttonClose });
 
             ClientSize = new Size(744, 500);
             Controls.Add(tabPrint);
