@@ -2162,6 +2162,7 @@ namespace Hand.Fendevio.Genka23
 
 					case "印刷プレビュー":
 					case "あて名印刷(減価)":
+					case "白紙印刷":
 						// IsActived is a static guard against a second print session opening while
 						// one is running. It is always cleared in finally.
 						if (!PrintGenka.IsActived)
@@ -2189,6 +2190,13 @@ namespace Hand.Fendevio.Genka23
 									case "あて名印刷(減価)":
                                         pd.Atena();
 									break;
+									case "白紙印刷":
+										using (PrintHakushiDialog phd = new PrintHakushiDialog())
+										{
+											phd.DataManager = _dataManager;
+											phd.ShowDialog();
+										}
+										break;
 								}
 							}
 							finally

@@ -60,6 +60,8 @@ namespace Hand.Fendevio.Lambda.Print {
 		}
 
 		protected override void OnMouseClick(MouseEventArgs e) {
+			// Mono raises the cell's click and content click (a check box's toggle) from here.
+			base.OnMouseClick(e);
 			if (CurrentCell == null) {
 				return;
 			}
@@ -218,6 +220,15 @@ namespace Hand.Fendevio.Lambda.Print {
 
 		protected override void OnCellClick(DataGridViewCellEventArgs e) {
 			base.OnCellClick(e);
+		}
+
+		/// <summary>
+		/// A check box's click is committed at once, so the cell's Value holds it (Mono keeps it
+		/// as the editing value, and draws the cell unchanged, until another cell is clicked).
+		/// </summary>
+		protected override void OnCellContentClick(DataGridViewCellEventArgs e) {
+			base.OnCellContentClick(e);
+			EndEdit();
 		}
 
 		private void ExdataGridView_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e) {
