@@ -55,6 +55,44 @@ namespace Genka.Tests
             }
         }
 
+        /// <summary>
+        /// Forms whose definitions are still being rewritten elsewhere; dropped from this list once they are merged.
+        /// </summary>
+        static readonly string[] HeadingsRewrittenElsewhere = {
+            "H16010", "H16020", "H16040", "H16060", "H16070", "H16080", "KOA213", "YSINKO", "YZOUKA", "YGENSY" };
+
+        /// <summary>Forms whose headings are not mended yet.</summary>
+        static readonly string[] HeadingsNotMendedYet = {
+            "KZDAIR", "KZTMP1", "KZTMP1_1", "KZTMP1_2", "KZTMP1_3", "KZTMP2", "KZTMP2_1", "KZTMP2_2", "KZTMP2_3",
+            "SJISSI", "SKOTEI12", "SKOTEI_1", "SKOTEI_2", "SKOTEI_3", "SKOTEI_4", "SKOTEI_5", "SKOTEI_6", "SKOTEI_7", "SKOTEI_8", "SKOTEI_9",
+            "TASSYK", "TGNSON_1", "TGNSON_2", "TIDOHR", "TIDOUK", "TSOKAT", "TSOKAT_2", "TSYOGK", "TSYOKY", "TZOUKA" };
+
+        [Fact]
+        public void EveryDefinitionPrintsRealHeadings()
+        {
+            // A column id ("C44", "金額（C37）"), a numbered label ("項目 1_1_3", "見出し 2") or a
+            // designer's default caption printed as a heading tells the reader nothing about the value under it.
+            System.Text.RegularExpressions.Regex placeholder = new System.Text.RegularExpressions.Regex(
+                @"(^|[^A-Za-z])C\d+|\d+_\d+|^項目|^見出し|^(Column[Hh]eader|[Ll]abel|ultraLabel|textBox)\d*$");
+            DrawClass loader = new DrawClass();
+            XmlDocument info = new XmlDocument();
+            info.LoadXml(loader.LoadLibrary("FORMINFO", PRINTDLL, "XML"));
+            foreach (XmlElement form in info.DocumentElement.GetElementsByTagName("FORM"))
+            {
+                string id = form["ID"].InnerText;
+                if (Array.IndexOf(HeadingsRewrittenElsewhere, id) >= 0 || Array.IndexOf(HeadingsNotMendedYet, id) >= 0) continue;
+                foreach (string line in loader.LoadLibrary(id, PRINTDLL, "CSV").Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    OutRecClass rec = new OutRecClass(line);
+                    if (rec.Code != DrawCode.文字列 || rec.FieldName.ToString() != "") continue;
+                    foreach (string text in rec.Text)
+                    {
+                        Assert.False(text != null && placeholder.IsMatch(text), id + ": " + line);
+                    }
+                }
+            }
+        }
+
         [Fact]
         public void FormInfoListsEveryDefinitionThePrintClassesLoad()
         {

@@ -346,6 +346,7 @@ namespace Hand.Fendevio.GenkaTable
             appearance3.BackGradientStyle = Infragistics.Win.GradientStyle.None;
             this.listViewKamokuTypeList.ItemSettings.SelectedAppearance = appearance3;
             this.listViewKamokuTypeList.Location = new System.Drawing.Point(5, 17);
+            this.listViewKamokuTypeList.MainColumn.Text = "科目";
             this.listViewKamokuTypeList.Name = "listViewKamokuTypeList";
             this.listViewKamokuTypeList.Size = new System.Drawing.Size(279, 64);
             this.listViewKamokuTypeList.TabIndex = 3;
@@ -379,6 +380,7 @@ namespace Hand.Fendevio.GenkaTable
             appearance4.BackGradientStyle = Infragistics.Win.GradientStyle.None;
             this.listViewFilterList.ItemSettings.SelectedAppearance = appearance4;
             this.listViewFilterList.Location = new System.Drawing.Point(5, 17);
+            this.listViewFilterList.MainColumn.Text = "出力単位";
             this.listViewFilterList.Name = "listViewFilterList";
             this.listViewFilterList.Size = new System.Drawing.Size(279, 64);
             this.listViewFilterList.TabIndex = 3;
