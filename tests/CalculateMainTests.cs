@@ -15,7 +15,7 @@ namespace Genka.Tests
         /// screen), an account depreciated by the straight-line method, and the calculation manager created
         /// as FormMain creates it, its whole calculation handed to the data manager.
         /// </summary>
-        private static DataManager NewData(out DB.KKAMOK1Row kamoku)
+        internal static DataManager NewData(out DB.KKAMOK1Row kamoku)
         {
             DataManager dm = GenkaDataTests.NewDataManager();
             dm.New();
@@ -34,7 +34,7 @@ namespace Genka.Tests
         /// <summary>
         /// An asset acquired and put to use on the date given (Heisei year, month, day), with its life in years.
         /// </summary>
-        private static DB.SKOTEI1Row AddSisan(DataManager dm, DB.KKAMOK1Row kamoku, string name, decimal price, int life, int year, int month, int day)
+        internal static DB.SKOTEI1Row AddSisan(DataManager dm, DB.KKAMOK1Row kamoku, string name, decimal price, int life, int year, int month, int day)
         {
             DB.SKOTEI1Row sisan = GenkaDataTests.AddSisan((DB)dm.T, kamoku.C1, name, price);
             sisan.C12 = 4; sisan.C13 = year; sisan.C14 = month; sisan.C15 = day;

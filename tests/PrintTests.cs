@@ -246,8 +246,20 @@ namespace Genka.Tests
             asset.C11 = "本社ビル";
             asset.C26 = 50000000;
 
+            List<string> drawn = PreviewFromTheProgram("SKOBET", dm);
+
+            Assert.Contains("SKOTEI_D_1_C11=本社ビル", drawn);
+            Assert.Contains("SKOTEI_D_1_C26=50,000,000", drawn);
+        }
+
+        /// <summary>
+        /// The form the program loads for id_ (PrintGenka.Load), printed into preview pages as
+        /// PrintGenka.Preview does (one page a draw class here); returns each drawn item as "field=text".
+        /// </summary>
+        static List<string> PreviewFromTheProgram(string id_, DataManager dm)
+        {
             Type printGenka = typeof(Hand.Fendevio.Genka23.FormMain).Assembly.GetType("Hand.Fendevio.Genka23.PrintGenka");
-            PrintClass form = (PrintClass)printGenka.GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { "SKOBET", dm });
+            PrintClass form = (PrintClass)printGenka.GetMethod("Load", new[] { typeof(string), typeof(DataManager) }).Invoke(null, new object[] { id_, dm });
             List<string> drawn = new List<string>();
             HandDocument document = new HandDocument();
             document.PrintMode = PrintMode.Preview;
@@ -263,8 +275,34 @@ namespace Genka.Tests
             document.Print();
 
             Assert.Equal(form.DrawClasses.Count, preview.GetPreviewPageInfo().Length);
-            Assert.Contains("SKOTEI_D_1_C11=本社ビル", drawn);
-            Assert.Contains("SKOTEI_D_1_C26=50,000,000", drawn);
+            return drawn;
+        }
+
+        [Fact]
+        public void DepreciableAssetReturnPrintsTheAssetInItsKindsRow()
+        {
+            // A machine acquired in the business year, its kind and office entered on the asset
+            // screen with their 入力 checks, and the office's return row as the return screen adds it.
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB db = (DB)dm.T;
+            DB.KYAKUS1Row yakusyo = db.KYAKUS1.NewKYAKUS1Row();
+            db.KYAKUS1.AddKYAKUS1Row(yakusyo);
+            int yakusyoNo = (int)yakusyo["C1"];
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1200000m, 10, 23, 6, 1);
+            sisan.C305 = 1; sisan.C307 = 2;     // 機械及び装置
+            sisan.C308 = 1; sisan.C309 = yakusyoNo;
+            DB.YSINKO1Row ysinko = db.YSINKO1.NewYSINKO1Row();
+            ysinko.C2 = yakusyoNo;
+            db.YSINKO1.AddYSINKO1Row(ysinko);
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            List<string> drawn = PreviewFromTheProgram("YSINKO", dm);
+
+            // 機械及び装置: 前年中に取得したもの（ハ） and 計（イ－ロ＋ハ）, and the total of the kinds.
+            Assert.Contains("YSINKO_D_1_C113=1,200,000", drawn);
+            Assert.Contains("YSINKO_D_1_C114=1,200,000", drawn);
+            Assert.Contains("YSINKO_D_1_C164=1,200,000", drawn);
         }
     }
 }
