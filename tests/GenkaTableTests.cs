@@ -153,12 +153,16 @@ namespace Genka.Tests
             building.C6 = 100;
             DB.KKAMOK1Row software = (DB.KKAMOK1Row)Table_KKAMOK.MakeNewKamokRow(source, (int)KamokuType.無形固定資産);
             software.C2 = "ソフトウェア";
+            DB.SKOTEI1Row asset = Table_SKOTEI.MakeNewSisan(source, building.C1);
+            asset.C11 = "本社ビル";
 
             string exported = RunTextDialog(source, false, "textIOComponentKKAMOK");
             Assert.True(File.Exists(Path.Combine(directory, "科目情報.csv")), exported);
+            RunTextDialog(source, false, "textIOComponentSKOTEI");
 
             DataManager target = GenkaDataTests.NewDataManager();
             string imported = RunTextDialog(target, true, "textIOComponentKKAMOK");
+            Assert.Equal("固定資産", RunTextDialog(target, true, "textIOComponentSKOTEI"));
 
             DataRow[] rows = ((DB)target.T).KKAMOK1.Select("C2 <> ''", "C3,VIEWIDX");
             Assert.True(rows.Length == 2, imported);
@@ -168,6 +172,8 @@ namespace Genka.Tests
                          new object[] { first.C2, (int)first.C3, Convert.ToDecimal(first.C4), Convert.ToDecimal(first.C6) });
             Assert.Equal(new object[] { "ソフトウェア", (int)KamokuType.無形固定資産 },
                          new object[] { second.C2, (int)second.C3 });
+            DataRow[] assets = ((DB)target.T).SKOTEI1.Select("C11 = '本社ビル'");
+            Assert.True(assets.Length == 1 && ((DB.SKOTEI1Row)assets[0]).C3 == first.C1);
         }
 
         /// <summary>

@@ -47,8 +47,8 @@ namespace Hand.Fendevio.GenkaData
         }
 
         /// <summary>
-        /// 科目名（と種類の表示名）から番号を求めます。見つからないときは -1 です。
-        /// kamokuTypeString_ が空でなければ、GenkaUtility.GetKamokuTypeString の表示名が一致する科目に限ります。
+        /// 科目名（と種類）から番号を求めます。見つからないときは -1 です。
+        /// kamokuTypeString_ が空でなければ、種類の値（テキスト出力の科目種別の列のとおり、例えば "1"）が一致する科目に限ります。
         /// </summary>
         public static int GetKamokuNo(DataManager d_, string kamokuName_, string kamokuTypeString_)
         {
@@ -56,7 +56,7 @@ namespace Hand.Fendevio.GenkaData
             {
                 DB.KKAMOK1Row kamokuRow = (DB.KKAMOK1Row)row;
                 if (kamokuRow.C2 != kamokuName_) continue;
-                if (!string.IsNullOrEmpty(kamokuTypeString_) && GenkaUtility.GetKamokuTypeString(kamokuRow.C3) != kamokuTypeString_) continue;
+                if (!string.IsNullOrEmpty(kamokuTypeString_) && Convert.ToString(kamokuRow.C3) != kamokuTypeString_) continue;
                 return kamokuRow.C1;
             }
             return -1;
