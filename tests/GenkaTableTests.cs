@@ -155,14 +155,18 @@ namespace Genka.Tests
             software.C2 = "ソフトウェア";
             DB.SKOTEI1Row asset = Table_SKOTEI.MakeNewSisan(source, building.C1);
             asset.C11 = "本社ビル";
+            source["KKIHON_T_1_1_12"].SS = "製造業";
+            source["KKIHON_T_1_1_16"].SS = "山田";
 
             string exported = RunTextDialog(source, false, "textIOComponentKKAMOK");
             Assert.True(File.Exists(Path.Combine(directory, "科目情報.csv")), exported);
             RunTextDialog(source, false, "textIOComponentSKOTEI");
+            RunTextDialog(source, false, "textIOComponentKKIHON");
 
             DataManager target = GenkaDataTests.NewDataManager();
             string imported = RunTextDialog(target, true, "textIOComponentKKAMOK");
             Assert.Equal("固定資産", RunTextDialog(target, true, "textIOComponentSKOTEI"));
+            RunTextDialog(target, true, "textIOComponentKKIHON");
 
             DataRow[] rows = ((DB)target.T).KKAMOK1.Select("C2 <> ''", "C3,VIEWIDX");
             Assert.True(rows.Length == 2, imported);
@@ -174,6 +178,7 @@ namespace Genka.Tests
                          new object[] { second.C2, (int)second.C3 });
             DataRow[] assets = ((DB)target.T).SKOTEI1.Select("C11 = '本社ビル'");
             Assert.True(assets.Length == 1 && ((DB.SKOTEI1Row)assets[0]).C3 == first.C1);
+            Assert.Equal(new string[] { "製造業", "山田" }, new string[] { target["KKIHON_T_1_1_12"].S, target["KKIHON_T_1_1_16"].S });
         }
 
         /// <summary>

@@ -757,7 +757,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting12
             // 
-            this.textIOSetting12.Caption = "基本情報 1";
+            this.textIOSetting12.Caption = "申告の区分";
             this.textIOSetting12.ColumnID = "KKIHON_T_1_1_1";
             this.textIOSetting12.DataTypeStr = "数値";
             this.textIOSetting12.FieldNo = "KKIHON_T_1_1_1";
@@ -768,7 +768,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting13
             // 
-            this.textIOSetting13.Caption = "基本情報 2";
+            this.textIOSetting13.Caption = "事業月数";
             this.textIOSetting13.ColumnID = "KKIHON_T_1_1_2";
             this.textIOSetting13.DataTypeStr = "数値";
             this.textIOSetting13.FieldNo = "KKIHON_T_1_1_2";
@@ -779,7 +779,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting14
             // 
-            this.textIOSetting14.Caption = "基本情報 3";
+            this.textIOSetting14.Caption = "事業開始年月（元号）";
             this.textIOSetting14.ColumnID = "KKIHON_T_1_1_3";
             this.textIOSetting14.DataTypeStr = "数値";
             this.textIOSetting14.FieldNo = "KKIHON_T_1_1_3";
@@ -790,7 +790,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting15
             // 
-            this.textIOSetting15.Caption = "基本情報 4";
+            this.textIOSetting15.Caption = "償却費の端数処理";
             this.textIOSetting15.ColumnID = "KKIHON_T_1_1_4";
             this.textIOSetting15.DataTypeStr = "数値";
             this.textIOSetting15.FieldNo = "KKIHON_T_1_1_4";
@@ -801,7 +801,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting16
             // 
-            this.textIOSetting16.Caption = "基本情報 5";
+            this.textIOSetting16.Caption = "限度額の端数処理";
             this.textIOSetting16.ColumnID = "KKIHON_T_1_1_5";
             this.textIOSetting16.DataTypeStr = "数値";
             this.textIOSetting16.FieldNo = "KKIHON_T_1_1_5";
@@ -812,7 +812,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting17
             // 
-            this.textIOSetting17.Caption = "基本情報 6";
+            this.textIOSetting17.Caption = "改定耐用年数";
             this.textIOSetting17.ColumnID = "KKIHON_T_1_1_6";
             this.textIOSetting17.DataTypeStr = "数値";
             this.textIOSetting17.FieldNo = "KKIHON_T_1_1_6";
@@ -823,7 +823,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting18
             // 
-            this.textIOSetting18.Caption = "基本情報 7";
+            this.textIOSetting18.Caption = "除売却資産の償却費";
             this.textIOSetting18.ColumnID = "KKIHON_T_1_1_7";
             this.textIOSetting18.DataTypeStr = "数値";
             this.textIOSetting18.FieldNo = "KKIHON_T_1_1_7";
@@ -834,7 +834,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting19
             // 
-            this.textIOSetting19.Caption = "基本情報 8";
+            this.textIOSetting19.Caption = "移動した月の償却費";
             this.textIOSetting19.ColumnID = "KKIHON_T_1_1_8";
             this.textIOSetting19.DataTypeStr = "数値";
             this.textIOSetting19.FieldNo = "KKIHON_T_1_1_8";
@@ -845,7 +845,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting20
             // 
-            this.textIOSetting20.Caption = "基本情報 9";
+            this.textIOSetting20.Caption = "資産税年月日（年）";
             this.textIOSetting20.ColumnID = "KKIHON_T_1_1_9";
             this.textIOSetting20.DataTypeStr = "数値";
             this.textIOSetting20.FieldNo = "KKIHON_T_1_1_9";
@@ -856,7 +856,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting21
             // 
-            this.textIOSetting21.Caption = "基本情報 10";
+            this.textIOSetting21.Caption = "資産税年月日（月）";
             this.textIOSetting21.ColumnID = "KKIHON_T_1_1_10";
             this.textIOSetting21.DataTypeStr = "数値";
             this.textIOSetting21.FieldNo = "KKIHON_T_1_1_10";
@@ -867,7 +867,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting22
             // 
-            this.textIOSetting22.Caption = "基本情報 11";
+            this.textIOSetting22.Caption = "資産税年月日（日）";
             this.textIOSetting22.ColumnID = "KKIHON_T_1_1_11";
             this.textIOSetting22.DataTypeStr = "数値";
             this.textIOSetting22.FieldNo = "KKIHON_T_1_1_11";
@@ -878,18 +878,18 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting23
             // 
-            this.textIOSetting23.Caption = "基本情報 12";
+            this.textIOSetting23.Caption = "事業種目";
             this.textIOSetting23.ColumnID = "KKIHON_T_1_1_12";
-            this.textIOSetting23.DataTypeStr = "数値";
+            this.textIOSetting23.DataTypeStr = "文字";
             this.textIOSetting23.FieldNo = "KKIHON_T_1_1_12";
             this.textIOSetting23.IsDB = false;
             this.textIOSetting23.Key = "KKIHON_T_1_1_12";
-            this.textIOSetting23.Length = new decimal(new int[] {12, 0, 0, 0});
+            this.textIOSetting23.Length = new decimal(new int[] {40, 0, 0, 0});
             this.textIOSetting23.TableNo = 0;
             // 
             // textIOSetting24
             // 
-            this.textIOSetting24.Caption = "基本情報 13";
+            this.textIOSetting24.Caption = "資本金等の額";
             this.textIOSetting24.ColumnID = "KKIHON_T_1_1_13";
             this.textIOSetting24.DataTypeStr = "数値";
             this.textIOSetting24.FieldNo = "KKIHON_T_1_1_13";
@@ -900,7 +900,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting25
             // 
-            this.textIOSetting25.Caption = "基本情報 14";
+            this.textIOSetting25.Caption = "事業開始年月（年）";
             this.textIOSetting25.ColumnID = "KKIHON_T_1_1_14";
             this.textIOSetting25.DataTypeStr = "数値";
             this.textIOSetting25.FieldNo = "KKIHON_T_1_1_14";
@@ -911,7 +911,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting26
             // 
-            this.textIOSetting26.Caption = "基本情報 15";
+            this.textIOSetting26.Caption = "事業開始年月（月）";
             this.textIOSetting26.ColumnID = "KKIHON_T_1_1_15";
             this.textIOSetting26.DataTypeStr = "数値";
             this.textIOSetting26.FieldNo = "KKIHON_T_1_1_15";
@@ -922,51 +922,51 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting27
             // 
-            this.textIOSetting27.Caption = "基本情報 16";
+            this.textIOSetting27.Caption = "応答者氏名";
             this.textIOSetting27.ColumnID = "KKIHON_T_1_1_16";
-            this.textIOSetting27.DataTypeStr = "数値";
+            this.textIOSetting27.DataTypeStr = "文字";
             this.textIOSetting27.FieldNo = "KKIHON_T_1_1_16";
             this.textIOSetting27.IsDB = false;
             this.textIOSetting27.Key = "KKIHON_T_1_1_16";
-            this.textIOSetting27.Length = new decimal(new int[] {12, 0, 0, 0});
+            this.textIOSetting27.Length = new decimal(new int[] {40, 0, 0, 0});
             this.textIOSetting27.TableNo = 0;
             // 
             // textIOSetting28
             // 
-            this.textIOSetting28.Caption = "基本情報 17";
+            this.textIOSetting28.Caption = "応答者電話番号（市外局番）";
             this.textIOSetting28.ColumnID = "KKIHON_T_1_1_17";
-            this.textIOSetting28.DataTypeStr = "数値";
+            this.textIOSetting28.DataTypeStr = "文字";
             this.textIOSetting28.FieldNo = "KKIHON_T_1_1_17";
             this.textIOSetting28.IsDB = false;
             this.textIOSetting28.Key = "KKIHON_T_1_1_17";
-            this.textIOSetting28.Length = new decimal(new int[] {12, 0, 0, 0});
+            this.textIOSetting28.Length = new decimal(new int[] {6, 0, 0, 0});
             this.textIOSetting28.TableNo = 0;
             // 
             // textIOSetting29
             // 
-            this.textIOSetting29.Caption = "基本情報 18";
+            this.textIOSetting29.Caption = "応答者電話番号（局番）";
             this.textIOSetting29.ColumnID = "KKIHON_T_1_1_18";
-            this.textIOSetting29.DataTypeStr = "数値";
+            this.textIOSetting29.DataTypeStr = "文字";
             this.textIOSetting29.FieldNo = "KKIHON_T_1_1_18";
             this.textIOSetting29.IsDB = false;
             this.textIOSetting29.Key = "KKIHON_T_1_1_18";
-            this.textIOSetting29.Length = new decimal(new int[] {12, 0, 0, 0});
+            this.textIOSetting29.Length = new decimal(new int[] {4, 0, 0, 0});
             this.textIOSetting29.TableNo = 0;
             // 
             // textIOSetting30
             // 
-            this.textIOSetting30.Caption = "基本情報 19";
+            this.textIOSetting30.Caption = "応答者電話番号（番号）";
             this.textIOSetting30.ColumnID = "KKIHON_T_1_1_19";
-            this.textIOSetting30.DataTypeStr = "数値";
+            this.textIOSetting30.DataTypeStr = "文字";
             this.textIOSetting30.FieldNo = "KKIHON_T_1_1_19";
             this.textIOSetting30.IsDB = false;
             this.textIOSetting30.Key = "KKIHON_T_1_1_19";
-            this.textIOSetting30.Length = new decimal(new int[] {12, 0, 0, 0});
+            this.textIOSetting30.Length = new decimal(new int[] {4, 0, 0, 0});
             this.textIOSetting30.TableNo = 0;
             // 
             // textIOSetting31
             // 
-            this.textIOSetting31.Caption = "基本情報 20";
+            this.textIOSetting31.Caption = "青色申告";
             this.textIOSetting31.ColumnID = "KKIHON_T_1_1_20";
             this.textIOSetting31.DataTypeStr = "数値";
             this.textIOSetting31.FieldNo = "KKIHON_T_1_1_20";
@@ -977,7 +977,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting32
             // 
-            this.textIOSetting32.Caption = "基本情報 21";
+            this.textIOSetting32.Caption = "電子申告";
             this.textIOSetting32.ColumnID = "KKIHON_T_1_1_21";
             this.textIOSetting32.DataTypeStr = "数値";
             this.textIOSetting32.FieldNo = "KKIHON_T_1_1_21";
