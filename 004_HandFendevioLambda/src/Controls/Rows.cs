@@ -598,11 +598,12 @@ namespace Hand.Fendevio.Lambda.Controls
 			}
 		}
 		/// <summary>
-		/// Size and resize handling is cut off on purpose. Size is set only by SetControlSize and
-		/// the DataRows setter.
+		/// Resize handling is cut off on purpose (OnResize does nothing). Size is set only by SetControlSize and
+		/// the DataRows setter. The base still runs, since under Mono it drops the paint buffer of the old size.
 		/// </summary>
 		protected override void OnSizeChanged(EventArgs e)
 		{
+			base.OnSizeChanged(e);
 		}
 		protected override void OnResize(EventArgs e)
 		{
