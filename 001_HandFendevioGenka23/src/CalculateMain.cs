@@ -426,6 +426,7 @@ namespace Hand.Fendevio.Genka23
       {
         case "KKAMOK_D_1_C7":
         case "KKAMOK_D_1_C8":
+        case "KJIGYO_D_1_C3":
         case "KJIGYO_D_1_C4":
         case "KYAKUS_D_1_C7":
         case "KYAKUS_D_1_C8":
@@ -471,6 +472,8 @@ namespace Hand.Fendevio.Genka23
         case "KKAMOK_D_1_C8":
         case "SKOTEI_D_1_C307":
           return GenkaUtility.GetGenkaList(typeof(GenkaUtility.SyokyakuSisanzeiKamoku));
+        case "KJIGYO_D_1_C3":
+          return GenkaUtilityYakusyo.GetYakusyoViewList(d_);
         case "KJIGYO_D_1_C4":
         case "SKOTEI_D_1_C309":
           return GenkaUtilityYakusyo.GetYakusyoList(d_, 1);

@@ -208,6 +208,8 @@ namespace Hand.Fendevio.GenkaData
                     return GetSyokyakuHohoString(( row_ as DB.KKAMOK1Row ).C7);
                 case "KKAMOK_D_1_C8":
                     return GetSyokyakuSisanzeiKamokuString(( row_ as DB.KKAMOK1Row ).C8);
+                case "KJIGYO_D_1_C3":
+                    return GenkaUtilityYakusyo.GetYakusyoName(d_, GenkaUtilityYakusyo.GetYakusyoNo(d_, ( row_ as DB.KJIGYO1Row ).C3));
                 case "KJIGYO_D_1_C4":
                     return GenkaUtilityYakusyo.GetYakusyoName(d_, ( row_ as DB.KJIGYO1Row ).C4);
                 case "KYAKUS_D_1_C7":

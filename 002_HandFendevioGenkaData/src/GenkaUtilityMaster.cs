@@ -76,6 +76,14 @@ namespace Hand.Fendevio.GenkaData
         /// </summary>
         internal static string[,] GetList(List<DataRow> rows_, int isFirstTemp_, int spareCount_)
         {
+            return GetList(rows_, isFirstTemp_, spareCount_, "C1");
+        }
+
+        /// <summary>
+        /// 列1に valueColumn_ の値を置いた選択肢のリストを作ります。
+        /// </summary>
+        internal static string[,] GetList(List<DataRow> rows_, int isFirstTemp_, int spareCount_, string valueColumn_)
+        {
             int first = isFirstTemp_ > 0 ? 1 : 0;
             string[,] list = new string[first + rows_.Count + spareCount_, 2];
             if (first > 0)
@@ -86,7 +94,7 @@ namespace Hand.Fendevio.GenkaData
             for (int i = 0; i < rows_.Count; i++)
             {
                 list[first + i, 0] = Convert.ToString(rows_[i]["C2"]);
-                list[first + i, 1] = Convert.ToString(rows_[i]["C1"]);
+                list[first + i, 1] = Convert.ToString(rows_[i][valueColumn_]);
             }
             for (int i = first + rows_.Count; i < list.Length / 2; i++)
             {

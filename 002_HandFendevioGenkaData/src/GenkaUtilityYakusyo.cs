@@ -61,6 +61,14 @@ namespace Hand.Fendevio.GenkaData
         }
 
         /// <summary>
+        /// 事業所の所在の市町村（KJIGYO の C3）の選択肢（列0が名称、列1が表示順）を作ります。表示順は GetYakusyoNo で番号になります。
+        /// </summary>
+        public static string[,] GetYakusyoViewList(DataManager d_)
+        {
+            return GenkaUtilityMaster.GetList(GenkaUtilityMaster.NamedRows(Table(d_)), 1, 0, "VIEWIDX");
+        }
+
+        /// <summary>
         /// 名称の入った役所の数
         /// </summary>
         public static int YakusyoCount(DataManager d_)
