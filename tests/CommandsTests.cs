@@ -102,19 +102,36 @@ namespace Genka.Tests
             string next = Path.Combine(directory, "次年度" + LambdaMainProperty.Extention);
 
             DataManager dm = NewDataManager();
-            dm.ConvertPreOpen(path);
-            dm.FilePath = next;
-            Assert.True(dm.Open(path, new DataManager.ConvertProc(ConvertMain.Kurikoshi)), dm.Exception == null ? "" : dm.Exception.ToString());
-            dm.Clear();
+            DataManager.ConvertProc kurikoshi = new DataManager.ConvertProc(ConvertMain.Kurikoshi);
+            using (FormConvert form = new FormConvert(ConvertType.繰越))
+            {
+                form.DataManager = dm;
+                // The menu's steps for one chosen data: the save path from the save dialog, the
+                // conversion, then the dialog's check of the result before the new file is opened.
+                // A data whose asset lacks its second row fails in the conversion.
+                string broken = Path.Combine(directory, "欠け" + LambdaMainProperty.Extention);
+                dm.Open(path, false);
+                (dm.T as DB).SKOTEI3.Clear();
+                dm.FilePath = broken;
+                dm.SaveIfModifiedOnly(true);
+                dm.ConvertPreOpen(broken);
+                dm.FilePath = next;
+                Assert.False(dm.Open(broken, kurikoshi));
+                Assert.Throws<LambdaException>(() => form.OpenSaveAfter(broken, ref kurikoshi));
 
-            DataManager opened = NewDataManager();
-            opened.Open(next, false);
-            DB.SKOTEI1Row asset = (opened.T as DB).SKOTEI1[0];
-            Assert.Equal(80000m, asset.C49);
-            Assert.Equal("見本商事", opened["X_NOZEISHANM"].S);
-            Assert.Equal("30", opened["X_JIGYONENDOFROMyy"].S);
-            Assert.Equal("31", opened["X_JIGYONENDOTOyy"].S);
-            opened.Clear();
+                dm.ConvertPreOpen(path);
+                dm.FilePath = next;
+                Assert.True(dm.Open(path, kurikoshi), dm.Exception == null ? "" : dm.Exception.ToString());
+                Assert.True(form.OpenSaveAfter(path, ref kurikoshi));
+            }
+            dm.QuickOpen();
+
+            Assert.Equal(next, dm.FilePath);
+            Assert.Equal(80000m, (dm.T as DB).SKOTEI1[0].C49);
+            Assert.Equal("見本商事", dm["X_NOZEISHANM"].S);
+            Assert.Equal("30", dm["X_JIGYONENDOFROMyy"].S);
+            Assert.Equal("31", dm["X_JIGYONENDOTOyy"].S);
+            dm.Clear();
             Assert.Equal(100000m, ReadOpening(path));
         }
 

@@ -203,14 +203,16 @@ namespace Hand.Fendevio.Lambda
 									catch ( LambdaException ex )
 									{
 										ret = false;
+										ret_f += "　　" + System.IO.Path.GetFileName( _fileName) + Environment.NewLine;
 										ret_e += Environment.NewLine + ex.GetExceptionDetailString();
 									}
 								};
 
-								// A Cancel result from the progress dialog turns ret false even
-								// when the worker succeeded, which makes the step after the dialog
-								// delete the output and stop the loop.
-								ret &= dialog.ShowDialog( this ) != DialogResult.Cancel ;
+								// ret is read after the dialog has run the worker, so a failure the
+								// worker sets stays. A Cancel result from the progress dialog turns ret
+								// false even when the worker succeeded, which makes the step after the
+								// dialog delete the output and stop the loop.
+								ret = dialog.ShowDialog( this ) != DialogResult.Cancel && ret ;
 
 								_dataManager.TemporaryFileDelete();		//変換用一時ファイル削除
 
@@ -588,12 +590,13 @@ namespace Hand.Fendevio.Lambda
 									catch ( LambdaException ex )
 									{
 										ret = false;
+										ret_f += "　　" + System.IO.Path.GetFileName( _fileName) + Environment.NewLine;
 										ret_e += Environment.NewLine + ex.GetExceptionDetailString();
 									}
 
 								};
 
-								ret &= dialog.ShowDialog( this ) != DialogResult.Cancel ;
+								ret = dialog.ShowDialog( this ) != DialogResult.Cancel && ret ;
 
 								_dataManager.TemporaryFileDelete();		//変換用一時ファイル削除
 

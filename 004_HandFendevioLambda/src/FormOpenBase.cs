@@ -184,11 +184,12 @@ namespace Hand.Fendevio.Lambda
         /// 繰越・変換で選んだデータを開いた後の処理。まだ開かれていなければ convertProc_ で変換して
         /// 保存先に保存する。継承先で変換後の処理を加えるときはオーバーライドする
         /// </summary>
-        /// <returns>変換したデータが保存されていれば true</returns>
+        /// <returns>変換したデータが保存されていれば true。変換に失敗していればその例外を投げる</returns>
         public virtual bool OpenSaveAfter(string fileName_, ref DataManager.ConvertProc convertProc_)
         {
             if (dataManager == null) return false;
-            if (!dataManager.IsDataAlive && !dataManager.Open(fileName_, convertProc_)) return false;
+            if (!dataManager.IsDataAlive) dataManager.Open(fileName_, convertProc_);
+            if (dataManager.Exception != null) throw dataManager.Exception;
             return File.Exists(dataManager.FilePath);
         }
 
