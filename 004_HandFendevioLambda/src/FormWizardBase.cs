@@ -155,6 +155,8 @@ namespace Hand.Fendevio.Lambda
             UserControlWizardBase page = Page(pageNo_);
             if (page == null) return;
             page.MessageMan = this.MessageMan;
+            // 初めて表示するページは先に置き、その Load（一覧の準備）を SettingBeforeShow より前に済ませる
+            if (!page.Created) SetVisibleControl(pageNo_);
             page.SettingBeforeShow(forward_);
             SetVisibleControl(pageNo_);
         }

@@ -147,7 +147,8 @@ namespace Infragistics.Win.UltraWinDataSource
 
         private void Add(UltraDataColumn column)
         {
-            DataColumn dc = owner.Table.Columns.Add(column.Key);
+            // Made with its type at once: a table that has held rows refuses a later change of a new column's type.
+            DataColumn dc = owner.Table.Columns.Add(column.Key, column.DataType);
             column.Attach(dc);
             columns.Add(column);
         }
