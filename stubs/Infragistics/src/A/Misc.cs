@@ -322,9 +322,23 @@ namespace Infragistics.Win.Misc
             if (popupItemProvider != null) popupItemProvider.Close();
         }
 
+        private bool paintingBase;
+
+        /// <summary>The text is drawn by this button: Mono's Button leaves out a line taller than its text area (full-width text in a single-line button).</summary>
+        public override string Text { get { return paintingBase ? "" : base.Text; } set { base.Text = value; } }
+
         protected override void OnPaint(PaintEventArgs pevent)
         {
-            base.OnPaint(pevent);
+            paintingBase = true;
+            try { base.OnPaint(pevent); }
+            finally { paintingBase = false; }
+            Rectangle r = Rectangle.Inflate(ClientRectangle, -2, -2);
+            r = new Rectangle(r.X + base.Padding.Left, r.Y + base.Padding.Top, r.Width - base.Padding.Horizontal - 14, r.Height - base.Padding.Vertical);
+            int align = (int)TextAlign;
+            TextFormatFlags flags = TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis
+                | ((align & 0x111) != 0 ? TextFormatFlags.Left : (align & 0x444) != 0 ? TextFormatFlags.Right : TextFormatFlags.HorizontalCenter)
+                | (align < 0x10 ? TextFormatFlags.Top : align >= 0x100 ? TextFormatFlags.Bottom : TextFormatFlags.VerticalCenter);
+            TextRenderer.DrawText(pevent.Graphics, Text, Font, r, Enabled ? ForeColor : SystemColors.GrayText, flags);
             // The drop-down arrow at the right edge.
             int x = Width - 14, y = Height / 2 - 2;
             using (Brush b = new SolidBrush(Enabled ? ForeColor : SystemColors.GrayText))
