@@ -759,9 +759,12 @@ namespace Infragistics.Win.UltraWinToolbars
 
         public DockedPosition DockedPosition { get; set; }
 
+        private ICollection<ToolStrip> lastShown = new ToolStrip[0];
+
         /// <summary>Fits the area to the toolbars it shows (<paramref name="shown"/>; Visible is false until the form shows).</summary>
         internal void FitToStrips(ICollection<ToolStrip> shown)
         {
+            lastShown = shown;
             int total = 0;
             foreach (Control c in Controls)
             {
@@ -773,10 +776,21 @@ namespace Infragistics.Win.UltraWinToolbars
                     continue;
                 }
                 if (!(c is ToolStrip s) || !shown.Contains(s)) continue;
-                total += (DockedPosition == DockedPosition.Left || DockedPosition == DockedPosition.Right) ? s.PreferredSize.Width : s.PreferredSize.Height;
+                // A strip whose items wrap (the menu bar) is as high as its rows.
+                total += (DockedPosition == DockedPosition.Left || DockedPosition == DockedPosition.Right) ? s.PreferredSize.Width
+                    : s.LayoutStyle == ToolStripLayoutStyle.Flow ? s.Height : s.PreferredSize.Height;
             }
             if (DockedPosition == DockedPosition.Left || DockedPosition == DockedPosition.Right) Width = total;
             else Height = total;
+        }
+
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            // The rows of a wrapping strip change with the window's width; the area is fitted once the layout is over
+            // (a size set within it is undone by Mono's late window position message).
+            if (e.Control is MenuStrip s)
+                s.SizeChanged += (o, a) => { if (IsHandleCreated) BeginInvoke((MethodInvoker)(() => FitToStrips(lastShown))); };
         }
     }
 
@@ -938,6 +952,18 @@ namespace Infragistics.Win.UltraWinToolbars
 
         private class AltMenuStrip : MenuStrip
         {
+            // Menus that don't fit in the window's width wrap onto more rows (Mono's menu strips have no overflow);
+            // menus that fit stay in one row, with a maximized window's buttons at its right end.
+            protected override void OnLayout(LayoutEventArgs e)
+            {
+                int width = Padding.Horizontal;
+                foreach (ToolStripItem item in Items)
+                    if (item.Available) width += item.GetPreferredSize(Size.Empty).Width + item.Margin.Horizontal;
+                ToolStripLayoutStyle style = width > Width ? ToolStripLayoutStyle.Flow : ToolStripLayoutStyle.HorizontalStackWithOverflow;
+                if (LayoutStyle != style) LayoutStyle = style;
+                base.OnLayout(e);
+            }
+
             protected override bool ProcessMnemonic(char charCode)
             {
                 return IsMnemonicKey(this) && base.ProcessMnemonic(charCode);
