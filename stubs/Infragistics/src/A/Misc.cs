@@ -235,6 +235,8 @@ namespace Infragistics.Win.Misc
             popupControl.Location = Point.Empty;
             dropDown.Show(location);
             popupControl.Bounds = new Rectangle(Point.Empty, size);
+            // A control resized while hidden (a grid and its scroll bars) is laid out again now that it shows.
+            popupControl.PerformLayout();
         }
 
         internal void ShowUnder(Control owner)
