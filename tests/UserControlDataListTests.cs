@@ -63,6 +63,11 @@ namespace Genka.Tests
                 List<UltraGridRow> rows = list.ultraGridDataList.Rows.Cast<UltraGridRow>().ToList();
                 Assert.Equal(new[] { "0001", "0002" }, rows.Select(r => r.Cells["HojinNo"].Value.ToString()).OrderBy(s => s).ToArray());
                 Assert.Empty(list.SelectDatas);
+
+                // Given the chosen data and set up again, as a wizard's confirmation page is, the list shows that data.
+                list.Datas = new List<string> { Path.Combine(directory, "b" + extention) };
+                list.InitializeProc();
+                Assert.Equal(new[] { "0002" }, list.ultraGridDataList.Rows.Cast<UltraGridRow>().Select(r => r.Cells["HojinNo"].Value.ToString()).ToArray());
             }
         }
     }
