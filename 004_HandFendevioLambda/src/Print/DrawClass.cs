@@ -74,6 +74,7 @@ namespace Hand.Fendevio.Lambda.Print
         private bool isColorForm = false;
         private bool isTest = false;
         private bool isLandscape = false;
+        private bool isTurned = false;
         private PaperKind paperKind = PaperKind.A4;
         private Rectangle printableRect;
         private Rectangle paperRect;
@@ -259,6 +260,13 @@ namespace Hand.Fendevio.Lambda.Print
             set { isLandscape = value; }
         }
 
+        /// <summary>プリンタの紙の向きが帳票と違い、帳票を回して載せるか</summary>
+        public bool IsTurned
+        {
+            get { return isTurned; }
+            set { isTurned = value; }
+        }
+
         /// <summary>用紙</summary>
         public PaperKind PaperKind
         {
@@ -389,6 +397,12 @@ namespace Hand.Fendevio.Lambda.Print
                 if (printAction == PrintAction.PrintToPrinter)
                 {
                     g_.PageUnit = GraphicsUnit.Point;
+                    if (isTurned)
+                    {
+                        SizeF size = PageSize();
+                        g_.TranslateTransform(isLandscape ? 0f : size.Height * 72f / 25.4f, isLandscape ? size.Width * 72f / 25.4f : 0f);
+                        g_.RotateTransform(isLandscape ? -90f : 90f);
+                    }
                     g_.ScaleTransform(72f / 25.4f, 72f / 25.4f);
                 }
                 else

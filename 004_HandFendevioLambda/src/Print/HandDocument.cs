@@ -276,6 +276,9 @@ namespace Hand.Fendevio.Lambda.Print {
 						if ((CurrentDrawClass.Target.Target & target) != 0) {
 							// Colour is used only for target value 1, and only on a colour form.
 							CurrentDrawClass.IsColor = CurrentDrawClass.IsColorForm && target.Equals(1);
+							// Mono prints every sheet of a job on the page of the first (DefaultPageSettings),
+							// so a part of the other orientation is turned onto it.
+							CurrentDrawClass.IsTurned = Type.GetType("Mono.Runtime") != null && CurrentDrawClass.IsLandscape != DefaultPageSettings.Landscape;
 							CurrentDrawClass.Draw(e.Graphics, target);
 							PageCount ++;
 							//メッセージ出力のため
