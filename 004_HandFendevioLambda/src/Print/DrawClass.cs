@@ -760,8 +760,9 @@ namespace Hand.Fendevio.Lambda.Print
                 using (Font font = new Font(rec_.Font.FontFamily, FontSizeMillimeter(g_, rec_.Font) * 100f, rec_.Font.Style, GraphicsUnit.World))
                 using (Brush brush = new SolidBrush(color_))
                 {
+                    // 高さのない複数行は、フォントの行間（座標の単位）で並べる
                     float lineHeight = lines.Length > 1 ?
-                        (r.Height > 0 ? r.Height / lines.Length : font.GetHeight(g_)) : r.Height;
+                        (r.Height > 0 ? r.Height / lines.Length : font.Size * font.FontFamily.GetLineSpacing(font.Style) / font.FontFamily.GetEmHeight(font.Style)) : r.Height;
                     for (int i = 0; i < lines.Length; i++)
                     {
                         string line = lines[i] ?? "";
