@@ -193,10 +193,12 @@ namespace Hand.Fendevio.Lambda.Print
             buttonPrintOption1.Visible = buttonPrintOption1.Enabled = false;
             buttonPrintOption2.Visible = buttonPrintOption2.Enabled = false;
             buttonPrintOption3.Visible = buttonPrintOption3.Enabled = false;
+            // 印刷・閉じるは右寄せ（継承先がフォームを狭めても見える）。パネルの幅がフォームの幅になってから置く
+            buttonPrintOut.Anchor = buttonClose.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            panelButtons.Dock = DockStyle.Top;
+            panelButtons.Size = new Size(804, 46);
             panelButtons.Controls.AddRange(new Control[] { buttonFirst, buttonPrev, labelPage, buttonNext, buttonLast,
                 buttonPrintOption1, buttonPrintOption2, buttonPrintOption3, buttonPrintOut, buttonClose });
-            panelButtons.Dock = DockStyle.Top;
-            panelButtons.Height = 46;
 
             ClientSize = new Size(804, 600);
             Controls.Add(previewControl);
