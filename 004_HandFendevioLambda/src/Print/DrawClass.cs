@@ -74,6 +74,7 @@ namespace Hand.Fendevio.Lambda.Print
         private bool isColorForm = false;
         private bool isTest = false;
         private bool isLandscape = false;
+        private bool isTurned = false;
         private PaperKind paperKind = PaperKind.A4;
         private Rectangle printableRect;
         private Rectangle paperRect;
@@ -259,6 +260,13 @@ namespace Hand.Fendevio.Lambda.Print
             set { isLandscape = value; }
         }
 
+        /// <summary>プリンタの紙の向きが帳票と違い、帳票を回して載せるか</summary>
+        public bool IsTurned
+        {
+            get { return isTurned; }
+            set { isTurned = value; }
+        }
+
         /// <summary>用紙</summary>
         public PaperKind PaperKind
         {
@@ -389,6 +397,12 @@ namespace Hand.Fendevio.Lambda.Print
                 if (printAction == PrintAction.PrintToPrinter)
                 {
                     g_.PageUnit = GraphicsUnit.Point;
+                    if (isTurned)
+                    {
+                        SizeF size = PageSize();
+                        g_.TranslateTransform(isLandscape ? 0f : size.Height * 72f / 25.4f, isLandscape ? size.Width * 72f / 25.4f : 0f);
+                        g_.RotateTransform(isLandscape ? -90f : 90f);
+                    }
                     g_.ScaleTransform(72f / 25.4f, 72f / 25.4f);
                 }
                 else
@@ -746,8 +760,9 @@ namespace Hand.Fendevio.Lambda.Print
                 using (Font font = new Font(rec_.Font.FontFamily, FontSizeMillimeter(g_, rec_.Font) * 100f, rec_.Font.Style, GraphicsUnit.World))
                 using (Brush brush = new SolidBrush(color_))
                 {
+                    // 高さのない複数行は、フォントの行間（座標の単位）で並べる
                     float lineHeight = lines.Length > 1 ?
-                        (r.Height > 0 ? r.Height / lines.Length : font.GetHeight(g_)) : r.Height;
+                        (r.Height > 0 ? r.Height / lines.Length : font.Size * font.FontFamily.GetLineSpacing(font.Style) / font.FontFamily.GetEmHeight(font.Style)) : r.Height;
                     for (int i = 0; i < lines.Length; i++)
                     {
                         string line = lines[i] ?? "";
