@@ -127,8 +127,8 @@ namespace Genka.Tests
         [Fact]
         public void AccountScreenEditsTheNameOnEveryAssetKindsList()
         {
-            // The screen has one shared text box (on the first kind's page); the list of each kind
-            // takes it when a name cell is entered.
+            // Each kind's page has its combo box for the name, so the user-editable 科目名 list
+            // (KAMOKU_NAME_n) is offered and 編集 → 項目の編集 can add to it.
             DataManager dm = GenkaDataTests.NewDataManager();
             using (Table_KKAMOK form = new Table_KKAMOK(dm))
             {
@@ -138,7 +138,7 @@ namespace Genka.Tests
                 {
                     Rows list = ((RowList)form.Controls.Find("rowList" + kind, true)[0]).meisai;
                     System.Windows.Forms.Control editor = list.GetInputControl(list.GetCell("KKAMOK_D_1_C2")) as System.Windows.Forms.Control;
-                    Assert.True(editor != null && editor.Parent == list, "list " + kind + " has no editor for the name");
+                    Assert.True(editor is laComboBox && editor.Parent == list, "list " + kind + " has no pick-list for the name");
                 }
             }
         }

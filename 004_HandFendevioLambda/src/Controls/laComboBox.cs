@@ -76,7 +76,17 @@ namespace Hand.Fendevio.Lambda.Controls
 			if (row == null || _cell == null || !_isInput) return;
 			_isInput = false;
 			string value = this.SelectedIndex >= 0 && this.SelectedIndex < _values.Count ? _values[this.SelectedIndex] : this.Text;
-			row.CommitValue(_cell, _currentRecordNum, value, !_isNoChangeBeforeCalc);
+			if (row.CommitValue(_cell, _currentRecordNum, value, !_isNoChangeBeforeCalc) && this.SelectedIndex < 0 && value != string.Empty)
+			{
+				// 選択肢に無い入力はリストの0行目に置いて書き戻します。追加できるリストなら ListManager.SetList が選択肢に加えます
+				System.Data.DataRow dataRow = row.GetCellDataRow(_cell, _currentRecordNum);
+				string[,] list = _dataItem.L[dataRow];
+				if (list.GetLength(0) > 0)
+				{
+					list[0, 0] = value;
+					_dataItem.L[dataRow] = list;
+				}
+			}
 		}
 
 		public void RefreshCell()
