@@ -63,6 +63,10 @@ namespace Genka.Tests
                 List<UltraGridRow> rows = list.ultraGridDataList.Rows.Cast<UltraGridRow>().ToList();
                 Assert.Equal(new[] { "0001", "0002" }, rows.Select(r => r.Cells["HojinNo"].Value.ToString()).OrderBy(s => s).ToArray());
                 Assert.Empty(list.SelectDatas);
+
+                // The ticks shown give the files.
+                rows.Single(r => r.Cells["HojinNo"].Value.ToString() == "0002").Cells[list.Check.Key].Value = true;
+                Assert.Equal(new[] { Path.Combine(directory, "b" + extention) }, list.SelectDatas);
             }
         }
     }

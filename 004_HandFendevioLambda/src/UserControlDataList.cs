@@ -55,7 +55,6 @@ namespace Hand.Fendevio.Lambda
         private string fileExtention = "";
         private List<string> datas = new List<string>();
         private List<string> selectDatas = new List<string>();
-        private List<string> checkedDatas = new List<string>();
         private bool isInUseReadable = true;
         private bool isGenkaDataImport = false;
         private bool multiSelect = false;
@@ -180,7 +179,7 @@ namespace Hand.Fendevio.Lambda
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public List<string> SelectDatas
         {
-            get { return selectDatas; }
+            get { SelectChanged(); return selectDatas; }
             set { selectDatas = value ?? new List<string>(); }
         }
 
@@ -321,7 +320,7 @@ namespace Hand.Fendevio.Lambda
             foreach (UltraGridRow row in ultraGridDataList.Rows)
             {
                 string path = RowPath(row);
-                bool selected = columnCheck.IsUse ? checkedDatas.Contains(path) : row.Selected;
+                bool selected = columnCheck.IsUse ? true.Equals(row.Cells[columnCheck.Key].Value) : row.Selected;
                 if (selected && path != "") selectDatas.Add(path);
             }
         }
@@ -350,10 +349,7 @@ namespace Hand.Fendevio.Lambda
             UIElement element = ultraGridDataList.DisplayLayout.UIElement.ElementFromPoint(e.Location);
             UltraGridCell cell = element == null ? null : (UltraGridCell)element.GetContext(typeof(UltraGridCell));
             if (cell == null || cell.Column.Key != columnCheck.Key) return;
-            string path = RowPath(cell.Row);
-            bool isChecked = !checkedDatas.Contains(path);
-            if (isChecked) checkedDatas.Add(path); else checkedDatas.Remove(path);
-            cell.Value = isChecked;
+            cell.Value = !true.Equals(cell.Value);
             SelectChanged();
         }
 
