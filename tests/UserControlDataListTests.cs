@@ -64,6 +64,10 @@ namespace Genka.Tests
                 Assert.Equal(new[] { "0001", "0002" }, rows.Select(r => r.Cells["HojinNo"].Value.ToString()).OrderBy(s => s).ToArray());
                 Assert.Empty(list.SelectDatas);
 
+                // The ticks shown give the files.
+                rows.Single(r => r.Cells["HojinNo"].Value.ToString() == "0002").Cells[list.Check.Key].Value = true;
+                Assert.Equal(new[] { Path.Combine(directory, "b" + extention) }, list.SelectDatas);
+
                 // Given the chosen data and set up again, as a wizard's confirmation page is, the list shows that data.
                 list.Datas = new List<string> { Path.Combine(directory, "b" + extention) };
                 list.InitializeProc();
