@@ -63,8 +63,7 @@ namespace Genka.Tests
 
         /// <summary>Forms whose headings are not mended yet.</summary>
         static readonly string[] HeadingsNotMendedYet = {
-            "KZDAIR", "KZTMP1", "KZTMP1_1", "KZTMP1_2", "KZTMP1_3", "KZTMP2", "KZTMP2_1", "KZTMP2_2", "KZTMP2_3",
-            "SJISSI", "SKOTEI12", "SKOTEI_1", "SKOTEI_2", "SKOTEI_3", "SKOTEI_4", "SKOTEI_5", "SKOTEI_6", "SKOTEI_7", "SKOTEI_8", "SKOTEI_9" };
+            "KZDAIR", "KZTMP1", "KZTMP1_1", "KZTMP1_2", "KZTMP1_3", "KZTMP2", "KZTMP2_1", "KZTMP2_2", "KZTMP2_3" };
 
         [Fact]
         public void EveryDefinitionPrintsRealHeadings()
