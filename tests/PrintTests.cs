@@ -61,10 +61,6 @@ namespace Genka.Tests
         static readonly string[] HeadingsRewrittenElsewhere = {
             "H16010", "H16020", "H16040", "H16060", "H16070", "H16080", "KOA213", "YSINKO", "YZOUKA", "YGENSY" };
 
-        /// <summary>Forms whose headings are not mended yet.</summary>
-        static readonly string[] HeadingsNotMendedYet = {
-            "KZDAIR", "KZTMP1", "KZTMP1_1", "KZTMP1_2", "KZTMP1_3", "KZTMP2", "KZTMP2_1", "KZTMP2_2", "KZTMP2_3" };
-
         [Fact]
         public void EveryDefinitionPrintsRealHeadings()
         {
@@ -78,7 +74,7 @@ namespace Genka.Tests
             foreach (XmlElement form in info.DocumentElement.GetElementsByTagName("FORM"))
             {
                 string id = form["ID"].InnerText;
-                if (Array.IndexOf(HeadingsRewrittenElsewhere, id) >= 0 || Array.IndexOf(HeadingsNotMendedYet, id) >= 0) continue;
+                if (Array.IndexOf(HeadingsRewrittenElsewhere, id) >= 0) continue;
                 foreach (string line in loader.LoadLibrary(id, PRINTDLL, "CSV").Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     OutRecClass rec = new OutRecClass(line);
