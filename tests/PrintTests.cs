@@ -57,12 +57,6 @@ namespace Genka.Tests
             }
         }
 
-        /// <summary>Forms whose headings are not mended yet.</summary>
-        static readonly string[] HeadingsNotMendedYet = {
-            "KZDAIR", "KZTMP1", "KZTMP1_1", "KZTMP1_2", "KZTMP1_3", "KZTMP2", "KZTMP2_1", "KZTMP2_2", "KZTMP2_3",
-            "SJISSI", "SKOTEI12", "SKOTEI_1", "SKOTEI_2", "SKOTEI_3", "SKOTEI_4", "SKOTEI_5", "SKOTEI_6", "SKOTEI_7", "SKOTEI_8", "SKOTEI_9",
-            "TASSYK", "TGNSON_1", "TGNSON_2", "TSYOKY" };
-
         [Fact]
         public void EveryDefinitionPrintsRealHeadings()
         {
@@ -76,7 +70,6 @@ namespace Genka.Tests
             foreach (XmlElement form in info.DocumentElement.GetElementsByTagName("FORM"))
             {
                 string id = form["ID"].InnerText;
-                if (Array.IndexOf(HeadingsNotMendedYet, id) >= 0) continue;
                 foreach (string line in loader.LoadLibrary(id, PRINTDLL, "CSV").Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
                 {
                     OutRecClass rec = new OutRecClass(line);
