@@ -315,7 +315,7 @@ namespace Hand.Fendevio.Genka23
                 {
                     if (radioButtonPage.Checked)
                     {
-                        Document.DefaultPageSettings.PrinterSettings.PrintRange = PrintRange.CurrentPage;
+                        Document.PrinterSettings.PrintRange = PrintRange.CurrentPage;
                         Document.PrinterSettings.FromPage = this.CurrentPageNo;
                     }
                     else if (radioButtonRange.Checked)
@@ -326,7 +326,7 @@ namespace Hand.Fendevio.Genka23
                     }
                     else
                     {
-                        Document.DefaultPageSettings.PrinterSettings.PrintRange = PrintRange.AllPages;
+                        Document.PrinterSettings.PrintRange = PrintRange.AllPages;
                     }
                 }
                 Document.Print();
