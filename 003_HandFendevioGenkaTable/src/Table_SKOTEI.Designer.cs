@@ -375,6 +375,8 @@ namespace Hand.Fendevio.GenkaTable
             this.ultraGridSisan.AfterCellUpdate += new CellEventHandler(this.ultraGridSisan_AfterCellUpdate);
             this.ultraGridSisan.BeforeCellDeactivate += new System.ComponentModel.CancelEventHandler(this.ultraGridSisan_BeforeCellDeactivate);
             this.ultraGridSisan.BeforeCellActivate += new CancelableCellEventHandler(this.ultraGridSisan_BeforeCellActivate);
+            this.ultraGridSisan.AfterCellActivate += new System.EventHandler(this.ultraGridSisan_AfterCellActivate);
+            this.ultraGridSisan.AfterRowActivate += new System.EventHandler(this.ultraGridSisan_AfterRowActivate);
             this.ultraGridSisan.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ultraGridSisan_KeyDown);
             // 
             // ultraDropDownKamoku（科目：KKAMOK1 の C1 を C2 の名前で選ぶ）
