@@ -85,6 +85,46 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void MethodTypedOnTheAssetScreenStaysWhenSavedAndOpened()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = NewData(out kamoku);
+            DB.SKOTEI1Row sisan = AddSisan(dm, kamoku, "応接セット", 1000000m, 10, 23, 4, 1);
+            int sisanNo = sisan.C1;
+            // The asset screen's method cell takes input (a new asset's cell is drawn so) and 定率法 is chosen there.
+            sisan.A_C30 = (byte)FieldAttribute.入力;
+            sisan.C30 = (int)GenkaUtility.SyokyakuHoho.定率法;
+            using (Hand.Fendevio.GenkaTable.Table_SKOTEI_KOBETU form = new Hand.Fendevio.GenkaTable.Table_SKOTEI_KOBETU(dm, null))
+            {
+                typeof(Hand.Fendevio.GenkaTable.Table_KOTEIBase).GetField("currentSisanRow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, sisan);
+                form.FormMDIBase_CalculatedCell("SKOTEI_D_1_C30");
+            }
+
+            // The program calculates the whole data before it saves, and again after it opens it.
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "CalculateMainTests_" + Guid.NewGuid().ToString("N") + ".genka");
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            dm.FilePath = path;
+            dm.SaveIfModifiedOnly(false);
+            DataManager opened = GenkaDataTests.NewDataManager();
+            try
+            {
+                opened.Open(path, false);
+                new CalculateMain(opened, new MessageManager(), null);
+                opened.InvokeEvent = false;
+                CalculateMain.AllExecute(opened, EventArgs.Empty);
+            }
+            finally
+            {
+                System.IO.File.Delete(path);
+            }
+
+            DB.SKOTEI1Row row = ((DB)opened.T).SKOTEI1.FindByC1(sisanNo);
+            Assert.Equal((int)GenkaUtility.SyokyakuHoho.定率法, row.C30);
+            // Ten years, acquired in H23: the declining-balance rate 0.250 for the 12 months.
+            Assert.Equal(250000m, row.C173);
+        }
+
+        [Fact]
         public void IncreaseStatementListsTheAssetsAcquiredInTheYearOfTheOffice()
         {
             DB.KKAMOK1Row kamoku;

@@ -261,6 +261,9 @@ namespace Hand.Fendevio.GenkaTable
 						// UsePanelChange rebuilds the layout, so the tab page does not jump.
 						bool scroll = ControlTabScroll(true);
 						if (fno_ == "SKOTEI_D_1_C30") isChangeC30 = true;
+						// A method changed while its cell takes input was typed: C31 records that, since
+						// the whole calculation sets A_C30 from C31 (also when the data is saved).
+						if (fno_ == "SKOTEI_D_1_C30" && !Utility.DataFieldInputCheck(currentSisanRow, "C30")) currentSisanRow.C31 = 1;
 						// Rule used throughout: a switch value of 1 makes the dependent field's
 						// attribute 2, and any other value makes it 1.
 						if (fno_ == "SKOTEI_D_1_C31") currentSisanRow.A_C30 = (byte)(currentSisanRow.C31 == 1 ? 2 : 1);
