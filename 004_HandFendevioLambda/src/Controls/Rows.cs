@@ -1018,8 +1018,8 @@ namespace Hand.Fendevio.Lambda.Controls
 				if(this._dataRows != null && this._dataRows.Length > 0)
 				{
 					// A row with no attribute takes the cell's design attribute. That attribute is
-					// written back into the row's "A_" column, so later calls to GetAttribute and
-					// IsMoveCell for this row see it.
+					// written back into the row's "A_" column, if the table has one (C306 of SKOTEI1
+					// has none), so later calls to GetAttribute and IsMoveCell for this row see it.
 					if(this.GetAttribute(c_.FieldName, rowNum_) == FieldAttribute.未指定)
 					{
 						if(isAlt && c_.Attribute == FieldAttribute.入力)
@@ -1031,7 +1031,7 @@ namespace Hand.Fendevio.Lambda.Controls
 							this.SetAttr(g_, r, c_.Attribute);
 						}
 						string columnName =  GetColumnName(c_.FieldName);
-						if(columnName != string.Empty)
+						if(columnName != string.Empty && this._dataRows[rowNum_].Table.Columns.Contains("A_" + columnName))
 						{
 							this._dataRows[rowNum_]["A_" + columnName] = c_.Attribute;
 						}
