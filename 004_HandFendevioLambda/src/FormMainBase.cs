@@ -553,6 +553,9 @@ namespace Hand.Fendevio.Lambda
                 DataRecoveryProc();
                 //ドッキングの設定を戻す
                 DockSettingLoad(DOCKSETTING_MAIN);
+                // The saved layout is the one at the last exit; the options (帳票メニューを表示する)
+                // are applied again over it so that the pane follows them.
+                AfterOptionSetProc();
                 // The dock manager and tree are shown only after the saved layout is applied.
                 this.ultraDockManager1.Visible = true;
                 this.ultraTreeTyohyoMenu.Visible = true;

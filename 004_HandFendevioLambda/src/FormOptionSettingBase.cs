@@ -268,7 +268,6 @@ namespace Hand.Fendevio.Lambda
             // buttonOK
             // 
             this.buttonOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.buttonOK.Location = new System.Drawing.Point(762, 12);
             this.buttonOK.Margin = new System.Windows.Forms.Padding(3, 5, 3, 5);
             this.buttonOK.Name = "buttonOK";
@@ -567,6 +566,10 @@ namespace Hand.Fendevio.Lambda
                 {
                     kvp.Value.Dispose();
                 }
+
+                // OK ボタンに DialogResult を持たせると、Mono ではクリック処理の前に画面が閉じ、
+                // 入力の誤りで残すことができないので、設定を保存してから閉じる
+                this.DialogResult = DialogResult.OK;
             }
             catch (LambdaException le)
             {

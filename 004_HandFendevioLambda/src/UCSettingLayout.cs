@@ -51,7 +51,7 @@ namespace Hand.Fendevio.Lambda
             input_.Location = new Point(LEFT + 180, top);
             input_.Width = width_;
             parent.Controls.Add(input_);
-            top += ROW_HEIGHT;
+            Next();
             return input_;
         }
 
@@ -59,8 +59,17 @@ namespace Hand.Fendevio.Lambda
         {
             control_.Location = new Point(LEFT + indent_, top);
             parent.Controls.Add(control_);
-            top += ROW_HEIGHT;
+            Next();
             return control_;
+        }
+
+        /// <summary>
+        /// 次の行へ。ページの高さは並べた行がすべて入るまで伸ばす
+        /// </summary>
+        private void Next()
+        {
+            top += ROW_HEIGHT;
+            if (parent.Height < top) parent.Height = top;
         }
     }
 }
