@@ -265,7 +265,9 @@ namespace Hand.Fendevio.GenkaTable
             // is not shown again.
             e.Cancel = TenkiProc(false);
 
-            if (e.Cancel)
+            // When the data closes, every screen is closed and the list form may already be gone:
+            // there is nothing to go back to.
+            if (e.Cancel || skoteiForm.IsDisposed)
                 return;
 
             // Redraw of the list form is held off while it is shown and given the category number,
