@@ -176,8 +176,9 @@ namespace Genka.Tests
             AddSisan(db, kamoku.C1, "倉庫", 200000m);
             AddSisan(db, kamoku.C1, "旧社屋", 500000m).FP11 = false;    // not on schedule 16(1)
             H16SettingItem setting = new H16SettingItem("H16010");
-            setting.PrintPattern = H16SettingItem.PrintPatternType.科目内訳_期末残高比例表示;
-            setting.SumPrint = H16SettingItem.SumPrintType.期末数列に合算する;
+            // 明細１件ずつ and 明細計を印刷, as the schedule's option dialog stores them
+            setting.PrintPattern = H16SettingItem.PrintPatternType.AllMeisai;
+            setting.SumPrint = H16SettingItem.SumPrintType.MeisaiSum;
 
             Make_H16010.GetData(dm, setting, H16TYPE.H16010);
 

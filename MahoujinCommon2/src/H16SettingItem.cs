@@ -21,10 +21,12 @@ namespace Hand.Fendevio.MahoujinCommon2
             Kojin,
             HonninZoku,
             Asoc,
-            科目_期末残高比例表示,
-            科目_繰越資産表示,
-            科目_普通償却資産表示,
-            科目内訳_期末残高比例表示
+            // The schedule's calculation names the dialog's patterns by what they print:
+            // 科目合計, 前期繰越計＋新規明細, 普通償却計＋特別償却明細 and 明細１件ずつ.
+            [XmlIgnore] 科目_期末残高比例表示 = KamokuSum,
+            [XmlIgnore] 科目_繰越資産表示 = ZenkiKei,
+            [XmlIgnore] 科目_普通償却資産表示 = FutuKei,
+            [XmlIgnore] 科目内訳_期末残高比例表示 = AllMeisai
         }
 
         /// <summary> 合計の印刷方法 </summary>
@@ -36,8 +38,9 @@ namespace Hand.Fendevio.MahoujinCommon2
             NoPrint,
             MeisaiSum,
             KimatuZandaka,
-            期末数列に合算する,
-            期中損益処理を行う
+            // The calculation's names of 明細計を印刷 and 期末残高を印刷.
+            [XmlIgnore] 期末数列に合算する = MeisaiSum,
+            [XmlIgnore] 期中損益処理を行う = KimatuZandaka
         }
 
         /// <summary> 種類の印刷方法 </summary>
