@@ -165,9 +165,10 @@ namespace Hand.Fendevio.Lambda.Print
             buttonCancel.Location = new Point(302, 8);
             buttonCancel.Size = new Size(80, 30);
             buttonCancel.DialogResult = DialogResult.Cancel;
-            panelButtons.Controls.AddRange(new Control[] { buttonAllSelect, buttonAllClear, buttonOK, buttonCancel });
+            // OK・キャンセルは右寄せ。パネルの幅がフォームの幅になってから置く
             panelButtons.Dock = DockStyle.Bottom;
-            panelButtons.Height = 46;
+            panelButtons.Size = new Size(390, 46);
+            panelButtons.Controls.AddRange(new Control[] { buttonAllSelect, buttonAllClear, buttonOK, buttonCancel });
 
             ClientSize = new Size(390, 420);
             Controls.Add(listItems);
