@@ -1580,6 +1580,9 @@ namespace Hand.Fendevio.Genka23
 
         private void FormMain_Shown(object sender, System.EventArgs e)
         {
+            // The base's Shown closes the window to hand over to the updater (or on a version
+            // error); a closed window shows no opening page, whose modal loop would take the quit.
+            if (this.IsDisposed) return;
             this.Toolbars.Visible = true;
 
             if (configManager.Setting.IsStartPageShow) this.OpeningPageShow();

@@ -2,8 +2,9 @@
  * Stand-in for shell32.dll's ShellExecute, for running the program under Mono on Linux.
  * Built with gcc into bin/libshell32.so, where Mono finds it for DllImport("shell32.dll").
  * It starts the named file when it exists (a .exe under mono, another executable as it is, any other
- * file with xdg-open) and returns a value above 32; when the file does not exist it returns the
- * Windows error code ERROR_FILE_NOT_FOUND (2), as ShellExecute does.
+ * file with xdg-open), with the parameters split into words as on Windows, and returns a value above
+ * 32; when the file does not exist it returns the Windows error code ERROR_FILE_NOT_FOUND (2), as
+ * ShellExecute does.
  */
 #include <spawn.h>
 #include <stdint.h>
@@ -31,6 +32,26 @@ static void append_quoted(char *cmd, size_t size, const char *s)
     strncat(cmd, "'", size - strlen(cmd) - 1);
 }
 
+/* Appends the parameters as a program gets them on Windows: words split at blanks outside double
+ * quotes, the quotes dropped, each word quoted for the shell (so that | or & stay plain text). */
+static void append_parameters(char *cmd, size_t size, const char *p)
+{
+    char word[4096];
+    while (*p) {
+        while (*p == ' ' || *p == '\t') p++;
+        if (!*p) break;
+        size_t n = 0;
+        int quoted = 0;
+        for (; *p && (quoted || (*p != ' ' && *p != '\t')); p++) {
+            if (*p == '"') { quoted = !quoted; continue; }
+            if (n + 1 < sizeof word) word[n++] = *p;
+        }
+        word[n] = '\0';
+        strncat(cmd, " ", size - strlen(cmd) - 1);
+        append_quoted(cmd, size, word);
+    }
+}
+
 intptr_t ShellExecute(void *hWnd, const char *lpVerb, const char *lpFile, const char *lpParameters,
                       const char *lpDirectory, int nShowCmd)
 {
@@ -55,10 +76,7 @@ intptr_t ShellExecute(void *hWnd, const char *lpVerb, const char *lpFile, const 
     char cmd[16384] = "exec ";
     if (runner) { strncat(cmd, runner, sizeof cmd - strlen(cmd) - 1); strncat(cmd, " ", sizeof cmd - strlen(cmd) - 1); }
     append_quoted(cmd, sizeof cmd, path);
-    if (lpParameters && *lpParameters) {
-        strncat(cmd, " ", sizeof cmd - strlen(cmd) - 1);
-        strncat(cmd, lpParameters, sizeof cmd - strlen(cmd) - 1);
-    }
+    if (lpParameters) append_parameters(cmd, sizeof cmd, lpParameters);
 
     char *argv[] = { "/bin/sh", "-c", cmd, NULL };
     pid_t pid;
