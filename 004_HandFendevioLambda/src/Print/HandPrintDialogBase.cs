@@ -232,9 +232,11 @@ namespace Hand.Fendevio.Lambda.Print
             NumericUpDown numeric = new NumericUpDown();
             numeric.Location = new Point(x_, y_);
             numeric.Width = 80;
+            // 桁数は範囲より先に決める。Mono は表示の変わらない桁数の設定のあと、最初に打ち込まれた値を
+            // 入力と見なさない（部数に打ち込んだ値が印刷に使われない）。範囲で表示が変われば元に戻る
+            numeric.DecimalPlaces = decimals_;
             numeric.Minimum = min_;
             numeric.Maximum = max_;
-            numeric.DecimalPlaces = decimals_;
             return numeric;
         }
 
