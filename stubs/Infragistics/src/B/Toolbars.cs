@@ -312,8 +312,32 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             ToolStripDropDownItem item = PopupMenuTool.CreateDropDownItem(this, onToolbar);
             // コントロールがまだないときも開けるよう空の項目を置く
-            item.DropDownItems.Add(Control != null ? (ToolStripItem)new ToolStripControlHost(Control) : new ToolStripLabel());
+            item.DropDownItems.Add(Control != null ? (ToolStripItem)new PopupHost(Control) : new ToolStripLabel());
             return item;
+        }
+
+        /// <summary>
+        /// The drop-down's host of the control: it shows the control (a control kept hidden on the form
+        /// too) at the size the control had when the drop-down opened (a docked control has no size of its own).
+        /// </summary>
+        internal sealed class PopupHost : ToolStripControlHost
+        {
+            private Size wanted;
+
+            internal PopupHost(Control control) : base(control) { }
+
+            internal void Open(Size size)
+            {
+                wanted = size;
+                Size = size;
+                Control.Visible = true;
+                Control.Size = size;
+            }
+
+            public override Size GetPreferredSize(Size constrainingSize)
+            {
+                return wanted.IsEmpty ? base.GetPreferredSize(constrainingSize) : wanted;
+            }
         }
     }
 
@@ -389,7 +413,7 @@ namespace Infragistics.Win.UltraWinToolbars
                 if (e.Cancel) { item.DropDown.Close(); return; }
                 // 大きさを変えられたコントロールに合わせる
                 foreach (ToolStripItem child in item.DropDownItems)
-                    if (child is ToolStripControlHost host && host.Control != null) host.Size = host.Control.Size;
+                    if (child is PopupControlContainerTool.PopupHost host) host.Open(host.Control.Size);
             };
             return item;
         }
