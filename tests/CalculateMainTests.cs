@@ -91,14 +91,13 @@ namespace Genka.Tests
             DataManager dm = NewData(out kamoku);
             DB.SKOTEI1Row sisan = AddSisan(dm, kamoku, "応接セット", 1000000m, 10, 23, 4, 1);
             int sisanNo = sisan.C1;
-            // The asset screen's method cell takes input (a new asset's cell is drawn so) and 定率法 is chosen there.
-            sisan.A_C30 = (byte)FieldAttribute.入力;
-            sisan.C30 = (int)GenkaUtility.SyokyakuHoho.定率法;
+            // 定率法 is chosen on the asset input screen: the screen hears of it before it writes the value.
             using (Hand.Fendevio.GenkaTable.Table_SKOTEI_KOBETU form = new Hand.Fendevio.GenkaTable.Table_SKOTEI_KOBETU(dm, null))
             {
                 typeof(Hand.Fendevio.GenkaTable.Table_KOTEIBase).GetField("currentSisanRow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, sisan);
-                form.FormMDIBase_CalculatedCell("SKOTEI_D_1_C30");
+                form.FormMDIBase_BeforeCalculate(new Hand.Fendevio.Lambda.Controls.CalcEventArgs("SKOTEI_D_1_C30", ((int)GenkaUtility.SyokyakuHoho.定率法).ToString(), false));
             }
+            sisan.C30 = (int)GenkaUtility.SyokyakuHoho.定率法;
 
             // The program calculates the whole data before it saves, and again after it opens it.
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "CalculateMainTests_" + Guid.NewGuid().ToString("N") + ".genka");

@@ -71,6 +71,10 @@ namespace Hand.Fendevio.GenkaTable
 					currentSisanRow.C236 = GenkaUtilityBumon.GetBumonNo(D, Convert.ToInt32(e.Value));
 					break;
 				case "SKOTEI_D_1_C30":
+					// A method chosen here is typed: C31 says so, and the whole calculation (also run
+					// on saving) sets A_C30 from C31, so the method is kept and not taken from the account.
+					currentSisanRow.C31 = 1;
+					currentSisanRow.A_C30 = 2;
 					// C102 is seeded only on a change into method 3 or 7 from any other method,
 					// and only while it is still zero, so a value the user entered is never
 					// overwritten. Example: C49=1000, C246=200, C51=50, C53=100, not Tumitatekin
@@ -261,9 +265,6 @@ namespace Hand.Fendevio.GenkaTable
 						// UsePanelChange rebuilds the layout, so the tab page does not jump.
 						bool scroll = ControlTabScroll(true);
 						if (fno_ == "SKOTEI_D_1_C30") isChangeC30 = true;
-						// A method changed while its cell takes input was typed: C31 records that, since
-						// the whole calculation sets A_C30 from C31 (also when the data is saved).
-						if (fno_ == "SKOTEI_D_1_C30" && !Utility.DataFieldInputCheck(currentSisanRow, "C30")) currentSisanRow.C31 = 1;
 						// Rule used throughout: a switch value of 1 makes the dependent field's
 						// attribute 2, and any other value makes it 1.
 						if (fno_ == "SKOTEI_D_1_C31") currentSisanRow.A_C30 = (byte)(currentSisanRow.C31 == 1 ? 2 : 1);
