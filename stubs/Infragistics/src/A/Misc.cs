@@ -169,6 +169,12 @@ namespace Infragistics.Win.Misc
             set { borderStyle = value; Invalidate(); }
         }
 
+        /// <summary>Without a caption no header line is kept: the content starts at the top (the designers place docked bars at y 0).</summary>
+        public override Rectangle DisplayRectangle
+        {
+            get { return string.IsNullOrEmpty(Text) ? new Rectangle(3, 0, Math.Max(0, Width - 6), Math.Max(0, Height - 3)) : base.DisplayRectangle; }
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             // Without a border only the caption is drawn.
