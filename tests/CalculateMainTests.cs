@@ -122,5 +122,35 @@ namespace Genka.Tests
             Assert.Equal(10m, Convert.ToDecimal(details[0]["C21"]));
             Assert.Equal(1600000m, db.TZOUKA1.Select("VIEWIDX = 6")[0]["C23"]);
         }
+
+        [Fact]
+        public void SummaryBuiltForThePreviewHasEachAccountOnce()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = NewData(out kamoku);
+            AddSisan(dm, kamoku, "応接セット", 1000000m, 10, 23, 4, 1);
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            dm.InvokeEvent = true;     // as between screens, when the preview is asked for
+
+            PrintOptionSokatuClass option = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionSokatu;
+            List<string> list = option.OutputList;
+            option.OutputList = new List<string> { "-1" };     // 全社計
+            // the period the dialog gives for 決算: the months of the business year
+            option.SyokyakuKikanSetting.StartDate.Year = 23;
+            option.SyokyakuKikanSetting.StartDate.Month = 4;
+            option.SyokyakuKikanSetting.EndDate.Year = 24;
+            option.SyokyakuKikanSetting.EndDate.Month = 3;
+            try
+            {
+                Assert.True(CalculateMain.PartExecute(dm, "TSOKAT"));
+            }
+            finally
+            {
+                option.OutputList = list;
+            }
+
+            Assert.Single(((DB)dm.T).TSOKAT1.Select("C7 = '器具備品'"));
+            Assert.True(dm.InvokeEvent);
+        }
     }
 }

@@ -120,6 +120,11 @@ namespace Hand.Fendevio.Genka23
     public static bool PartExecute(DataManager d_, string startCalculateName_)
     {
      bool result = true;
+     // Change events are off meanwhile, as in the calculation of a data change: a form's calculation
+     // writes its header items, and each change would run the same calculation again inside it (the
+     // 総括表 got every row twice).
+     bool invoke = d_.InvokeEvent;
+     d_.InvokeEvent = false;
      try
      {
        //伝票単位
@@ -145,6 +150,10 @@ namespace Hand.Fendevio.Genka23
         LambdaException exception = new LambdaException("", exception_);
         messageMan.MessageShow("M79", exception.Message,exception.GetExceptionDetailString());
         result = false;
+     }
+     finally
+     {
+        d_.InvokeEvent = invoke;
      }
      return result;
     }
