@@ -92,6 +92,10 @@ namespace Hand.Fendevio.GenkaTable
                     case "SKOTEI_D_1_C30":
                         // 償却方法
                         syokyakuHoho = GenkaUtility.GetSyokyakuHoho(((ComboBox)c).SelectedItem.ToString());
+                        // The chosen method is typed before the trial calculation below runs on
+                        // the row, which otherwise takes the method from the account again.
+                        currentSisanRow.C31 = 1;
+                        currentSisanRow.A_C30 = 2;
                         break;
                     case "SKOTEI_D_1_C21":
                         // 増加事由
