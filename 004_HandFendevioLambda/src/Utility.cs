@@ -809,8 +809,8 @@ namespace Hand.Fendevio.Lambda {
                 System.Globalization.CultureInfo ci = new System.Globalization.CultureInfo("ja-JP", true);
                 ci.DateTimeFormat.Calendar = new System.Globalization.JapaneseCalendar();
 
-                //日付を和暦yyyy年mm月dd日の書式に整形する
-                string s = gengo_ + year_ + "年" + month_ + "月" + day_ + "日";
+                //日付を和暦yyyy年mm月dd日の書式に整形する（略した元号は元号名にする：Mono の和暦は元号名しか読まない）
+                string s = GengoString(GengoNo(gengo_)) + year_ + "年" + month_ + "月" + day_ + "日";
                 //instrを日付にする
                 return DateTime.ParseExact(s, "ggyy年M月d日", ci);
             } catch (Exception) {
