@@ -72,8 +72,6 @@ namespace Hand.Fendevio.GenkaTable
             FilterDialog.IsGenson = GensonSelectMode;
             if (GensonSelectMode)
             {
-                // The grid has its columns only now; the column settings chosen with the mode are applied again.
-                currentGridSetting.Grid = ultraGridSisan;
                 FilterDialog.InitDialog();
 
                 FilterDialog.SetGensonDate();
