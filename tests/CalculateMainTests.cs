@@ -163,6 +163,39 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void KindStatementListsTheAssetOfAnOfficeWhoseReturnWasNeverOpened()
+        {
+            // The office entered on the asset screen; no return row, as long as the return screen
+            // (償却資産申告書) was not opened for it.
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = NewData(out kamoku);
+            DB db = (DB)dm.T;
+            DB.KYAKUS1Row yakusyo = db.KYAKUS1.NewKYAKUS1Row();
+            db.KYAKUS1.AddKYAKUS1Row(yakusyo);
+            int yakusyoNo = (int)yakusyo["C1"];
+            DB.SKOTEI1Row sisan = AddSisan(dm, kamoku, "旋盤", 1200000m, 10, 23, 6, 1);
+            sisan.C305 = 1; sisan.C307 = 2;     // 機械及び装置
+            sisan.C308 = 1; sisan.C309 = yakusyoNo;
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            PrintOptionSyokyakuSisanMeisaiClass option = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionSyokyakuZoukaMeisai;
+            List<int> list = option.SelectYakusyoList;
+            option.SelectYakusyoList = new List<int> { yakusyoNo };
+            try
+            {
+                Assert.True(CalculateMain.PartExecute(dm, "YZOUKA"));
+            }
+            finally
+            {
+                option.SelectYakusyoList = list;
+            }
+
+            DataRow[] details = db.YZOUKA1.Select("VIEWIDX = 0");
+            Assert.Single(details);
+            Assert.Equal(1200000m, details[0]["C15"]);
+        }
+
+        [Fact]
         public void SummaryBuiltForThePreviewHasEachAccountOnce()
         {
             DB.KKAMOK1Row kamoku;

@@ -285,7 +285,9 @@ namespace Hand.Fendevio.Genka23
                 {
                     sr = r as SKOTEI1Row;
 
-                    yakusyoDic.TryGetValue(sr.C309, out yr);
+                    // An office whose return (償却資産申告書) was never opened has no YSINKO1 row yet:
+                    // it prints with a new row's values (no owner code, no valuation columns).
+                    if (!yakusyoDic.TryGetValue(sr.C309, out yr)) yr = (d_.T as DB).YSINKO1.NewYSINKO1Row();
 
                     // A change of office (C309) or asset type (C306) closes the current type-total
                     // row. The rows are sorted by C309,C306, so each group is contiguous and gets
@@ -340,8 +342,6 @@ namespace Hand.Fendevio.Genka23
                     {
                         lineCounter = 0;
                         isDiv = false;
-                        // yr comes from TryGetValue and is null when no YSINKO1 row has this C309.
-                        // Reading yr.C8 then throws, and the catch rethrows it to the caller.
                         AddPageSumRow(d_, ref pageSumRow, kind, zeisyubetu, yr.C8);  //ページ集計行追加
                     }
 
