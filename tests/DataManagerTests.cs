@@ -164,6 +164,20 @@ namespace Genka.Tests
         [Fact]
         public void ShippedListFileGivesTheListOfAScreen()
         {
+            WithShippedLists(directory, () =>
+            {
+                // The accounting method of a compressed entry, as the asset list (Table_SKOTEI) asks for it.
+                string[,] list = ListManager.GetList(new DataManager(), "SKOTEI_D_1_C244", "");
+                Assert.Equal(new string[,] { { "", "" }, { "", "" }, { "直接減額方式", "" }, { "積立金方式", "" } }, list);
+                Assert.True(File.Exists(Path.Combine(Application.StartupPath, "List2.dat")));
+            });
+        }
+
+        /// <summary>
+        /// Runs the body with the selection lists loaded as the program loads them at start.
+        /// </summary>
+        internal static void WithShippedLists(string directory, Action body)
+        {
             // ListManager reads List.dat from the program folder; under the test runner that is the
             // runner's folder, so the List.dat the build wrote beside the program is put there.
             string shipped = Path.Combine(Path.GetDirectoryName(typeof(ListManager).Assembly.Location), "List.dat");
@@ -176,11 +190,7 @@ namespace Genka.Tests
             try
             {
                 ListManager.Load();
-
-                // The accounting method of a compressed entry, as the asset list (Table_SKOTEI) asks for it.
-                string[,] list = ListManager.GetList(new DataManager(), "SKOTEI_D_1_C244", "");
-                Assert.Equal(new string[,] { { "", "" }, { "", "" }, { "直接減額方式", "" }, { "積立金方式", "" } }, list);
-                Assert.True(File.Exists(edit));
+                body();
             }
             finally
             {

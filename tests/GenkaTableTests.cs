@@ -81,6 +81,50 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void AssetRowActivatedInTheListIsTheOneIndividualInputOpens()
+        {
+            DataManager dm = GenkaDataTests.NewDataManager();
+            DB.KKAMOK1Row kamoku = (DB.KKAMOK1Row)Table_KKAMOK.MakeNewKamokRow(dm, (int)KamokuType.有形固定資産);
+            kamoku.C2 = "器具備品";
+            Table_SKOTEI.MakeNewSisan(dm, kamoku.C1);
+            DB.SKOTEI1Row second = Table_SKOTEI.MakeNewSisan(dm, kamoku.C1);
+            string asked = null;
+            int sisanNo = 0;
+
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                using (Table_SKOTEI list = new Table_SKOTEI(dm))
+                {
+                    main.Show();
+                    // As the main window opens the asset list (MakeMdiChild): its handlers, redraw held
+                    // off until the list is shown; the individual form opens with the list's SisanNo.
+                    list.MakeKobetuForm += (id, kubun, text) => { asked = id; sisanNo = list.SisanNo; };
+                    list.ChangeOverWriteState += state => { };
+                    list.ChangeSelectComboBox += state => { };
+                    list.ChangeRowEditState += state => { };
+                    list.ChangeCellEditState += state => { };
+                    list.ChangeSaveState += () => { };
+                    list.ChangePageState += state => { };
+                    list.MdiParent = main;
+                    list.RedrawStop = true;
+                    list.Show();
+                    list.RedrawStop = false;
+                    list.ReDraw();
+                    System.Windows.Forms.Application.DoEvents();
+
+                    // A click on the second asset: the grid takes the focus and the cell becomes active.
+                    list.ultraGridSisan.Focus();
+                    list.ultraGridSisan.Rows[1].Cells["C11"].Activate();
+                    ((System.Windows.Forms.Button)list.Controls.Find("button個別入力", true)[0]).PerformClick();
+                }
+            });
+
+            Assert.Equal("SKOBET", asked);
+            Assert.Equal(second.C1, sisanNo);
+        }
+
+        [Fact]
         public void UsefulLifeDictionaryFindsYearsForCategory()
         {
             // 別表第一 建物 鉄骨鉄筋コンクリート造 事務所用：50 年
@@ -228,6 +272,16 @@ namespace Genka.Tests
                     foreach (Cell c in list.meisai.Cells)
                         if (c.Location.Y == f.Location.Y) return c.FieldName;
             return null;
+        }
+
+        /// <summary>
+        /// The main window the screens expect as their MDI parent, without its start-up (Load and Shown
+        /// run the start checks and the update and recovery dialogs).
+        /// </summary>
+        private class MainWindow : FormMainBase
+        {
+            protected override void OnLoad(EventArgs e) { }
+            protected override void OnShown(EventArgs e) { }
         }
 
         private static object Field(object target, string name)
