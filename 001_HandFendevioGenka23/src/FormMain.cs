@@ -1694,16 +1694,16 @@ namespace Hand.Fendevio.Genka23
 
 			ultraGroupBox1.Visible = false;
 
-			this.AddToolPopup(2, GenkaUtility.GenkaKubunName.固定資産明細表.ToString(), "(&1)" + GenkaUtility.GenkaKubunName.固定資産明細表.ToString(), true);
-			this.AddToolPopup(3, GenkaUtility.GenkaKubunName.少額資産等の明細表.ToString(), "(&2)" + GenkaUtility.GenkaKubunName.少額資産等の明細表.ToString(), true);
-			this.AddToolPopup(4, GenkaUtility.GenkaKubunName.耐用年数省令別表第八.ToString(), "(&3)" + GenkaUtility.GenkaKubunName.耐用年数省令別表第八.ToString(), true);
+			this.AddToolPopup(2, GenkaUtility.GenkaKubunName.基本情報.ToString(), "(&1)" + GenkaUtility.GenkaKubunName.基本情報.ToString(), true);
+			this.AddToolPopup(3, GenkaUtility.GenkaKubunName.資産入力.ToString(), "(&2)" + GenkaUtility.GenkaKubunName.資産入力.ToString(), true);
+			this.AddToolPopup(4, GenkaUtility.GenkaKubunName.台帳.ToString(), "(&3)" + GenkaUtility.GenkaKubunName.台帳.ToString(), true);
 			// Only one of the two table-16 popups (corporate or income tax) may exist, so the
 			// other is removed before the popup for the current business type is added at position
 			// 5.
-			this.RemoveToolPopup(Table_KKIHON.IsHojin(_dataManager) ? GenkaUtility.GenkaKubunName.所得税別表十六.ToString() : GenkaUtility.GenkaKubunName.法人税別表十六.ToString());
+			this.RemoveToolPopup(Table_KKIHON.IsHojin(_dataManager) ? GenkaUtility.GenkaKubunName.所得税.ToString() : GenkaUtility.GenkaKubunName.法人税.ToString());
 			this.AddToolPopup(5, this.HojinSyotokCaption, "(&4)" + this.HojinSyotokCaption, true);
-			this.AddToolPopup(6, GenkaUtility.GenkaKubunName.市町村_固定資産減価償却資産の申告書.ToString(), "(&5)" + GenkaUtility.GenkaKubunName.市町村_固定資産減価償却資産の申告書.ToString(), true);
-			this.AddToolPopup(10, GenkaUtility.GenkaKubunName.eLTAX.ToString(), "(&6)" + GenkaUtility.GenkaKubunName.eLTAX.ToString(), true);
+			this.AddToolPopup(6, GenkaUtility.GenkaKubunName.償却資産税.ToString(), "(&5)" + GenkaUtility.GenkaKubunName.償却資産税.ToString(), true);
+			this.AddToolPopup(10, GenkaUtility.GenkaKubunName.電子申告.ToString(), "(&6)" + GenkaUtility.GenkaKubunName.電子申告.ToString(), true);
 			this.MenuEnableSetSub("上書き", false);
 			this.MenuEnableSetSub("項目の編集", false);
 			this.MenuEnableSetSub("切り取り", false);
@@ -1727,12 +1727,12 @@ namespace Hand.Fendevio.Genka23
 		{
 			try
 			{
-				this.MenuClear(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.固定資産明細表), GenkaUtility.GenkaKubunName.固定資産明細表.ToString());
-				this.MenuClear(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.少額資産等の明細表), GenkaUtility.GenkaKubunName.少額資産等の明細表.ToString());
-				this.MenuClear(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.耐用年数省令別表第八), GenkaUtility.GenkaKubunName.耐用年数省令別表第八.ToString());
+				this.MenuClear(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.基本情報), GenkaUtility.GenkaKubunName.基本情報.ToString());
+				this.MenuClear(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.資産入力), GenkaUtility.GenkaKubunName.資産入力.ToString());
+				this.MenuClear(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.台帳), GenkaUtility.GenkaKubunName.台帳.ToString());
 				this.MenuClear(this.HojinSyotokKubunID, this.HojinSyotokCaption);
-				this.MenuClear(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.市町村_固定資産減価償却資産の申告書), GenkaUtility.GenkaKubunName.市町村_固定資産減価償却資産の申告書.ToString());
-				this.MenuClear(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.eLTAX), GenkaUtility.GenkaKubunName.eLTAX.ToString());
+				this.MenuClear(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.償却資産税), GenkaUtility.GenkaKubunName.償却資産税.ToString());
+				this.MenuClear(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.電子申告), GenkaUtility.GenkaKubunName.電子申告.ToString());
 
 				// Every menu clear also sets the fixed-asset read-only setting to true. An
 				// exception earlier in the block skips this.
@@ -1757,12 +1757,12 @@ namespace Hand.Fendevio.Genka23
 			{
 				MenuInitialize();
 
-				this.SetMenuList(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.固定資産明細表), GenkaUtility.GenkaKubunName.固定資産明細表.ToString());
-				this.SetMenuList(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.少額資産等の明細表), GenkaUtility.GenkaKubunName.少額資産等の明細表.ToString());
-				this.SetMenuList(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.耐用年数省令別表第八), GenkaUtility.GenkaKubunName.耐用年数省令別表第八.ToString());
+				this.SetMenuList(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.基本情報), GenkaUtility.GenkaKubunName.基本情報.ToString());
+				this.SetMenuList(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.資産入力), GenkaUtility.GenkaKubunName.資産入力.ToString());
+				this.SetMenuList(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.台帳), GenkaUtility.GenkaKubunName.台帳.ToString());
 				this.SetMenuList(this.HojinSyotokKubunID, this.HojinSyotokCaption);
-				this.SetMenuList(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.市町村_固定資産減価償却資産の申告書), GenkaUtility.GenkaKubunName.市町村_固定資産減価償却資産の申告書.ToString());
-				this.SetMenuList(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.eLTAX), GenkaUtility.GenkaKubunName.eLTAX.ToString());
+				this.SetMenuList(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.償却資産税), GenkaUtility.GenkaKubunName.償却資産税.ToString());
+				this.SetMenuList(GenkaUtility.GetGenkaKubunKeyString(GenkaUtility.GenkaKubunName.電子申告), GenkaUtility.GenkaKubunName.電子申告.ToString());
 			}
 			finally
 			{
@@ -3216,12 +3216,12 @@ namespace Hand.Fendevio.Genka23
 			{
 				this.HojinKubunChange(false);
 
-				this.MenuEnableSetSub(GenkaUtility.GenkaKubunName.固定資産明細表.ToString(), enabled);
-				this.MenuEnableSetSub(GenkaUtility.GenkaKubunName.少額資産等の明細表.ToString(), enabled);
-				this.MenuEnableSetSub(GenkaUtility.GenkaKubunName.耐用年数省令別表第八.ToString(), enabled);
+				this.MenuEnableSetSub(GenkaUtility.GenkaKubunName.基本情報.ToString(), enabled);
+				this.MenuEnableSetSub(GenkaUtility.GenkaKubunName.資産入力.ToString(), enabled);
+				this.MenuEnableSetSub(GenkaUtility.GenkaKubunName.台帳.ToString(), enabled);
 				this.MenuEnableSetSub(this.HojinSyotokCaption, enabled);
-				this.MenuEnableSetSub(GenkaUtility.GenkaKubunName.市町村_固定資産減価償却資産の申告書.ToString(), enabled);
-				this.MenuEnableSetSub(GenkaUtility.GenkaKubunName.eLTAX.ToString(), enabled);
+				this.MenuEnableSetSub(GenkaUtility.GenkaKubunName.償却資産税.ToString(), enabled);
+				this.MenuEnableSetSub(GenkaUtility.GenkaKubunName.電子申告.ToString(), enabled);
 
 				this.MenuEnableSetSub("コピー", enabled);
 				this.MenuEnableSetSub("切り取り", enabled);
@@ -3735,8 +3735,8 @@ namespace Hand.Fendevio.Genka23
 			get
 			{
 				return Table_KKIHON.IsHojin(_dataManager)
-                    ? GenkaUtility.GenkaKubunName.法人税別表十六.ToString()
-                    : GenkaUtility.GenkaKubunName.所得税別表十六.ToString();
+                    ? GenkaUtility.GenkaKubunName.法人税.ToString()
+                    : GenkaUtility.GenkaKubunName.所得税.ToString();
 			}
 		}
 
@@ -3746,8 +3746,8 @@ namespace Hand.Fendevio.Genka23
 			get
 			{
                 return GenkaUtility.GetGenkaKubunKeyString(Table_KKIHON.IsHojin(_dataManager)
-                    ? GenkaUtility.GenkaKubunName.法人税別表十六
-                    : GenkaUtility.GenkaKubunName.所得税別表十六);
+                    ? GenkaUtility.GenkaKubunName.法人税
+                    : GenkaUtility.GenkaKubunName.所得税);
 			}
 		}
 
@@ -3782,8 +3782,8 @@ namespace Hand.Fendevio.Genka23
 					
 					// 他方の区分の項目を削除
 					this.RemoveToolPopup(Table_KKIHON.IsHojin(_dataManager)
-                        ? GenkaUtility.GenkaKubunName.所得税別表十六.ToString()
-                        : GenkaUtility.GenkaKubunName.法人税別表十六.ToString());
+                        ? GenkaUtility.GenkaKubunName.所得税.ToString()
+                        : GenkaUtility.GenkaKubunName.法人税.ToString());
 					// 読込可能な表でToolBar項目を構成
 					this.AddToolPopup(5, hojinSyotokCaption, "(&4)" + hojinSyotokCaption, true);
 

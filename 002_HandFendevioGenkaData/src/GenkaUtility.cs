@@ -41,7 +41,7 @@ namespace Hand.Fendevio.GenkaData
             return result;
         }
 
-        public enum GenkaKubunName : int { 固定資産明細表 = 1, 少額資産等の明細表, 耐用年数省令別表第八, 法人税別表十六, 市町村_固定資産減価償却資産の申告書, eLTAX, 所得税別表十六 }
+        public enum GenkaKubunName : int { 基本情報 = 1, 資産入力, 台帳, 法人税, 償却資産税, 電子申告, 所得税 }
         public enum GenkaKubunKey : int { KIHON = 1, SISAN, DAITYO, HOJIN, SYOKYA, DENSHI, SYOTOK }
         /// <summary>
         /// The Name and Key enums are matched by their integer value, so both have to keep the same
@@ -58,10 +58,10 @@ namespace Hand.Fendevio.GenkaData
                         return value;
                     }
                 }
-                return GenkaKubunName.固定資産明細表;
+                return GenkaKubunName.基本情報;
             } catch(Exception e)
             {
-                return GenkaKubunName.固定資産明細表;
+                return GenkaKubunName.基本情報;
             }
         }
         

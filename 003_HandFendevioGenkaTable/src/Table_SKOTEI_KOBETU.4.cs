@@ -33,7 +33,7 @@ namespace Hand.Fendevio.GenkaTable
             {
                 
                 ((UltraTree)((sender as FormMDIBase).ParentForm as FormMainBase).TreeTyohyo)
-                    .Nodes[GenkaUtility.GenkaKubunName.少額資産等の明細表.ToString()].Nodes["SKOTEI_SISAN"].Selected = true;
+                    .Nodes[GenkaUtility.GenkaKubunName.資産入力.ToString()].Nodes["SKOTEI_SISAN"].Selected = true;
 
             }
         }
