@@ -11,6 +11,8 @@ namespace Hand.Fendevio.Genka23
             : base()
         {
             GenkaData.GenkaUtility.DataListSetting(this.userControlDataList1, false, true);
+            this.SearchFormShow = () => { using (FormSearch formSearch = new FormSearch()) base.SearchFormShowProc(formSearch); };
+            this.OptionFormShow = () => { using (FormOptionSetting fs = new FormOptionSetting()) this.OptionFormShowProc(fs); };
         }
     }
 }
