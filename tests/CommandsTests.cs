@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.Genka23;
 using Hand.Fendevio.Lambda;
+using Hand.Fendevio.MahoujinCommon2;
 using Xunit;
 
 namespace Genka.Tests
@@ -133,6 +136,49 @@ namespace Genka.Tests
             Assert.Equal("31", dm["X_JIGYONENDOTOyy"].S);
             dm.Clear();
             Assert.Equal(100000m, ReadOpening(path));
+        }
+
+        [Fact]
+        public void TaxAgentCopyOpensFilledAndIsAddedOnlyOnOk()
+        {
+            string config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", directory);
+            try
+            {
+                ZeirishiManager.Load();
+                ZeirishiManager.NewZeirishiRow().Name = "見本太郎";
+                ZeirishiManager.Save();
+                using (FormZeirishiMaster master = new FormZeirishiMaster(NewDataManager(), true))
+                {
+                    master.Show();
+                    foreach (string answer in new[] { "キャンセル", "&OK" })
+                    {
+                        // The edit dialog the copy button opens is read and answered once it is open.
+                        List<string> shown = null;
+                        Timer timer = new Timer { Interval = 50 };
+                        timer.Tick += (s, e) =>
+                        {
+                            FormZeirishiEdit edit = Application.OpenForms.OfType<FormZeirishiEdit>().FirstOrDefault();
+                            if (edit == null) return;
+                            timer.Stop();
+                            List<Control> all = new List<Control> { edit };
+                            for (int i = 0; i < all.Count; i++) all.AddRange(all[i].Controls.Cast<Control>());
+                            shown = all.OfType<TextBox>().Select(c => c.Text).ToList();
+                            all.OfType<Button>().First(b => b.Text == answer).PerformClick();
+                        };
+                        timer.Start();
+                        ((Button)master.Controls.Find("buttonCopy", true)[0]).PerformClick();
+                        timer.Dispose();
+                        Assert.Contains("見本太郎", shown);
+                    }
+                }
+                ZeirishiManager.Load();
+                Assert.Equal(new[] { "見本太郎", "見本太郎" }, ZeirishiManager.ZeirishiDataSet.ZeirishiTable.Select("", "ViewIndex").Select(r => r["Name"]));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
+            }
         }
 
         private static decimal ReadOpening(string path_)

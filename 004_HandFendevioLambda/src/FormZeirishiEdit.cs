@@ -8,13 +8,15 @@ using Hand.Fendevio.MahoujinCommon2;
 namespace Hand.Fendevio.Lambda
 {
     /// <summary>
-    /// 税理士情報マスターの１件の登録・編集。ZeirishiID が -1 なら新規登録、それ以外はその ID の
-    /// 税理士情報を編集する。OK で税理士情報マスターに保存し、ZeirishiID は保存した ID になる。
+    /// 税理士情報マスターの１件の登録・編集。ZeirishiID に -1 を入れると新しい行を作って新規登録
+    /// （ZeirishiID はその行の ID になり、コピー登録はその行へ写してから ID を入れ直す）、それ以外は
+    /// その ID の税理士情報を編集する。OK で税理士情報マスターに保存し、キャンセルでは何も残さない。
     /// </summary>
     public class FormZeirishiEdit : FormDialogBase
     {
         private DataManager dataManager;
         private int zeirishiID = -1;
+        private bool isNew = false;
 
         private ComboBox comboKubun;
         private TextBox textCorpName;
@@ -48,19 +50,24 @@ namespace Hand.Fendevio.Lambda
             get { return zeirishiID; }
             set
             {
+                if (value < 0)
+                {
+                    ZeirishiManager.Load();
+                    value = ZeirishiManager.NewZeirishiRow().id;
+                    isNew = true;
+                }
                 zeirishiID = value;
                 LoadRow();
             }
         }
 
         /// <summary>
-        /// ID の税理士情報を画面に表示する（新規なら空欄）
+        /// ID の税理士情報を画面に表示する
         /// </summary>
         private void LoadRow()
         {
-            ZeirishiManager.Load();
-            ZeirishiDB.ZeirishiTableRow row = zeirishiID < 0 ? null : ZeirishiManager.GetZeirishiRow(zeirishiID);
-            this.Text = row == null ? "税理士情報登録" : "税理士情報編集";
+            ZeirishiDB.ZeirishiTableRow row = ZeirishiManager.GetZeirishiRow(zeirishiID);
+            this.Text = isNew ? "税理士情報登録" : "税理士情報編集";
             comboKubun.SelectedIndex = row != null && row.Kubun == 1 ? 1 : 0;
             textCorpName.Text = row == null ? "" : row.CorpName;
             textAddress.Text = row == null ? "" : row.Address;
@@ -81,9 +88,7 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         private void SaveRow()
         {
-            ZeirishiManager.Load();
-            ZeirishiDB.ZeirishiTableRow row = zeirishiID < 0 ? null : ZeirishiManager.GetZeirishiRow(zeirishiID);
-            if (row == null) row = ZeirishiManager.NewZeirishiRow();
+            ZeirishiDB.ZeirishiTableRow row = ZeirishiManager.GetZeirishiRow(zeirishiID);
 
             if (checkDefault.Checked)
             {
@@ -123,6 +128,13 @@ namespace Hand.Fendevio.Lambda
             }
             SaveRow();
             this.DialogResult = DialogResult.OK;
+        }
+
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            // OK で保存しなかった新規登録の行を残さない
+            if (this.DialogResult != DialogResult.OK) ZeirishiManager.Load();
+            base.OnFormClosed(e);
         }
 
         private TextBox AddRow(TableLayoutPanel table_, string caption_, Control input_)

@@ -104,7 +104,7 @@ namespace Hand.Fendevio.MahoujinCommon2
         }
 
         /// <summary>
-        /// srcId_の行の内容（id・並び・既定以外）をdestId_の行へ写して保存します。
+        /// srcId_の行の内容（id・並び・既定以外）をdestId_の行へ写します（保存は写した先を登録するとき）。
         /// </summary>
         public static void RowCopy(int destId_, int srcId_)
         {
@@ -116,7 +116,6 @@ namespace Hand.Fendevio.MahoujinCommon2
                 if (column.ColumnName == "id" || column.ColumnName == "ViewIndex" || column.ColumnName == "IsDefault") continue;
                 dest[column] = src[column];
             }
-            Save();
         }
 
         /// <summary>
