@@ -35,19 +35,19 @@ namespace Hand.Fendevio.MahoujinCommon2
                 Columns.Add("ViewIndex", typeof(int));
                 Columns.Add("IsDefault", typeof(string));
                 Columns.Add("Kubun", typeof(int));
-                Columns.Add("KubunString", typeof(string));
-                Columns.Add("Name", typeof(string));
-                Columns.Add("Address", typeof(string));
-                Columns.Add("Katagaki", typeof(string));
-                Columns.Add("CorpName", typeof(string));
+                Columns.Add("KubunString", typeof(string)).Caption = "区分";
+                Columns.Add("Name", typeof(string)).Caption = "税理士氏名";
+                Columns.Add("Address", typeof(string)).Caption = "事務所所在地";
+                Columns.Add("Katagaki", typeof(string)).Caption = "肩書";
+                Columns.Add("CorpName", typeof(string)).Caption = "事務所名";
                 Columns.Add("Tel1", typeof(string));
                 Columns.Add("Tel2", typeof(string));
                 Columns.Add("Tel3", typeof(string));
-                Columns.Add("Tel", typeof(string));
-                Columns.Add("Syozoku", typeof(string));
-                Columns.Add("Shibu", typeof(string));
-                Columns.Add("ZeirishiNo", typeof(string));
-                Columns.Add("HojinNo", typeof(string));
+                Columns.Add("Tel", typeof(string)).Caption = "電話番号";
+                Columns.Add("Syozoku", typeof(string)).Caption = "所属税理士会";
+                Columns.Add("Shibu", typeof(string)).Caption = "支部";
+                Columns.Add("ZeirishiNo", typeof(string)).Caption = "税理士番号";
+                Columns.Add("HojinNo", typeof(string)).Caption = "税理士法人番号";
                 PrimaryKey = new DataColumn[] { Columns["id"] };
             }
 

@@ -444,7 +444,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         public string Caption
         {
-            get { return caption ?? column.Key; }
+            // Without a caption of its own the column is headed by its data column's caption, else by its key.
+            get { return caption ?? column.Grid?.BoundDataColumn(column)?.Caption ?? column.Key; }
             set { caption = value; column.Changed(); }
         }
 
