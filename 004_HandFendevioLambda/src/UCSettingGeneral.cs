@@ -52,6 +52,8 @@ namespace Hand.Fendevio.Lambda
             Button button = new Button();
             button.Text = "参照...";
             button.Size = new System.Drawing.Size(70, target_.Height + 2);
+            // Mono は文字を枠から 4 ずつ内側に描き、入りきらない行を描かないので、その分を上下の余白で返す
+            button.Padding = new Padding(0, -2, 0, -2);
             button.Location = new System.Drawing.Point(target_.Right + 6, target_.Top - 1);
             button.Click += delegate
             {
