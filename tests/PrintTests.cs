@@ -317,6 +317,19 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void AccountListFromTheProgramPrintsTheEraName()
+        {
+            // The business year's era as the account screen stores it: the code of 平成.
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            dm["KKAMOK_T_1_1_1"].SS = "4";
+
+            List<string> drawn = PreviewFromTheProgram(LoadFromTheProgram("KKAMOK", dm));
+
+            Assert.Contains("KKAMOK_T_1_1_1=平成", drawn);
+        }
+
+        [Fact]
         public void DepreciableAssetReturnPrintsTheAssetInItsKindsRow()
         {
             // A machine acquired in the business year, its kind and office entered on the asset

@@ -296,6 +296,7 @@ namespace Hand.Fendevio.Genka23
 				DB.KJIGYO1Row row = DataRows[0][recno_] as DB.KJIGYO1Row;
 				switch (outrec_.FieldName.ToString())
 				{
+					case "KJIGYO_D_1_C3":
 					case "KJIGYO_D_1_C4":
 						outrec_.Text[0] = GenkaUtility.GetPrintString(dm_, row, outrec_.FieldName.ToString());
 						break;

@@ -39,6 +39,13 @@ namespace Hand.Fendevio.Genka23
 
             private void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_)
             {
+                // The business year's era prints as its name. This comes before the row is read, as
+                // the heading also prints on a list without rows.
+                if (GenkaUtility.IsGengoList(outrec_.FieldName.ToString()))
+                {
+                    outrec_.Text[0] = Utility.GengoString(dm_[outrec_.FieldName.ToString()].I);
+                    return;
+                }
                 KKAMOK1Row row = DataRows[0][recno_] as KKAMOK1Row;
 
                 switch (outrec_.FieldName._データ種類)

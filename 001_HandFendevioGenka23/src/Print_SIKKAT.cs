@@ -134,6 +134,13 @@ namespace Hand.Fendevio.Genka23
 			private void JyokenPrint(ref OutRecClass outrec_, DataManager dm_, int recno_) {
 
 				try {
+					// The page number goes first: its element 1 ("CurPageNo") is no table index.
+					switch (outrec_.FieldName.ToString()) {
+						case "PRINT_CurPageNo":
+							outrec_.Text[0] = base.CurPageNo.ToString();
+							break;
+					}
+
 					// Element 1 is a 1-based index into DataRows: 1 header, 2 details, 3 page
 					// totals.
 					int dataType = (outrec_.FieldName.要素１ == "") ? 0 : Convert.ToInt32(outrec_.FieldName.要素１) - 1;
@@ -145,12 +152,6 @@ namespace Hand.Fendevio.Genka23
 								outrec_.IsPrint &= (Table_KKIHON.SinkokuKubun(dm_) == ShinkokuKubunCD.中間);
 								break;
 						}
-					}
-
-					switch (outrec_.FieldName.ToString()) {
-						case "PRINT_CurPageNo":
-							outrec_.Text[0] = base.CurPageNo.ToString();
-							break;
 					}
 
 					if(GenkaUtility.IsGengoList(outrec_.FieldName.ToString())) {

@@ -49,6 +49,22 @@ namespace Hand.Fendevio.Genka23
                         outrec_.Text[0] = CurPageNo.ToString();
                         return;
                     }
+                    // 「明細」の欄（種別・番号・日付など）は資産の行だけに出し、科目計の行（VIEWIDX 1）には出さない
+                    if (outrec_.Jyoken.個別判定要素 == "明細" && (DataRows[0][recno_] as DB.TSYOGK1Row).VIEWIDX == 1)
+                    {
+                        outrec_.IsPrint = false;
+                        return;
+                    }
+                    // 科目種別と科目は画面と同じく名前で
+                    switch (outrec_.FieldName.ToString())
+                    {
+                        case "TSYOGK_D_1_C2":
+                            outrec_.Text[0] = GenkaUtility.GetKamokuTypeString((DataRows[0][recno_] as DB.TSYOGK1Row).C2);
+                            return;
+                        case "TSYOGK_D_1_C3":
+                            outrec_.Text[0] = GenkaUtilityKamoku.GetKamokuName(dm_, (DataRows[0][recno_] as DB.TSYOGK1Row).C3);
+                            return;
+                    }
                     // 元号の欄：表の行なら元号略称、データストアなら元号名
                     if (GenkaUtility.IsGengoList(outrec_.FieldName.ToString()))
                     {
