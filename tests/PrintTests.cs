@@ -343,12 +343,12 @@ namespace Genka.Tests
             Assert.Contains("YSINKO_D_1_C164=1,200,000", drawn);
         }
 
-        [Fact]
-        public void AssetListPrintedToThePrinterHoldsThePreviewsPagesAndText()
+        /// <summary>
+        /// A form made into a document as PrintKobetsuDialog prints it: the copies the form has,
+        /// for the default printer.
+        /// </summary>
+        static HandDocument PrinterDocument(PrintClass form)
         {
-            // As PrintKobetsuDialog prints it: the copies the form has, the default printer, here
-            // into a PostScript file whose text Ghostscript reads back.
-            PrintClass form = AssetListOfAnEnteredAsset();
             HandDocument document = new HandDocument();
             document.PrintMode = PrintMode.COMPLETE;
             document.DocumentName = form.DocumentName;
@@ -360,23 +360,72 @@ namespace Genka.Tests
             HandPrinter printer = new HandPrinter();
             document.PrinterSettings = printer.PrinterSettings;
             document.PrintableRect = printer.PrintableRect;
+            return document;
+        }
+
+        static string Output(string program, string arguments)
+        {
+            using (Process p = Process.Start(new ProcessStartInfo(program, arguments)
+                { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = System.Text.Encoding.UTF8 }))
+            {
+                string text = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return text;
+            }
+        }
+
+        [Fact]
+        public void AssetListPrintedToThePrinterHoldsThePreviewsPagesAndText()
+        {
+            // Here into a PostScript file whose text Ghostscript reads back.
+            PrintClass form = AssetListOfAnEnteredAsset();
+            HandDocument document = PrinterDocument(form);
             string file = Path.GetTempFileName();
             document.PrinterSettings.PrintToFile = true;
             document.PrinterSettings.PrintFileName = file;
 
             document.Print();
 
-            string text;
-            using (Process gs = Process.Start(new ProcessStartInfo("gs", "-q -dNOPAUSE -dBATCH -sDEVICE=txtwrite -sOutputFile=- \"" + file + "\"")
-                { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = System.Text.Encoding.UTF8 }))
-            {
-                text = gs.StandardOutput.ReadToEnd();
-                gs.WaitForExit();
-            }
+            string text = Output("gs", "-q -dNOPAUSE -dBATCH -sDEVICE=txtwrite -sOutputFile=- \"" + file + "\"");
             Assert.Contains("%%Pages: " + form.DrawClasses.Count + "\n", File.ReadAllText(file));
             File.Delete(file);
             Assert.Contains("本社ビル", text);
             Assert.Contains("50,000,000", text);
+        }
+
+        [Fact]
+        public void LandscapeFormOfTwoSheetsPrintsEverySheetLandscapeAndWhole()
+        {
+            // 申告先役所一覧 (landscape, 25 offices a sheet) of 26 offices, to the default printer:
+            // CUPS's PDF printer writes the job into ~/PDF.
+            DataManager dm = new DataManager();
+            DB db = new DB();
+            dm.DataSet = db;
+            string mark = "Yakusho" + DateTime.Now.Ticks % 1000000000;
+            for (int i = 0; i < 26; i++)
+            {
+                DB.KYAKUS1Row yakusyo = db.KYAKUS1.NewKYAKUS1Row();
+                yakusyo.C2 = mark;
+                db.KYAKUS1.AddKYAKUS1Row(yakusyo);
+            }
+            string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+            Directory.CreateDirectory(folder);
+            DateTime start = DateTime.Now.AddSeconds(-1);
+
+            PrinterDocument(LoadFromTheProgram("KYAKUS", dm)).Print();
+
+            string pdf = null;
+            for (int wait = 0; pdf == null && wait < 60; wait++)
+            {
+                System.Threading.Thread.Sleep(500);
+                foreach (string file in Directory.GetFiles(folder, "*.pdf"))
+                    if (File.GetLastWriteTime(file) > start && Output("pdftotext", "\"" + file + "\" -").Contains(mark)) pdf = file;
+            }
+            Assert.NotNull(pdf);
+            // Each sheet is A4 across and not turned on its page: a turned sheet loses its right side.
+            string info = Output("pdfinfo", "-f 1 -l 9 \"" + pdf + "\"");
+            Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(info, @"size:\s+841[.\d]* x 595").Count);
+            Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(info, @"rot:\s+0\n").Count);
         }
     }
 }

@@ -335,6 +335,11 @@ namespace Hand.Fendevio.Lambda.Print {
 		// OnEndPrint
 		protected override void OnEndPrint(PrintEventArgs e) {
 			PrintingDlg.Close();
+			// Mono gave the job's pages the first part's orientation by swapping the paper's sides, and
+			// makes CUPS's options from DefaultPageSettings after this: a landscape option there turns
+			// every sheet after the first once more and cuts it.
+			if (Type.GetType("Mono.Runtime") != null)
+				DefaultPageSettings.Landscape = false;
 			base.OnEndPrint (e);
 		}
 		#endregion
