@@ -462,7 +462,17 @@ namespace Infragistics.Win.UltraWinGrid
             set { visiblePosition = value; column.Changed(); }
         }
 
-        internal int DeclaredPosition { get { return visiblePosition; } set { visiblePosition = value; } }
+        /// <summary>The position set; a hidden column among columns given positions keeps its place (as a hidden DataGridView column keeps its DisplayIndex).</summary>
+        internal int DeclaredPosition
+        {
+            get
+            {
+                if (visiblePosition < 0 && column.Hidden && column.ViewColumn != null && column.ViewColumn.DataGridView != null
+                    && System.Linq.Enumerable.Any(column.Band.Columns, c => c.Header.visiblePosition >= 0)) return column.ViewColumn.DisplayIndex;
+                return visiblePosition;
+            }
+            set { visiblePosition = value; }
+        }
     }
 
     /// <summary>The column as it takes part in a row layout.</summary>
