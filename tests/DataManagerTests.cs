@@ -99,6 +99,28 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void AutoSaveWritesNoFileWhenAutoSaveIsOff()
+        {
+            ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
+            setting.IsAutoSave = false;
+            setting.AutoSaveInterval = 1;
+            DataManager dm = NewDataManager();
+            try
+            {
+                dm.New();
+                dm.CreateInitDBRows("SKOTEI1", 1);
+                Assert.True(dm.Modified);
+                dm.AutoSave(null, null);
+                Assert.Equal(string.Empty, dm.RecoveryData());
+            }
+            finally
+            {
+                setting.IsAutoSave = true;
+                dm.CloseProcess();
+            }
+        }
+
+        [Fact]
         public void BrokenDataFileIsRefusedAndLeavesNoData()
         {
             string path = Path.Combine(directory, "broken.genka");

@@ -17,11 +17,11 @@ namespace Hand.Fendevio.Lambda
         public IniMoveProc iniMoveProc;
 
         /// <summary>
-        /// 自動保存の間隔（分）を設定から得ます。
+        /// 自動保存の間隔（分）を設定から得ます（自動保存しない設定なら0）。
         /// </summary>
         partial void GetAutoSaveInterval(ref int intervalMinutes_)
         {
-            intervalMinutes_ = ConfigManager.GetInstance().Setting.AutoSaveInterval;
+            intervalMinutes_ = ConfigManager.GetInstance().Setting.IsAutoSave ? ConfigManager.GetInstance().Setting.AutoSaveInterval : 0;
         }
 
         #region 保存先

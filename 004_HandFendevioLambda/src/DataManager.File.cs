@@ -264,11 +264,13 @@ namespace Hand.Fendevio.Lambda
         #region 自動保存・回復
 
         /// <summary>
-        /// 自動保存します（タイマーから呼ばれます）。変更がない場合・読み取り専用・変換中は何もしません。
+        /// 自動保存します（タイマーから呼ばれます）。自動保存しない設定・変更がない場合・読み取り専用・変換中は何もしません。
         /// </summary>
         public void AutoSave(object state_, ElapsedEventArgs e_)
         {
-            if (!IsDataAlive || !Modified || IsReadOnly || ProgressDialog2 != null || StorageForSave == null) return;
+            int intervalMinutes = 0;
+            GetAutoSaveInterval(ref intervalMinutes);
+            if (intervalMinutes <= 0 || !IsDataAlive || !Modified || IsReadOnly || ProgressDialog2 != null || StorageForSave == null) return;
             this["X_FileName"].SS = filePath;
             StorageForSave.AutoSave(this);
         }
