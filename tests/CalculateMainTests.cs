@@ -124,6 +124,24 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void DecliningBalanceKeepsTheNormalRateWhileAboveTheGuaranteedAmount()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = NewData(out kamoku);
+            GenkaDataTests.SetBusinessYear(dm, 30);
+            kamoku.C7 = (int)GenkaUtility.SyokyakuHoho.定率法;
+            DB.SKOTEI1Row sisan = AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 25, 4, 1);
+            sisan.C49 = 237305m;
+
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            // 237,305 x 0.250 = 59,326 is above the guaranteed amount 1,000,000 x 0.04448 = 44,480.
+            Assert.Equal(0.04448m, sisan.C77);
+            Assert.Equal(0.250m, sisan.C34);
+            Assert.Equal(59326m, sisan.C173);
+        }
+
+        [Fact]
         public void IncreaseStatementListsTheAssetsAcquiredInTheYearOfTheOffice()
         {
             DB.KKAMOK1Row kamoku;
