@@ -265,6 +265,31 @@ namespace Genka.Tests
             Assert.Equal("SKOTEI_D_1_C339", FieldBesideHeading(list, "償却限度額"));
         }
 
+        [Fact]
+        public void ImpairmentGroupAssetInputShowsItsShortfallAndDepreciationRows()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            kamoku.C7 = (int)GenkaUtility.SyokyakuHoho.定率法;
+            DB.KGENSO1Row group = ((DB)dm.T).KGENSO1.NewKGENSO1Row();
+            group.C2 = "工場";
+            group.VIEWIDX = 1;
+            ((DB)dm.T).KGENSO1.AddKGENSO1Row(group);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 23, 4, 1);
+            sisan.C8 = group.C1;
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            // The calculation marks the group member (F16); the 基本入力 panel lays out its rows
+            using (UC_Kihon_Yukei panel = new UC_Kihon_Yukei())
+            {
+                panel.D = dm;
+                panel.CurrentSisanRow = sisan;
+                panel.RowLocationAdjust();
+                Assert.Equal("SKOTEI_D_1_C53", FieldBesideHeading((RowList)Field(panel, "rowList2"), "期首償却不足額"));
+                Assert.Equal("SKOTEI_D_1_C339", FieldBesideHeading((RowList)Field(panel, "rowList4"), "償却限度額"));
+            }
+        }
+
         private static string FieldBesideHeading(RowList list, string heading)
         {
             foreach (FixedCell f in list.meisai.FixedCells)

@@ -117,7 +117,7 @@ namespace Hand.Fendevio.GenkaTable
                 if (CurrentSisanRow.F3) RowSet("11_1"); else rowPanels["11_1"].Visible = false;
                 if (is_ido) RowSet("12"); else rowPanels["12"].Visible = false;
                 // 借用（リース）資産でなければ普通・増加償却の限度額
-                if (!CurrentSisanRow.F16) RowSet("18"); else rowPanels["18"].Visible = false;
+                if (!CurrentSisanRow.F48) RowSet("18"); else rowPanels["18"].Visible = false;
 
                 base.RowLocationAdjust();
             }

@@ -71,7 +71,7 @@ namespace Hand.Fendevio.GenkaTable
             try
             {
                 bool ZEI = CurrentSisanRow.C8 > 0;
-                bool SHAKU = CurrentSisanRow.F16;
+                bool SHAKU = CurrentSisanRow.F48;
                 bool KOTEI_B = CurrentSisanRow.C21 == 5;
                 bool isHojin = Table_KKIHON.GetHojinKubun(D) == Table_KKIHON.HojinKubun.法人;
                 GenkaUtility.SyokyakuHoho hoho = (GenkaUtility.SyokyakuHoho)CurrentSisanRow.C30;

@@ -13,9 +13,9 @@ namespace Hand.Fendevio.GenkaTable
     public partial class UC_Kihon_Yukei : UC_SKOTEIBase
     {
         /// <summary>
-        /// 償却方法ごとの行（4_n）に、組合・グループの資産用の行（4_n_2）がある償却方法
+        /// 償却方法ごとの行（4_n）に、組合・グループの資産用の行（4_n_2）を RowSet が読める償却方法
         /// </summary>
-        private static readonly int[] HOHO_GROUP_ROWS = new int[] { 1, 2, 3, 4, 5, 12, 14, 15 };
+        private static readonly int[] HOHO_GROUP_ROWS = new int[] { 12 };
 
         /// <summary>
         /// コンストラクタ
@@ -30,7 +30,6 @@ namespace Hand.Fendevio.GenkaTable
             rowPanels.Items.Add(new RowPanel(panel2, rowList2, "2_2", 2, "SKOTEI_D_1_C37", "SKOTEI_D_1_C52"));
             rowPanels.Items.Add(new RowPanel(panel3, rowList3, "3", 3, "SKOTEI_D_1_C57", "SKOTEI_D_1_C62"));
             rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
-            rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_0_2", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
             rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_1", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
             rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_2", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
             rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_3", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
@@ -47,14 +46,7 @@ namespace Hand.Fendevio.GenkaTable
             rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_15", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
             rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_16", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
             rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_17", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
-            rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_1_2", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
-            rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_2_2", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
-            rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_3_2", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
-            rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_4_2", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
-            rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_5_2", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
             rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_12_2", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
-            rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_14_2", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
-            rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_15_2", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
             rowPanels.Items.Add(new RowPanel(panel5, rowList5, "5", 5, "SKOTEI_D_1_C89", "SKOTEI_D_1_C98"));
             rowPanels.Items.Add(new RowPanel(panel5, rowList5, "5_1", 5, "SKOTEI_D_1_C89", "SKOTEI_D_1_C98"));
             rowPanels.Items.Add(new RowPanel(panel5, rowList5, "5_2", 5, "SKOTEI_D_1_C89", "SKOTEI_D_1_C98"));
@@ -71,7 +63,6 @@ namespace Hand.Fendevio.GenkaTable
 
             // 右項目一覧にPanel情報を格納
             rowPanelRight.Add(rowPanels["4"]);
-            rowPanelRight.Add(rowPanels["4_0_2"]);
             rowPanelRight.Add(rowPanels["4_1"]);
             rowPanelRight.Add(rowPanels["4_2"]);
             rowPanelRight.Add(rowPanels["4_3"]);
@@ -88,14 +79,7 @@ namespace Hand.Fendevio.GenkaTable
             rowPanelRight.Add(rowPanels["4_15"]);
             rowPanelRight.Add(rowPanels["4_16"]);
             rowPanelRight.Add(rowPanels["4_17"]);
-            rowPanelRight.Add(rowPanels["4_1_2"]);
-            rowPanelRight.Add(rowPanels["4_2_2"]);
-            rowPanelRight.Add(rowPanels["4_3_2"]);
-            rowPanelRight.Add(rowPanels["4_4_2"]);
-            rowPanelRight.Add(rowPanels["4_5_2"]);
             rowPanelRight.Add(rowPanels["4_12_2"]);
-            rowPanelRight.Add(rowPanels["4_14_2"]);
-            rowPanelRight.Add(rowPanels["4_15_2"]);
             rowPanelRight.Add(rowPanels["5"]);
             rowPanelRight.Add(rowPanels["5_1"]);
             rowPanelRight.Add(rowPanels["5_2"]);
@@ -125,9 +109,9 @@ namespace Hand.Fendevio.GenkaTable
         {
             try
             {
-                // C8 が正なら組合・グループの資産、F16 は借用（リース）資産
+                // C8 が正（F16）なら減損グループの資産、F48 はリース資産
                 bool ZEI = CurrentSisanRow.C8 > 0;
-                bool SHAKU = CurrentSisanRow.F16;
+                bool SHAKU = CurrentSisanRow.F48;
                 bool KOTEI_B = CurrentSisanRow.C21 == 5;
                 bool isHojin = Table_KKIHON.GetHojinKubun(D) == Table_KKIHON.HojinKubun.法人;
                 int hoho = CurrentSisanRow.C30;
@@ -136,10 +120,10 @@ namespace Hand.Fendevio.GenkaTable
                 RowSet(SHAKU ? "2_2" : (ZEI ? "2_1" : "2"));
                 if (KOTEI_B) RowSet("3"); else rowPanels["3"].Visible = false;
 
-                // 償却方法（GenkaUtility.SyokyakuHoho 1～17）ごとの行。未選択と、行のない償却方法（さん年償却）は 4（組合は 4_0_2）
+                // 償却方法（GenkaUtility.SyokyakuHoho 1～17）ごとの行。未選択と、行のない償却方法（さん年償却）は 4
                 string hohoRow = (ZEI && Array.IndexOf(HOHO_GROUP_ROWS, hoho) >= 0) ? "4_" + hoho.ToString() + "_2" : "4_" + hoho.ToString();
                 if (rowPanels[hohoRow] == null)
-                    hohoRow = ZEI ? "4_0_2" : "4";
+                    hohoRow = "4";
                 RowSet(hohoRow);
 
                 // 少額資産は 5_4、ほかは法人（組合）・個人で分けます
