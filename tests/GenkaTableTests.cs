@@ -290,6 +290,27 @@ namespace Genka.Tests
             }
         }
 
+        [Fact]
+        public void AssetMovedInThisYearShowsItsLimitOnTheDecreasePanel()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 20, 4, 1);
+            sisan.C21 = (int)GenkaUtility.ZokaJiyu.移動受入;
+            sisan.C57 = 4; sisan.C58 = 23; sisan.C59 = 7; sisan.C60 = 1;
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            // The calculation marks the asset moved in (F3); the 減少 panel lays out its limit row
+            using (UC_Gensyo_Yukei panel = new UC_Gensyo_Yukei())
+            {
+                panel.D = dm;
+                panel.CurrentSisanRow = sisan;
+                panel.RowLocationAdjust();
+                Assert.True(sisan.F3);
+                Assert.Equal("SKOTEI_D_1_C339", FieldBesideHeading((RowList)Field(panel, "rowList11"), "償却限度額"));
+            }
+        }
+
         private static string FieldBesideHeading(RowList list, string heading)
         {
             foreach (FixedCell f in list.meisai.FixedCells)

@@ -8,7 +8,7 @@ namespace Hand.Fendevio.GenkaTable
 {
     /// <summary>
     /// 減少・除却（有形減価償却資産）
-    /// 減少事由（8）、償却方法ごとの減少時の償却（9）、売却（10）、圧縮・特別償却（11_1）、移動（12）、普通・増加償却の限度額（18）の行を置きます。
+    /// 減少事由（8）、償却方法ごとの減少時の償却（9）、売却（10）、圧縮・特別償却（11）、移動（12）、普通・増加償却の限度額（18）の行を置きます。
     /// </summary>
     public partial class UC_Gensyo_Yukei : UC_SKOTEIBase
     {
@@ -48,7 +48,7 @@ namespace Hand.Fendevio.GenkaTable
             rowPanels.Items.Add(new RowPanel(panel9, rowList9, "9_6_2", 2, "SKOTEI_D_1_C116", "SKOTEI_D_1_C227"));
             rowPanels.Items.Add(new RowPanel(panel9, rowList9, "9_7_2", 2, "SKOTEI_D_1_C116", "SKOTEI_D_1_C227"));
             rowPanels.Items.Add(new RowPanel(panel10, rowList10, "10", 3, "SKOTEI_D_1_C231", "SKOTEI_D_1_C231"));
-            rowPanels.Items.Add(new RowPanel(panel11, rowList11, "11_1", 4, "SKOTEI_D_1_C149", "SKOTEI_D_1_C230"));
+            rowPanels.Items.Add(new RowPanel(panel11, rowList11, "11", 4, "SKOTEI_D_1_C149", "SKOTEI_D_1_C230"));
             rowPanels.Items.Add(new RowPanel(panel12, rowList12, "12", 5, "SKOTEI_D_1_C234", "SKOTEI_D_1_C236"));
             rowPanels.Items.Add(new RowPanel(panel18, rowList18, "18", 6, "SKOTEI_D_1_C338", "SKOTEI_D_1_C342"));
 
@@ -77,7 +77,7 @@ namespace Hand.Fendevio.GenkaTable
             rowPanelLeft.Add(rowPanels["9_6_2"]);
             rowPanelLeft.Add(rowPanels["9_7_2"]);
             rowPanelLeft.Add(rowPanels["10"]);
-            rowPanelLeft.Add(rowPanels["11_1"]);
+            rowPanelLeft.Add(rowPanels["11"]);
             rowPanelLeft.Add(rowPanels["12"]);
             rowPanelLeft.Add(rowPanels["18"]);
 
@@ -114,7 +114,7 @@ namespace Hand.Fendevio.GenkaTable
                     RowSet(ZEI ? "9_0_2" : "9");
 
                 if (!is_ido) RowSet("10"); else rowPanels["10"].Visible = false;
-                if (CurrentSisanRow.F3) RowSet("11_1"); else rowPanels["11_1"].Visible = false;
+                if (CurrentSisanRow.F3) RowSet("11"); else rowPanels["11"].Visible = false;
                 if (is_ido) RowSet("12"); else rowPanels["12"].Visible = false;
                 // 借用（リース）資産でなければ普通・増加償却の限度額
                 if (!CurrentSisanRow.F48) RowSet("18"); else rowPanels["18"].Visible = false;
