@@ -1,5 +1,6 @@
 using System.Data;
 using System.Drawing;
+using System.Windows.Forms;
 using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Controls;
@@ -68,6 +69,36 @@ namespace Genka.Tests
             editor.Text = "123";
             list.meisai.ExecuteLeaveCell();
             Assert.Equal(123, table.Rows[0]["C1"]);
+        }
+
+        [Fact]
+        public void OneClickOnACheckCellTicksIt()
+        {
+            // The 申告先市町村 入力 tick (C308) of the asset screen's 償却資産税 tab, clicked once on its label.
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 30, 4, 1);
+            using (var form = new FormMDIBase(dm))
+            {
+                var list = new RowList { Size = new Size(400, 100) };
+                var check = new laCheckBox { Name = "laCheckBox17_2", Text = "入力", AutoSize = true };
+                list.meisai.Controls.Add(check);
+                list.MeisaiCells.Add(new Cell { FieldName = "SKOTEI_D_1_C308", Location = new Point(24, 0), Size = new Size(14, 1), MaxInt = 1, ValueType = Hand.Fendevio.Lambda.Controls.ValueType.Number, ControlType = CellControl.CheckBox, Control = "laCheckBox17_2" });
+                list.meisai.DataManager = dm;
+                list.meisai.MDI = form;
+                list.DataRows = new DataRow[] { sisan };
+                form.Controls.Add(list);
+                form.Show();
+                Point at = new Point((int)(24 * ControlsManager.GetInstance().AdjustmentWidth) + 8, 5);
+                Cursor.Position = list.meisai.PointToScreen(at);
+                var click = new MouseEventArgs(MouseButtons.Left, 1, at.X, at.Y, 0);
+                typeof(Rows).GetMethod("OnMouseDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list.meisai, new object[] { click });
+                // Mono hands the release of a quick click to the captured tick box in the row's coordinates.
+                typeof(laCheckBox).GetMethod("OnMouseUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(check, new object[] { click });
+
+                Assert.True(check.Checked);
+                Assert.Equal(1, sisan.C308);
+            }
         }
     }
 }

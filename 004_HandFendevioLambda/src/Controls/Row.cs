@@ -1067,8 +1067,8 @@ namespace Hand.Fendevio.Lambda.Controls
 			}
 			base.OnMouseDown(e);
 			// 画面の MouseDown で Activate すると Mono ではフォームの ActiveControl（SplitContainer）にフォーカスが移るので、
-			// 編集中のテキスト・コンボに戻す
-			if ((_editor is laTextBox || _editor is laComboBox) && (_editor as Control).Visible) (_editor as Control).Focus();
+			// 編集中のテキスト・コンボ・チェックボックスに戻す
+			if ((_editor is laTextBox || _editor is laComboBox || _editor is laCheckBox) && (_editor as Control).Visible) (_editor as Control).Focus();
 		}
 
 		#endregion

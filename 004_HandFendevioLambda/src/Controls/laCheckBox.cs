@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Hand.Fendevio.Lambda.Controls
@@ -94,6 +95,16 @@ namespace Hand.Fendevio.Lambda.Controls
 		public void PerformMouseDown(MouseEventArgs mevent)
 		{
 			this.OnMouseDown(mevent);
+		}
+
+		/// <summary>
+		/// 離した位置はマウスの今の位置とします。行から渡された押下（PerformMouseDown）の後の素早い離しを、Mono は行の座標のまま
+		/// 届けるので、そのままでは枠の外で離したことになり、切り替わりません。
+		/// </summary>
+		protected override void OnMouseUp(MouseEventArgs mevent)
+		{
+			Point p = this.PointToClient(Control.MousePosition);
+			base.OnMouseUp(new MouseEventArgs(mevent.Button, mevent.Clicks, p.X, p.Y, mevent.Delta));
 		}
 
 		protected override bool IsInputKey(Keys keyData)
