@@ -152,6 +152,12 @@ namespace Hand.Fendevio.Genka23 {
 					if (outrec_.IsPrint == false || (outrec_.IsPrint == true && outrec_.FieldName.ToString() == ""))
 						return;
 
+					switch (outrec_.FieldName.ToString()) {
+						case "PageNo":
+							outrec_.Text[0] = CurPageNo.ToString();
+							break;
+					}
+
 					if (GenkaUtility.IsGengoList(outrec_.FieldName.ToString())) {
 						// 年号に変換しなくていい項目は処理しない
 						if(outrec_.FieldName._データ種類 == DataKind.テーブル) {
@@ -182,11 +188,6 @@ namespace Hand.Fendevio.Genka23 {
 							return;
 						}			
 
-						switch (outrec_.FieldName.ToString()) {
-							case "PageNo":
-								outrec_.Text[0] = CurPageNo.ToString();
-								break;
-						}
 						// 個々の部品の印刷判定
 						foreach (string j in arJyokenJyokenHanteiYoso) {
 							switch (j) {

@@ -141,6 +141,13 @@ namespace Hand.Fendevio.Genka23
 						// A field with no name keeps the print flag but gets no text set here.
 						if(outrec_.FieldName.ToString() == "") return;
 
+						switch (outrec_.FieldName.ToString()) {
+							case "PageNo":
+								//ページ数は独自に持たせた物を使用
+								outrec_.Text[0] = base.CurPageNo.ToString();
+								break;
+						}
+
 						// 元号計算シミュレート用コード
 						if(GenkaUtility.IsGengoList(outrec_.FieldName.ToString())) {
 							// DataTableの場合とその他の場合の判定
@@ -169,12 +176,6 @@ namespace Hand.Fendevio.Genka23
 									return;
 								}
 
-								switch (outrec_.FieldName.ToString()) {
-									case "PageNo":
-										//ページ数は独自に持たせた物を使用
-										outrec_.Text[0] = base.CurPageNo.ToString();
-										break;
-								}
 								// Conditions are ANDed into IsPrint, so several can be combined
 								// with ";" in one field.
 								foreach (string str in splitStr) {
