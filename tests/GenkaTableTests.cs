@@ -291,24 +291,43 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void AssetMovedInShowsAllFourReceiptRows()
+        {
+            DB.SKOTEI1Row sisan;
+            // The 受入 panel is as high as its four rows (受入年月日 to 受入償却不足額), so none is cut off
+            using (UC_Kihon_Yukei panel = MovedInPanel<UC_Kihon_Yukei>(out sisan))
+            {
+                RowList list = (RowList)Field(panel, "rowList3");
+                Assert.True(list.Parent.Height >= list.meisai.GetRowSize().Height, list.Parent.Height + " < " + list.meisai.GetRowSize().Height);
+            }
+        }
+
+        [Fact]
         public void AssetMovedInThisYearShowsItsLimitOnTheDecreasePanel()
         {
-            DB.KKAMOK1Row kamoku;
-            DataManager dm = CalculateMainTests.NewData(out kamoku);
-            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 20, 4, 1);
-            sisan.C21 = (int)GenkaUtility.ZokaJiyu.移動受入;
-            sisan.C57 = 4; sisan.C58 = 23; sisan.C59 = 7; sisan.C60 = 1;
-            dm.calculateAllExecute(dm, EventArgs.Empty);
-
+            DB.SKOTEI1Row sisan;
             // The calculation marks the asset moved in (F3); the 減少 panel lays out its limit row
-            using (UC_Gensyo_Yukei panel = new UC_Gensyo_Yukei())
+            using (UC_Gensyo_Yukei panel = MovedInPanel<UC_Gensyo_Yukei>(out sisan))
             {
-                panel.D = dm;
-                panel.CurrentSisanRow = sisan;
-                panel.RowLocationAdjust();
                 Assert.True(sisan.F3);
                 Assert.Equal("SKOTEI_D_1_C339", FieldBesideHeading((RowList)Field(panel, "rowList11"), "償却限度額"));
             }
+        }
+
+        /// <summary>A panel laid out for an asset moved in (移動受入) this year, calculated.</summary>
+        private static T MovedInPanel<T>(out DB.SKOTEI1Row sisan) where T : UC_SKOTEIBase, new()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            sisan = CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 20, 4, 1);
+            sisan.C21 = (int)GenkaUtility.ZokaJiyu.移動受入;
+            sisan.C57 = 4; sisan.C58 = 23; sisan.C59 = 7; sisan.C60 = 1;
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            T panel = new T();
+            panel.D = dm;
+            panel.CurrentSisanRow = sisan;
+            panel.RowLocationAdjust();
+            return panel;
         }
 
         private static string FieldBesideHeading(RowList list, string heading)

@@ -198,7 +198,7 @@ namespace Hand.Fendevio.GenkaTable
             this.panel3.Controls.Add(this.rowList3);
             this.panel3.Location = new System.Drawing.Point(0, 304);
             this.panel3.Name = "panel3";
-            this.panel3.Size = new System.Drawing.Size(372, 66);
+            this.panel3.Size = new System.Drawing.Size(372, 102);
             this.panel3.TabIndex = 2;
             // 
             // rowList3
@@ -221,7 +221,7 @@ namespace Hand.Fendevio.GenkaTable
             this.rowList3.RowCursorWidth = 0;
             this.rowList3.ShowColumnCursor = false;
             this.rowList3.ShowRowCursor = false;
-            this.rowList3.Size = new System.Drawing.Size(372, 66);
+            this.rowList3.Size = new System.Drawing.Size(372, 102);
             this.rowList3.TabIndex = 0;
             this.rowList3.Text = "rowList3";
             // 
