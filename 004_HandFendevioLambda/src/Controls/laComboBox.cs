@@ -157,6 +157,13 @@ namespace Hand.Fendevio.Lambda.Controls
 			base.OnDropDown(e);
 		}
 
+		/// <summary>コードから書く文字（行を移るときに消す Text = "" など）は入力にしません</summary>
+		public override string Text
+		{
+			get { return base.Text; }
+			set { bool loading = _isLoading; _isLoading = true; try { base.Text = value; } finally { _isLoading = loading; } }
+		}
+
 		protected override void OnSelectedIndexChanged(EventArgs e)
 		{
 			if (!_isLoading) _isInput = true;
