@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.GenkaTable;
 using Hand.Fendevio.Lambda;
@@ -96,22 +97,9 @@ namespace Genka.Tests
                 using (MainWindow main = new MainWindow())
                 using (Table_SKOTEI list = new Table_SKOTEI(dm))
                 {
-                    main.Show();
-                    // As the main window opens the asset list (MakeMdiChild): its handlers, redraw held
-                    // off until the list is shown; the individual form opens with the list's SisanNo.
+                    // The individual form opens with the list's SisanNo.
                     list.MakeKobetuForm += (id, kubun, text) => { asked = id; sisanNo = list.SisanNo; };
-                    list.ChangeOverWriteState += state => { };
-                    list.ChangeSelectComboBox += state => { };
-                    list.ChangeRowEditState += state => { };
-                    list.ChangeCellEditState += state => { };
-                    list.ChangeSaveState += () => { };
-                    list.ChangePageState += state => { };
-                    list.MdiParent = main;
-                    list.RedrawStop = true;
-                    list.Show();
-                    list.RedrawStop = false;
-                    list.ReDraw();
-                    System.Windows.Forms.Application.DoEvents();
+                    ShowAssetList(main, list);
 
                     // A click on the second asset: the grid takes the focus and the cell becomes active.
                     list.ultraGridSisan.Focus();
@@ -122,6 +110,58 @@ namespace Genka.Tests
 
             Assert.Equal("SKOBET", asked);
             Assert.Equal(second.C1, sisanNo);
+        }
+
+        [Fact]
+        public void ImpairmentGroupChosenWithKeysIsWrittenToTheAssetBeforeTheListIsRedrawn()
+        {
+            DataManager dm = GenkaDataTests.NewDataManager();
+            DB.KKAMOK1Row kamoku = (DB.KKAMOK1Row)Table_KKAMOK.MakeNewKamokRow(dm, (int)KamokuType.有形固定資産);
+            kamoku.C2 = "機械";
+            DB.SKOTEI1Row sisan = Table_SKOTEI.MakeNewSisan(dm, kamoku.C1);
+            DB.KGENSO1Row group = ((DB)dm.T).KGENSO1.NewKGENSO1Row();
+            group.C2 = "工場";
+            group.VIEWIDX = 1;
+            ((DB)dm.T).KGENSO1.AddKGENSO1Row(group);
+
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                using (Table_SKOTEI list = new Table_SKOTEI(dm))
+                {
+                    // 減損選択: the group cell of the asset edited with its drop-down
+                    list.GensonSelectMode = true;
+                    ShowAssetList(main, list);
+                    list.ultraGridSisan.Focus();
+                    list.ultraGridSisan.Rows[0].Cells["C8"].Activate();
+                    list.ultraGridSisan.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                    // Keys change the drop-down's item without a pick from its list; closing the screen
+                    // then recalculates and redraws the list while the drop-down is still open.
+                    foreach (System.Windows.Forms.ComboBox editor in list.ultraGridSisan.Controls.OfType<System.Windows.Forms.ComboBox>())
+                        if (editor.Visible) editor.SelectedIndex = editor.FindStringExact("工場");
+                    list.ReDraw();
+                }
+            });
+
+            Assert.Equal(group.C1, sisan.C8);
+        }
+
+        /// <summary>Opens the asset list as the main window does (MakeMdiChild): its handlers, redraw held off until it is shown.</summary>
+        private static void ShowAssetList(MainWindow main, Table_SKOTEI list)
+        {
+            main.Show();
+            list.ChangeOverWriteState += state => { };
+            list.ChangeSelectComboBox += state => { };
+            list.ChangeRowEditState += state => { };
+            list.ChangeCellEditState += state => { };
+            list.ChangeSaveState += () => { };
+            list.ChangePageState += state => { };
+            list.MdiParent = main;
+            list.RedrawStop = true;
+            list.Show();
+            list.RedrawStop = false;
+            list.ReDraw();
+            System.Windows.Forms.Application.DoEvents();
         }
 
         [Fact]
