@@ -356,6 +356,25 @@ namespace Genka.Tests
             Assert.Contains("YSINKO_D_1_C164=1,200,000", drawn);
         }
 
+        [Fact]
+        public void DecliningBalanceScheduleCarriesTheAmountBeforeAdjustmentAndItsTotal()
+        {
+            // A declining-balance machine depreciated the whole business year H30.4.1 to H31.3.31.
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            GenkaDataTests.SetBusinessYear(dm, 30);
+            kamoku.C7 = (int)GenkaUtility.SyokyakuHoho.定率法;
+            CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 25, 4, 1).C49 = 237305m;
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            Hand.Fendevio.Genka23.CalculateMain.PartExecute(dm, "H16020");
+
+            List<string> drawn = PreviewFromTheProgram(LoadFromTheProgram("H16020", dm));
+
+            // Line 26 調整前償却額 (18)×(25): 237,305 x 0.250, and the total column.
+            Assert.Contains("H16020_D_1_C42=59,326", drawn);
+            Assert.Contains("H16020_T_2_1_23=59,326", drawn);
+        }
+
         /// <summary>
         /// A form made into a document as PrintKobetsuDialog prints it: the copies the form has,
         /// for the default printer.
