@@ -1393,7 +1393,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting69
             // 
-            this.textIOSetting69.Caption = "所在地１";
+            this.textIOSetting69.Caption = "事業供用年月日（元号）";
             this.textIOSetting69.ColumnID = "SKOTEI_D_1_C22";
             this.textIOSetting69.DataTypeStr = "文字";
             this.textIOSetting69.FieldNo = "C22";
@@ -1404,7 +1404,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting70
             // 
-            this.textIOSetting70.Caption = "所在地２";
+            this.textIOSetting70.Caption = "事業供用年月日（年）";
             this.textIOSetting70.ColumnID = "SKOTEI_D_1_C23";
             this.textIOSetting70.DataTypeStr = "文字";
             this.textIOSetting70.FieldNo = "C23";
@@ -1415,7 +1415,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting71
             // 
-            this.textIOSetting71.Caption = "所在地３";
+            this.textIOSetting71.Caption = "事業供用年月日（月）";
             this.textIOSetting71.ColumnID = "SKOTEI_D_1_C24";
             this.textIOSetting71.DataTypeStr = "文字";
             this.textIOSetting71.FieldNo = "C24";
@@ -1426,7 +1426,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting72
             // 
-            this.textIOSetting72.Caption = "家屋所有区分";
+            this.textIOSetting72.Caption = "事業供用年月日（日）";
             this.textIOSetting72.ColumnID = "SKOTEI_D_1_C25";
             this.textIOSetting72.DataTypeStr = "数値";
             this.textIOSetting72.FieldNo = "C25";
