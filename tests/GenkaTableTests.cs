@@ -265,6 +265,29 @@ namespace Genka.Tests
             Assert.Equal(new string[] { "製造業", "山田" }, new string[] { target["KKIHON_T_1_1_12"].S, target["KKIHON_T_1_1_16"].S });
         }
 
+        [Fact]
+        public void SoldAssetKeepsItsTypedDecreaseAmountsThroughTextExportAndImport()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager source = CalculateMainTests.NewData(out kamoku);
+            DB.SKOTEI1Row sold = CalculateMainTests.AddSisan(source, kamoku, "旋盤", 400000m, 10, 20, 4, 1);
+            sold.C49 = 300000m;
+            sold.C106 = (int)GenkaUtility.GensyoJiyu.売却;
+            sold.C112 = 4; sold.C113 = 23; sold.C114 = 10; sold.C115 = 1;
+            // 減少資産の取得価額 typed on the 減少 panel (its attribute is 入力) and 売却額
+            sold.C116 = 400000m; sold.A_C116 = 2;
+            sold.C231 = 200000;
+            source.calculateAllExecute(source, EventArgs.Empty);
+            RunTextDialog(source, false, "textIOComponentSKOTEI");
+
+            DataManager target = CalculateMainTests.NewData(out kamoku);
+            RunTextDialog(target, true, "textIOComponentSKOTEI");
+            target.calculateAllExecute(target, EventArgs.Empty);
+            DB.SKOTEI1Row copy = (DB.SKOTEI1Row)((DB)target.T).SKOTEI1.Select("C11 = '旋盤'")[0];
+            // as before: 減少資産の取得価額, 期首帳簿価額 (its share of C49), 売却額, 期末帳簿価額
+            Assert.Equal(new object[] { 400000m, 300000m, 200000, 0m }, new object[] { copy.C116, copy.C124, copy.C231, copy.C50 });
+        }
+
         /// <summary>
         /// Runs one table of the text import/export dialog the way its OK button does (folder and
         /// file type as the dialog keeps them, the same export/import step), without the progress

@@ -205,6 +205,7 @@ namespace Hand.Fendevio.GenkaTable
             this.textIOSetting162 = new Hand.Fendevio.GenkaTable.TextIOSetting();
             this.textIOSetting163 = new Hand.Fendevio.GenkaTable.TextIOSetting();
             this.textIOSetting164 = new Hand.Fendevio.GenkaTable.TextIOSetting();
+            this.textIOSetting165 = new Hand.Fendevio.GenkaTable.TextIOSetting();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).BeginInit();
             this.ultraGroupBox1.SuspendLayout();
             this.group_SelectFolder.SuspendLayout();
@@ -580,6 +581,7 @@ namespace Hand.Fendevio.GenkaTable
             this.textIOSetting123,
             this.textIOSetting124,
             this.textIOSetting125,
+            this.textIOSetting165,
             this.textIOSetting126,
             this.textIOSetting127,
             this.textIOSetting128,
@@ -2030,6 +2032,17 @@ namespace Hand.Fendevio.GenkaTable
             this.textIOSetting125.Key = "SKOTEI_D_1_C112";
             this.textIOSetting125.Length = new decimal(new int[] {7, 0, 0, 0});
             this.textIOSetting125.TableNo = 1;
+            // 
+            // textIOSetting165
+            // 
+            this.textIOSetting165.Caption = "減少資産の取得価額（属性）";
+            this.textIOSetting165.ColumnID = "SKOTEI_D_1_A_C116";
+            this.textIOSetting165.DataTypeStr = "数値";
+            this.textIOSetting165.FieldNo = "A_C116";
+            this.textIOSetting165.IsDB = true;
+            this.textIOSetting165.Key = "SKOTEI_D_1_A_C116";
+            this.textIOSetting165.Length = new decimal(new int[] {1, 0, 0, 0});
+            this.textIOSetting165.TableNo = 1;
             // 
             // textIOSetting126
             // 

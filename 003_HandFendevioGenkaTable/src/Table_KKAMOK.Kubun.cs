@@ -12,11 +12,11 @@ namespace Hand.Fendevio.GenkaTable
 		}
 
 		/// <summary>
-		/// 科目の 0 表示の印（A_ の列）。テキストの入出力では "1" が OK です。
+		/// A_ の列（属性）の印。テキストの入出力では "1" が OK（入力：計算が値を上書きしない属性）です。
 		/// </summary>
 		public enum ZeroView : byte
 		{
-			OK = 1
+			OK = 2
 		}
 	}
 }

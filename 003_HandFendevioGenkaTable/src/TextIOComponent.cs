@@ -758,6 +758,8 @@ namespace Hand.Fendevio.GenkaTable
 			C.MaxLine = Convert.ToInt16(textIOSetting_.LineCount);
 			C.MaxDec = Convert.ToInt16(textIOSetting_.DecLength);
 			C.StringNum = textIOSetting_.DecLength > 99;
+			// The value goes into the table, so it gets no group separators: "200,000" does not fit an int column.
+			C.CommaOff = true;
 			if (C.ValueType == Lambda.Controls.ValueType.Any)
 			{
 				if (!C.StringNum)
