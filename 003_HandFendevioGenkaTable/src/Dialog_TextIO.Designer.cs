@@ -205,6 +205,7 @@ namespace Hand.Fendevio.GenkaTable
             this.textIOSetting162 = new Hand.Fendevio.GenkaTable.TextIOSetting();
             this.textIOSetting163 = new Hand.Fendevio.GenkaTable.TextIOSetting();
             this.textIOSetting164 = new Hand.Fendevio.GenkaTable.TextIOSetting();
+            this.textIOSetting165 = new Hand.Fendevio.GenkaTable.TextIOSetting();
             ((System.ComponentModel.ISupportInitialize)(this.ultraGroupBox1)).BeginInit();
             this.ultraGroupBox1.SuspendLayout();
             this.group_SelectFolder.SuspendLayout();
@@ -580,6 +581,7 @@ namespace Hand.Fendevio.GenkaTable
             this.textIOSetting123,
             this.textIOSetting124,
             this.textIOSetting125,
+            this.textIOSetting165,
             this.textIOSetting126,
             this.textIOSetting127,
             this.textIOSetting128,
@@ -1393,7 +1395,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting69
             // 
-            this.textIOSetting69.Caption = "所在地１";
+            this.textIOSetting69.Caption = "事業供用年月日（元号）";
             this.textIOSetting69.ColumnID = "SKOTEI_D_1_C22";
             this.textIOSetting69.DataTypeStr = "文字";
             this.textIOSetting69.FieldNo = "C22";
@@ -1404,7 +1406,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting70
             // 
-            this.textIOSetting70.Caption = "所在地２";
+            this.textIOSetting70.Caption = "事業供用年月日（年）";
             this.textIOSetting70.ColumnID = "SKOTEI_D_1_C23";
             this.textIOSetting70.DataTypeStr = "文字";
             this.textIOSetting70.FieldNo = "C23";
@@ -1415,7 +1417,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting71
             // 
-            this.textIOSetting71.Caption = "所在地３";
+            this.textIOSetting71.Caption = "事業供用年月日（月）";
             this.textIOSetting71.ColumnID = "SKOTEI_D_1_C24";
             this.textIOSetting71.DataTypeStr = "文字";
             this.textIOSetting71.FieldNo = "C24";
@@ -1426,7 +1428,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // textIOSetting72
             // 
-            this.textIOSetting72.Caption = "家屋所有区分";
+            this.textIOSetting72.Caption = "事業供用年月日（日）";
             this.textIOSetting72.ColumnID = "SKOTEI_D_1_C25";
             this.textIOSetting72.DataTypeStr = "数値";
             this.textIOSetting72.FieldNo = "C25";
@@ -2030,6 +2032,17 @@ namespace Hand.Fendevio.GenkaTable
             this.textIOSetting125.Key = "SKOTEI_D_1_C112";
             this.textIOSetting125.Length = new decimal(new int[] {7, 0, 0, 0});
             this.textIOSetting125.TableNo = 1;
+            // 
+            // textIOSetting165
+            // 
+            this.textIOSetting165.Caption = "減少資産の取得価額（属性）";
+            this.textIOSetting165.ColumnID = "SKOTEI_D_1_A_C116";
+            this.textIOSetting165.DataTypeStr = "数値";
+            this.textIOSetting165.FieldNo = "A_C116";
+            this.textIOSetting165.IsDB = true;
+            this.textIOSetting165.Key = "SKOTEI_D_1_A_C116";
+            this.textIOSetting165.Length = new decimal(new int[] {1, 0, 0, 0});
+            this.textIOSetting165.TableNo = 1;
             // 
             // textIOSetting126
             // 
