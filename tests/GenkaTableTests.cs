@@ -306,6 +306,43 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void CompressionByReserveEnteredOnTheAssetScreenPrintsOnTheCompressionStatement()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            kamoku.C7 = (int)GenkaUtility.SyokyakuHoho.定率法;
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 23, 4, 1);
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (Table_SKOTEI_KOBETU form = new Table_SKOTEI_KOBETU(dm, null))
+                {
+                    // 圧縮記帳 tab: 経理方式 chosen from its drop-down, then 当期末の圧縮額 typed
+                    RowList list = (RowList)Field(form, "rowList13");
+                    dm.getListNameProc = Hand.Fendevio.Genka23.CalculateMain.GetListName;     // as FormMain sets it
+                    list.meisai.DataManager = dm;
+                    list.meisai.DataRows = new DataRow[] { sisan };
+                    list.meisai.MoveFieldNo("SKOTEI_D_1_C244", 0);
+                    ((laComboBox)Field(form, "laComboBox13")).SelectedItem = "積立金方式";
+                    list.meisai.MoveFieldNo("SKOTEI_D_1_C250", 0);
+                    ((laTextBox)Field(form, "laTextBox13")).Text = "100000";
+                    list.meisai.ExecuteLeaveCell();
+                }
+            });
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            Assert.True(Hand.Fendevio.Genka23.CalculateMain.PartExecute(dm, "TASSYK"));
+            DataRow row = ((DB)dm.T).TASSYK1.Select("VIEWIDX = 0").Single();
+            Assert.Equal(new object[] { "積立金方式", 100000m }, new object[] { row["C14"], row["C15"] });
+            // 別表十六（二） printed 明細１件ずつ: line 8, 圧縮記帳による積立金計上額
+            var setting = Hand.Fendevio.MahoujinCommon2.MahoujinCommonConfigManager.GetInstance().Setting.H16Settings["H16020"];
+            var pattern = setting.PrintPattern;
+            setting.PrintPattern = Hand.Fendevio.MahoujinCommon2.H16SettingItem.PrintPatternType.科目内訳_期末残高比例表示;
+            try { Assert.True(Hand.Fendevio.Genka23.CalculateMain.PartExecute(dm, "H16020")); }
+            finally { setting.PrintPattern = pattern; }
+            Assert.NotEmpty(dm.T.Tables["H160201"].Select("C16 = 100000"));
+        }
+
+        [Fact]
         public void ImpairmentGroupAssetInputShowsItsShortfallAndDepreciationRows()
         {
             DB.KKAMOK1Row kamoku;

@@ -20,11 +20,11 @@ namespace Hand.Fendevio.GenkaData
         internal const int LEASE_ONLY = 2;
 
         /// <summary>
-        /// 特別償却を積立金方式（剰余金処分, C86 = 1）で経理している資産かどうか
+        /// 圧縮記帳を積立金方式（C244）で経理している資産かどうか
         /// </summary>
         public static bool IsTumitatekin(DB.SKOTEI1Row skoteiRow_)
         {
-            return skoteiRow_.C86 == 1;
+            return skoteiRow_.C244 == "積立金方式";
         }
 
         /// <summary>
