@@ -21,6 +21,11 @@ namespace Hand.Fendevio.GenkaTable
             UltraDataColumn ultraDataColumnTypeNo = new UltraDataColumn("TypeNo");
             UltraDataColumn ultraDataColumnName = new UltraDataColumn("Name");
             UltraDataColumn ultraDataColumnKamokuNo = new UltraDataColumn("KamokuNo");
+            UltraGridBand ultraGridBandKamoku = new UltraGridBand("Band 0", -1);
+            UltraGridColumn ultraGridColumnType = new UltraGridColumn("Type");
+            UltraGridColumn ultraGridColumnTypeNo = new UltraGridColumn("TypeNo");
+            UltraGridColumn ultraGridColumnName = new UltraGridColumn("Name");
+            UltraGridColumn ultraGridColumnKamokuNo = new UltraGridColumn("KamokuNo");
             this.splitContainer1 = new System.Windows.Forms.SplitContainer();
             this.ultraGridKamoku = new UltraGrid();
             this.ultraGridSisan = new UltraGrid();
@@ -337,6 +342,22 @@ namespace Hand.Fendevio.GenkaTable
             this.ultraGridKamoku.DisplayLayout.Override.SelectTypeRow = SelectType.Single;
             this.ultraGridKamoku.DisplayLayout.Override.CellClickAction = CellClickAction.RowSelect;
             this.ultraGridKamoku.DisplayLayout.AutoFitStyle = AutoFitStyle.ExtendLastColumn;
+            // 見出しは科目種別と科目名。種類番号・科目番号は選んだ科目を引くためのキーで、表示せずに後ろへ置きます
+            // （表示する列の間に隠れた列があると、Mono の DataGridView はクリックで横へずれます）
+            ultraGridColumnType.Header.Caption = "科目種別";
+            ultraGridColumnType.Header.VisiblePosition = 0;
+            ultraGridColumnTypeNo.Header.VisiblePosition = 2;
+            ultraGridColumnTypeNo.Hidden = true;
+            ultraGridColumnName.Header.Caption = "科目名";
+            ultraGridColumnName.Header.VisiblePosition = 1;
+            ultraGridColumnKamokuNo.Header.VisiblePosition = 3;
+            ultraGridColumnKamokuNo.Hidden = true;
+            ultraGridBandKamoku.Columns.AddRange(new object[] {
+            ultraGridColumnType,
+            ultraGridColumnTypeNo,
+            ultraGridColumnName,
+            ultraGridColumnKamokuNo});
+            this.ultraGridKamoku.DisplayLayout.BandsSerializer.Add(ultraGridBandKamoku);
             this.ultraGridKamoku.Dock = System.Windows.Forms.DockStyle.Fill;
             this.ultraGridKamoku.Name = "ultraGridKamoku";
             this.ultraGridKamoku.TabIndex = 0;
