@@ -181,6 +181,44 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void RangeDialogStaysOpenAfterAWrongDateForTheDateToBeCorrected()
+        {
+            var mm = new MessageManager();
+            mm.MessageButtons.Add(new MessageButton { ID = "OK", Text = "&OK" });
+            mm.MessageSettings.Add(new MessageSetting { ID = "GENKA001", AcceptButton = "OK", CancelButton = "", CheckBoxText = "",
+                Button = new System.Collections.Generic.List<string> { "OK" }, MessageMain = "日付を正しく入力してください", Title = "不正な日付" });
+            using (Dialog_KOTEIFilter dialog = new Dialog_KOTEIFilter(GenkaDataTests.NewDataManager()) { MessageMan = mm })
+            {
+                // 平30.2.30 is answered with GENKA001, then corrected to 平30.2.28 in the same dialog.
+                UserControlDateInput date = (UserControlDateInput)Field(dialog, "dateInputFrom");
+                int tries = 0;
+                // A timer does not tick again while its own handler waits on the message, so the
+                // message is answered by a second one.
+                var answer = new System.Windows.Forms.Timer { Interval = 50 };
+                answer.Tick += (s, e) =>
+                {
+                    System.Windows.Forms.Form message = System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().FirstOrDefault(f => f.Controls.Find("OK", true).Length > 0);
+                    if (message != null) ((System.Windows.Forms.Button)message.Controls.Find("OK", true)[0]).PerformClick();
+                };
+                var enter = new System.Windows.Forms.Timer { Interval = 50 };
+                enter.Tick += (s, e) =>
+                {
+                    if (!dialog.Visible || tries == 2) return;
+                    date.Era = "平"; date.Year = 30; date.Month = 2; date.Day = tries++ == 0 ? 30 : 28;
+                    ((System.Windows.Forms.Button)dialog.Controls.Find("buttonOK", true)[0]).PerformClick();
+                };
+                answer.Start();
+                enter.Start();
+                System.Windows.Forms.DialogResult result = dialog.ShowDialog();
+                answer.Dispose();
+                enter.Dispose();
+                Assert.Equal(2, tries);
+                Assert.Equal(System.Windows.Forms.DialogResult.OK, result);
+                Assert.Equal(new DateTime(2018, 2, 28), dialog.StartDate);
+            }
+        }
+
+        [Fact]
         public void BasicInformationScreenEditsEachItemItsCalculationReads()
         {
             // The items Calculate_KKIHON reads (itself and through Table_KKIHON's year and

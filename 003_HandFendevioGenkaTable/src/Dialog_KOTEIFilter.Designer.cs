@@ -178,6 +178,7 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // buttonOK
             // 
+            this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.None;
             this.buttonOK.Click += new System.EventHandler(this.buttonOK_Click);
             // 
             // titleLabel

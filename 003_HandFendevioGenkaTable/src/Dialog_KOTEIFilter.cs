@@ -507,7 +507,9 @@ namespace Hand.Fendevio.GenkaTable
             }
             // 作業中データを退避する
             SaveControl();
-
+            // OK ボタンに DialogResult を持たせると、Mono ではクリック処理の前に画面が閉じ、
+            // 日付の誤りで残すことができないので、確かめてから閉じる
+            this.DialogResult = DialogResult.OK;
         }
 
         /// <summary>

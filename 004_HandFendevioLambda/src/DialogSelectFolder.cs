@@ -165,9 +165,6 @@ namespace Hand.Fendevio.Lambda {
 							break;
 						case "M22OK":
 							this.WorkDirectory = ConfigManager.GetInstance().Setting.WorkDirectoryReset();
-							// The OK button carries DialogResult.OK, so it must be set back to
-							// None here or the dialog would close with a folder that failed the
-							// check.
 							this.DialogResult = DialogResult.None;		//画面は閉じずに戻る
 							return;
 						default:
@@ -201,6 +198,9 @@ namespace Hand.Fendevio.Lambda {
 					isSaveSameDirectory = CurrentDirecotryConfirmType.確認する;
 				}
 			}
+			// OK ボタンに DialogResult を持たせると、Mono ではクリック処理の前に画面が閉じ、
+			// フォルダの誤りで残すことができないので、確かめてから閉じる
+			this.DialogResult = DialogResult.OK;
         }
 
 		#region Windows フォーム デザイナで生成されたコード
@@ -314,7 +314,6 @@ namespace Hand.Fendevio.Lambda {
 			// buttonOK
 			// 
 			this.buttonOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-			this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.buttonOK.Location = new System.Drawing.Point( 512, 12 );
 			this.buttonOK.Margin = new System.Windows.Forms.Padding( 3, 5, 3, 5 );
 			this.buttonOK.Name = "buttonOK";
