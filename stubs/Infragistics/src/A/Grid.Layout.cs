@@ -375,11 +375,11 @@ namespace Infragistics.Win.UltraWinGrid
             band.Grid?.StructureChanged();
         }
 
-        /// <summary>Removes the columns that show no field of the data source.</summary>
+        /// <summary>Removes the columns that show no field of the data source; they leave the band, and so the sort.</summary>
         public void ClearUnbound()
         {
             foreach (UltraGridColumn c in columns.ToArray())
-                if (!c.IsBound) { c.Detach(true); columns.Remove(c); }
+                if (!c.IsBound) { c.Detach(true); columns.Remove(c); c.Band = null; }
             band.Grid?.StructureChanged();
         }
 
