@@ -74,5 +74,32 @@ namespace Genka.Tests
                 Assert.Equal(new[] { "0002" }, list.ultraGridDataList.Rows.Cast<UltraGridRow>().Select(r => r.Cells["HojinNo"].Value.ToString()).ToArray());
             }
         }
+
+        [Fact]
+        public void AFilterSavedByTheSearchIsThereInTheNextList()
+        {
+            string file = UserControlDataList.FILTERSETTING_FILENAME, kept = Path.Combine(directory, "kept.xml");
+            if (File.Exists(file)) File.Move(file, kept);
+            try
+            {
+                using (UserControlDataList list = new UserControlDataList())
+                {
+                    // As the search dialog leaves it on closing: a filter made and chosen, the user's filters saved.
+                    FilterItem item = new FilterItem { Key = "1", Caption = "見本" };
+                    list.UserFilter.FilterItems.Add(item);
+                    list.UserFilter.Select(item);
+                    list.UserFilter.Save<FilterManager>();
+                }
+                using (UserControlDataList list = new UserControlDataList())
+                {
+                    Assert.Equal("見本", list.UserFilter.CurrentFilterItem.Caption);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+                if (File.Exists(kept)) File.Move(kept, file);
+            }
+        }
     }
 }

@@ -285,7 +285,7 @@ namespace Hand.Fendevio.Lambda
         {
             if (this.DesignMode) return;
             userControlDataList1.FileExtention = LambdaMainProperty.Extention;
-            userControlDataList1.LoadColumnSetting();
+            userControlDataList1.InitializeProc();
             userControlDataList1.ToolTipVisible = ConfigManager.GetInstance().Setting.IsTooltipShow;
             userControlFolderTree.MessageMan = this.MessageMan;
             userControlFolderTree.DataListControl = userControlDataList1;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -69,6 +70,7 @@ namespace Hand.Fendevio.Lambda
         {
             InitializeComponent();
             this.userFilter.FileName = FILTERSETTING_FILENAME;
+            this.userFilter.Load<FilterManager>(ref this.userFilter);
         }
 
         #endregion
@@ -322,6 +324,15 @@ namespace Hand.Fendevio.Lambda
                 string path = RowPath(row);
                 bool selected = columnCheck.IsUse ? true.Equals(row.Cells[columnCheck.Key].Value) : row.Selected;
                 if (selected && path != "") selectDatas.Add(path);
+            }
+            // プロパティ欄のラベルは列設定のデータソースの現在行を表示するので、作り直した行を読み直し、現在行を一覧のアクティブ行にする
+            DataRowView active = ultraGridDataList.ActiveRow == null ? null : ultraGridDataList.ActiveRow.ListObject as DataRowView;
+            if (active == null || tableLayoutPanelProperty.BindingContext == null) return;
+            CurrencyManager cm = (CurrencyManager)tableLayoutPanelProperty.BindingContext[dataListColumnSettings1.ColumnDataSource, "Band 0"];
+            cm.Refresh();
+            for (int i = 0; i < cm.Count; i++)
+            {
+                if (((DataRowView)cm.List[i]).Row == active.Row) cm.Position = i;
             }
         }
 
