@@ -375,6 +375,25 @@ namespace Genka.Tests
             Assert.Contains("H16020_T_2_1_23=59,326", drawn);
         }
 
+        [Fact]
+        public void CompressionStatementTotalsBothMethods()
+        {
+            // A machine whose compression (当期末の圧縮額 100,000) is kept as a reserve.
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 23, 4, 1);
+            sisan.C244 = "積立金方式";
+            sisan.C250 = 100000m;
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            Hand.Fendevio.Genka23.CalculateMain.PartExecute(dm, "TASSYK");
+
+            List<string> drawn = PreviewFromTheProgram(LoadFromTheProgram("TASSYK", dm));
+
+            // The grand totals of both methods, 直接減額方式 first, under the last page.
+            Assert.Contains("TASSYK_D_2_C5=積立金方式 計", drawn);
+            Assert.Contains("TASSYK_D_2_C21=100,000", drawn);
+        }
+
         /// <summary>
         /// A form made into a document as PrintKobetsuDialog prints it: the copies the form has,
         /// for the default printer.
