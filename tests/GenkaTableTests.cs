@@ -247,6 +247,28 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void OneClickOnAChoiceDrawnOnTheBasicInformationScreenChoosesIt()
+        {
+            DataManager dm = GenkaDataTests.NewDataManager();
+            dm.New();
+            using (Table_KKIHON form = new Table_KKIHON(dm))
+            {
+                form.RowSetting(form.Controls);
+                Invoke(form, "ControlSetting", form.Controls);
+                form.Show();
+                Row row = (Row)form.Controls.Find("row1", true)[0];
+                // 法人・個人の別, clicked once where its second choice (個人) is drawn
+                Cell cell = row.GetCell("X_HOJINKUBUN");
+                laRadioButton personal = ((laRadioGroup)row.GetInputControl(cell)).RadioButton[1];
+                int x = (int)(cell.Location.X * ControlsManager.GetInstance().AdjustmentWidth) + personal.Left + 8;
+                int y = (int)(cell.Location.Y * ControlsManager.GetInstance().AdjustmentHeight) + 5;
+                Invoke(row, "OnMouseDown", new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, x, y, 0));
+            }
+
+            Assert.Equal("1", dm["X_HOJINKUBUN"].SS);
+        }
+
+        [Fact]
         public void AccountScreenEditsTheNameOnEveryAssetKindsList()
         {
             // Each kind's page has its combo box for the name, so the user-editable 科目名 list
@@ -401,6 +423,31 @@ namespace Genka.Tests
             try { Assert.True(Hand.Fendevio.Genka23.CalculateMain.PartExecute(dm, "H16020")); }
             finally { setting.PrintPattern = pattern; }
             Assert.NotEmpty(dm.T.Tables["H160201"].Select("C16 = 100000"));
+        }
+
+        [Fact]
+        public void CompressionMethodDropDownOpensTallEnoughForBothMethods()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 23, 4, 1);
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (Table_SKOTEI_KOBETU form = new Table_SKOTEI_KOBETU(dm, null))
+                {
+                    RowList list = (RowList)Field(form, "rowList13");
+                    dm.getListNameProc = Hand.Fendevio.Genka23.CalculateMain.GetListName;
+                    list.meisai.DataManager = dm;
+                    list.meisai.DataRows = new DataRow[] { sisan };
+                    form.Show();
+                    list.meisai.MoveFieldNo("SKOTEI_D_1_C244", 0);
+                    laComboBox combo = (laComboBox)Field(form, "laComboBox13");
+                    combo.DroppedDown = true;
+                    // Mono's list of the open drop-down holds every item (the blank, 直接減額方式, 積立金方式)
+                    var drop = (System.Windows.Forms.Control)typeof(System.Windows.Forms.ComboBox).GetField("listbox_ctrl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(combo);
+                    Assert.True(drop.ClientSize.Height >= combo.Items.Count * combo.ItemHeight, drop.ClientSize.Height + " < " + combo.Items.Count + " x " + combo.ItemHeight);
+                }
+            });
         }
 
         [Fact]

@@ -975,9 +975,14 @@ namespace Hand.Fendevio.Lambda.Controls
 			if (!c_.BorderOff) g_.DrawRectangle(Pens.Black, r);
 			if (att == FieldAttribute.非表示) return;
 			string text;
+			laRadioGroup rg = null;
 			if (_dataManager == null || (_mdi != null && _mdi.IsDebugFieldNo))
 			{
 				text = _dataManager == null ? c_.FieldName : GetAbbreviationFieldNo(c_.FieldName);
+			}
+			else if (c_.ControlType == CellControl.RadioButton && (rg = GetInputControl(c_) as laRadioGroup) != null)
+			{
+				text = string.Empty;
 			}
 			else if (c_.ControlType == CellControl.CheckBox || c_.ControlType == CellControl.RadioButton || c_.ControlType == CellControl.Button)
 			{
@@ -996,26 +1001,22 @@ namespace Hand.Fendevio.Lambda.Controls
 			using (SolidBrush b = new SolidBrush(fore))
 			{
 				g_.DrawString(text, this.Font, b, r, ToStringFormat(c_.Alignment, c_.MultiLine));
+				// ラジオの選択肢はそれぞれのボタンの位置に描きます（押した位置のボタンを選びます）。選ばれているものに印を付けます
+				for (int i = 0; rg != null && i < rg.RadioButton.Count; i++)
+				{
+					laRadioButton rb = rg.RadioButton[i];
+					Rectangle t = new Rectangle(r.X + 1 + rb.Left, r.Y, r.Width - 1 - rb.Left, r.Height);
+					g_.DrawString((GetCellValue(c_, 0) == i.ToString(CultureInfo.InvariantCulture) ? "● " : "○ ") + rb.Text, this.Font, b, t, ToStringFormat(ContentAlignment.MiddleLeft, false));
+				}
 			}
 		}
 
 		/// <summary>
-		/// チェックボックス・ラジオ・ボタンのセルに描く文字（選ばれているものに印を付けます）
+		/// チェックボックス・ボタンのセルに描く文字（選ばれているものに印を付けます）
 		/// </summary>
 		private static string DrawnControlText(Control ctrl_, string value_)
 		{
 			if (ctrl_ is laCheckBox) return (value_ == "1" ? "■ " : "□ ") + ctrl_.Text;
-			laRadioGroup rg = ctrl_ as laRadioGroup;
-			if (rg != null)
-			{
-				StringBuilder sb = new StringBuilder();
-				for (int i = 0; i < rg.RadioButton.Count; i++)
-				{
-					if (i > 0) sb.Append("  ");
-					sb.Append(value_ == i.ToString(CultureInfo.InvariantCulture) ? "● " : "○ ").Append(rg.RadioButton[i].Text);
-				}
-				return sb.ToString();
-			}
 			return ctrl_.Text;
 		}
 
@@ -1061,7 +1062,14 @@ namespace Hand.Fendevio.Lambda.Controls
 				if (ToScreen(c.Location, c.Size).Contains(e.X, e.Y))
 				{
 					DebugFieldNoMemory(c.FieldName, e);
-					if (IsMoveCell(c.FieldName)) MoveControl(c);
+					if (IsMoveCell(c.FieldName))
+					{
+						MoveControl(c);
+						// ラジオは押した位置のボタンを選びます
+						laRadioGroup rg = _editor as laRadioGroup;
+						laRadioButton rb = rg == null ? null : rg.GetChildAtPoint(new Point(e.X - rg.Left, e.Y - rg.Top)) as laRadioButton;
+						if (rb != null && rb.Enabled) rb.Checked = true;
+					}
 					break;
 				}
 			}
