@@ -67,6 +67,9 @@ namespace Hand.Fendevio.Lambda.Controls
 			this.DropDownStyle = cell_.Editable ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
 			this.ImeMode = cell_.ImeMode;
 			MakeItems();
+			// 選択肢の行を全角の文字の高さにします（Mono は英字の高さで行を作り、それより高い文字の行を描きません）。
+			// リストの高さは開くときの行の高さで決まるので、開く前に合わせます
+			this.ItemHeight = TextRenderer.MeasureText("あ", this.Font).Height;
 			RefreshCell();
 		}
 
@@ -146,15 +149,6 @@ namespace Hand.Fendevio.Lambda.Controls
 			{
 				_isLoading = false;
 			}
-		}
-
-		/// <summary>
-		/// 選択肢の行を全角の文字の高さにします（Mono は英字の高さで行を作り、それより高い文字の行を描きません）。
-		/// </summary>
-		protected override void OnDropDown(EventArgs e)
-		{
-			this.ItemHeight = TextRenderer.MeasureText("あ", this.Font).Height;
-			base.OnDropDown(e);
 		}
 
 		/// <summary>コードから書く文字（行を移るときに消す Text = "" など）は入力にしません</summary>
