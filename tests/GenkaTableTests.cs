@@ -113,6 +113,29 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void TabFromTheDepartmentAtTheEndOfTheTopRowGoesToTheTopCellOfTheTab()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 23, 4, 1);
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (Table_SKOTEI list = new Table_SKOTEI(dm))
+                using (Table_SKOTEI_KOBETU form = new Table_SKOTEI_KOBETU(dm, list))
+                {
+                    form.KamokuNo = kamoku.C1;
+                    form.SisanNo = sisan.C1;
+                    form.ControlScroll();
+                    form.Show();
+                    RowList header = (RowList)Field(form, "rowListHeader");
+                    form.MoveFieldNo(header, "SKOTEI_D_1_C5");
+                    header.meisai.MoveCell("SKOTEI_D_1_C5", CellMove.cmNext, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Tab));
+                    Assert.Equal(((UC_SKOTEIBase)Field(form, "_uc_Kihon")).GetTopCell(), form.GetActiveFldNo());
+                }
+            });
+        }
+
+        [Fact]
         public void ImpairmentGroupChosenWithKeysIsWrittenToTheAssetBeforeTheListIsRedrawn()
         {
             DataManager dm = GenkaDataTests.NewDataManager();

@@ -244,6 +244,7 @@ namespace Hand.Fendevio.GenkaTable
                         if (!e_.KeyEventArgs.Shift)
                         {
                             MovePanelTopCell();
+                            e_.Handled = true;
                             return;
                         }
                     }
