@@ -169,6 +169,26 @@ namespace Genka.Tests
             Assert.Equal(group.C1, sisan.C8);
         }
 
+        [Fact]
+        public void ImpairmentSelectionNamesTheKindOfEachAsset()
+        {
+            DataManager dm = GenkaDataTests.NewDataManager();
+            DB.KKAMOK1Row kamoku = (DB.KKAMOK1Row)Table_KKAMOK.MakeNewKamokRow(dm, (int)KamokuType.有形固定資産);
+            kamoku.C2 = "機械";
+            Table_SKOTEI.MakeNewSisan(dm, kamoku.C1);
+
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                using (Table_SKOTEI list = new Table_SKOTEI(dm))
+                {
+                    list.GensonSelectMode = true;
+                    ShowAssetList(main, list);
+                    Assert.Equal("有形固定資産", list.ultraGridSisan.Rows[0].Cells["C2"].Text);
+                }
+            });
+        }
+
         /// <summary>Opens the asset list as the main window does (MakeMdiChild): its handlers, redraw held off until it is shown.</summary>
         private static void ShowAssetList(MainWindow main, Table_SKOTEI list)
         {

@@ -322,6 +322,7 @@ namespace Hand.Fendevio.GenkaTable
 
             // Several columns share one dropdown, such as the era list and the unit list, so each
             // shared list must suit every column bound to it.
+            ColumnSetting("C2", Enumerable.Range(0, (int)Lambda.KamokuType.一括償却資産 + 1).Select(GenkaUtility.GetKamokuTypeString).ToArray());
             ColumnSetting("C3", ultraDropDownKamoku);
             ColumnSetting("C4", ultraDropDownJigyosyo);
             ColumnSetting("C5", ultraDropDownBumon);
