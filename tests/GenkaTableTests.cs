@@ -172,10 +172,9 @@ namespace Genka.Tests
         [Fact]
         public void ImpairmentSelectionNamesTheKindOfEachAsset()
         {
-            DataManager dm = GenkaDataTests.NewDataManager();
-            DB.KKAMOK1Row kamoku = (DB.KKAMOK1Row)Table_KKAMOK.MakeNewKamokRow(dm, (int)KamokuType.有形固定資産);
-            kamoku.C2 = "機械";
-            Table_SKOTEI.MakeNewSisan(dm, kamoku.C1);
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 23, 4, 1);
 
             DataManagerTests.WithShippedLists(directory, () =>
             {
