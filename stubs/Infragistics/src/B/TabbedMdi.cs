@@ -204,7 +204,15 @@ namespace Infragistics.Win.UltraWinTabbedMdi
         {
             if (syncing || strip.SelectedTab == null) return;
             Form form = ((MdiTab)strip.SelectedTab.Tag).Form;
-            if (!form.IsDisposed) form.Activate();
+            if (form.IsDisposed) return;
+            bool activated = false;
+            EventHandler seen = (s, a) => activated = true;
+            form.Activated += seen;
+            form.Activate();
+            form.Activated -= seen;
+            // Mono raises no Activated when its parent's focus is already on the form (as after a tab was clicked
+            // before), and so the screen would not draw itself again: it is raised here, as on Windows.
+            if (!activated) typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(form, new object[] { EventArgs.Empty });
         }
 
         /// <summary>A middle click on a tab closes its form (when closing is allowed).</summary>
