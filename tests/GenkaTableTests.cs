@@ -115,6 +115,35 @@ namespace Genka.Tests
         [Fact]
         public void TabFromTheDepartmentAtTheEndOfTheTopRowGoesToTheTopCellOfTheTab()
         {
+            ShowAssetInput(form =>
+            {
+                RowList header = (RowList)Field(form, "rowListHeader");
+                form.MoveFieldNo(header, "SKOTEI_D_1_C5");
+                header.meisai.MoveCell("SKOTEI_D_1_C5", CellMove.cmNext, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Tab));
+                Assert.Equal(((UC_SKOTEIBase)Field(form, "_uc_Kihon")).GetTopCell(), form.GetActiveFldNo());
+            });
+        }
+
+        [Fact]
+        public void TabFromTheDayOfTheReductionDateGoesOnToTheNextRow()
+        {
+            ShowAssetInput(form =>
+            {
+                Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)Field(form, "ultraTabControl1");
+                tabs.SelectedTab = tabs.Tabs["減少処理"];
+                RowList row8 = (RowList)Field(Field(form, "_uc_Gensyo"), "rowList8");
+                form.MoveFieldNo(row8, "SKOTEI_D_1_C115");
+                // The day is the last cell of the reduction row: Tab goes on to the next row.
+                row8.meisai.MoveCell("SKOTEI_D_1_C115", CellMove.cmNext, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Tab));
+                Assert.Equal("SKOTEI_D_1_C116", form.GetActiveFldNo());
+            });
+        }
+
+        /// <summary>
+        /// The asset input screen (個別入力) of one asset, shown without a main window.
+        /// </summary>
+        private void ShowAssetInput(Action<Table_SKOTEI_KOBETU> body)
+        {
             DB.KKAMOK1Row kamoku;
             DataManager dm = CalculateMainTests.NewData(out kamoku);
             DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 23, 4, 1);
@@ -127,10 +156,7 @@ namespace Genka.Tests
                     form.SisanNo = sisan.C1;
                     form.ControlScroll();
                     form.Show();
-                    RowList header = (RowList)Field(form, "rowListHeader");
-                    form.MoveFieldNo(header, "SKOTEI_D_1_C5");
-                    header.meisai.MoveCell("SKOTEI_D_1_C5", CellMove.cmNext, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Tab));
-                    Assert.Equal(((UC_SKOTEIBase)Field(form, "_uc_Kihon")).GetTopCell(), form.GetActiveFldNo());
+                    body(form);
                 }
             });
         }

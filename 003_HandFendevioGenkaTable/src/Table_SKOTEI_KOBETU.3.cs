@@ -255,7 +255,7 @@ namespace Hand.Fendevio.GenkaTable
                         return;
                     }
                     // 基本情報
-                    if (!(ultraTabControl1.SelectedTab != ultraTabControl1.Tabs["生産設備減損損失計算表1"] && e_.KeyEventArgs.KeyCode != Keys.Tab && e_.KeyEventArgs.Shift != true))
+                    if (!(e_.KeyEventArgs.KeyCode != Keys.Tab && e_.KeyEventArgs.Shift != true))
                     {
                         // ShiftKeyが押された場合、処理プロテクト上のタブ経由でバックする
                         bool isBack = false;
