@@ -16,7 +16,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         internal abstract UltraGridBase Grid { get; }
 
-        internal void Changed() { Grid?.LayoutChanged(); }
+        internal virtual void Changed() { Grid?.LayoutChanged(); }
 
         /// <summary>Returns the appearance in <paramref name="field"/>, creating it on first use.</summary>
         internal Appearance Lazy(ref Appearance field)
@@ -460,7 +460,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (column.ViewColumn != null && column.ViewColumn.DataGridView != null) return column.ViewColumn.DisplayIndex;
                 return visiblePosition;
             }
-            set { visiblePosition = value; column.Changed(); }
+            set { visiblePosition = value; column.Grid?.LayoutChanged(); }
         }
 
         /// <summary>The position set; a hidden column among columns given positions keeps its place (as a hidden DataGridView column keeps its DisplayIndex).</summary>
@@ -519,6 +519,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal UltraGridBand Band;
         internal DataGridViewColumn ViewColumn;
         internal override UltraGridBase Grid { get { return Band?.Grid; } }
+        internal override void Changed() { Grid?.ColumnChanged(this); }
 
         public string Key { get; }
         public ColumnHeader Header { get; }
@@ -529,7 +530,7 @@ namespace Infragistics.Win.UltraWinGrid
         /// <summary>True when the column shows a field of the data source.</summary>
         public bool IsBound { get { return Grid != null && Grid.BoundProperty(this) != null; } }
 
-        public bool Hidden { get { return hidden; } set { hidden = value; Changed(); } }
+        public bool Hidden { get { return hidden; } set { hidden = value; base.Changed(); } }
 
         public int Width
         {
@@ -538,7 +539,7 @@ namespace Infragistics.Win.UltraWinGrid
                 if (ViewColumn != null && ViewColumn.DataGridView != null) return ViewColumn.Width;
                 return width > 0 ? width : 100;
             }
-            set { width = value; Changed(); }
+            set { width = value; base.Changed(); }
         }
 
         internal int DeclaredWidth { get { return width; } set { width = value; } }
