@@ -191,5 +191,36 @@ namespace Genka.Tests
             Assert.Equal(1000000m, rows[2]["C15"]);
             Assert.Equal(1000000m, dm["H16010_T_2_1_2"].C);
         }
+
+        [Fact]
+        public void H16ChoiceMadeAfterAPrintOnAFirstRunIsTheOneSaved()
+        {
+            string config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", directory);
+            ConfigManager cm = ConfigManager.GetInstance();
+            ConfigSerializeClass kept = cm.Setting;
+            // a first run: no current folder in Config.setting yet
+            cm.Setting = new ConfigSerializeClass { FileName = Path.Combine(directory, "Config.setting") };
+            MahoujinCommonConfigManager common = MahoujinCommonConfigManager.GetInstance();
+            try
+            {
+                common.Load();    // as the program starts
+                common.Setting.WorkDirectorySettings.Add(new WorkDirectorySetting("ptNone") { WorkDirectory = directory });
+                using (UC_H16Setting uc = new UC_H16Setting())
+                {
+                    uc.H16Setting = common.Setting.H16Settings["H16010"];    // as FormMain hands it to the dialog
+                    uc.SetConfig();    // 印刷プレビュー
+                    new Hand.Fendevio.Lambda.Print.PrinterConfig(Hand.Fendevio.Lambda.Print.PrintMode.白紙).Save();    // the print dialog's 印刷
+                    ((System.Windows.Forms.RadioButton)uc.Controls.Find("radioButtonMeisaiSum", true)[0]).Checked = true;
+                    uc.SetConfig();    // 印刷 again
+                }
+                Assert.Equal(H16SettingItem.SumPrintType.MeisaiSum, common.Setting.H16Settings["H16010"].SumPrint);
+            }
+            finally
+            {
+                cm.Setting = kept;
+                Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
+            }
+        }
     }
 }

@@ -20,6 +20,8 @@ namespace Hand.Fendevio.MahoujinCommon2
 
         private MahoujinCommonSettingClass setting = new MahoujinCommonSettingClass();
 
+        private bool isLoaded = false;
+
         private MahoujinCommonConfigManager()
         {
             setting.SettingReset();
@@ -57,10 +59,13 @@ namespace Hand.Fendevio.MahoujinCommon2
         }
 
         /// <summary>
-        /// 設定ファイルを読み込みます（無ければ今の設定のまま）。
+        /// 設定ファイルを読み込みます（無ければ今の設定のまま）。読むのは最初の一度だけで、
+        /// 開いている画面が手にしている設定（別表十六の印刷設定など）を置き換えません。
         /// </summary>
         public void Load()
         {
+            if (isLoaded) return;
+            isLoaded = true;
             if (!File.Exists(SettingFilePath)) return;
             XmlSerializer serializer = new XmlSerializer(typeof(MahoujinCommonSettingClass));
             using (FileStream stream = new FileStream(SettingFilePath, FileMode.Open, FileAccess.Read, FileShare.Read))
