@@ -378,20 +378,30 @@ namespace Genka.Tests
         [Fact]
         public void CompressionStatementTotalsBothMethods()
         {
-            // A machine whose compression (当期末の圧縮額 100,000) is kept as a reserve.
+            // A declining-balance machine (0.250) whose compression (当期末の圧縮額 100,000) is kept
+            // as a reserve: 期首帳簿価額 800,000, 期末帳簿価額 600,000.
             DB.KKAMOK1Row kamoku;
             DataManager dm = CalculateMainTests.NewData(out kamoku);
-            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 23, 4, 1);
+            kamoku.C3 = (int)KamokuType.有形減価償却資産; kamoku.C6 = 100;
+            kamoku.C7 = (int)GenkaUtility.SyokyakuHoho.定率法;
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 21, 4, 1);
+            sisan.C49 = 800000m;
             sisan.C244 = "積立金方式";
             sisan.C250 = 100000m;
             dm.calculateAllExecute(dm, EventArgs.Empty);
             Hand.Fendevio.Genka23.CalculateMain.PartExecute(dm, "TASSYK");
 
-            List<string> drawn = PreviewFromTheProgram(LoadFromTheProgram("TASSYK", dm));
+            PrintClass form = LoadFromTheProgram("TASSYK", dm);
+            Dictionary<string, RectangleF> at = new Dictionary<string, RectangleF>();
+            foreach (DrawClass draw in form.DrawClasses)
+                draw.onProcessData += delegate(ref OutRecClass outrec_) { at[outrec_.FieldName.ToString() + "=" + outrec_.Text[0]] = outrec_.Range; };
+            List<string> drawn = PreviewFromTheProgram(form);
 
-            // The grand totals of both methods, 直接減額方式 first, under the last page.
+            // The grand totals of both methods, 直接減額方式 first, under the last page; each
+            // amount under its column's heading.
             Assert.Contains("TASSYK_D_2_C5=積立金方式 計", drawn);
-            Assert.Contains("TASSYK_D_2_C21=100,000", drawn);
+            Assert.True(at["=当期末の圧縮額"].Contains(at["TASSYK_D_2_C15=100,000"].X, at["=当期末の圧縮額"].Y));
+            Assert.True(at["=期末帳簿価額"].Contains(at["TASSYK_D_2_C25=600,000"].X, at["=期末帳簿価額"].Y));
         }
 
         /// <summary>
