@@ -1,5 +1,6 @@
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.Lambda;
@@ -98,6 +99,26 @@ namespace Genka.Tests
 
                 Assert.True(check.Checked);
                 Assert.Equal(1, sisan.C308);
+            }
+        }
+
+        [Fact]
+        public void RowMonitorButtonsShowTheirCaptions()
+        {
+            using (var form = new RowDebugForm(null))
+            {
+                form.Show();
+                foreach (Button button in form.Controls.OfType<Button>())
+                {
+                    var shot = new Bitmap(button.Width, button.Height);
+                    button.DrawToBitmap(shot, new Rectangle(Point.Empty, button.Size));
+                    // Dark pixels inside the frame are the caption's.
+                    int dark = 0;
+                    for (int x = 4; x < button.Width - 4; x++)
+                        for (int y = 4; y < button.Height - 4; y++)
+                            if (shot.GetPixel(x, y).GetBrightness() < 0.3f) dark++;
+                    Assert.True(dark > 0, button.Text);
+                }
             }
         }
     }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
@@ -99,6 +100,34 @@ namespace Genka.Tests
             {
                 File.Delete(file);
                 if (File.Exists(kept)) File.Move(kept, file);
+            }
+        }
+
+        [Fact]
+        public void ReturnOnARejectedFilterNameLeavesTheSearchOpen()
+        {
+            var mm = new MessageManager();
+            mm.MessageSettings.Add(new MessageSetting { ID = "M84" });
+            using (var form = new FormSearchBase { Userfilter = new FilterManager(), MessageMan = mm })
+            {
+                form.Show();
+                Application.DoEvents();
+                ((Button)form.Controls.Find("buttonFilterAdd", true)[0]).PerformClick();
+                Control editor = form.Controls.Find("ListView_FilterItem", true)[0].Controls[0];
+                editor.Text = "";
+                // The rejected name's message M84 is closed once it shows.
+                var timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) => { Form f = Application.OpenForms.Cast<Form>().Last(); if (f != form) f.Close(); };
+                timer.Start();
+                // As the message loop hands on a key: to the box unless a dialog key took it.
+                Message m = Message.Create(editor.Handle, 0x100, (IntPtr)Keys.Enter, IntPtr.Zero);
+                if (editor.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
+                    typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(editor, new object[] { m });
+                Application.DoEvents();
+                timer.Dispose();
+
+                Assert.Equal(DialogResult.None, form.DialogResult);
+                Assert.False(editor.IsDisposed);
             }
         }
     }

@@ -42,13 +42,13 @@ namespace Hand.Fendevio.Lambda.Controls
 			this.listView1.Columns.Add("属性", 80);
 			this.buttonRefresh.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			this.buttonRefresh.Location = new Point(400, 396);
-			this.buttonRefresh.Size = new Size(80, 26);
+			this.buttonRefresh.Size = new Size(80, 30);
 			this.buttonRefresh.Text = "再表示";
 			this.buttonRefresh.Click += delegate(object sender, EventArgs e) { ShowRows(); };
 			this.buttonClose.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 			this.buttonClose.DialogResult = DialogResult.Cancel;
 			this.buttonClose.Location = new Point(488, 396);
-			this.buttonClose.Size = new Size(80, 26);
+			this.buttonClose.Size = new Size(80, 30);
 			this.buttonClose.Text = "閉じる";
 			this.CancelButton = this.buttonClose;
 			this.ClientSize = new Size(576, 430);

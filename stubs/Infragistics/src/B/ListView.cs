@@ -749,6 +749,7 @@ namespace Infragistics.Win.UltraWinListView
             editItem = item;
             editBox = new TextBox { Text = item.Text, Font = Font, BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle };
             editBox.SetBounds(r.X, r.Y, Math.Max(r.Width, 80), Math.Max(r.Height, editBox.PreferredHeight));
+            editBox.PreviewKeyDown += delegate(object s, PreviewKeyDownEventArgs k) { if (k.KeyCode == Keys.Enter || k.KeyCode == Keys.Escape) k.IsInputKey = true; };
             editBox.KeyDown += EditBox_KeyDown;
             editBox.Leave += delegate { if (!exiting) EndEditItem(false); };
             Controls.Add(editBox);
