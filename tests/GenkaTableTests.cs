@@ -139,6 +139,36 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void TabFromTheYearOfAHalfTypedAcquisitionDateGoesToTheMonthWithoutAMessage()
+        {
+            ShowAssetInput(form =>
+            {
+                // Without the main window's handlers, entering a cell stops before the date check.
+                TakeStates(form);
+                form.MessageMan = new MessageManager();
+                form.MessageMan.MessageSettings.Add(new MessageSetting { ID = "GENKA001", Button = new System.Collections.Generic.List<string> { "OK" } });
+                int shown = 0;
+                var answer = new System.Windows.Forms.Timer { Interval = 50 };
+                answer.Tick += (s, e) => { foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms) if (f.Modal) { shown++; f.Close(); return; } };
+                answer.Start();
+                // 平30 typed, month and day not yet. The year is the tab's top cell.
+                DB.SKOTEI1Row sisan = (DB.SKOTEI1Row)form.GetActiveRow();
+                sisan.C13 = 30; sisan.C14 = 0; sisan.C15 = 0;
+                RowList row1 = (RowList)Field(Field(form, "_uc_Kihon"), "rowList1");
+                form.MoveFieldNo(row1, "SKOTEI_D_1_C13");
+                row1.meisai.MoveCell("SKOTEI_D_1_C13", CellMove.cmNext, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Tab));
+                Assert.Equal(0, shown);
+                Assert.Equal("SKOTEI_D_1_C14", form.GetActiveFldNo());
+                // Shift+Tab from the year (no date begun) still goes back to the header.
+                sisan.C13 = 0;
+                form.MoveFieldNo(row1, "SKOTEI_D_1_C13");
+                row1.meisai.MoveCell("SKOTEI_D_1_C13", CellMove.cmPrev, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Tab | System.Windows.Forms.Keys.Shift));
+                answer.Dispose();
+                Assert.Equal("SKOTEI_D_1_C5", form.GetActiveFldNo());
+            });
+        }
+
         /// <summary>
         /// The asset input screen (個別入力) of one asset, shown without a main window.
         /// </summary>
@@ -218,18 +248,24 @@ namespace Genka.Tests
         private static void ShowAssetList(MainWindow main, Table_SKOTEI list)
         {
             main.Show();
-            list.ChangeOverWriteState += state => { };
-            list.ChangeSelectComboBox += state => { };
-            list.ChangeRowEditState += state => { };
-            list.ChangeCellEditState += state => { };
-            list.ChangeSaveState += () => { };
-            list.ChangePageState += state => { };
+            TakeStates(list);
             list.MdiParent = main;
             list.RedrawStop = true;
             list.Show();
             list.RedrawStop = false;
             list.ReDraw();
             System.Windows.Forms.Application.DoEvents();
+        }
+
+        /// <summary>The main window's handlers of a screen's states, which the screen raises as its cells are entered.</summary>
+        private static void TakeStates(FormMDIBase form)
+        {
+            form.ChangeOverWriteState += state => { };
+            form.ChangeSelectComboBox += state => { };
+            form.ChangeRowEditState += state => { };
+            form.ChangeCellEditState += state => { };
+            form.ChangeSaveState += () => { };
+            form.ChangePageState += state => { };
         }
 
         [Fact]

@@ -255,7 +255,7 @@ namespace Hand.Fendevio.GenkaTable
                         return;
                     }
                     // 基本情報
-                    if (!(e_.KeyEventArgs.KeyCode != Keys.Tab && e_.KeyEventArgs.Shift != true))
+                    if (e_.KeyEventArgs.Shift)
                     {
                         // ShiftKeyが押された場合、処理プロテクト上のタブ経由でバックする
                         bool isBack = false;
@@ -278,6 +278,7 @@ namespace Hand.Fendevio.GenkaTable
                             {
                                 MoveFieldNo(rowListHeader_1, "SKOTEI_D_1_C5");
                             }
+                            e_.Handled = true;
                             return;
                         }
                     }
