@@ -127,26 +127,45 @@ namespace Genka.Tests
         [Fact]
         public void TabFromTheDayOfTheReductionDateGoesOnToTheNextRow()
         {
-            ShowAssetInput(form =>
-            {
-                Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)Field(form, "ultraTabControl1");
-                tabs.SelectedTab = tabs.Tabs["減少処理"];
-                RowList row8 = (RowList)Field(Field(form, "_uc_Gensyo"), "rowList8");
-                form.MoveFieldNo(row8, "SKOTEI_D_1_C115");
-                // The day is the last cell of the reduction row: Tab goes on to the next row.
-                row8.meisai.MoveCell("SKOTEI_D_1_C115", CellMove.cmNext, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Tab));
-                Assert.Equal("SKOTEI_D_1_C116", form.GetActiveFldNo());
-            });
+            // The day is the last cell of the reduction row: Tab goes on to the next row.
+            ShowAssetInput(form => Assert.Equal("SKOTEI_D_1_C116", TabOnTheReductionTab(form, "rowList8", "SKOTEI_D_1_C115")));
+        }
+
+        [Fact]
+        public void TabFromTheLastCellOfTheReductionPanelOfASoldAssetGoesOnToTheSalePrice()
+        {
+            // 減少時の償却額 is the last cell of the 減少 panel: Tab goes on to 売却額.
+            ShowAssetInput(form => Assert.Equal("SKOTEI_D_1_C231", TabOnTheReductionTab(form, "rowList9", "SKOTEI_D_1_C139")), true);
         }
 
         /// <summary>
-        /// The asset input screen (個別入力) of one asset, shown without a main window.
+        /// Tab from a cell of a panel on the 減少処理 tab; gives the field that has the focus then.
         /// </summary>
-        private void ShowAssetInput(Action<Table_SKOTEI_KOBETU> body)
+        private static string TabOnTheReductionTab(Table_SKOTEI_KOBETU form, string rowList, string fieldNo)
+        {
+            Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)Field(form, "ultraTabControl1");
+            tabs.SelectedTab = tabs.Tabs["減少処理"];
+            RowList row = (RowList)Field(Field(form, "_uc_Gensyo"), rowList);
+            form.MoveFieldNo(row, fieldNo);
+            row.meisai.MoveCell(fieldNo, CellMove.cmNext, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Tab));
+            return form.GetActiveFldNo();
+        }
+
+        /// <summary>
+        /// The asset input screen (個別入力) of one asset, shown without a main window; a sold one
+        /// (売却 on 23.10.1, calculated) when sold is true.
+        /// </summary>
+        private void ShowAssetInput(Action<Table_SKOTEI_KOBETU> body, bool sold = false)
         {
             DB.KKAMOK1Row kamoku;
             DataManager dm = CalculateMainTests.NewData(out kamoku);
             DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 23, 4, 1);
+            if (sold)
+            {
+                sisan.C106 = (int)GenkaUtility.GensyoJiyu.売却;
+                sisan.C112 = 4; sisan.C113 = 23; sisan.C114 = 10; sisan.C115 = 1;
+                dm.calculateAllExecute(dm, EventArgs.Empty);
+            }
             DataManagerTests.WithShippedLists(directory, () =>
             {
                 using (Table_SKOTEI list = new Table_SKOTEI(dm))
