@@ -198,6 +198,28 @@ namespace Genka.Tests
         [Fact]
         public void ImpairmentSelectionNamesTheKindOfEachAsset()
         {
+            WithImpairmentSelection(list => Assert.Equal("有形固定資産", list.ultraGridSisan.Rows[0].Cells["C2"].Text));
+        }
+
+        [Fact]
+        public void ImpairmentSelectionTabGoesOnFromAcquisitionCost()
+        {
+            WithImpairmentSelection(list =>
+            {
+                // Tab along the row from its first cell: 取得価額 (C36, "1,000,000") is left for the next open cell, 期末帳簿価額 (C50).
+                for (int i = 0; i < 20 && list.ultraGridSisan.ActiveCell.Column.Key != "C50"; i++)
+                {
+                    System.Windows.Forms.Control focused = list.ultraGridSisan.EditingControl ?? list.ultraGridSisan;
+                    System.Windows.Forms.Message tab = System.Windows.Forms.Message.Create(focused.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Tab, IntPtr.Zero);
+                    focused.PreProcessMessage(ref tab);
+                }
+                Assert.Equal("C50", list.ultraGridSisan.ActiveCell.Column.Key);
+            });
+        }
+
+        /// <summary>Opens 減損選択 (the asset list in impairment mode) on one asset of 1,000,000.</summary>
+        private void WithImpairmentSelection(Action<Table_SKOTEI> body)
+        {
             DB.KKAMOK1Row kamoku;
             DataManager dm = CalculateMainTests.NewData(out kamoku);
             CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 23, 4, 1);
@@ -209,7 +231,7 @@ namespace Genka.Tests
                 {
                     list.GensonSelectMode = true;
                     ShowAssetList(main, list);
-                    Assert.Equal("有形固定資産", list.ultraGridSisan.Rows[0].Cells["C2"].Text);
+                    body(list);
                 }
             });
         }
