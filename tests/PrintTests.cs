@@ -404,6 +404,50 @@ namespace Genka.Tests
             Assert.True(at["=期末帳簿価額"].Contains(at["TASSYK_D_2_C25=600,000"].X, at["=期末帳簿価額"].Y));
         }
 
+        [Fact]
+        public void ImpairmentStatementTotalsInBothPatterns()
+        {
+            // Two machines of one impairment group: 取得価額 1,000,000 and 400,000, 期首帳簿価額 800,000 and 350,000.
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.KGENSO1Row group = ((DB)dm.T).KGENSO1.NewKGENSO1Row();
+            group.C2 = "工場";
+            group.VIEWIDX = 1;
+            ((DB)dm.T).KGENSO1.AddKGENSO1Row(group);
+            CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 20, 4, 1).C49 = 800000m;
+            CalculateMainTests.AddSisan(dm, kamoku, "プレス", 400000m, 8, 20, 4, 1).C49 = 350000m;
+            foreach (DB.SKOTEI1Row sisan in ((DB)dm.T).SKOTEI1) sisan.C8 = group.C1;
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            PrintOptionGensonMeisaiClass option = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionGensonMeisai;
+            GensonMeisaiOutputType type = option.OutputType;
+            List<string> list = option.OutputList;
+            foreach (GensonMeisaiOutputType pattern in new[] { GensonMeisaiOutputType.合計表, GensonMeisaiOutputType.明細表 })
+            {
+                PrintClass form;
+                option.OutputType = pattern;
+                option.OutputList = new List<string> { pattern == GensonMeisaiOutputType.合計表 ? "-1" : group.C1.ToString() };
+                try
+                {
+                    Hand.Fendevio.Genka23.CalculateMain.PartExecute(dm, "TGNSON");
+                    form = LoadFromTheProgram("TGNSON", dm);
+                }
+                finally
+                {
+                    option.OutputType = type;
+                    option.OutputList = list;
+                }
+                Dictionary<string, RectangleF> at = new Dictionary<string, RectangleF>();
+                foreach (DrawClass draw in form.DrawClasses)
+                    draw.onProcessData += delegate(ref OutRecClass outrec_) { at[outrec_.FieldName.ToString() + "=" + outrec_.Text[0]] = outrec_.Range; };
+                PreviewFromTheProgram(form);
+
+                // The total line under the table: each amount under its column's heading.
+                Assert.True(at["=取得価額"].Contains(at["TGNSON_D_2_C14=1,400,000"].X, at["=取得価額"].Y));
+                Assert.True(at["=期首帳簿価額"].Contains(at["TGNSON_D_2_C26=1,150,000"].X, at["=期首帳簿価額"].Y));
+            }
+        }
+
         /// <summary>
         /// A form made into a document as PrintKobetsuDialog prints it: the copies the form has,
         /// for the default printer.
