@@ -128,14 +128,14 @@ namespace Genka.Tests
         public void TabFromTheDayOfTheReductionDateGoesOnToTheNextRow()
         {
             // The day is the last cell of the reduction row: Tab goes on to the next row.
-            ShowAssetInput(form => Assert.Equal("SKOTEI_D_1_C116", TabOnTheReductionTab(form, "rowList8", "SKOTEI_D_1_C115")));
+            ShowAssetInput(form => Assert.Equal("SKOTEI_D_1_C116", TabOnTheTab(form, "減少処理", "_uc_Gensyo", "rowList8", "SKOTEI_D_1_C115")));
         }
 
         [Fact]
         public void TabFromTheLastCellOfTheReductionPanelOfASoldAssetGoesOnToTheSalePrice()
         {
             // 減少時の償却額 is the last cell of the 減少 panel: Tab goes on to 売却額.
-            ShowAssetInput(form => Assert.Equal("SKOTEI_D_1_C231", TabOnTheReductionTab(form, "rowList9", "SKOTEI_D_1_C139")), true);
+            ShowAssetInput(form => Assert.Equal("SKOTEI_D_1_C231", TabOnTheTab(form, "減少処理", "_uc_Gensyo", "rowList9", "SKOTEI_D_1_C139")), true);
         }
 
         [Fact]
@@ -168,14 +168,21 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void TabFromTheExpenseKindGoesOnToTheFirstNote()
+        {
+            // 経費区分 is the last input cell of the 償却実施率 panel: Tab goes on to 摘要1.
+            ShowAssetInput(form => Assert.Equal("SKOTEI_D_1_C99", TabOnTheTab(form, "基本入力", "_uc_Kihon", "rowList5", "SKOTEI_D_1_C91")));
+        }
+
         /// <summary>
-        /// Tab from a cell of a panel on the 減少処理 tab; gives the field that has the focus then.
+        /// Tab from a cell of a panel on a tab of the screen; gives the field that has the focus then.
         /// </summary>
-        private static string TabOnTheReductionTab(Table_SKOTEI_KOBETU form, string rowList, string fieldNo)
+        private static string TabOnTheTab(Table_SKOTEI_KOBETU form, string tab, string panels, string rowList, string fieldNo)
         {
             Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)Field(form, "ultraTabControl1");
-            tabs.SelectedTab = tabs.Tabs["減少処理"];
-            RowList row = (RowList)Field(Field(form, "_uc_Gensyo"), rowList);
+            tabs.SelectedTab = tabs.Tabs[tab];
+            RowList row = (RowList)Field(Field(form, panels), rowList);
             form.MoveFieldNo(row, fieldNo);
             row.meisai.MoveCell(fieldNo, CellMove.cmNext, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Tab));
             return form.GetActiveFldNo();

@@ -50,7 +50,7 @@ namespace Hand.Fendevio.GenkaTable
             rowPanels.Items.Add(new RowPanel(panel10, rowList10, "10", 3, "SKOTEI_D_1_C231", "SKOTEI_D_1_C231"));
             rowPanels.Items.Add(new RowPanel(panel11, rowList11, "11", 4, "SKOTEI_D_1_C149", "SKOTEI_D_1_C230"));
             rowPanels.Items.Add(new RowPanel(panel12, rowList12, "12", 5, "SKOTEI_D_1_C234", "SKOTEI_D_1_C236"));
-            rowPanels.Items.Add(new RowPanel(panel18, rowList18, "18", 6, "SKOTEI_D_1_C338", "SKOTEI_D_1_C342"));
+            rowPanels.Items.Add(new RowPanel(panel18, rowList18, "18", 6, "SKOTEI_D_1_C339", "SKOTEI_D_1_C341"));
 
             // 左項目一覧にPanel情報を格納
             rowPanelLeft.Add(rowPanels["8"]);

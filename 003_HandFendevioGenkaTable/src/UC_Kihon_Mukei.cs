@@ -20,17 +20,17 @@ namespace Hand.Fendevio.GenkaTable
             InitializeComponent();
             //行を格納
             rowPanels.Items.Add(new RowPanel(panel1, rowList1, "1", 1, "SKOTEI_D_1_C13", "SKOTEI_D_1_C36"));
-            rowPanels.Items.Add(new RowPanel(panel2, rowList2, "2_3", 2, "SKOTEI_D_1_C37", "SKOTEI_D_1_C52"));
-            rowPanels.Items.Add(new RowPanel(panel2, rowList2, "2_4", 2, "SKOTEI_D_1_C37", "SKOTEI_D_1_C52"));
-            rowPanels.Items.Add(new RowPanel(panel2, rowList2, "2_5", 2, "SKOTEI_D_1_C37", "SKOTEI_D_1_C52"));
+            rowPanels.Items.Add(new RowPanel(panel2, rowList2, "2_3", 2, "SKOTEI_D_1_C39", "SKOTEI_D_1_C52"));
+            rowPanels.Items.Add(new RowPanel(panel2, rowList2, "2_4", 2, "SKOTEI_D_1_C39", "SKOTEI_D_1_C54"));
+            rowPanels.Items.Add(new RowPanel(panel2, rowList2, "2_5", 2, "SKOTEI_D_1_C39", "SKOTEI_D_1_C82"));
             rowPanels.Items.Add(new RowPanel(panel3, rowList3, "3_1", 3, "SKOTEI_D_1_C57", "SKOTEI_D_1_C62"));
-            rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_18", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
-            rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_19", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
-            rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_20", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
-            rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_21", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79"));
+            rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_18", 4, "SKOTEI_D_1_C30", "SKOTEI_D_1_C339"));
+            rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_19", 4, "SKOTEI_D_1_C30", "SKOTEI_D_1_C339"));
+            rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_20", 4, "SKOTEI_D_1_C30", "SKOTEI_D_1_C339"));
+            rowPanels.Items.Add(new RowPanel(panel4, rowList4, "4_21", 4, "SKOTEI_D_1_C30", "SKOTEI_D_1_C339"));
             rowPanels.Items.Add(new RowPanel(panel5, rowList5, "5", 5, "SKOTEI_D_1_C89", "SKOTEI_D_1_C98"));
             rowPanels.Items.Add(new RowPanel(panel5, rowList5, "5_1", 5, "SKOTEI_D_1_C89", "SKOTEI_D_1_C98"));
-            rowPanels.Items.Add(new RowPanel(panel5, rowList5, "5_2", 5, "SKOTEI_D_1_C89", "SKOTEI_D_1_C98"));
+            rowPanels.Items.Add(new RowPanel(panel5, rowList5, "5_2", 5, "SKOTEI_D_1_C89", "SKOTEI_D_1_C95"));
             rowPanels.Items.Add(new RowPanel(panel6, rowList6, "6", 6, "SKOTEI_D_1_C99", "SKOTEI_D_1_C101"));
 
             // 左項目一覧にPanel情報を格納
