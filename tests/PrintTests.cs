@@ -296,7 +296,7 @@ namespace Genka.Tests
         /// A form printed into preview pages as PrintGenka.Preview does (one page a draw class
         /// here); returns each drawn item as "field=text".
         /// </summary>
-        static List<string> PreviewFromTheProgram(PrintClass form)
+        static List<string> PreviewFromTheProgram(PrintClass form, Dictionary<string, RectangleF> at = null)
         {
             List<string> drawn = new List<string>();
             HandDocument document = new HandDocument();
@@ -304,7 +304,11 @@ namespace Genka.Tests
             document.DocumentName = form.DocumentName;
             foreach (DrawClass draw in form.DrawClasses)
             {
-                draw.onProcessData += delegate(ref OutRecClass outrec_) { drawn.Add(outrec_.FieldName.ToString() + "=" + outrec_.Text[0]); };
+                draw.onProcessData += delegate(ref OutRecClass outrec_)
+                {
+                    drawn.Add(outrec_.FieldName.ToString() + "=" + outrec_.Text[0]);
+                    if (at != null) at[outrec_.FieldName.ToString() + "=" + outrec_.Text[0]] = outrec_.Range;
+                };
                 document.DrawClassList.Add(draw);
             }
             PreviewPrintController preview = new PreviewPrintController();
@@ -393,9 +397,7 @@ namespace Genka.Tests
 
             PrintClass form = LoadFromTheProgram("TASSYK", dm);
             Dictionary<string, RectangleF> at = new Dictionary<string, RectangleF>();
-            foreach (DrawClass draw in form.DrawClasses)
-                draw.onProcessData += delegate(ref OutRecClass outrec_) { at[outrec_.FieldName.ToString() + "=" + outrec_.Text[0]] = outrec_.Range; };
-            List<string> drawn = PreviewFromTheProgram(form);
+            List<string> drawn = PreviewFromTheProgram(form, at);
 
             // The grand totals of both methods, 直接減額方式 first, under the last page; each
             // amount under its column's heading.
@@ -438,9 +440,7 @@ namespace Genka.Tests
                     option.OutputList = list;
                 }
                 Dictionary<string, RectangleF> at = new Dictionary<string, RectangleF>();
-                foreach (DrawClass draw in form.DrawClasses)
-                    draw.onProcessData += delegate(ref OutRecClass outrec_) { at[outrec_.FieldName.ToString() + "=" + outrec_.Text[0]] = outrec_.Range; };
-                PreviewFromTheProgram(form);
+                PreviewFromTheProgram(form, at);
 
                 // The total line under the table: each amount under its column's heading.
                 Assert.True(at["=取得価額"].Contains(at["TGNSON_D_2_C14=1,400,000"].X, at["=取得価額"].Y));
