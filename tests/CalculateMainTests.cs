@@ -142,6 +142,22 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void AssetOfThirtyBillionGetsItsFiveYearForecast()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = NewData(out kamoku);
+            GenkaDataTests.SetBusinessYear(dm, 30);
+            DB.SKOTEI1Row sisan = AddSisan(dm, kamoku, "工場", 30000000000m, 10, 30, 4, 1);
+
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            // 30,000,000,000 x 0.100 each year, the fourth and fifth years (C242, C243) as the first three.
+            Assert.Equal(3000000000m, sisan.C173);
+            Assert.Equal(3000000000m, sisan.C242);
+            Assert.Equal(3000000000m, sisan.C243);
+        }
+
+        [Fact]
         public void IncreaseStatementListsTheAssetsAcquiredInTheYearOfTheOffice()
         {
             DB.KKAMOK1Row kamoku;

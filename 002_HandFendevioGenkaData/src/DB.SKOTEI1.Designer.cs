@@ -3541,9 +3541,9 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC240);
                 this.columnC241 = new global::System.Data.DataColumn("C241", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC241);
-                this.columnC242 = new global::System.Data.DataColumn("C242", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC242 = new global::System.Data.DataColumn("C242", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC242);
-                this.columnC243 = new global::System.Data.DataColumn("C243", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC243 = new global::System.Data.DataColumn("C243", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC243);
                 this.columnC244 = new global::System.Data.DataColumn("C244", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC244);
@@ -4764,8 +4764,8 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC239.DefaultValue = ((decimal)(0m));
                 this.columnC240.DefaultValue = ((decimal)(0m));
                 this.columnC241.DefaultValue = ((decimal)(0m));
-                this.columnC242.DefaultValue = ((int)(0));
-                this.columnC243.DefaultValue = ((int)(0));
+                this.columnC242.DefaultValue = ((decimal)(0m));
+                this.columnC243.DefaultValue = ((decimal)(0m));
                 this.columnC244.DefaultValue = ((string)(""));
                 this.columnC245.DefaultValue = ((decimal)(0m));
                 this.columnC246.DefaultValue = ((decimal)(0m));
@@ -8880,10 +8880,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C242 {
+            public decimal C242 {
                 get {
                     try {
-                        return ((int)(this[this.tableSKOTEI1.C242Column]));
+                        return ((decimal)(this[this.tableSKOTEI1.C242Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C242\' in table \'SKOTEI1\' is DBNull.", e);
@@ -8895,10 +8895,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C243 {
+            public decimal C243 {
                 get {
                     try {
-                        return ((int)(this[this.tableSKOTEI1.C243Column]));
+                        return ((decimal)(this[this.tableSKOTEI1.C243Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C243\' in table \'SKOTEI1\' is DBNull.", e);

@@ -29197,13 +29197,13 @@ namespace Hand.Fendevio.GenkaData {
                 base.Columns.Add(this.columnC39);
                 this.columnC40 = new global::System.Data.DataColumn("C40", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC40);
-                this.columnC41 = new global::System.Data.DataColumn("C41", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC41 = new global::System.Data.DataColumn("C41", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC41);
-                this.columnC42 = new global::System.Data.DataColumn("C42", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC42 = new global::System.Data.DataColumn("C42", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC42);
-                this.columnC43 = new global::System.Data.DataColumn("C43", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC43 = new global::System.Data.DataColumn("C43", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC43);
-                this.columnC44 = new global::System.Data.DataColumn("C44", typeof(int), null, global::System.Data.MappingType.Element);
+                this.columnC44 = new global::System.Data.DataColumn("C44", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnC44);
                 this.columnVIEWIDX.DefaultValue = ((int)(0));
                 this.columnC1.DefaultValue = ((int)(0));
@@ -29244,10 +29244,10 @@ namespace Hand.Fendevio.GenkaData {
                 this.columnC38.DefaultValue = ((decimal)(0m));
                 this.columnC39.DefaultValue = ((decimal)(0m));
                 this.columnC40.DefaultValue = ((decimal)(0m));
-                this.columnC41.DefaultValue = ((int)(0));
-                this.columnC42.DefaultValue = ((int)(0));
-                this.columnC43.DefaultValue = ((int)(0));
-                this.columnC44.DefaultValue = ((int)(0));
+                this.columnC41.DefaultValue = ((decimal)(0m));
+                this.columnC42.DefaultValue = ((decimal)(0m));
+                this.columnC43.DefaultValue = ((decimal)(0m));
+                this.columnC44.DefaultValue = ((decimal)(0m));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -29893,10 +29893,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C41 {
+            public decimal C41 {
                 get {
                     try {
-                        return ((int)(this[this.tableTSYOKY1.C41Column]));
+                        return ((decimal)(this[this.tableTSYOKY1.C41Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C41\' in table \'TSYOKY1\' is DBNull.", e);
@@ -29908,10 +29908,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C42 {
+            public decimal C42 {
                 get {
                     try {
-                        return ((int)(this[this.tableTSYOKY1.C42Column]));
+                        return ((decimal)(this[this.tableTSYOKY1.C42Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C42\' in table \'TSYOKY1\' is DBNull.", e);
@@ -29923,10 +29923,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C43 {
+            public decimal C43 {
                 get {
                     try {
-                        return ((int)(this[this.tableTSYOKY1.C43Column]));
+                        return ((decimal)(this[this.tableTSYOKY1.C43Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C43\' in table \'TSYOKY1\' is DBNull.", e);
@@ -29938,10 +29938,10 @@ namespace Hand.Fendevio.GenkaData {
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public int C44 {
+            public decimal C44 {
                 get {
                     try {
-                        return ((int)(this[this.tableTSYOKY1.C44Column]));
+                        return ((decimal)(this[this.tableTSYOKY1.C44Column]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("The value for column \'C44\' in table \'TSYOKY1\' is DBNull.", e);
