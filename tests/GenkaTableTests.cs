@@ -263,14 +263,31 @@ namespace Genka.Tests
             WithImpairmentSelection(list =>
             {
                 // Tab along the row from its first cell: 取得価額 (C36, "1,000,000") is left for the next open cell, 期末帳簿価額 (C50).
-                for (int i = 0; i < 20 && list.ultraGridSisan.ActiveCell.Column.Key != "C50"; i++)
-                {
-                    System.Windows.Forms.Control focused = list.ultraGridSisan.EditingControl ?? list.ultraGridSisan;
-                    System.Windows.Forms.Message tab = System.Windows.Forms.Message.Create(focused.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Tab, IntPtr.Zero);
-                    focused.PreProcessMessage(ref tab);
-                }
+                for (int i = 0; i < 20 && list.ultraGridSisan.ActiveCell.Column.Key != "C50"; i++) PressTab(list);
                 Assert.Equal("C50", list.ultraGridSisan.ActiveCell.Column.Key);
             });
+        }
+
+        [Fact]
+        public void ImpairmentSelectionTypingAfterTabReplacesTheValue()
+        {
+            WithImpairmentSelection(list =>
+            {
+                // Tab into 取得価額 (C36, "1,000,000") and type 1200000: the typed number takes the old one's place.
+                for (int i = 0; i < 20 && list.ultraGridSisan.ActiveCell.Column.Key != "C36"; i++) PressTab(list);
+                System.Windows.Forms.Application.DoEvents();
+                ((System.Windows.Forms.TextBoxBase)list.ultraGridSisan.EditingControl).SelectedText = "1200000";
+                PressTab(list);
+                Assert.Equal(1200000m, list.ultraGridSisan.Rows[0].Cells["C36"].Value);
+            });
+        }
+
+        /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
+        private static void PressTab(Table_SKOTEI list)
+        {
+            System.Windows.Forms.Control focused = list.ultraGridSisan.EditingControl ?? list.ultraGridSisan;
+            System.Windows.Forms.Message tab = System.Windows.Forms.Message.Create(focused.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Tab, IntPtr.Zero);
+            focused.PreProcessMessage(ref tab);
         }
 
         /// <summary>Opens 減損選択 (the asset list in impairment mode) on one asset of 1,000,000.</summary>
