@@ -132,7 +132,12 @@ namespace Hand.Fendevio.Lambda.Controls
 		public object Editor
 		{
 			get { return _editor; }
-			set { _editor = value; }
+			set
+			{
+				// 外した入力コントロールがこの行に残っていれば隠します（新しいレコードに前の値を見せない）
+				if (value == null && _editor is Control && (_editor as Control).Parent == this) (_editor as Control).Visible = false;
+				_editor = value;
+			}
 		}
 
 		/// <summary>読み書きするデータ</summary>
