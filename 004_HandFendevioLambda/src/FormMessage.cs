@@ -53,7 +53,7 @@ namespace Hand.Fendevio.Lambda
             labelMain.Text = messageMain_;
             labelMain.Location = new Point(left, top);
             labelMain.MaximumSize = new Size(this.ClientSize.Width - left - 16, 0);
-            labelMain.AutoSize = true;
+            labelMain.Size = labelMain.GetPreferredSize(labelMain.MaximumSize);
             this.Controls.Add(labelMain);
             top = Math.Max(labelMain.Bottom, top + 32) + 12;
 
