@@ -39,19 +39,19 @@ namespace Genka.Tests
         }
 
         /// <summary>
-        /// Saves a year's data (H29.4.1 to H30.3.31; the next year starts H30.4.1) with one fixed
-        /// asset whose closing book value is 80000.
+        /// Saves a year's data (H29.4.1 to H30.3.31, or from April of year_; the next year starts a
+        /// year later) with one fixed asset whose closing book value is 80000.
         /// </summary>
-        private static string SaveYear(string folder_)
+        private static string SaveYear(string folder_, int year_ = 29)
         {
             string path = Path.Combine(folder_, "見本" + LambdaMainProperty.Extention);
             DataManager dm = NewDataManager();
             dm.New();
             dm["X_NOZEISHANM"].SS = "見本商事";
             dm["X_SHINKOKUKBNkubunCD"].SS = "1";
-            GenkaDataTests.SetBusinessYear(dm, 29);
+            GenkaDataTests.SetBusinessYear(dm, year_);
             dm["KKIHON_T_1_1_22"].SS = "4";
-            dm["KKIHON_T_1_1_23"].SS = "30";
+            dm["KKIHON_T_1_1_23"].SS = (year_ + 1).ToString();
             dm["KKIHON_T_1_1_24"].SS = "4";
             dm["KKIHON_T_1_1_25"].SS = "1";
             DB db = dm.T as DB;
@@ -136,6 +136,25 @@ namespace Genka.Tests
             Assert.Equal("31", dm["X_JIGYONENDOTOyy"].S);
             dm.Clear();
             Assert.Equal(100000m, ReadOpening(path));
+        }
+
+        [Fact]
+        public void CarryOverIntoAYearEndingPastHeiseiIsCalculated()
+        {
+            // H30.4.1 to H31.3.31 carries over into a year ending 2020-03-31, past the calendar's
+            // end of 平成; the conversion runs the program's whole calculation before it saves.
+            string path = SaveYear(directory, 30);
+            DataManager dm = NewDataManager();
+            new CalculateMain(dm, new MessageManager(), null);
+            dm.calculateAllExecute = CalculateMain.AllExecute;
+            dm.ConvertPreOpen(path);
+            dm.FilePath = Path.Combine(directory, "次年度" + LambdaMainProperty.Extention);
+            Assert.True(dm.Open(path, new DataManager.ConvertProc(ConvertMain.Kurikoshi)), dm.Exception == null ? "" : dm.Exception.ToString());
+            dm.QuickOpen();
+
+            Assert.Equal("4", dm["X_JIGYONENDOTOera"].S);
+            Assert.Equal("32", dm["X_JIGYONENDOTOyy"].S);
+            dm.Clear();
         }
 
         [Fact]

@@ -876,10 +876,11 @@ namespace Hand.Fendevio.Lambda {
 
                 JapaneseCalendar jc = new JapaneseCalendar();
 
-                // JapaneseCalendar era numbers are looked up in Gengo. Enum.GetName returns null
-                // for an era the enum does not list.
-                dateList_.Add(GengoString(jc.GetEra(date_)));
-                dateList_.Add(jc.GetYear(date_).ToString());
+                // The program's eras (Gengo) end at 平成, Mono's calendar goes on to a fifth: a later
+                // date is counted on in 平成 (2020-03-31 is 平成32年3月31日).
+                bool pastHeisei = jc.GetEra(date_) > (int)Gengo.平成;
+                dateList_.Add(GengoString(pastHeisei ? (int)Gengo.平成 : jc.GetEra(date_)));
+                dateList_.Add((pastHeisei ? date_.Year - 1988 : jc.GetYear(date_)).ToString());
                 dateList_.Add(jc.GetMonth(date_).ToString());
                 dateList_.Add(jc.GetDayOfMonth(date_).ToString());
             } catch (Exception) {
@@ -899,8 +900,9 @@ namespace Hand.Fendevio.Lambda {
 
                 JapaneseCalendar jc = new JapaneseCalendar();
 
-                dateList_.Add(jc.GetEra(date_));
-                dateList_.Add(jc.GetYear(date_));
+                bool pastHeisei = jc.GetEra(date_) > (int)Gengo.平成;
+                dateList_.Add(pastHeisei ? (int)Gengo.平成 : jc.GetEra(date_));
+                dateList_.Add(pastHeisei ? date_.Year - 1988 : jc.GetYear(date_));
                 dateList_.Add(jc.GetMonth(date_));
                 dateList_.Add(jc.GetDayOfMonth(date_));
             } catch (Exception) {
