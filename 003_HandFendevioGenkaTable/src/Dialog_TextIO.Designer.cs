@@ -265,7 +265,7 @@ namespace Hand.Fendevio.GenkaTable
             this.group_FileType.Controls.Add(this.radio_Text);
             this.group_FileType.Location = new System.Drawing.Point(12, 74);
             this.group_FileType.Name = "group_FileType";
-            this.group_FileType.Size = new System.Drawing.Size(290, 50);
+            this.group_FileType.Size = new System.Drawing.Size(330, 50);
             this.group_FileType.TabIndex = 1;
             this.group_FileType.TabStop = false;
             this.group_FileType.Text = "ファイルの種類";
@@ -275,7 +275,7 @@ namespace Hand.Fendevio.GenkaTable
             this.radio_CSV.Checked = true;
             this.radio_CSV.Location = new System.Drawing.Point(12, 20);
             this.radio_CSV.Name = "radio_CSV";
-            this.radio_CSV.Size = new System.Drawing.Size(130, 22);
+            this.radio_CSV.Size = new System.Drawing.Size(150, 22);
             this.radio_CSV.TabIndex = 0;
             this.radio_CSV.TabStop = true;
             this.radio_CSV.Text = "CSV（カンマ区切り）";
@@ -283,18 +283,18 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // radio_Text
             // 
-            this.radio_Text.Location = new System.Drawing.Point(150, 20);
+            this.radio_Text.Location = new System.Drawing.Point(168, 20);
             this.radio_Text.Name = "radio_Text";
-            this.radio_Text.Size = new System.Drawing.Size(130, 22);
+            this.radio_Text.Size = new System.Drawing.Size(156, 22);
             this.radio_Text.TabIndex = 1;
             this.radio_Text.Text = "テキスト（タブ区切り）";
             // 
             // group_LoadOption
             // 
             this.group_LoadOption.Controls.Add(this.check_TopTitle);
-            this.group_LoadOption.Location = new System.Drawing.Point(318, 74);
+            this.group_LoadOption.Location = new System.Drawing.Point(352, 74);
             this.group_LoadOption.Name = "group_LoadOption";
-            this.group_LoadOption.Size = new System.Drawing.Size(290, 50);
+            this.group_LoadOption.Size = new System.Drawing.Size(256, 50);
             this.group_LoadOption.TabIndex = 2;
             this.group_LoadOption.TabStop = false;
             this.group_LoadOption.Text = "読込の設定";
@@ -305,7 +305,7 @@ namespace Hand.Fendevio.GenkaTable
             this.check_TopTitle.CheckState = System.Windows.Forms.CheckState.Checked;
             this.check_TopTitle.Location = new System.Drawing.Point(12, 20);
             this.check_TopTitle.Name = "check_TopTitle";
-            this.check_TopTitle.Size = new System.Drawing.Size(260, 22);
+            this.check_TopTitle.Size = new System.Drawing.Size(236, 22);
             this.check_TopTitle.TabIndex = 0;
             this.check_TopTitle.Text = "１行目は見出し（２行目が列ID）";
             // 
