@@ -125,6 +125,39 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void OfficeNumberTypedAfterNewShowsTheOfficeNameFromItsStart()
+        {
+            ShowAssetInput(form =>
+            {
+                DB db = (DB)form.D.T;
+                DB.KJIGYO1Row jigyo = db.KJIGYO1.NewKJIGYO1Row();
+                jigyo.C2 = "Honsha";
+                jigyo.VIEWIDX = 1;
+                db.KJIGYO1.AddKJIGYO1Row(jigyo);
+                form.D.getListNameProc = Hand.Fendevio.Genka23.CalculateMain.GetListName;     // as FormMain sets them
+                form.D.getDenshiListProc = Hand.Fendevio.Genka23.CalculateMain.GetDenshiList;
+                // 新規 adds the asset to the account chosen on the list screen
+                typeof(Table_SKOTEI).GetField("kamokuNo", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(Field(form, "skoteiForm"), form.KamokuNo);
+                RowList header = (RowList)Field(form, "rowListHeader");
+                laTextBox number = (laTextBox)Field(form, "laTextBox0_0");
+                laComboBox combo = (laComboBox)Field(form, "laComboBox0_0");
+                var box = (System.Windows.Forms.TextBox)typeof(System.Windows.Forms.ComboBox).GetField("textbox_ctrl", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(combo);
+                // 新規, 1 typed into 事業所 and Tab: twice, so the second new asset follows one that showed the name
+                for (int i = 0; i < 2; i++)
+                {
+                    Invoke(form, "ButtonNewProc");
+                    form.MoveFieldNo(header, "SKOTEI_D_1_C1004");
+                    number.Focus();     // typed into, so it has the focus
+                    number.Text = jigyo["C1"].ToString();
+                    header.meisai.MoveCell("SKOTEI_D_1_C1004", CellMove.cmNext, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Tab));
+                    Assert.Equal("Honsha", combo.Text);
+                    // The first letter stands at the left edge of Mono's edit box of the combo (not scrolled out to show only "a")
+                    Assert.Equal(0, box.GetPositionFromCharIndex(0).X);
+                }
+            });
+        }
+
+        [Fact]
         public void TabFromTheDayOfTheReductionDateGoesOnToTheNextRow()
         {
             // The day is the last cell of the reduction row: Tab goes on to the next row.

@@ -143,6 +143,8 @@ namespace Hand.Fendevio.Lambda.Controls
 			try
 			{
 				this.Items.Clear();
+				// Mono は選択肢を消しても入力欄の文字と横スクロールを残すので、入力欄も空にします（同じ名前を選び直しても先頭から見せる）
+				this.Text = string.Empty;
 				this.Items.AddRange(texts.ToArray());
 			}
 			finally
