@@ -876,11 +876,9 @@ namespace Hand.Fendevio.Lambda {
 
                 JapaneseCalendar jc = new JapaneseCalendar();
 
-                // The program's eras (Gengo) end at 平成, Mono's calendar goes on to a fifth: a later
-                // date is counted on in 平成 (2020-03-31 is 平成32年3月31日).
-                bool pastHeisei = jc.GetEra(date_) > (int)Gengo.平成;
-                dateList_.Add(GengoString(pastHeisei ? (int)Gengo.平成 : jc.GetEra(date_)));
-                dateList_.Add((pastHeisei ? date_.Year - 1988 : jc.GetYear(date_)).ToString());
+                int[] gengoYear = GengoYear(jc, date_);
+                dateList_.Add(GengoString(gengoYear[0]));
+                dateList_.Add(gengoYear[1].ToString());
                 dateList_.Add(jc.GetMonth(date_).ToString());
                 dateList_.Add(jc.GetDayOfMonth(date_).ToString());
             } catch (Exception) {
@@ -900,14 +898,20 @@ namespace Hand.Fendevio.Lambda {
 
                 JapaneseCalendar jc = new JapaneseCalendar();
 
-                bool pastHeisei = jc.GetEra(date_) > (int)Gengo.平成;
-                dateList_.Add(pastHeisei ? (int)Gengo.平成 : jc.GetEra(date_));
-                dateList_.Add(pastHeisei ? date_.Year - 1988 : jc.GetYear(date_));
+                dateList_.AddRange(GengoYear(jc, date_));
                 dateList_.Add(jc.GetMonth(date_));
                 dateList_.Add(jc.GetDayOfMonth(date_));
             } catch (Exception) {
                 dateList_.Clear();
             }
+        }
+        /// <summary>
+        /// The era and year of a date. The program's eras (Gengo) end at 平成, Mono's calendar goes on
+        /// to a fifth: a later date is counted on in 平成 (2020-03-31 is 平成32年3月31日).
+        /// </summary>
+        private static int[] GengoYear(JapaneseCalendar jc_, DateTime date_) {
+            if (jc_.GetEra(date_) > (int)Gengo.平成) return new int[] { (int)Gengo.平成, date_.Year - 1988 };
+            return new int[] { jc_.GetEra(date_), jc_.GetYear(date_) };
         }
         /// <summary>
         /// 和暦が元号に対応するか期待される和暦日付であるかチェックする
