@@ -380,6 +380,34 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void SmallAssetScheduleWithTheKindPrintedFillsTheKindFromTheAsset()
+        {
+            // A small asset of 器具備品 put to use in the business year, and 別表十六（七）'s
+            // 種類欄の印刷 = 種類を印刷する as its option dialog stores it.
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            kamoku.C7 = (int)GenkaUtility.SyokyakuHoho.少額資産;
+            CalculateMainTests.AddSisan(dm, kamoku, "複合機", 250000m, 5, 23, 6, 1);
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            Hand.Fendevio.MahoujinCommon2.H16SettingItem setting = Hand.Fendevio.MahoujinCommon2.MahoujinCommonConfigManager.GetInstance().Setting.H16Settings["H16070"];
+            Hand.Fendevio.MahoujinCommon2.H16SettingItem.SyuruiPrintType kept = setting.SyuruiPrint;
+            setting.SyuruiPrint = Hand.Fendevio.MahoujinCommon2.H16SettingItem.SyuruiPrintType.KamokuSetting;
+            try
+            {
+                Hand.Fendevio.Genka23.CalculateMain.PartExecute(dm, "H16070");
+            }
+            finally
+            {
+                setting.SyuruiPrint = kept;
+            }
+
+            List<string> drawn = PreviewFromTheProgram(LoadFromTheProgram("H16070", dm));
+
+            // Line 1 種類: the asset's 種類, its account's name.
+            Assert.Contains("H16070_D_1_C1=器具備品", drawn);
+        }
+
+        [Fact]
         public void CompressionStatementTotalsBothMethods()
         {
             // A declining-balance machine (0.250) whose compression (当期末の圧縮額 100,000) is kept

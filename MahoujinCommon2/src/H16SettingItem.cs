@@ -46,11 +46,12 @@ namespace Hand.Fendevio.MahoujinCommon2
         /// <summary> 種類の印刷方法 </summary>
         public enum SyuruiPrintType
         {
-            Yes,
-            No,
-            NoPrint,
             KamokuSetting,
-            表示する
+            NoPrint,
+            // The old edition's names (ConvertOld) and the calculation's name of 種類を印刷する.
+            [XmlIgnore] Yes = KamokuSetting,
+            [XmlIgnore] No = NoPrint,
+            [XmlIgnore] 表示する = KamokuSetting
         }
 
         /// <summary> 帳票ID（H16010など） </summary>
