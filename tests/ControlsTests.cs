@@ -103,6 +103,45 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void InputComboDrawsLatinAndJapaneseItemsWhole()
+        {
+            // A department name cell with a combo, entered as the screens enter it, in their 9 pt font.
+            var dm = new DataManager();
+            DataTable table = Bumon(dm);
+            var list = new RowList { Size = new Size(400, 200) };
+            list.meisai.Font = new Font("ＭＳ ゴシック", 9F);
+            var combo = new laComboBox { Name = "laComboBox1" };
+            list.meisai.Controls.Add(combo);
+            list.MeisaiCells.Add(new Cell { FieldName = "KBUMON_D_1_C2", Size = new Size(30, 1), MaxInt = 30, ControlType = CellControl.ComboBox, Control = "laComboBox1" });
+            list.meisai.MakeList += e => { e.Items.Clear(); e.Items.AddRange(new[] { "Eigyo", "総務部" }); };
+            list.meisai.DataManager = dm;
+            list.DataRows = table.Select();
+
+            list.meisai.MoveFieldNo("KBUMON_D_1_C2", 0);
+
+            // Each item drawn by Mono in a row of the open list shows as much as in a row three times as high.
+            Assert.Equal(2, combo.Items.Count);
+            for (int i = 0; i < combo.Items.Count; i++)
+                Assert.Equal(ItemInk(combo, i, 3 * combo.ItemHeight), ItemInk(combo, i, combo.ItemHeight));
+        }
+
+        // The dark pixels of an item drawn as Mono draws a row of a combo's list, in a row of the given height.
+        static int ItemInk(ComboBox combo, int index, int height)
+        {
+            using (var shot = new Bitmap(combo.Width, height))
+            using (Graphics g = Graphics.FromImage(shot))
+            {
+                var row = new DrawItemEventArgs(g, combo.Font, new Rectangle(0, 0, combo.Width, height), index, DrawItemState.None, Color.Black, Color.White);
+                typeof(ComboBox).GetMethod("HandleDrawItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(combo, new object[] { row });
+                int dark = 0;
+                for (int x = 0; x < shot.Width; x++)
+                    for (int y = 0; y < shot.Height; y++)
+                        if (shot.GetPixel(x, y).GetBrightness() < 0.5f) dark++;
+                return dark;
+            }
+        }
+
+        [Fact]
         public void RowMonitorButtonsShowTheirCaptions()
         {
             using (var form = new RowDebugForm(null))

@@ -162,8 +162,8 @@ namespace Hand.Fendevio.Lambda
             comboKubun = new ComboBox();
             comboKubun.DropDownStyle = ComboBoxStyle.DropDownList;
             comboKubun.Items.AddRange(new object[] { "税理士", "税理士法人" });
-            // 選択肢の行を全角の文字の高さに（Mono は英字の高さで行を作り、それより高い文字を描かない）
-            comboKubun.DropDown += (s, e) => comboKubun.ItemHeight = TextRenderer.MeasureText("あ", comboKubun.Font).Height;
+            // 選択肢の行を選択肢の字の高さに（Mono は行より高い字を描かない）
+            comboKubun.DropDown += (s, e) => comboKubun.ItemHeight = Hand.Fendevio.Lambda.Controls.laComboBox.ItemHeightFor(comboKubun);
             AddRow(table, "区分", comboKubun);
             textCorpName = AddRow(table, "事務所名（税理士法人名）", new TextBox());
             textAddress = AddRow(table, "所在地", new TextBox());

@@ -67,9 +67,8 @@ namespace Hand.Fendevio.Lambda.Controls
 			this.DropDownStyle = cell_.Editable ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
 			this.ImeMode = cell_.ImeMode;
 			MakeItems();
-			// 選択肢の行を全角の文字の高さにします（Mono は英字の高さで行を作り、それより高い文字の行を描きません）。
 			// リストの高さは開くときの行の高さで決まるので、開く前に合わせます
-			this.ItemHeight = TextRenderer.MeasureText("あ", this.Font).Height;
+			this.ItemHeight = ItemHeightFor(this);
 			RefreshCell();
 		}
 
@@ -151,6 +150,19 @@ namespace Hand.Fendevio.Lambda.Controls
 			{
 				_isLoading = false;
 			}
+		}
+
+		/// <summary>
+		/// 選択肢の行の高さ：全角の文字と各選択肢を Mono が描くとおりに測った高さのうち最も高いものに、1ドット足した高さ。
+		/// Mono は測った高さが行より高い選択肢を描きません（英字・数字・記号は全角の文字より高く測れます）。
+		/// 描いた字は測った高さより1ドット下まで届くことがあり（9pt の g や y）、全角の文字は行いっぱいに描かれてリストの枠に接します
+		/// </summary>
+		internal static int ItemHeightFor(ComboBox comboBox_)
+		{
+			int height = TextRenderer.MeasureText("あ", comboBox_.Font).Height;
+			foreach (object item in comboBox_.Items)
+				height = Math.Max(height, TextRenderer.MeasureText(comboBox_.GetItemText(item), comboBox_.Font).Height);
+			return height + 1;
 		}
 
 		/// <summary>コードから書く文字（行を移るときに消す Text = "" など）は入力にしません</summary>

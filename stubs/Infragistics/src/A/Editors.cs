@@ -253,11 +253,32 @@ namespace Infragistics.Win.UltraWinEditors
         public event EventHandler ValueChanged;
         public event EventHandler SelectionChanged;
 
-        /// <summary>Items get the height of full-width text (Mono sizes them for Latin text and leaves taller text undrawn).</summary>
+        /// <summary>Items get the height of their text (Mono leaves an item taller than its row undrawn).</summary>
         protected override void OnDropDown(EventArgs e)
         {
-            ItemHeight = TextRenderer.MeasureText("あ", Font).Height;
+            int height = ItemHeightFor(this);
+            if (height != ItemHeight)
+            {
+                ItemHeight = height;
+                // Mono has sized the open list by the old height already: EndUpdate sizes it again.
+                BeginUpdate();
+                EndUpdate();
+            }
             base.OnDropDown(e);
+        }
+
+        /// <summary>
+        /// The row height that shows every item of a drop-down list whole: the tallest of full-width text and the items,
+        /// measured as Mono draws them (it leaves an item taller than its row undrawn, and Latin text measures taller
+        /// than full-width glyphs), plus one pixel: drawn glyphs can reach one pixel below the measured height (g and y
+        /// at 9 pt), and full-width glyphs fill their row up to the list's frame.
+        /// </summary>
+        internal static int ItemHeightFor(ComboBox comboBox)
+        {
+            int height = TextRenderer.MeasureText("あ", comboBox.Font).Height;
+            foreach (object item in comboBox.Items)
+                height = Math.Max(height, TextRenderer.MeasureText(comboBox.GetItemText(item), comboBox.Font).Height);
+            return height + 1;
         }
 
         public Appearance Appearance { get { return appearance.Value; } set { appearance.Value = value; } }
