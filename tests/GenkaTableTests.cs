@@ -315,6 +315,28 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void ImpairmentSelectionTakesAClickOnAnotherRowAfterEscape()
+        {
+            WithImpairmentSelection(list =>
+            {
+                // Escape out of the first asset's 取得価額 (C36), entered by Tab, then a click on the second asset's.
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                for (int i = 0; i < 20 && grid.ActiveCell.Column.Key != "C36"; i++) PressTab(list);
+                System.Windows.Forms.Control editor = grid.EditingControl;
+                System.Windows.Forms.Message escape = System.Windows.Forms.Message.Create(editor.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Escape, IntPtr.Zero);
+                editor.PreProcessMessage(ref escape);
+                System.Windows.Forms.Application.DoEvents();
+                // The click lands where the grid's hit test finds 取得価額 of the second row.
+                int y = grid.GetRowDisplayRectangle(1, false).Y + 5;
+                int x = Enumerable.Range(0, grid.Width).First(p => grid.HitTest(p, y).ColumnIndex == grid.CurrentCell.ColumnIndex);
+                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)(y << 16 | x)));
+                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, (IntPtr)(y << 16 | x)));
+                Assert.Equal(1, grid.ActiveRow?.Index);
+                Assert.True(grid.ActiveCell.IsInEditMode);
+            }, 2);
+        }
+
         /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
         private static void PressTab(Table_SKOTEI list)
         {
@@ -323,12 +345,12 @@ namespace Genka.Tests
             focused.PreProcessMessage(ref tab);
         }
 
-        /// <summary>Opens 減損選択 (the asset list in impairment mode) on one asset of 1,000,000.</summary>
-        private void WithImpairmentSelection(Action<Table_SKOTEI> body)
+        /// <summary>Opens 減損選択 (the asset list in impairment mode) on one asset of 1,000,000, or on as many as <paramref name="assets"/>.</summary>
+        private void WithImpairmentSelection(Action<Table_SKOTEI> body, int assets = 1)
         {
             DB.KKAMOK1Row kamoku;
             DataManager dm = CalculateMainTests.NewData(out kamoku);
-            CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 23, 4, 1);
+            for (int i = 0; i < assets; i++) CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 23, 4, 1);
 
             DataManagerTests.WithShippedLists(directory, () =>
             {
