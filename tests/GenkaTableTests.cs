@@ -678,6 +678,23 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void TaxOfficeScreenDrawsTheThirdChoiceOfTheReductionNumberInsideItsRow()
+        {
+            DataManager dm = GenkaDataTests.NewDataManager();
+            dm.New();
+            using (Table_KYAKUS form = new Table_KYAKUS(dm))
+            {
+                Rows rows = ((RowList)Field(form, "rowListNormal")).meisai;
+                Cell cell = rows.Cells.First(c => c.FieldName == "KYAKUS_D_1_C11");
+                laRadioGroup group = (laRadioGroup)rows.GetInputControl(cell);
+                // (ブランク): its text, drawn centred on the button, ends inside the three-line row
+                laRadioButton blank = group.RadioButton[2];
+                int rowHeight = (int)(cell.Size.Height * ControlsManager.GetInstance().AdjustmentHeight);
+                Assert.True(blank.Top + (blank.Height + group.Font.Height) / 2 <= rowHeight, blank.Bounds + " in a row of " + rowHeight);
+            }
+        }
+
+        [Fact]
         public void AssetMovedInShowsAllFourReceiptRows()
         {
             DB.SKOTEI1Row sisan;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -46,6 +47,23 @@ namespace Hand.Fendevio.Lambda.Controls
 		/// <summary>選択肢のボタン（値の番号の順）</summary>
 		[DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
 		public List<laRadioButton> RadioButton { get { return _radioButton; } }
+
+		#endregion
+
+		#region 自動縮尺
+
+		/// <summary>ボタンは下の ScaleControl で合わせます。</summary>
+		protected override bool ScaleChildren { get { return false; } }
+
+		/// <summary>
+		/// フォームの文字に合わせた自動縮尺で、ボタンの位置と幅は横にだけ合わせます。
+		/// 明細のセルの高さは文字で変わらないので、縦にも伸ばすと三つ目のボタンがセルの下にはみ出します。
+		/// </summary>
+		protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+		{
+			base.ScaleControl(factor, specified);
+			foreach (Control c in this.Controls) c.Scale(new SizeF(factor.Width, 1f));
+		}
 
 		#endregion
 
