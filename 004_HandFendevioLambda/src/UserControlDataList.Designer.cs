@@ -99,7 +99,7 @@ namespace Hand.Fendevio.Lambda
             this.columnCheck.IsCheckBox = true;
             this.columnCheck.IsDefaultVisible = true;
             this.columnCheck.Key = "Check";
-            this.columnCheck.StrCount = 2;
+            this.columnCheck.StrCount = 3;
             this.columnCheck.TextHAlign = Infragistics.Win.HAlign.Center;
             this.columnCheck.VisiblePosition = 0;
             // 
