@@ -321,7 +321,8 @@ namespace Hand.Fendevio.GenkaTable
             // it. The era box is as wide as its second item, plus room for the drop-down button.
             Graphics g = CreateGraphics();
             //元号
-            comboEra.Width = (int)g.MeasureString(comboEra.Items[1].ToString(), Font).Width + SystemInformation.VerticalScrollBarWidth + 1;
+            // 元号の幅は文字の前後の余白ごと測ります（Mono の MeasureString は GDI+ と違って余白を足さず、平成が入りきりません）。
+            comboEra.Width = TextRenderer.MeasureText(comboEra.Items[1].ToString(), Font).Width + SystemInformation.VerticalScrollBarWidth + 1;
             //年
             textYY.Width = (int)g.MeasureString("999", Font).Width;
             //月
