@@ -526,7 +526,12 @@ namespace Infragistics.Win.UltraWinListView
             ViewSettingsList = new ViewSettingsList(this);
             HideSelection = false;
             ApplyView();
+            // Mono の縦のスクロールバーは一覧の中に出るので、出たり消えたりしたら一列の幅を合わせ直す
+            ScrollBar vScroll = VScrollField == null ? null : VScrollField.GetValue(this) as ScrollBar;
+            if (vScroll != null) vScroll.VisibleChanged += delegate { FitSingleColumn(); };
         }
+
+        private static readonly System.Reflection.FieldInfo VScrollField = typeof(ListView).GetField("v_scroll", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
 
         public event ItemActivatedEventHandler ItemActivated;
         public event ItemEnteringEditModeEventHandler ItemEnteringEditMode;
@@ -617,7 +622,7 @@ namespace Infragistics.Win.UltraWinListView
                 Columns.Add(MainColumn.Header);
                 if (SingleColumnList)
                 {
-                    MainColumn.Header.Width = Math.Max(50, ClientSize.Width - 4);
+                    FitSingleColumn();
                     return;
                 }
                 foreach (UltraListViewSubItemColumn c in SubItemColumns) Columns.Add(c.Header);
@@ -634,7 +639,15 @@ namespace Infragistics.Win.UltraWinListView
         protected override void OnResize(EventArgs e)
         {
             base.OnResize(e);
-            if (SingleColumnList && Columns.Count > 0) Columns[0].Width = Math.Max(50, ClientSize.Width - 4);
+            FitSingleColumn();
+        }
+
+        /// <summary>The one column of a one-column list fills the width beside the vertical scroll bar, so no horizontal one is needed.</summary>
+        private void FitSingleColumn()
+        {
+            if (!SingleColumnList || Columns.Count == 0) return;
+            ScrollBar vScroll = VScrollField == null ? null : VScrollField.GetValue(this) as ScrollBar;
+            Columns[0].Width = Math.Max(50, ClientSize.Width - 4 - (vScroll != null && vScroll.Visible ? vScroll.Width : 0));
         }
 
         /// <summary>Sorts the items by <paramref name="column"/>'s Sorting; the other columns are unsorted.</summary>
