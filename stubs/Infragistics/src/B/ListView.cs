@@ -526,7 +526,7 @@ namespace Infragistics.Win.UltraWinListView
             ViewSettingsList = new ViewSettingsList(this);
             HideSelection = false;
             ApplyView();
-            // Mono の縦のスクロールバーは一覧の中に出るので、出たり消えたりしたら一列の幅を合わせ直す
+            // Mono draws the vertical scroll bar inside the list: the one column is fitted again when it comes or goes.
             ScrollBar vScroll = VScrollField == null ? null : VScrollField.GetValue(this) as ScrollBar;
             if (vScroll != null) vScroll.VisibleChanged += delegate { FitSingleColumn(); };
         }
