@@ -125,14 +125,39 @@ namespace Genka.Tests
                 Assert.Equal(ItemInk(combo, i, 3 * combo.ItemHeight), ItemInk(combo, i, combo.ItemHeight));
         }
 
-        // The dark pixels of an item drawn as Mono draws a row of a combo's list, in a row of the given height.
-        static int ItemInk(ComboBox combo, int index, int height)
+        [Fact]
+        public void OfficeListOfTheKindStatementDrawsLatinAndJapaneseItemsWhole()
         {
-            using (var shot = new Bitmap(combo.Width, height))
+            // Offices with a Latin and a Japanese name in the 役所 list of 種類別明細書's dialog, shown as the program shows it.
+            DataManager dm = GenkaDataTests.NewDataManager();
+            DB db = (DB)dm.T;
+            foreach (string name in new[] { "ChuoCity", "中央区" })
+            {
+                DB.KYAKUS1Row yakusyo = db.KYAKUS1.NewKYAKUS1Row();
+                yakusyo.C2 = name;
+                db.KYAKUS1.AddKYAKUS1Row(yakusyo);
+            }
+            using (var dialog = new Hand.Fendevio.GenkaTable.Dialog_Syokyaku(dm, "YZOUKA"))
+            {
+                dialog.Show();
+                var list = (ListBox)dialog.Controls.Find("listBoxYakusyo", true)[0];
+
+                Assert.Equal(2, list.Items.Count);
+                for (int i = 0; i < list.Items.Count; i++)
+                    Assert.Equal(ItemInk(list, i, 3 * list.ItemHeight), ItemInk(list, i, list.ItemHeight));
+            }
+        }
+
+        // The dark pixels of an item drawn as Mono draws a row of a combo's list or of a list box, in a row of the given height.
+        static int ItemInk(ListControl list, int index, int height)
+        {
+            using (var shot = new Bitmap(list.Width, height))
             using (Graphics g = Graphics.FromImage(shot))
             {
-                var row = new DrawItemEventArgs(g, combo.Font, new Rectangle(0, 0, combo.Width, height), index, DrawItemState.None, Color.Black, Color.White);
-                typeof(ComboBox).GetMethod("HandleDrawItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(combo, new object[] { row });
+                var row = new DrawItemEventArgs(g, list.Font, new Rectangle(0, 0, list.Width, height), index, DrawItemState.None, Color.Black, Color.White);
+                System.Reflection.MethodInfo draw = list is ComboBox ? typeof(ComboBox).GetMethod("HandleDrawItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    : typeof(ListBox).GetMethod("OnDrawItem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                draw.Invoke(list, new object[] { row });
                 int dark = 0;
                 for (int x = 0; x < shot.Width; x++)
                     for (int y = 0; y < shot.Height; y++)

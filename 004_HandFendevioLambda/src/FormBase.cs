@@ -110,8 +110,34 @@ namespace Hand.Fendevio.Lambda
                     this.ConfigManager.Setting.LoadFormSetting(this, false);
                 }
                 catch (Exception) { }
+                FitListBoxRows(this);
             }
             base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// 標準描画のリストボックスの行を、字より低くならないようにする。
+        /// Windows は標準描画の行の高さをフォントから決めてデザイナーの ItemHeight を使わないが、Mono は ItemHeight のまま描くので、
+        /// ＭＳ ゴシック 9pt に書かれた 12 ドットの行では英字や全角の文字が切れて次の行と重なる。
+        /// 行は全角の文字と英字を Mono が描くとおりに測った高さに1ドット足した高さまで上げる（9pt の g や y は測った高さより1ドット下まで描かれる）。
+        /// 上げたリストボックスは行の倍数の高さに縮めず、デザイナーの大きさのままにする
+        /// </summary>
+        private static void FitListBoxRows(Control parent_)
+        {
+            foreach (Control control in parent_.Controls)
+            {
+                ListBox listBox = control as ListBox;
+                if (listBox != null && listBox.DrawMode == DrawMode.Normal)
+                {
+                    int height = Math.Max(TextRenderer.MeasureText("あ", listBox.Font).Height, TextRenderer.MeasureText("g", listBox.Font).Height) + 1;
+                    if (listBox.ItemHeight < height)
+                    {
+                        listBox.IntegralHeight = false;
+                        listBox.ItemHeight = height;
+                    }
+                }
+                FitListBoxRows(control);
+            }
         }
 
         protected override void OnFormClosed(FormClosedEventArgs e)
