@@ -334,7 +334,13 @@ namespace Genka.Tests
                 Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, (IntPtr)(y << 16 | x)));
                 Assert.Equal(1, grid.ActiveRow?.Index);
                 Assert.True(grid.ActiveCell.IsInEditMode);
-            }, 2);
+                // Escape again, then Down: one row down, into its editor.
+                escape = System.Windows.Forms.Message.Create(grid.EditingControl.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Escape, IntPtr.Zero);
+                grid.EditingControl.PreProcessMessage(ref escape);
+                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Down, IntPtr.Zero));
+                Assert.Equal(2, grid.ActiveRow?.Index);
+                Assert.True(grid.ActiveCell.IsInEditMode);
+            }, 4);
         }
 
         /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
