@@ -343,6 +343,23 @@ namespace Genka.Tests
             }, 4);
         }
 
+        [Fact]
+        public void ImpairmentSelectionTakesAClickAfterAMessageWindowClosed()
+        {
+            WithImpairmentSelection(list =>
+            {
+                // A window that took the focus and closed, as 上書き保存's message does, leaves the focus nowhere; a click on the second asset still activates it.
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                using (System.Windows.Forms.Form message = new System.Windows.Forms.Form()) { message.Show(); message.Focus(); System.Windows.Forms.Application.DoEvents(); }
+                System.Windows.Forms.Application.DoEvents();
+                int y = grid.GetRowDisplayRectangle(1, false).Y + 5;
+                int x = Enumerable.Range(0, grid.Width).First(p => grid.HitTest(p, y).Type == System.Windows.Forms.DataGridViewHitTestType.Cell);
+                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)(y << 16 | x)));
+                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, (IntPtr)(y << 16 | x)));
+                Assert.Equal(1, grid.ActiveRow?.Index);
+            }, 2);
+        }
+
         /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
         private static void PressTab(Table_SKOTEI list)
         {
