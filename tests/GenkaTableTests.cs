@@ -360,6 +360,47 @@ namespace Genka.Tests
             }, 2);
         }
 
+        [Fact]
+        public void AssetListRedrawnUnderAnOpenEditorTakesAClickAndTheNewRowKeepsWhatIsTyped()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.SKOTEI1Row old1 = CalculateMainTests.AddSisan(dm, kamoku, "Old1", 1000000m, 10, 23, 4, 1);
+            DB.SKOTEI1Row old2 = CalculateMainTests.AddSisan(dm, kamoku, "Old2", 1000000m, 10, 23, 4, 1);
+
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                using (Table_SKOTEI list = new Table_SKOTEI(dm))
+                {
+                    ShowAssetList(main, list);
+                    ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)list.Controls.Find("checkBox入力", true)[0]).Checked = true;
+                    Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                    // Old1's name typed but not left, then the list redrawn as 上書き保存's recalculation does, then a click on Old2.
+                    grid.Rows[0].Cells["C11"].Activate();
+                    grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                    grid.EditingControl.Text = "Typed1";
+                    list.ReDraw();
+                    int y = grid.GetRowDisplayRectangle(1, false).Y + 5;
+                    int x = Enumerable.Range(0, grid.Width).First(p => grid.HitTest(p, y).ColumnIndex == grid.Rows[1].Cells["C9"].Column.Index);
+                    Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)(y << 16 | x)));
+                    Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, (IntPtr)(y << 16 | x)));
+                    Assert.Equal(1, grid.ActiveRow?.Index);
+                    // Old2's number typed but not left, then 新規: the new row's editor starts empty and keeps what is typed into it.
+                    grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                    grid.EditingControl.Text = "21";
+                    ((System.Windows.Forms.Button)list.Controls.Find("button新規", true)[0]).PerformClick();
+                    Assert.Equal(2, grid.ActiveRow?.Index);
+                    Assert.Equal("", grid.EditingControl.Text);
+                    grid.EditingControl.Text = "22";
+                    PressTab(list);
+                }
+            });
+
+            DB.SKOTEI1Row added = ((DB)dm.T).SKOTEI1.Cast<DB.SKOTEI1Row>().Single(r => r != old1 && r != old2);
+            Assert.Equal(new[] { "Typed1", "21", "22" }, new[] { old1.C11, old2.C9, added.C9 });
+        }
+
         /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
         private static void PressTab(Table_SKOTEI list)
         {
