@@ -200,6 +200,48 @@ namespace Genka.Tests
             }
         }
 
+        [Fact]
+        public void CloseKeepsADepartmentNameTypedButNotYetLeft()
+        {
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                {
+                    main.Show();
+                    main.Data.New();
+                    GenkaDataTests.SetBusinessYear(main.Data, 30);
+                    main.Open("KBUMON");
+                    // "Eigyo" typed into the first row and Down, "Kaihatsu-3" typed into the new blank row, then 閉じる.
+                    Hand.Fendevio.Lambda.Controls.Rows list = ((Hand.Fendevio.Lambda.Controls.RowList)main.ActiveMdiChild.Controls.Find("rowList1", true)[0]).meisai;
+                    ((TextBox)list.Editor).Text = "Eigyo";
+                    list.MoveCell("KBUMON_D_1_C2", Hand.Fendevio.Lambda.Controls.CellMove.cmDown, new KeyEventArgs(Keys.Down));
+                    ((TextBox)list.Editor).Text = "Kaihatsu-3";
+                    main.Click("閉じる");
+                    Assert.Null(main.ActiveMdiChild);
+                    Assert.Equal(new object[] { "Eigyo", "Kaihatsu-3" }, ((DB)main.Data.T).KBUMON1.Select("", "VIEWIDX").Select(r => r["C2"]).Take(2));
+                }
+            });
+        }
+
+        /// <summary>
+        /// The program's main window without its start-up (Load and Shown run the start checks and dialogs),
+        /// with the settings and the real-time calculation off as its Load leaves them.
+        /// </summary>
+        private class MainWindow : FormMain
+        {
+            protected override void OnLoad(EventArgs e) { configManager = ConfigManager.GetInstance(); _dataManager.AllCalculate = false; }
+            protected override void OnShown(EventArgs e) { }
+            public DataManager Data { get { return _dataManager; } }
+            /// <summary>Opens a screen of 基本情報 as its node in the menu tree does.</summary>
+            public void Open(string id) { MakeMdiChild(id, "KIHON", id); }
+            /// <summary>A tool clicked in the toolbar or a menu.</summary>
+            public void Click(string key)
+            {
+                typeof(FormMain).GetMethod("ultraToolbarsManager1_ToolClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(this, new object[] { Toolbars, new Infragistics.Win.UltraWinToolbars.ToolClickEventArgs(Toolbars.Tools[key], null) });
+            }
+        }
+
         private static decimal ReadOpening(string path_)
         {
             DataManager dm = NewDataManager();

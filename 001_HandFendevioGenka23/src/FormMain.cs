@@ -1827,6 +1827,9 @@ namespace Hand.Fendevio.Genka23
 
 			try
 			{
+				// 閉じるの妥当性チェックは FormClosing で行うが、下の再計算の再描画で入力中のセルが
+				// 読み直されて消えないよう、先にセルを確定する
+				if (e.Tool.Key == "閉じる" && this.ActiveMdiChild is FormMDIBase) (this.ActiveMdiChild as FormMDIBase).Row.ExecuteLeaveCell();
 				// Clipboard, overwrite, row paste/delete and closing must not trigger validation
 				// here. They act on the current cell, so validation would block the very edit
 				// being made.
