@@ -476,6 +476,36 @@ namespace Genka.Tests
             }
         }
 
+        [Fact]
+        public void BulkAssetListPrintsAfterAGarbageCollection()
+        {
+            // A 一括償却資産 row of the breakdown the screen last showed (Table_SIKKAT keeps it in the
+            // print options), made into a document as the program does for its preview and print.
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB db = (DB)dm.T;
+            DB.SIKKAT1Row uchiwake = db.SIKKAT1.NewSIKKAT1Row();
+            db.SIKKAT1.AddSIKKAT1Row(uchiwake);
+            DB.SIKKAT2Row meisai = db.SIKKAT2.NewSIKKAT2Row();
+            meisai.C2 = uchiwake.C1; meisai.C3 = "A1"; meisai.C10 = 180000m;
+            db.SIKKAT2.AddSIKKAT2Row(meisai);
+            PrintOptionIkkatClass option = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionIkkat;
+            option.KibetuUchiwakeNoList = new List<int> { uchiwake.C1 };
+            option.KibetuNoList = new List<int> { 0 };
+            Type printGenka = typeof(Hand.Fendevio.Genka23.FormMain).Assembly.GetType("Hand.Fendevio.Genka23.PrintGenka");
+            HandDocument document = (HandDocument)printGenka.GetMethod("MakeDocument").Invoke(Activator.CreateInstance(printGenka, dm), new object[] { "SIKKAT", -1 });
+
+            // The preview stays open while a collection runs; then its page is printed.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            List<string> drawn = new List<string>();
+            ((DrawClass)document.DrawClassList[0]).onProcessData += delegate(ref OutRecClass outrec_) { drawn.Add(outrec_.FieldName.ToString() + "=" + outrec_.Text[0]); };
+            document.PrintController = new PreviewPrintController();
+            document.Print();
+
+            Assert.Contains("SIKKAT_D_3_C3=180,000", drawn);
+        }
+
         /// <summary>
         /// A form made into a document as PrintKobetsuDialog prints it: the copies the form has,
         /// for the default printer.

@@ -81,6 +81,7 @@ namespace Hand.Fendevio.Genka23
 
 				// Period number is printed 1-based, one above the setting value.
 				drawClass.KibetuNo = ikkatSetting.KibetuNoList[0] + 1;
+				drawClass.Owner = this;
 				drawClasses.Add(drawClass);
 			}
 			catch(Exception ex) {
@@ -97,6 +98,9 @@ namespace Hand.Fendevio.Genka23
 		private class DrawSIKKAT : DrawClass
 		{
 			public int KibetuNo = 0;
+			// The owner of the page totals (DataRows[2]): its finalizer clears them, so the draw
+			// class, which the preview and the print keep, keeps it.
+			public Print_SIKKAT Owner = null;
 
 			public DrawSIKKAT(string id_, string printdll_, DataManager dm_) : base(id_, printdll_, dm_) {
 				this.onJudgeJyoken += new judgeJyoken(JyokenPrint);
