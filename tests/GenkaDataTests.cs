@@ -222,5 +222,35 @@ namespace Genka.Tests
                 Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", config);
             }
         }
+
+        [Fact]
+        public void H16010DialogOpensAtItsOwnHeightAfterH16070()
+        {
+            // 別表十六（七） is opened and closed, then 別表十六（一）, as FormMain opens them
+            ConfigManager cm = ConfigManager.GetInstance();
+            ConfigSerializeClass kept = cm.Setting;
+            cm.Setting = new ConfigSerializeClass { FileName = Path.Combine(directory, "Config.setting") };
+            try
+            {
+                System.Drawing.Size given = System.Drawing.Size.Empty, shown = System.Drawing.Size.Empty;
+                foreach (string id in new[] { "H16070", "H16010" })
+                {
+                    using (Dialog_PrintH16 dialog = new Dialog_PrintH16())
+                    {
+                        dialog.TableType = id == "H16070" ? H16TYPE.Tochi : H16TYPE.Ichiran;
+                        dialog.H16Setting = new H16SettingItem(id);
+                        dialog.ID = id;
+                        given = dialog.Size;
+                        dialog.Shown += (s, e) => { shown = dialog.Size; dialog.Close(); };
+                        dialog.ShowDialog();
+                    }
+                }
+                Assert.Equal(given, shown);
+            }
+            finally
+            {
+                cm.Setting = kept;
+            }
+        }
     }
 }

@@ -105,6 +105,8 @@ namespace Hand.Fendevio.GenkaData
                 }
 
                 this.Size = new Size(500, h);
+                // 画面の大きさはフォーム名ごとに保存・復元されるので、別表ごとの名前にする
+                this.Name = "Dialog_PrintH16_" + (int)tableType;
                 // Width is fixed at 500 and only the height follows the form type, e.g. H16070
                 // gives a 500x220 dialog. H16080 and any unlisted type keep the default height of
                 // 500.
