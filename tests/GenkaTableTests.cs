@@ -740,6 +740,27 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void TwoLineHeadingOfTheAttachmentsThirdPageFitsItsCellOnBothScreens()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            dm["KZTMP1_T_6_1_1"].S = "３\u3000計算し、整理した主な事項(3)";
+            dm["KZTMP2_T_7_1_1"].S = "３\u3000審査した主な事項(2)";
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            foreach (Table_KZTMP1 form in new[] { new Table_KZTMP1(dm), new Table_KZTMP2(dm) })
+            using (form)
+            using (System.Drawing.Graphics g = form.CreateGraphics())
+            {
+                Row row = (Row)typeof(Table_KZTMP1).GetField("row3", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form);
+                string field = form is Table_KZTMP2 ? "KZTMP2_T_7_1_2" : "KZTMP1_T_6_1_2";
+                Cell cell = row.Cells.First(c => c.FieldName == field);
+                // The calculated heading's two lines, as the row draws them, stand inside the cell
+                float height = g.MeasureString(dm[field].S, row.Font, (int)(cell.Size.Width * ControlsManager.GetInstance().AdjustmentWidth)).Height;
+                Assert.True(height <= cell.Size.Height * ControlsManager.GetInstance().AdjustmentHeight, field + ": " + height + " in " + cell.Size);
+            }
+        }
+
+        [Fact]
         public void AssetMovedInShowsAllFourReceiptRows()
         {
             DB.SKOTEI1Row sisan;
