@@ -167,6 +167,30 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void FolderTreeIconsDrawBlank()
+        {
+            // The work folder with one folder in it, in the tree of 開く and the other file dialogs.
+            string work = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.IO.Path.GetRandomFileName());
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(work, "sub"));
+            using (var form = new Form { Size = new Size(300, 300) })
+            {
+                var folders = new UserControlFolderTree { Dock = DockStyle.Fill };
+                form.Controls.Add(folders);
+                form.Show();
+                folders.WorkDirectory = work;
+                TreeView tree = folders.Controls.OfType<TreeView>().Single();
+                tree.Nodes[0].Expand();
+                var shot = new Bitmap(tree.Width, tree.Height);
+                tree.DrawToBitmap(shot, new Rectangle(Point.Empty, tree.Size));
+                // The icon left of each node's text shows the tree's background.
+                foreach (TreeNode node in new[] { tree.Nodes[0], tree.Nodes[0].Nodes[0] })
+                    for (int x = node.Bounds.Left - 16; x < node.Bounds.Left; x++)
+                        Assert.Equal(tree.BackColor.ToArgb(), shot.GetPixel(x, node.Bounds.Top + node.Bounds.Height / 2).ToArgb());
+            }
+            System.IO.Directory.Delete(work, true);
+        }
+
+        [Fact]
         public void RowMonitorButtonsShowTheirCaptions()
         {
             using (var form = new RowDebugForm(null))
