@@ -58,6 +58,29 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void ReturnPressesTheDefaultButtonOfAMessageWithDetails()
+        {
+            // Return once the message is open; a message still open a tick later is closed (its CancelButton).
+            var mm = Filled();
+            bool pressed = false;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Controls.Find("buttonDetail", true).Length > 0);
+                if (f == null) return;
+                if (pressed) { timer.Stop(); f.Close(); return; }
+                pressed = true;
+                // Return as the message loop hands it to the focused control.
+                Message key = Message.Create(f.ActiveControl.Handle, 0x100, (IntPtr)Keys.Return, IntPtr.Zero);
+                f.ActiveControl.PreProcessMessage(ref key);
+            };
+            timer.Start();
+            string ret = mm.MessageShow("GENKA079", "事業者", "詳細");
+            timer.Dispose();
+            Assert.Equal("GENKA079OK", ret);
+        }
+
+        [Fact]
         public void UnknownIdIsRefused()
         {
             Assert.Throws<ArgumentException>(() => Filled().MessageShow("GENKA999"));

@@ -144,6 +144,8 @@ namespace Hand.Fendevio.Lambda
             {
                 this.AcceptButton = (IButtonControl)panel.Controls[panel.Controls.Count - 1];
             }
+            // 最初のフォーカスは既定のボタン（Enter で既定のボタンが押される）
+            this.ActiveControl = (Control)this.AcceptButton;
             this.KeyPreview = true;
             this.KeyDown += new KeyEventHandler(FormMessage_KeyDown);
             this.FormClosing += new FormClosingEventHandler(FormMessage_FormClosing);
