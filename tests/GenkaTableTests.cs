@@ -740,6 +740,68 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void TaxOfficeScreenShowsTheEditedValuesOnce()
+        {
+            DataManager dm = GenkaDataTests.NewDataManager();
+            dm.New();
+            DB.KYAKUS1Row yakusyo = ((DB)dm.T).KYAKUS1.NewKYAKUS1Row();
+            yakusyo.C2 = "Chuo";
+            ((DB)dm.T).KYAKUS1.AddKYAKUS1Row(yakusyo);
+            using (MainWindow main = new MainWindow())
+            using (Table_KYAKUS form = new Table_KYAKUS(dm))
+            {
+                // As the main window opens a screen: its rows registered, the data set on its Load
+                main.Show();
+                form.ControlScroll();
+                form.MdiParent = main;
+                TakeStates(form);
+                form.Load += (s, e) => form.SetDataManager(dm);
+                form.Show();
+                Rows rows = ((RowList)Field(form, "rowListNormal")).meisai;
+                // 役所名, three lines high: in its one-line editor, nothing of the value the row draws shows around it
+                rows.MoveFieldNo("KYAKUS_D_1_C2", 0);
+                System.Windows.Forms.Application.DoEvents();
+                System.Windows.Forms.Control editor = (System.Windows.Forms.Control)rows.Editor;
+                Assert.Equal("Chuo", editor.Text);
+                System.Drawing.Rectangle cell = CellOnScreen(rows, "KYAKUS_D_1_C2");
+                System.Drawing.Rectangle box = editor.RectangleToScreen(editor.ClientRectangle);
+                Assert.Equal(0, Ink(cell, p => !box.Contains(p)));
+                // 減少資産の番号欄 with the focus shows its choices once: as much ink as the row draws for them alone
+                rows.MoveFieldNo("KYAKUS_D_1_C11", 0);
+                System.Windows.Forms.Application.DoEvents();
+                cell = CellOnScreen(rows, "KYAKUS_D_1_C11");
+                int edited = Ink(cell, p => true);
+                rows.MoveFieldNo("KYAKUS_D_1_C2", 0);
+                System.Windows.Forms.Application.DoEvents();
+                int drawn = Ink(cell, p => true);
+                Assert.True(edited < drawn * 1.2, edited + " dark pixels with the focus, " + drawn + " without");
+            }
+        }
+
+        /// <summary>The screen rectangle inside the frame of the first row's cell of the field.</summary>
+        private static System.Drawing.Rectangle CellOnScreen(Rows rows, string fieldNo)
+        {
+            Cell c = rows.Cells.First(x => x.FieldName == fieldNo);
+            float aw = ControlsManager.GetInstance().AdjustmentWidth, ah = ControlsManager.GetInstance().AdjustmentHeight;
+            var r = new System.Drawing.Rectangle((int)(c.Location.X * aw) + 2, (int)(c.Location.Y * ah) + 2, (int)(c.Size.Width * aw) - 3, (int)(c.Size.Height * ah) - 3);
+            return rows.RectangleToScreen(r);
+        }
+
+        /// <summary>The dark pixels shown on the screen in the rectangle, at the points chosen.</summary>
+        private static int Ink(System.Drawing.Rectangle screen, Func<System.Drawing.Point, bool> where)
+        {
+            using (var shot = new System.Drawing.Bitmap(screen.Width, screen.Height))
+            {
+                using (var g = System.Drawing.Graphics.FromImage(shot)) g.CopyFromScreen(screen.Location, System.Drawing.Point.Empty, shot.Size);
+                int dark = 0;
+                for (int x = 0; x < shot.Width; x++)
+                    for (int y = 0; y < shot.Height; y++)
+                        if (where(new System.Drawing.Point(screen.X + x, screen.Y + y)) && shot.GetPixel(x, y).GetBrightness() < 0.5f) dark++;
+                return dark;
+            }
+        }
+
+        [Fact]
         public void AssetMovedInShowsAllFourReceiptRows()
         {
             DB.SKOTEI1Row sisan;

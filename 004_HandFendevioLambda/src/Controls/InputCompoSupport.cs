@@ -25,6 +25,10 @@ namespace Hand.Fendevio.Lambda.Controls
 			float ah = ControlsManager.GetInstance().AdjustmentHeight;
 			control_.Location = new Point((int)(cell_.Location.X * aw) + 1, (int)(cell_.Location.Y * ah) + 1);
 			control_.Size = new Size((int)(cell_.Size.Width * aw) - 1, (int)(cell_.Size.Height * ah) - 1);
+			// 一行のテキストボックス・コンボは自分の高さのままなので、高いセルではセルが文字を描く行に重ねます（下に値が二重に見えないように）
+			int spare = (int)(cell_.Size.Height * ah) - 1 - control_.Height;
+			int a = (int)cell_.Alignment;
+			if (spare > 0) control_.Top += (a & 0x700) != 0 ? spare : (a & 0x070) != 0 ? spare / 2 : 0;
 			control_.Visible = true;
 			control_.BringToFront();
 		}

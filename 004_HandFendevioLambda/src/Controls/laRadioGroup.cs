@@ -67,6 +67,26 @@ namespace Hand.Fendevio.Lambda.Controls
 
 		#endregion
 
+		#region 描画
+
+		/// <summary>
+		/// 透明のグループは、下で行が描いた選択肢を透かして少しずれた二重に見せるので、行の背景色で塗ります。
+		/// </summary>
+		protected override void OnPaintBackground(PaintEventArgs e)
+		{
+			if (this.BackColor.A == 255 || this.Parent == null)
+			{
+				base.OnPaintBackground(e);
+				return;
+			}
+			using (SolidBrush b = new SolidBrush(this.Parent.BackColor))
+			{
+				e.Graphics.FillRectangle(b, this.ClientRectangle);
+			}
+		}
+
+		#endregion
+
 		#region IInputCompo
 
 		public void EnterCell(Cell cell_, DataItem dataItem_)

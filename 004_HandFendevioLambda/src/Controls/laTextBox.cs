@@ -57,8 +57,8 @@ namespace Hand.Fendevio.Lambda.Controls
 			_dataItem = dataItem_;
 			_currentRecordNum = recordNum_;
 			_isInput = false;
-			InputCompoSupport.Place(this, cell_);
 			this.Multiline = cell_.MultiLine;
+			InputCompoSupport.Place(this, cell_);
 			this.ImeMode = cell_.HalfNum ? ImeMode.Disable : cell_.ImeMode;
 			int a = (int)cell_.Alignment;
 			this.TextAlign = (a & 0x111) != 0 ? HorizontalAlignment.Left : (a & 0x222) != 0 ? HorizontalAlignment.Center : HorizontalAlignment.Right;
