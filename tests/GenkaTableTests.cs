@@ -316,6 +316,24 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void ImpairmentSelectionScrolledByTabShowsTheEditorOnItsCell()
+        {
+            WithImpairmentSelection(list =>
+            {
+                // Tab along the row, the list scrolling sideways: each cell's editor lies on that cell as the list draws it
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                for (int i = 0; i < 20 && grid.ActiveCell.Column.Key != "C50"; i++)
+                {
+                    PressTab(list);
+                    System.Windows.Forms.Application.DoEvents();
+                    if (grid.EditingControl == null) continue;
+                    System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex, false);
+                    Assert.True(cell.Contains(grid.EditingControl.Bounds), grid.ActiveCell.Column.Header.Caption + " at " + cell + ", its editor at " + grid.EditingControl.Bounds);
+                }
+            });
+        }
+
+        [Fact]
         public void ImpairmentSelectionTakesAClickOnAnotherRowAfterEscape()
         {
             WithImpairmentSelection(list =>
