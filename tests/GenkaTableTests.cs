@@ -535,6 +535,42 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void AccountScreenKeepsTheNamelessAccountAfterItsMessageOnAClickInTheFirstRow()
+        {
+            // 無形固定資産: 特許権, 実用新案権, an account of 償却実施率 50 without a name and the blank row.
+            DataManager dm = GenkaDataTests.NewDataManager();
+            DB.KKAMOK1Row[] rows = Enumerable.Range(0, 4).Select(i => (DB.KKAMOK1Row)Table_KKAMOK.MakeNewKamokRow(dm, (int)KamokuType.無形固定資産)).ToArray();
+            rows[0].C2 = "特許権"; rows[1].C2 = "実用新案権"; rows[2].C6 = 50;
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                using (Table_KKAMOK form = new Table_KKAMOK(dm))
+                {
+                    main.Show();
+                    TakeStates(form);
+                    form.MessageMan = new MessageManager();
+                    form.MessageMan.MessageSettings.Add(new MessageSetting { ID = "GENKA021", Button = new System.Collections.Generic.List<string> { "OK" } });
+                    int shown = 0;
+                    var answer = new System.Windows.Forms.Timer { Interval = 50 };
+                    answer.Tick += (s, e) => { foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms) if (f.Modal) { shown++; f.Close(); return; } };
+                    answer.Start();
+                    form.ControlScroll();
+                    form.MdiParent = main;
+                    form.Show();
+                    Rows list = ((RowList)form.Controls.Find("rowList4", true)[0]).meisai;
+                    Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)Field(form, "ultraTabControl1");
+                    tabs.SelectedTab = tabs.Tabs[3];
+                    list.MoveFieldNo("KKAMOK_D_1_C2", 2);
+                    // A click on 特許権's 科目名 gives GENKA021, answered OK: the name is still to be typed into the third row.
+                    Invoke(list, "OnMouseDown", new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 5, 5, 0));
+                    answer.Dispose();
+                    Assert.Equal(1, shown);
+                    Assert.Equal(2, ((laComboBox)list.Editor).CurrentRecordNum);
+                }
+            });
+        }
+
+        [Fact]
         public void AccountsExportedByTextDialogImportIntoEmptyData()
         {
             DataManager source = GenkaDataTests.NewDataManager();

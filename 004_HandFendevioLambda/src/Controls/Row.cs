@@ -1069,7 +1069,8 @@ namespace Hand.Fendevio.Lambda.Controls
 					DebugFieldNoMemory(c.FieldName, e);
 					if (IsMoveCell(c.FieldName))
 					{
-						MoveControl(c);
+						// 明細（Rows）は押された行のセルへ自分で移しています。ここのセルは1行目の位置なので、移し直しません
+						if (!(this is Rows)) MoveControl(c);
 						// ラジオは押した位置のボタンを選びます
 						laRadioGroup rg = _editor as laRadioGroup;
 						laRadioButton rb = rg == null ? null : rg.GetChildAtPoint(new Point(e.X - rg.Left, e.Y - rg.Top)) as laRadioButton;
