@@ -894,6 +894,42 @@ namespace Genka.Tests
             }
         }
 
+        [Fact]
+        public void TaxOfficeScreenChoosesTheClickedNumberChoiceInTheSecondRow()
+        {
+            DataManager dm = GenkaDataTests.NewDataManager();
+            dm.New();
+            DB.KYAKUS1Row[] yakusyo = new[] { "Chuo", "Minato" }.Select(name => { var r = ((DB)dm.T).KYAKUS1.NewKYAKUS1Row(); r.C2 = name; ((DB)dm.T).KYAKUS1.AddKYAKUS1Row(r); return r; }).ToArray();
+            using (MainWindow main = new MainWindow())
+            using (Table_KYAKUS form = new Table_KYAKUS(dm))
+            {
+                // Wide enough that the focused choice doesn't scroll the screen sideways under the pointer
+                main.Show();
+                main.Bounds = new System.Drawing.Rectangle(0, 0, 1280, 1000);
+                form.ControlScroll();
+                form.MdiParent = main;
+                TakeStates(form);
+                form.Load += (s, e) => form.SetDataManager(dm);
+                form.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                Rows rows = ((RowList)Field(form, "rowListNormal")).meisai;
+                // 減少資産の番号欄 of Minato, clicked once on its third choice (ブランク)
+                Cell cell = rows.Cells.First(c => c.FieldName == "KYAKUS_D_1_C11");
+                laRadioButton blank = ((laRadioGroup)rows.GetInputControl(cell)).RadioButton[2];
+                float aw = ControlsManager.GetInstance().AdjustmentWidth, ah = ControlsManager.GetInstance().AdjustmentHeight;
+                var at = new System.Drawing.Point((int)(cell.Location.X * aw) + 1 + blank.Left + 8, (int)((rows.UnitHeight + cell.Location.Y) * ah) + 1 + blank.Top + blank.Height / 2);
+                System.Windows.Forms.Cursor.Position = rows.PointToScreen(at);
+                var click = new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, at.X, at.Y, 0);
+                Invoke(rows, "OnMouseDown", click);
+                // Mono hands the release of a quick click to the captured choice in the list's coordinates.
+                typeof(laRadioButton).GetMethod("OnMouseUp", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(blank, new object[] { click });
+
+                Assert.True(blank.Checked);
+                Assert.Equal(2, yakusyo[1].C11);
+            }
+        }
+
         /// <summary>The screen rectangle inside the frame of the first row's cell of the field.</summary>
         private static System.Drawing.Rectangle CellOnScreen(Rows rows, string fieldNo)
         {
