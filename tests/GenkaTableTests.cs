@@ -419,6 +419,32 @@ namespace Genka.Tests
             Assert.Equal(new[] { "Typed1", "21", "22" }, new[] { old1.C11, old2.C9, added.C9 });
         }
 
+        [Fact]
+        public void CtrlMPressedInACellEditorOfTheAssetListAddsANewAsset()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            CalculateMainTests.AddSisan(dm, kamoku, "Old1", 1000000m, 10, 23, 4, 1);
+
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                using (Table_SKOTEI list = new Table_SKOTEI(dm))
+                {
+                    ShowAssetList(main, list);
+                    ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)list.Controls.Find("checkBox入力", true)[0]).Checked = true;
+                    Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                    grid.Rows[0].Cells["C11"].Activate();
+                    grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                    // Ctrl+M (新規) pressed in the name's editor: the screen's shortcut adds the second asset and moves to it.
+                    System.Windows.Forms.Control editor = grid.EditingControl;
+                    Invoke(editor, "WndProc", System.Windows.Forms.Message.Create(editor.Handle, 0x100, (IntPtr)(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.M), IntPtr.Zero));
+                    Assert.Equal(2, ((DB)dm.T).SKOTEI1.Count);
+                    Assert.Equal(1, grid.ActiveRow?.Index);
+                }
+            });
+        }
+
         /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
         private static void PressTab(Table_SKOTEI list)
         {
