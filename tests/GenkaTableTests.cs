@@ -113,6 +113,34 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void ReturnOnAnAssetInTheViewOnlyListOpensIndividualInputAndLeavesTheListOnThatAsset()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.SKOTEI1Row old1 = CalculateMainTests.AddSisan(dm, kamoku, "Old1", 1000000m, 10, 23, 4, 1);
+            CalculateMainTests.AddSisan(dm, kamoku, "Old2", 1000000m, 10, 23, 4, 1);
+            int sisanNo = 0;
+
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                using (Table_SKOTEI list = new Table_SKOTEI(dm))
+                {
+                    list.MakeKobetuForm += (id, kubun, text) => sisanNo = list.SisanNo;
+                    ShowAssetList(main, list);
+                    ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)list.Controls.Find("checkBox入力", true)[0]).Checked = false;
+                    Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                    grid.Focus();
+                    grid.Rows[0].Cells["C11"].Activate();
+                    // Return on Old1 in 表示 mode: the list opens 個別入力 and hides itself; the grid does nothing more with the key.
+                    Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Return, IntPtr.Zero));
+                    Assert.Equal(old1.C1, sisanNo);
+                    Assert.Equal(old1.C1, list.SisanNo);
+                }
+            });
+        }
+
+        [Fact]
         public void TabFromTheDepartmentAtTheEndOfTheTopRowGoesToTheTopCellOfTheTab()
         {
             ShowAssetInput(form =>
