@@ -956,6 +956,35 @@ namespace Genka.Tests
             }
         }
 
+        [Fact]
+        public void TaxOfficeScreenPicksTheNextNumberChoiceWithTheRightArrow()
+        {
+            DataManager dm = GenkaDataTests.NewDataManager();
+            dm.New();
+            DB.KYAKUS1Row[] yakusyo = new[] { "Chuo", "Minato" }.Select(name => { var r = ((DB)dm.T).KYAKUS1.NewKYAKUS1Row(); r.C2 = name; ((DB)dm.T).KYAKUS1.AddKYAKUS1Row(r); return r; }).ToArray();
+            using (MainWindow main = new MainWindow())
+            using (Table_KYAKUS form = new Table_KYAKUS(dm))
+            {
+                main.Show();
+                form.ControlScroll();
+                form.MdiParent = main;
+                TakeStates(form);
+                form.Load += (s, e) => form.SetDataManager(dm);
+                form.Show();
+                Rows rows = ((RowList)Field(form, "rowListNormal")).meisai;
+                // 減少資産の番号欄 of Minato, its chosen choice (資産コードを計上) focused, then Right
+                rows.MoveFieldNo("KYAKUS_D_1_C11", 1);
+                System.Windows.Forms.Application.DoEvents();
+                laRadioGroup group = (laRadioGroup)rows.Editor;
+                group.RadioButton[yakusyo[1].C11].Focus();
+                System.Windows.Forms.Message right = System.Windows.Forms.Message.Create(group.RadioButton[yakusyo[1].C11].Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Right, IntPtr.Zero);
+                group.RadioButton[yakusyo[1].C11].PreProcessMessage(ref right);
+
+                Assert.Equal(1, yakusyo[1].C11);
+                Assert.True(group.RadioButton[1].Focused);
+            }
+        }
+
         /// <summary>The screen rectangle inside the frame of the first row's cell of the field.</summary>
         private static System.Drawing.Rectangle CellOnScreen(Rows rows, string fieldNo)
         {

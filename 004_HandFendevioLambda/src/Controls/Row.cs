@@ -1071,10 +1071,10 @@ namespace Hand.Fendevio.Lambda.Controls
 					{
 						// 明細（Rows）は押された行のセルへ自分で移しています。ここのセルは1行目の位置なので、移し直しません
 						if (!(this is Rows)) MoveControl(c);
-						// ラジオは押した位置のボタンを選びます
+						// ラジオは押した位置のボタンを選び、フォーカスもそこに移します（左右の矢印がそこから動くように）
 						laRadioGroup rg = _editor as laRadioGroup;
 						laRadioButton rb = rg == null ? null : rg.GetChildAtPoint(new Point(e.X - rg.Left, e.Y - rg.Top)) as laRadioButton;
-						if (rb != null && rb.Enabled) rb.Checked = true;
+						if (rb != null && rb.Enabled) { rb.Checked = true; rb.Focus(); }
 					}
 					break;
 				}

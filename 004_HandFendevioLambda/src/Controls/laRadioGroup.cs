@@ -165,6 +165,17 @@ namespace Hand.Fendevio.Lambda.Controls
 		}
 
 		/// <summary>
+		/// 左右の矢印はグループの中で前後のボタンに移って選びます（.NET のフォームと同じ。Mono のフォームは画面全体で次のコントロールに移すので、画面のタブに行ってしまいます）。
+		/// </summary>
+		protected override bool ProcessDialogKey(Keys keyData)
+		{
+			laRadioButton rb = _radioButton.Find(delegate(laRadioButton b) { return b.Focused; });
+			if (rb == null || (keyData != Keys.Left && keyData != Keys.Right) || !SelectNextControl(rb, keyData == Keys.Right, false, false, true)) return base.ProcessDialogKey(keyData);
+			_radioButton.Find(delegate(laRadioButton b) { return b.Focused; }).Checked = true;
+			return true;
+		}
+
+		/// <summary>
 		/// 編集中でないグループのボタンが押されたら、このセルに移動します。
 		/// </summary>
 		public void OnMouseDownEx(MouseEventArgs mevent)
