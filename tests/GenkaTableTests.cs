@@ -141,6 +141,32 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void ReturnOnAnAssetInTheInputListEditsThatCellAndStaysOnItsRow()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            CalculateMainTests.AddSisan(dm, kamoku, "Old1", 1000000m, 10, 23, 4, 1);
+            CalculateMainTests.AddSisan(dm, kamoku, "Old2", 1000000m, 10, 23, 4, 1);
+
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                using (Table_SKOTEI list = new Table_SKOTEI(dm))
+                {
+                    ShowAssetList(main, list);
+                    ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)list.Controls.Find("checkBox入力", true)[0]).Checked = true;
+                    Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                    grid.Focus();
+                    grid.Rows[0].Cells["C11"].Activate();
+                    // Return on Old1's name, not being edited, in 入力 mode: the list's handler starts editing it; the grid moves nowhere.
+                    Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Return, IntPtr.Zero));
+                    Assert.Equal(0, grid.ActiveRow?.Index);
+                    Assert.True(grid.ActiveCell.IsInEditMode);
+                }
+            });
+        }
+
+        [Fact]
         public void TabFromTheDepartmentAtTheEndOfTheTopRowGoesToTheTopCellOfTheTab()
         {
             ShowAssetInput(form =>
