@@ -223,6 +223,33 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void AssetListHiddenForIndividualInputLeavesTheTabStrip()
+        {
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                {
+                    main.Show();
+                    main.Data.New();
+                    GenkaDataTests.SetBusinessYear(main.Data, 30);
+                    DB.KKAMOK1Row kamoku = GenkaDataTests.AddKamoku((DB)main.Data.T, "Kikai", KamokuType.有形固定資産, 1);
+                    GenkaDataTests.AddSisan((DB)main.Data.T, kamoku.C1, "Old1", 500000m);
+                    main.Open("SKOTEI", "SISAN");
+                    Application.DoEvents();
+                    Hand.Fendevio.GenkaTable.Table_SKOTEI list = (Hand.Fendevio.GenkaTable.Table_SKOTEI)main.ActiveMdiChild;
+                    list.ultraGridSisan.Focus();
+                    list.ultraGridSisan.Rows[0].Cells["C11"].Activate();
+                    // 個別入力 on the asset opens its screen and the list hides itself until the screen is closed.
+                    ((Button)list.Controls.Find("button個別入力", true)[0]).PerformClick();
+                    Application.DoEvents();
+                    Assert.False(list.Visible);
+                    TabControl strip = main.Controls.OfType<TabControl>().Single();
+                    Assert.Equal(new[] { main.ActiveMdiChild.Text }, strip.TabPages.Cast<TabPage>().Select(p => p.Text));
+                }
+            });
+        }
+
         /// <summary>
         /// The program's main window without its start-up (Load and Shown run the start checks and dialogs),
         /// with the settings and the real-time calculation off as its Load leaves them.
@@ -232,8 +259,8 @@ namespace Genka.Tests
             protected override void OnLoad(EventArgs e) { configManager = ConfigManager.GetInstance(); _dataManager.AllCalculate = false; }
             protected override void OnShown(EventArgs e) { }
             public DataManager Data { get { return _dataManager; } }
-            /// <summary>Opens a screen of 基本情報 as its node in the menu tree does.</summary>
-            public void Open(string id) { MakeMdiChild(id, "KIHON", id); }
+            /// <summary>Opens a screen (of 基本情報 unless another kubun is given) as its node in the menu tree does.</summary>
+            public void Open(string id, string kubun = "KIHON") { MakeMdiChild(id, kubun, id); }
             /// <summary>A tool clicked in the toolbar or a menu.</summary>
             public void Click(string key)
             {

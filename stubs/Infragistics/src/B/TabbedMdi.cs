@@ -130,6 +130,8 @@ namespace Infragistics.Win.UltraWinTabbedMdi
                 tabs[form] = t;
                 form.FormClosed += delegate { tabs.Remove(form); if (mdiParent != null) mdiParent.BeginInvoke((MethodInvoker)Refresh); };
                 form.TextChanged += delegate { Refresh(); };
+                // A hidden form has no tab (Infragistics keeps it among the hidden tabs) until it is shown again.
+                form.VisibleChanged += delegate { Refresh(); };
             }
             return t;
         }
