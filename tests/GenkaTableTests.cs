@@ -279,6 +279,20 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void AssetInputShowsItsMoveButtonWholeInTheToolbar()
+        {
+            ShowAssetInput(form =>
+            {
+                System.Windows.Forms.Control move = form.Controls.Find("button移動処理", true)[0];
+                System.Windows.Forms.Control kobetu = form.Controls.Find("button個別入力", true)[0];
+                // 移動処理 stands in the cell of 範囲指定, which this screen hides, after 固定資産 (Ctrl+I).
+                Assert.True(move.Visible);
+                Assert.Equal(kobetu.Size, move.Size);
+                Assert.True(move.Left > kobetu.Right, move.Left + " <= " + kobetu.Right);
+            });
+        }
+
+        [Fact]
         public void ImpairmentGroupChosenWithKeysIsWrittenToTheAssetBeforeTheListIsRedrawn()
         {
             DataManager dm = GenkaDataTests.NewDataManager();

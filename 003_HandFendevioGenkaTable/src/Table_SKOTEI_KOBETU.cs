@@ -311,6 +311,8 @@ namespace Hand.Fendevio.GenkaTable
             checkBox範囲指定.Visible = false;
 
             button移動処理.Visible = true;
+            // 範囲指定と同じセルのボタン。Mono の TableLayoutPanel は隠れた範囲指定にもセルを割り当てるので、先に並べてそのセルを取る
+            button移動処理.BringToFront();
             button移動処理.Enabled = currentSisanRow == null ? false : currentSisanRow.F6;
 
             button実施率.Visible = false;
