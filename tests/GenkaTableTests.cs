@@ -293,6 +293,30 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void AssetInputDrawsTheQuantityAndItsUnitApart()
+        {
+            ShowAssetInput(form =>
+            {
+                DB.SKOTEI1Row sisan = ((DB)form.D.T).SKOTEI1[0];
+                sisan.C26 = 25;
+                sisan.C27 = "10";
+                Rows rows = ((RowList)Field(Field(form, "_uc_Kihon"), "rowList1")).meisai;
+                Cell unit = rows.Cells.First(c => c.FieldName == "SKOTEI_D_1_C27");
+                // 数量 is drawn to the right, 単位 to the left of the line between them: neither touches it
+                int line = (int)(unit.Location.X * ControlsManager.GetInstance().AdjustmentWidth);
+                int top = (int)(unit.Location.Y * ControlsManager.GetInstance().AdjustmentHeight);
+                int height = (int)(unit.Size.Height * ControlsManager.GetInstance().AdjustmentHeight);
+                using (var shot = new System.Drawing.Bitmap(rows.Width, rows.Height))
+                {
+                    rows.DrawToBitmap(shot, new System.Drawing.Rectangle(System.Drawing.Point.Empty, rows.Size));
+                    for (int y = top + 2; y < top + height - 1; y++)
+                        foreach (int x in new[] { line - 1, line + 1 })
+                            Assert.True(shot.GetPixel(x, y).GetBrightness() > 0.5f, "ink at " + x + "," + y + " beside the line at " + line);
+                }
+            });
+        }
+
+        [Fact]
         public void ImpairmentGroupChosenWithKeysIsWrittenToTheAssetBeforeTheListIsRedrawn()
         {
             DataManager dm = GenkaDataTests.NewDataManager();

@@ -1142,6 +1142,8 @@ namespace Hand.Fendevio.Lambda.Controls
 					}
 				}
 
+				// Windows の GDI+ は文字の両端に 1/6 em の余白を置くが、Mono は置かないので、枠の内側に寄せて書く
+				rf.Inflate(-this.Font.SizeInPoints * g_.DpiX / 72 / 6, 0);
 				// フィールド情報があったら文字を書く
 					if(this._dataRows == null || this._dataRows.Length == 0 || MDI.IsDebugFieldNo)
 					{
