@@ -223,6 +223,50 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void RefusedTabClickLeavesTheShownScreensTabDrawnSelected()
+        {
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                {
+                    main.Show();
+                    main.Data.New();
+                    GenkaDataTests.SetBusinessYear(main.Data, 30);
+                    // An account of 償却実施率 50 without a name before the blank row: 科目情報 refuses to be left (GENKA021).
+                    ((DB.KKAMOK1Row)Hand.Fendevio.GenkaTable.Table_KKAMOK.MakeNewKamokRow(main.Data, (int)KamokuType.有形固定資産)).C6 = 50;
+                    Hand.Fendevio.GenkaTable.Table_KKAMOK.MakeNewKamokRow(main.Data, (int)KamokuType.有形固定資産);
+                    int shown = 0;
+                    Timer answer = new Timer { Interval = 50 };
+                    answer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { shown++; f.Close(); return; } };
+                    answer.Start();
+                    main.Open("KKIHON");
+                    main.Open("KKAMOK");
+                    Application.DoEvents();
+                    TabControl strip = main.Controls.OfType<TabControl>().Single();
+                    // A click on 事業者情報's tab (Mono's tab control selects the clicked tab), answered OK
+                    // (opening the screen on the nameless account gave the message once already).
+                    shown = 0;
+                    strip.SelectedIndex = 0;
+                    answer.Dispose();
+                    Application.DoEvents();
+                    Assert.Equal(1, shown);
+                    Assert.Equal("KKAMOK", main.ActiveMdiChild.Text);
+                    // What the screen shows of the tab strip is what the strip draws as it stands (科目情報 selected).
+                    Func<System.Drawing.Bitmap> shot = () =>
+                    {
+                        System.Drawing.Bitmap b = new System.Drawing.Bitmap(strip.Width, strip.Height);
+                        using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(b)) g.CopyFromScreen(strip.PointToScreen(System.Drawing.Point.Empty), System.Drawing.Point.Empty, strip.Size);
+                        return b;
+                    };
+                    System.Drawing.Bitmap onScreen = shot();
+                    strip.Refresh();
+                    System.Drawing.Bitmap drawn = shot();
+                    Assert.True(Enumerable.Range(0, strip.Width).All(x => Enumerable.Range(0, strip.Height).All(y => onScreen.GetPixel(x, y) == drawn.GetPixel(x, y))));
+                }
+            });
+        }
+
         /// <summary>
         /// The program's main window without its start-up (Load and Shown run the start checks and dialogs),
         /// with the settings and the real-time calculation off as its Load leaves them.

@@ -197,7 +197,9 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             if (syncing || e.TabPage == null) return;
             CancelableMdiTabEventArgs args = new CancelableMdiTabEventArgs((MdiTab)e.TabPage.Tag);
             TabSelecting?.Invoke(this, args);
-            if (args.Cancel) e.Cancel = true;
+            // Mono's TabControl raises Selecting with the clicked tab already selected and, when cancelled, puts the old
+            // index back without drawing: a strip drawn meanwhile (under the handler's message) would keep the clicked tab.
+            if (args.Cancel) { e.Cancel = true; strip.Invalidate(); }
         }
 
         private void Strip_SelectedIndexChanged(object sender, EventArgs e)
