@@ -976,20 +976,10 @@ namespace Genka.Tests
         [Fact]
         public void TaxOfficeScreenShowsTheEditedValuesOnce()
         {
-            DataManager dm = GenkaDataTests.NewDataManager();
-            dm.New();
-            DB.KYAKUS1Row yakusyo = ((DB)dm.T).KYAKUS1.NewKYAKUS1Row();
-            yakusyo.C2 = "Chuo";
-            ((DB)dm.T).KYAKUS1.AddKYAKUS1Row(yakusyo);
+            DB.KYAKUS1Row[] yakusyo;
             using (MainWindow main = new MainWindow())
-            using (Table_KYAKUS form = new Table_KYAKUS(dm))
+            using (Table_KYAKUS form = TaxOfficeScreen(main, out yakusyo, "Chuo"))
             {
-                // As the main window opens a screen: its rows registered, the data set on its Load
-                main.Show();
-                form.ControlScroll();
-                form.MdiParent = main;
-                TakeStates(form);
-                form.Load += (s, e) => form.SetDataManager(dm);
                 form.Show();
                 Rows rows = ((RowList)Field(form, "rowListNormal")).meisai;
                 // 役所名, three lines high: in its one-line editor, nothing of the value the row draws shows around it
@@ -1015,19 +1005,12 @@ namespace Genka.Tests
         [Fact]
         public void TaxOfficeScreenChoosesTheClickedNumberChoiceInTheSecondRow()
         {
-            DataManager dm = GenkaDataTests.NewDataManager();
-            dm.New();
-            DB.KYAKUS1Row[] yakusyo = new[] { "Chuo", "Minato" }.Select(name => { var r = ((DB)dm.T).KYAKUS1.NewKYAKUS1Row(); r.C2 = name; ((DB)dm.T).KYAKUS1.AddKYAKUS1Row(r); return r; }).ToArray();
+            DB.KYAKUS1Row[] yakusyo;
             using (MainWindow main = new MainWindow())
-            using (Table_KYAKUS form = new Table_KYAKUS(dm))
+            using (Table_KYAKUS form = TaxOfficeScreen(main, out yakusyo, "Chuo", "Minato"))
             {
                 // Wide enough that the focused choice doesn't scroll the screen sideways under the pointer
-                main.Show();
                 main.Bounds = new System.Drawing.Rectangle(0, 0, 1280, 1000);
-                form.ControlScroll();
-                form.MdiParent = main;
-                TakeStates(form);
-                form.Load += (s, e) => form.SetDataManager(dm);
                 form.WindowState = System.Windows.Forms.FormWindowState.Maximized;
                 form.Show();
                 System.Windows.Forms.Application.DoEvents();
@@ -1051,17 +1034,10 @@ namespace Genka.Tests
         [Fact]
         public void TaxOfficeScreenPicksTheNextNumberChoiceWithTheRightArrow()
         {
-            DataManager dm = GenkaDataTests.NewDataManager();
-            dm.New();
-            DB.KYAKUS1Row[] yakusyo = new[] { "Chuo", "Minato" }.Select(name => { var r = ((DB)dm.T).KYAKUS1.NewKYAKUS1Row(); r.C2 = name; ((DB)dm.T).KYAKUS1.AddKYAKUS1Row(r); return r; }).ToArray();
+            DB.KYAKUS1Row[] yakusyo;
             using (MainWindow main = new MainWindow())
-            using (Table_KYAKUS form = new Table_KYAKUS(dm))
+            using (Table_KYAKUS form = TaxOfficeScreen(main, out yakusyo, "Chuo", "Minato"))
             {
-                main.Show();
-                form.ControlScroll();
-                form.MdiParent = main;
-                TakeStates(form);
-                form.Load += (s, e) => form.SetDataManager(dm);
                 form.Show();
                 Rows rows = ((RowList)Field(form, "rowListNormal")).meisai;
                 // 減少資産の番号欄 of Minato, its chosen choice (資産コードを計上) focused, then Right
@@ -1075,6 +1051,24 @@ namespace Genka.Tests
                 Assert.Equal(1, yakusyo[1].C11);
                 Assert.True(group.RadioButton[1].Focused);
             }
+        }
+
+        /// <summary>
+        /// 役所情報 on new data holding offices of the names, as the main window opens a screen:
+        /// its rows registered, the data set on its Load. The caller shows it.
+        /// </summary>
+        private static Table_KYAKUS TaxOfficeScreen(MainWindow main, out DB.KYAKUS1Row[] yakusyo, params string[] names)
+        {
+            DataManager dm = GenkaDataTests.NewDataManager();
+            dm.New();
+            yakusyo = names.Select(name => { var r = ((DB)dm.T).KYAKUS1.NewKYAKUS1Row(); r.C2 = name; ((DB)dm.T).KYAKUS1.AddKYAKUS1Row(r); return r; }).ToArray();
+            Table_KYAKUS form = new Table_KYAKUS(dm);
+            main.Show();
+            form.ControlScroll();
+            form.MdiParent = main;
+            TakeStates(form);
+            form.Load += (s, e) => form.SetDataManager(dm);
+            return form;
         }
 
         /// <summary>The screen rectangle inside the frame of the first row's cell of the field.</summary>
