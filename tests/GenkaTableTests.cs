@@ -121,22 +121,16 @@ namespace Genka.Tests
             CalculateMainTests.AddSisan(dm, kamoku, "Old2", 1000000m, 10, 23, 4, 1);
             int sisanNo = 0;
 
-            DataManagerTests.WithShippedLists(directory, () =>
+            WithAssetList(dm, false, list =>
             {
-                using (MainWindow main = new MainWindow())
-                using (Table_SKOTEI list = new Table_SKOTEI(dm))
-                {
-                    list.MakeKobetuForm += (id, kubun, text) => sisanNo = list.SisanNo;
-                    ShowAssetList(main, list);
-                    ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)list.Controls.Find("checkBox入力", true)[0]).Checked = false;
-                    Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
-                    grid.Focus();
-                    grid.Rows[0].Cells["C11"].Activate();
-                    // Return on Old1 in 表示 mode: the list opens 個別入力 and hides itself; the grid does nothing more with the key.
-                    Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Return, IntPtr.Zero));
-                    Assert.Equal(old1.C1, sisanNo);
-                    Assert.Equal(old1.C1, list.SisanNo);
-                }
+                list.MakeKobetuForm += (id, kubun, text) => sisanNo = list.SisanNo;
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                grid.Focus();
+                grid.Rows[0].Cells["C11"].Activate();
+                // Return on Old1 in 表示 mode: the list opens 個別入力 and hides itself; the grid does nothing more with the key.
+                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Return, IntPtr.Zero));
+                Assert.Equal(old1.C1, sisanNo);
+                Assert.Equal(old1.C1, list.SisanNo);
             });
         }
 
@@ -148,21 +142,15 @@ namespace Genka.Tests
             CalculateMainTests.AddSisan(dm, kamoku, "Old1", 1000000m, 10, 23, 4, 1);
             CalculateMainTests.AddSisan(dm, kamoku, "Old2", 1000000m, 10, 23, 4, 1);
 
-            DataManagerTests.WithShippedLists(directory, () =>
+            WithAssetList(dm, true, list =>
             {
-                using (MainWindow main = new MainWindow())
-                using (Table_SKOTEI list = new Table_SKOTEI(dm))
-                {
-                    ShowAssetList(main, list);
-                    ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)list.Controls.Find("checkBox入力", true)[0]).Checked = true;
-                    Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
-                    grid.Focus();
-                    grid.Rows[0].Cells["C11"].Activate();
-                    // Return on Old1's name, not being edited, in 入力 mode: the list's handler starts editing it; the grid moves nowhere.
-                    Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Return, IntPtr.Zero));
-                    Assert.Equal(0, grid.ActiveRow?.Index);
-                    Assert.True(grid.ActiveCell.IsInEditMode);
-                }
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                grid.Focus();
+                grid.Rows[0].Cells["C11"].Activate();
+                // Return on Old1's name, not being edited, in 入力 mode: the list's handler starts editing it; the grid moves nowhere.
+                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Return, IntPtr.Zero));
+                Assert.Equal(0, grid.ActiveRow?.Index);
+                Assert.True(grid.ActiveCell.IsInEditMode);
             });
         }
 
@@ -478,33 +466,27 @@ namespace Genka.Tests
             DB.SKOTEI1Row old1 = CalculateMainTests.AddSisan(dm, kamoku, "Old1", 1000000m, 10, 23, 4, 1);
             DB.SKOTEI1Row old2 = CalculateMainTests.AddSisan(dm, kamoku, "Old2", 1000000m, 10, 23, 4, 1);
 
-            DataManagerTests.WithShippedLists(directory, () =>
+            WithAssetList(dm, true, list =>
             {
-                using (MainWindow main = new MainWindow())
-                using (Table_SKOTEI list = new Table_SKOTEI(dm))
-                {
-                    ShowAssetList(main, list);
-                    ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)list.Controls.Find("checkBox入力", true)[0]).Checked = true;
-                    Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
-                    // Old1's name typed but not left, then the list redrawn as 上書き保存's recalculation does, then a click on Old2.
-                    grid.Rows[0].Cells["C11"].Activate();
-                    grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
-                    grid.EditingControl.Text = "Typed1";
-                    list.ReDraw();
-                    int y = grid.GetRowDisplayRectangle(1, false).Y + 5;
-                    int x = Enumerable.Range(0, grid.Width).First(p => grid.HitTest(p, y).ColumnIndex == grid.Rows[1].Cells["C9"].Column.Index);
-                    Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)(y << 16 | x)));
-                    Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, (IntPtr)(y << 16 | x)));
-                    Assert.Equal(1, grid.ActiveRow?.Index);
-                    // Old2's number typed but not left, then 新規: the new row's editor starts empty and keeps what is typed into it.
-                    grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
-                    grid.EditingControl.Text = "21";
-                    ((System.Windows.Forms.Button)list.Controls.Find("button新規", true)[0]).PerformClick();
-                    Assert.Equal(2, grid.ActiveRow?.Index);
-                    Assert.Equal("", grid.EditingControl.Text);
-                    grid.EditingControl.Text = "22";
-                    PressTab(list);
-                }
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                // Old1's name typed but not left, then the list redrawn as 上書き保存's recalculation does, then a click on Old2.
+                grid.Rows[0].Cells["C11"].Activate();
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                grid.EditingControl.Text = "Typed1";
+                list.ReDraw();
+                int y = grid.GetRowDisplayRectangle(1, false).Y + 5;
+                int x = Enumerable.Range(0, grid.Width).First(p => grid.HitTest(p, y).ColumnIndex == grid.Rows[1].Cells["C9"].Column.Index);
+                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)(y << 16 | x)));
+                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, (IntPtr)(y << 16 | x)));
+                Assert.Equal(1, grid.ActiveRow?.Index);
+                // Old2's number typed but not left, then 新規: the new row's editor starts empty and keeps what is typed into it.
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                grid.EditingControl.Text = "21";
+                ((System.Windows.Forms.Button)list.Controls.Find("button新規", true)[0]).PerformClick();
+                Assert.Equal(2, grid.ActiveRow?.Index);
+                Assert.Equal("", grid.EditingControl.Text);
+                grid.EditingControl.Text = "22";
+                PressTab(list);
             });
 
             DB.SKOTEI1Row added = ((DB)dm.T).SKOTEI1.Cast<DB.SKOTEI1Row>().Single(r => r != old1 && r != old2);
@@ -518,22 +500,16 @@ namespace Genka.Tests
             DataManager dm = CalculateMainTests.NewData(out kamoku);
             CalculateMainTests.AddSisan(dm, kamoku, "Old1", 1000000m, 10, 23, 4, 1);
 
-            DataManagerTests.WithShippedLists(directory, () =>
+            WithAssetList(dm, true, list =>
             {
-                using (MainWindow main = new MainWindow())
-                using (Table_SKOTEI list = new Table_SKOTEI(dm))
-                {
-                    ShowAssetList(main, list);
-                    ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)list.Controls.Find("checkBox入力", true)[0]).Checked = true;
-                    Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
-                    grid.Rows[0].Cells["C11"].Activate();
-                    grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
-                    // Ctrl+M (新規) pressed in the name's editor: the screen's shortcut adds the second asset and moves to it.
-                    System.Windows.Forms.Control editor = grid.EditingControl;
-                    Invoke(editor, "WndProc", System.Windows.Forms.Message.Create(editor.Handle, 0x100, (IntPtr)(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.M), IntPtr.Zero));
-                    Assert.Equal(2, ((DB)dm.T).SKOTEI1.Count);
-                    Assert.Equal(1, grid.ActiveRow?.Index);
-                }
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                grid.Rows[0].Cells["C11"].Activate();
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                // Ctrl+M (新規) pressed in the name's editor: the screen's shortcut adds the second asset and moves to it.
+                System.Windows.Forms.Control editor = grid.EditingControl;
+                Invoke(editor, "WndProc", System.Windows.Forms.Message.Create(editor.Handle, 0x100, (IntPtr)(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.M), IntPtr.Zero));
+                Assert.Equal(2, ((DB)dm.T).SKOTEI1.Count);
+                Assert.Equal(1, grid.ActiveRow?.Index);
             });
         }
 
@@ -559,6 +535,21 @@ namespace Genka.Tests
                 {
                     list.GensonSelectMode = true;
                     ShowAssetList(main, list);
+                    body(list);
+                }
+            });
+        }
+
+        /// <summary>Opens the asset list on the data, in 入力 mode or not.</summary>
+        private void WithAssetList(DataManager dm, bool input, Action<Table_SKOTEI> body)
+        {
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                using (Table_SKOTEI list = new Table_SKOTEI(dm))
+                {
+                    ShowAssetList(main, list);
+                    ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)list.Controls.Find("checkBox入力", true)[0]).Checked = input;
                     body(list);
                 }
             });
