@@ -250,6 +250,48 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void RecentDataListTakesDownAndReturnAsItDropsDown()
+        {
+            string first = SaveYear(Directory.CreateDirectory(Path.Combine(directory, "a")).FullName);
+            string second = SaveYear(Directory.CreateDirectory(Path.Combine(directory, "b")).FullName);
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                {
+                    main.Show();
+                    // The second of the two recent data is the one open; the list is set up as the main window's start sets it up.
+                    main.Data.New();
+                    main.Data.FilePath = second;
+                    ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
+                    List<string> log = setting.OpenFileLog;
+                    log.Clear();
+                    log.AddRange(new[] { first, second });
+                    setting.OpenFileLogDataListControl = main.RecentList;
+                    typeof(FormMainBase).GetMethod("RecentDataListInitialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, null);
+                    ToolStripMenuItem file = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text.StartsWith("ファイル"));
+                    file.ShowDropDown();
+                    file.DropDownItems.OfType<ToolStripMenuItem>().First(i => i.Text.StartsWith("最近開いたデータ")).ShowDropDown();
+                    Application.DoEvents();
+                    // Down and Return pressed in the list, handed (as Mono's X11 driver hands a key) to the focused window, and run
+                    // by the message loop, which shows a key to the open drop-down first; the loop then ends.
+                    Type xplatUI = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+                    Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+                    System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
+                    object focus = xplatUI.GetMethod("GetFocus", flags).Invoke(null, null);
+                    System.Reflection.MethodInfo post = xplatUI.GetMethod("PostMessage", flags, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+                    post.Invoke(null, new[] { focus, Enum.ToObject(msg, 0x100), (IntPtr)Keys.Down, IntPtr.Zero });
+                    post.Invoke(null, new[] { focus, Enum.ToObject(msg, 0x100), (IntPtr)Keys.Return, IntPtr.Zero });
+                    post.Invoke(null, new object[] { main.Handle, Enum.ToObject(msg, 0x12), IntPtr.Zero, IntPtr.Zero });
+                    Application.Run(new ApplicationContext());
+                    // The second entry is the data open: the menu closes and its 事業者情報 is shown.
+                    Assert.False(file.DropDown.Visible);
+                    Assert.Equal("KKIHON_KIHON", main.ActiveMdiChild?.Name);
+                    log.Clear();
+                }
+            });
+        }
+
         /// <summary>
         /// The program's main window without its start-up (Load and Shown run the start checks and dialogs),
         /// with the settings and the real-time calculation off as its Load leaves them.
@@ -259,6 +301,7 @@ namespace Genka.Tests
             protected override void OnLoad(EventArgs e) { configManager = ConfigManager.GetInstance(); _dataManager.AllCalculate = false; }
             protected override void OnShown(EventArgs e) { }
             public DataManager Data { get { return _dataManager; } }
+            public UserControlDataList RecentList { get { return UCDataListRecentOpen; } }
             /// <summary>Opens a screen (of 基本情報 unless another kubun is given) as its node in the menu tree does.</summary>
             public void Open(string id, string kubun = "KIHON") { MakeMdiChild(id, kubun, id); }
             /// <summary>A tool clicked in the toolbar or a menu.</summary>

@@ -313,6 +313,12 @@ namespace Infragistics.Win.UltraWinToolbars
             ToolStripDropDownItem item = PopupMenuTool.CreateDropDownItem(this, onToolbar);
             // コントロールがまだないときも開けるよう空の項目を置く
             item.DropDownItems.Add(Control != null ? (ToolStripItem)new PopupHost(Control) : new ToolStripLabel());
+            // The control takes the keyboard, as on Windows. It gets the focus as it drops down: its first control is made
+            // active, then the focus given (Mono moves the focus to an active control only within a container that has it).
+            // And the open drop-down, which holds Mono's keyboard capture and takes Up/Down/Return as moves between its
+            // entries, passes on the keys pressed in the control (Escape still closes it).
+            item.DropDownOpened += delegate { if (Control != null && Control.SelectNextControl(null, true, true, true, false)) Control.Focus(); };
+            item.DropDown.PreviewKeyDown += (s, e) => e.IsInputKey |= Control != null && Control.ContainsFocus && e.KeyCode != Keys.Escape;
             return item;
         }
 
