@@ -9,6 +9,16 @@ namespace Hand.Fendevio.Lambda.Controls
 	internal static class InputCompoSupport
 	{
 		/// <summary>
+		/// 離した位置をマウスの今の位置にしたマウスイベント。行から渡された押下（PerformMouseDown）の後の素早い離しを、
+		/// Mono は行の座標のまま届けるので、そのままでは枠の外で離したことになります。
+		/// </summary>
+		internal static MouseEventArgs AtPointer(Control control_, MouseEventArgs e)
+		{
+			Point p = control_.PointToClient(Control.MousePosition);
+			return new MouseEventArgs(e.Button, e.Clicks, p.X, p.Y, e.Delta);
+		}
+
+		/// <summary>
 		/// 入力コントロールを置いている行
 		/// </summary>
 		internal static Row OwnerRow(Control control_)

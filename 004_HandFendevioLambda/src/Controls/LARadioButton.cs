@@ -98,13 +98,12 @@ namespace Hand.Fendevio.Lambda.Controls
       this.Focus();
     }
     /// <summary>
-    /// The release is taken at the pointer's position: Mono hands the quick release after a press passed on
-    /// by a list (PerformMouseDown) to this button in the list's coordinates, outside it, so it was not chosen.
+    /// The release is taken at the pointer's position (in the list's coordinates it falls outside the button,
+    /// which then is not chosen).
     /// </summary>
     protected override void OnMouseUp(MouseEventArgs mevent)
     {
-      Point p = this.PointToClient(Control.MousePosition);
-      base.OnMouseUp(new MouseEventArgs(mevent.Button, mevent.Clicks, p.X, p.Y, mevent.Delta));
+      base.OnMouseUp(InputCompoSupport.AtPointer(this, mevent));
     }
     /// <summary>
     /// Lets code simulate a click. Any exception is discarded.

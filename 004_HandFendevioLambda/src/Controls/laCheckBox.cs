@@ -98,13 +98,11 @@ namespace Hand.Fendevio.Lambda.Controls
 		}
 
 		/// <summary>
-		/// 離した位置はマウスの今の位置とします。行から渡された押下（PerformMouseDown）の後の素早い離しを、Mono は行の座標のまま
-		/// 届けるので、そのままでは枠の外で離したことになり、切り替わりません。
+		/// 離した位置はマウスの今の位置とします（行の座標のままでは枠の外で離したことになり、切り替わりません）。
 		/// </summary>
 		protected override void OnMouseUp(MouseEventArgs mevent)
 		{
-			Point p = this.PointToClient(Control.MousePosition);
-			base.OnMouseUp(new MouseEventArgs(mevent.Button, mevent.Clicks, p.X, p.Y, mevent.Delta));
+			base.OnMouseUp(InputCompoSupport.AtPointer(this, mevent));
 		}
 
 		protected override bool IsInputKey(Keys keyData)
