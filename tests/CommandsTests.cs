@@ -203,94 +203,73 @@ namespace Genka.Tests
         [Fact]
         public void CloseKeepsADepartmentNameTypedButNotYetLeft()
         {
-            DataManagerTests.WithShippedLists(directory, () =>
+            WithNewData(main =>
             {
-                using (MainWindow main = new MainWindow())
-                {
-                    main.Show();
-                    main.Data.New();
-                    GenkaDataTests.SetBusinessYear(main.Data, 30);
-                    main.Open("KBUMON");
-                    // "Eigyo" typed into the first row and Down, "Kaihatsu-3" typed into the new blank row, then 閉じる.
-                    Hand.Fendevio.Lambda.Controls.Rows list = ((Hand.Fendevio.Lambda.Controls.RowList)main.ActiveMdiChild.Controls.Find("rowList1", true)[0]).meisai;
-                    ((TextBox)list.Editor).Text = "Eigyo";
-                    list.MoveCell("KBUMON_D_1_C2", Hand.Fendevio.Lambda.Controls.CellMove.cmDown, new KeyEventArgs(Keys.Down));
-                    ((TextBox)list.Editor).Text = "Kaihatsu-3";
-                    main.Click("閉じる");
-                    Assert.Null(main.ActiveMdiChild);
-                    Assert.Equal(new object[] { "Eigyo", "Kaihatsu-3" }, ((DB)main.Data.T).KBUMON1.Select("", "VIEWIDX").Select(r => r["C2"]).Take(2));
-                }
+                main.Open("KBUMON");
+                // "Eigyo" typed into the first row and Down, "Kaihatsu-3" typed into the new blank row, then 閉じる.
+                Hand.Fendevio.Lambda.Controls.Rows list = ((Hand.Fendevio.Lambda.Controls.RowList)main.ActiveMdiChild.Controls.Find("rowList1", true)[0]).meisai;
+                ((TextBox)list.Editor).Text = "Eigyo";
+                list.MoveCell("KBUMON_D_1_C2", Hand.Fendevio.Lambda.Controls.CellMove.cmDown, new KeyEventArgs(Keys.Down));
+                ((TextBox)list.Editor).Text = "Kaihatsu-3";
+                main.Click("閉じる");
+                Assert.Null(main.ActiveMdiChild);
+                Assert.Equal(new object[] { "Eigyo", "Kaihatsu-3" }, ((DB)main.Data.T).KBUMON1.Select("", "VIEWIDX").Select(r => r["C2"]).Take(2));
             });
         }
 
         [Fact]
         public void AssetListHiddenForIndividualInputLeavesTheTabStrip()
         {
-            DataManagerTests.WithShippedLists(directory, () =>
+            WithNewData(main =>
             {
-                using (MainWindow main = new MainWindow())
-                {
-                    main.Show();
-                    main.Data.New();
-                    GenkaDataTests.SetBusinessYear(main.Data, 30);
-                    DB.KKAMOK1Row kamoku = GenkaDataTests.AddKamoku((DB)main.Data.T, "Kikai", KamokuType.有形固定資産, 1);
-                    GenkaDataTests.AddSisan((DB)main.Data.T, kamoku.C1, "Old1", 500000m);
-                    main.Open("SKOTEI", "SISAN");
-                    Application.DoEvents();
-                    Hand.Fendevio.GenkaTable.Table_SKOTEI list = (Hand.Fendevio.GenkaTable.Table_SKOTEI)main.ActiveMdiChild;
-                    list.ultraGridSisan.Focus();
-                    list.ultraGridSisan.Rows[0].Cells["C11"].Activate();
-                    // 個別入力 on the asset opens its screen and the list hides itself until the screen is closed.
-                    ((Button)list.Controls.Find("button個別入力", true)[0]).PerformClick();
-                    Application.DoEvents();
-                    Assert.False(list.Visible);
-                    TabControl strip = main.Controls.OfType<TabControl>().Single();
-                    Assert.Equal(new[] { main.ActiveMdiChild.Text }, strip.TabPages.Cast<TabPage>().Select(p => p.Text));
-                }
+                DB.KKAMOK1Row kamoku = GenkaDataTests.AddKamoku((DB)main.Data.T, "Kikai", KamokuType.有形固定資産, 1);
+                GenkaDataTests.AddSisan((DB)main.Data.T, kamoku.C1, "Old1", 500000m);
+                main.Open("SKOTEI", "SISAN");
+                Application.DoEvents();
+                Hand.Fendevio.GenkaTable.Table_SKOTEI list = (Hand.Fendevio.GenkaTable.Table_SKOTEI)main.ActiveMdiChild;
+                list.ultraGridSisan.Focus();
+                list.ultraGridSisan.Rows[0].Cells["C11"].Activate();
+                // 個別入力 on the asset opens its screen and the list hides itself until the screen is closed.
+                ((Button)list.Controls.Find("button個別入力", true)[0]).PerformClick();
+                Application.DoEvents();
+                Assert.False(list.Visible);
+                TabControl strip = main.Controls.OfType<TabControl>().Single();
+                Assert.Equal(new[] { main.ActiveMdiChild.Text }, strip.TabPages.Cast<TabPage>().Select(p => p.Text));
             });
         }
 
         [Fact]
         public void RefusedTabClickLeavesTheShownScreensTabDrawnSelected()
         {
-            DataManagerTests.WithShippedLists(directory, () =>
+            WithNewData(main =>
             {
-                using (MainWindow main = new MainWindow())
+                // An account of 償却実施率 50 without a name before the blank row: 科目情報 refuses to be left (GENKA021).
+                ((DB.KKAMOK1Row)Hand.Fendevio.GenkaTable.Table_KKAMOK.MakeNewKamokRow(main.Data, (int)KamokuType.有形固定資産)).C6 = 50;
+                Hand.Fendevio.GenkaTable.Table_KKAMOK.MakeNewKamokRow(main.Data, (int)KamokuType.有形固定資産);
+                var answer = new MessageAnswers();
+                main.Open("KKIHON");
+                main.Open("KKAMOK");
+                Application.DoEvents();
+                TabControl strip = main.Controls.OfType<TabControl>().Single();
+                // A click on 事業者情報's tab (Mono's tab control selects the clicked tab), answered OK
+                // (opening the screen on the nameless account gave the message once already).
+                answer.Shown = 0;
+                strip.SelectedIndex = 0;
+                answer.Dispose();
+                Application.DoEvents();
+                Assert.Equal(1, answer.Shown);
+                Assert.Equal("KKAMOK", main.ActiveMdiChild.Text);
+                // What the screen shows of the tab strip is what the strip draws as it stands (科目情報 selected).
+                Func<System.Drawing.Bitmap> shot = () =>
                 {
-                    main.Show();
-                    main.Data.New();
-                    GenkaDataTests.SetBusinessYear(main.Data, 30);
-                    // An account of 償却実施率 50 without a name before the blank row: 科目情報 refuses to be left (GENKA021).
-                    ((DB.KKAMOK1Row)Hand.Fendevio.GenkaTable.Table_KKAMOK.MakeNewKamokRow(main.Data, (int)KamokuType.有形固定資産)).C6 = 50;
-                    Hand.Fendevio.GenkaTable.Table_KKAMOK.MakeNewKamokRow(main.Data, (int)KamokuType.有形固定資産);
-                    int shown = 0;
-                    Timer answer = new Timer { Interval = 50 };
-                    answer.Tick += (s, e) => { foreach (Form f in Application.OpenForms) if (f.Modal) { shown++; f.Close(); return; } };
-                    answer.Start();
-                    main.Open("KKIHON");
-                    main.Open("KKAMOK");
-                    Application.DoEvents();
-                    TabControl strip = main.Controls.OfType<TabControl>().Single();
-                    // A click on 事業者情報's tab (Mono's tab control selects the clicked tab), answered OK
-                    // (opening the screen on the nameless account gave the message once already).
-                    shown = 0;
-                    strip.SelectedIndex = 0;
-                    answer.Dispose();
-                    Application.DoEvents();
-                    Assert.Equal(1, shown);
-                    Assert.Equal("KKAMOK", main.ActiveMdiChild.Text);
-                    // What the screen shows of the tab strip is what the strip draws as it stands (科目情報 selected).
-                    Func<System.Drawing.Bitmap> shot = () =>
-                    {
-                        System.Drawing.Bitmap b = new System.Drawing.Bitmap(strip.Width, strip.Height);
-                        using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(b)) g.CopyFromScreen(strip.PointToScreen(System.Drawing.Point.Empty), System.Drawing.Point.Empty, strip.Size);
-                        return b;
-                    };
-                    System.Drawing.Bitmap onScreen = shot();
-                    strip.Refresh();
-                    System.Drawing.Bitmap drawn = shot();
-                    Assert.True(Enumerable.Range(0, strip.Width).All(x => Enumerable.Range(0, strip.Height).All(y => onScreen.GetPixel(x, y) == drawn.GetPixel(x, y))));
-                }
+                    System.Drawing.Bitmap b = new System.Drawing.Bitmap(strip.Width, strip.Height);
+                    using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(b)) g.CopyFromScreen(strip.PointToScreen(System.Drawing.Point.Empty), System.Drawing.Point.Empty, strip.Size);
+                    return b;
+                };
+                System.Drawing.Bitmap onScreen = shot();
+                strip.Refresh();
+                System.Drawing.Bitmap drawn = shot();
+                Assert.True(Enumerable.Range(0, strip.Width).All(x => Enumerable.Range(0, strip.Height).All(y => onScreen.GetPixel(x, y) == drawn.GetPixel(x, y))));
             });
         }
 
@@ -332,6 +311,21 @@ namespace Genka.Tests
                     Assert.False(file.DropDown.Visible);
                     Assert.Equal("KKIHON_KIHON", main.ActiveMdiChild?.Name);
                     log.Clear();
+                }
+            });
+        }
+
+        /// <summary>The main window on new data of the business year 平成30.</summary>
+        private void WithNewData(Action<MainWindow> body)
+        {
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                {
+                    main.Show();
+                    main.Data.New();
+                    GenkaDataTests.SetBusinessYear(main.Data, 30);
+                    body(main);
                 }
             });
         }

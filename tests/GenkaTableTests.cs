@@ -222,17 +222,14 @@ namespace Genka.Tests
                 TakeStates(form);
                 form.MessageMan = new MessageManager();
                 form.MessageMan.MessageSettings.Add(new MessageSetting { ID = "GENKA001", Button = new System.Collections.Generic.List<string> { "OK" } });
-                int shown = 0;
-                var answer = new System.Windows.Forms.Timer { Interval = 50 };
-                answer.Tick += (s, e) => { foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms) if (f.Modal) { shown++; f.Close(); return; } };
-                answer.Start();
+                var answer = new MessageAnswers();
                 // 平30 typed, month and day not yet. The year is the tab's top cell.
                 DB.SKOTEI1Row sisan = (DB.SKOTEI1Row)form.GetActiveRow();
                 sisan.C13 = 30; sisan.C14 = 0; sisan.C15 = 0;
                 RowList row1 = (RowList)Field(Field(form, "_uc_Kihon"), "rowList1");
                 form.MoveFieldNo(row1, "SKOTEI_D_1_C13");
                 row1.meisai.MoveCell("SKOTEI_D_1_C13", CellMove.cmNext, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Tab));
-                Assert.Equal(0, shown);
+                Assert.Equal(0, answer.Shown);
                 Assert.Equal("SKOTEI_D_1_C14", form.GetActiveFldNo());
                 // Shift+Tab from the year (no date begun) still goes back to the header.
                 sisan.C13 = 0;
@@ -718,10 +715,7 @@ namespace Genka.Tests
                     TakeStates(form);
                     form.MessageMan = new MessageManager();
                     form.MessageMan.MessageSettings.Add(new MessageSetting { ID = "GENKA021", Button = new System.Collections.Generic.List<string> { "OK" } });
-                    int shown = 0;
-                    var answer = new System.Windows.Forms.Timer { Interval = 50 };
-                    answer.Tick += (s, e) => { foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms) if (f.Modal) { shown++; f.Close(); return; } };
-                    answer.Start();
+                    var answer = new MessageAnswers();
                     form.ControlScroll();
                     form.MdiParent = main;
                     form.Show();
@@ -732,7 +726,7 @@ namespace Genka.Tests
                     // A click on 特許権's 科目名 gives GENKA021, answered OK: the name is still to be typed into the third row.
                     Invoke(list, "OnMouseDown", new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, 5, 5, 0));
                     answer.Dispose();
-                    Assert.Equal(1, shown);
+                    Assert.Equal(1, answer.Shown);
                     Assert.Equal(2, ((laComboBox)list.Editor).CurrentRecordNum);
                 }
             });
@@ -1153,5 +1147,20 @@ namespace Genka.Tests
         {
             return target.GetType().GetMethod(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(target, args);
         }
+    }
+
+    /// <summary>Closes each message (a modal window) a moment after it opens, as its first button does, and counts them.</summary>
+    internal sealed class MessageAnswers : IDisposable
+    {
+        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+        public int Shown;
+
+        public MessageAnswers()
+        {
+            timer.Tick += (s, e) => { foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms) if (f.Modal) { Shown++; f.Close(); return; } };
+            timer.Start();
+        }
+
+        public void Dispose() { timer.Dispose(); }
     }
 }
