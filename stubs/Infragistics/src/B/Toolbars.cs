@@ -332,6 +332,13 @@ namespace Infragistics.Win.UltraWinToolbars
 
             internal PopupHost(Control control) : base(control) { }
 
+            // The hosted control belongs to the program and outlives its host. Mono's ToolStripControlHost disposes it from
+            // the finalizer too, which, run as the process ends, fails in the X11 driver and ends the process with an error.
+            protected override void Dispose(bool disposing)
+            {
+                if (disposing) base.Dispose(disposing);
+            }
+
             internal void Open(Size size)
             {
                 wanted = size;
