@@ -239,6 +239,33 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void AssetListTakesTheKeysAgainAfterIndividualInputIsLeft()
+        {
+            WithNewData(main =>
+            {
+                DB.KKAMOK1Row kamoku = GenkaDataTests.AddKamoku((DB)main.Data.T, "Kikai", KamokuType.有形固定資産, 1);
+                GenkaDataTests.AddSisan((DB)main.Data.T, kamoku.C1, "Old1", 500000m);
+                GenkaDataTests.AddSisan((DB)main.Data.T, kamoku.C1, "Old2", 500000m);
+                main.Open("SKOTEI", "SISAN");
+                Application.DoEvents();
+                Hand.Fendevio.GenkaTable.Table_SKOTEI list = (Hand.Fendevio.GenkaTable.Table_SKOTEI)main.ActiveMdiChild;
+                ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)list.Controls.Find("checkBox入力", true)[0]).Checked = false;
+                list.ultraGridSisan.Focus();
+                list.ultraGridSisan.Rows[0].Cells["C11"].Activate();
+                // 表示 mode: 個別入力 on the first asset, then 固定資産 (Ctrl+I) there: the list comes back on that asset.
+                ((Button)list.Controls.Find("button個別入力", true)[0]).PerformClick();
+                Application.DoEvents();
+                ((Button)main.ActiveMdiChild.Controls.Find("button個別入力", true)[0]).PerformClick();
+                Application.DoEvents();
+                Assert.Same(list, main.ActiveMdiChild);
+                Assert.Equal(0, list.ultraGridSisan.ActiveRow.Index);
+                // Down goes to the list (not to the tab strip of the main window) and moves to the second asset.
+                PressKeys(main, Keys.Down);
+                Assert.Equal(1, list.ultraGridSisan.ActiveRow.Index);
+            });
+        }
+
+        [Fact]
         public void RefusedTabClickLeavesTheShownScreensTabDrawnSelected()
         {
             WithNewData(main =>
@@ -296,23 +323,30 @@ namespace Genka.Tests
                     file.ShowDropDown();
                     file.DropDownItems.OfType<ToolStripMenuItem>().First(i => i.Text.StartsWith("最近開いたデータ")).ShowDropDown();
                     Application.DoEvents();
-                    // Down and Return pressed in the list, handed (as Mono's X11 driver hands a key) to the focused window, and run
-                    // by the message loop, which shows a key to the open drop-down first; the loop then ends.
-                    Type xplatUI = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
-                    Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
-                    System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
-                    object focus = xplatUI.GetMethod("GetFocus", flags).Invoke(null, null);
-                    System.Reflection.MethodInfo post = xplatUI.GetMethod("PostMessage", flags, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
-                    post.Invoke(null, new[] { focus, Enum.ToObject(msg, 0x100), (IntPtr)Keys.Down, IntPtr.Zero });
-                    post.Invoke(null, new[] { focus, Enum.ToObject(msg, 0x100), (IntPtr)Keys.Return, IntPtr.Zero });
-                    post.Invoke(null, new object[] { main.Handle, Enum.ToObject(msg, 0x12), IntPtr.Zero, IntPtr.Zero });
-                    Application.Run(new ApplicationContext());
+                    // Down and Return pressed in the list (the message loop shows a key to the open drop-down first).
+                    PressKeys(main, Keys.Down, Keys.Return);
                     // The second entry is the data open: the menu closes and its 事業者情報 is shown.
                     Assert.False(file.DropDown.Visible);
                     Assert.Equal("KKIHON_KIHON", main.ActiveMdiChild?.Name);
                     log.Clear();
                 }
             });
+        }
+
+        /// <summary>
+        /// Keys pressed, handed (as Mono's X11 driver hands a key) to the window with the focus, and run by the
+        /// message loop; the loop then ends.
+        /// </summary>
+        private static void PressKeys(Form main, params Keys[] keys)
+        {
+            Type xplatUI = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
+            object focus = xplatUI.GetMethod("GetFocus", flags).Invoke(null, null);
+            System.Reflection.MethodInfo post = xplatUI.GetMethod("PostMessage", flags, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
+            foreach (Keys key in keys) post.Invoke(null, new[] { focus, Enum.ToObject(msg, 0x100), (IntPtr)key, IntPtr.Zero });
+            post.Invoke(null, new object[] { main.Handle, Enum.ToObject(msg, 0x12), IntPtr.Zero, IntPtr.Zero });
+            Application.Run(new ApplicationContext());
         }
 
         /// <summary>The main window on new data of the business year 平成30.</summary>

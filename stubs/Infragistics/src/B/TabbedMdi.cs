@@ -128,12 +128,34 @@ namespace Infragistics.Win.UltraWinTabbedMdi
             {
                 t = new MdiTab(form);
                 tabs[form] = t;
-                form.FormClosed += delegate { tabs.Remove(form); if (mdiParent != null) mdiParent.BeginInvoke((MethodInvoker)Refresh); };
+                // The focus that closing gives another child stays there once the child has closed.
+                Control focused = null;
+                form.FormClosing += delegate { focused = FocusedControl(form); };
+                form.FormClosed += delegate
+                {
+                    tabs.Remove(form);
+                    if (focused != null && !focused.IsDisposed && !focused.Focused) focused.Focus();
+                    if (mdiParent != null) mdiParent.BeginInvoke((MethodInvoker)Refresh);
+                };
                 form.TextChanged += delegate { Refresh(); };
                 // A hidden form has no tab (Infragistics keeps it among the hidden tabs) until it is shown again.
                 form.VisibleChanged += delegate { Refresh(); };
             }
             return t;
+        }
+
+        /// <summary>
+        /// The control with the focus in the active child, when that is not <paramref name="closing"/> (a grid's cell
+        /// editor stands for its grid). Mono's MDI client, as a child closes, activates the next child again although it
+        /// is active already: the focus then leaves its grid (ending the edit) and lands on the child's own active
+        /// control, a SplitContainer that keeps it, and the keys went nowhere (or, by the arrow keys, to the tab strip).
+        /// On Windows the control keeps the focus it was given.
+        /// </summary>
+        private Control FocusedControl(Form closing)
+        {
+            Control c = mdiParent == null || mdiParent.ActiveMdiChild == closing ? null : mdiParent.ActiveMdiChild;
+            while (c is ContainerControl && ((ContainerControl)c).ActiveControl != null) c = ((ContainerControl)c).ActiveControl;
+            return c == null || !c.Focused ? null : c.Parent is DataGridView ? c.Parent : c;
         }
 
         /// <summary>Shows one tab per visible child (active one selected) and maximises the children.</summary>
