@@ -304,6 +304,30 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void AssetInputDrawsADisabledTabGreyed()
+        {
+            ShowAssetInput(form =>
+            {
+                // The asset has no 減損グループ: its 減損等処理 tab is disabled and drawn so, its text grey, where 基本入力's is black.
+                Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)Field(form, "ultraTabControl1");
+                Assert.False(tabs.Tabs["減損等処理"].Enabled);
+                System.Windows.Forms.TabControl header = tabs.Controls.OfType<System.Windows.Forms.TabControl>().Single();
+                using (var shot = new System.Drawing.Bitmap(header.Width, header.Height))
+                {
+                    header.DrawToBitmap(shot, new System.Drawing.Rectangle(System.Drawing.Point.Empty, header.Size));
+                    Func<string, float> darkest = text =>
+                    {
+                        System.Drawing.Rectangle r = header.GetTabRect(header.TabPages.Cast<System.Windows.Forms.TabPage>().ToList().FindIndex(p => p.Text == text));
+                        r.Inflate(-header.Padding.X, -header.Padding.Y);
+                        return Enumerable.Range(r.Left, r.Width).SelectMany(x => Enumerable.Range(r.Top, r.Height).Select(y => shot.GetPixel(x, y).GetBrightness())).Min();
+                    };
+                    Assert.True(darkest("基本入力") < 0.2f, "基本入力 " + darkest("基本入力"));
+                    Assert.True(darkest("減損等処理") > 0.4f, "減損等処理 " + darkest("減損等処理"));
+                }
+            });
+        }
+
+        [Fact]
         public void AssetInputDrawsTheQuantityAndItsUnitApart()
         {
             ShowAssetInput(form =>

@@ -97,7 +97,12 @@ namespace Infragistics.Win.UltraWinTabControl
         public bool Enabled
         {
             get { return enabled; }
-            set { enabled = value; Header.Enabled = value; if (tabPage != null) tabPage.Enabled = value; }
+            set
+            {
+                // The header strip draws a disabled tab's text grey: a change redraws it.
+                if (enabled != value && Header.Parent != null) Header.Parent.Invalidate();
+                enabled = value; Header.Enabled = value; if (tabPage != null) tabPage.Enabled = value;
+            }
         }
 
         public bool Visible
@@ -183,6 +188,9 @@ namespace Infragistics.Win.UltraWinTabControl
             header.TabStop = false;
             header.Selecting += Header_Selecting;
             header.SelectedIndexChanged += Header_SelectedIndexChanged;
+            // Mono draws every tab's text as enabled: the texts are drawn here, a disabled tab's greyed.
+            header.DrawMode = TabDrawMode.OwnerDrawFixed;
+            header.DrawItem += Header_DrawItem;
             Controls.Add(header);
             FitHeader();
         }
@@ -353,6 +361,16 @@ namespace Infragistics.Win.UltraWinTabControl
             if (syncing) return;
             UltraTab tab = TabOf(header.SelectedTab);
             if (tab != null && tab != selectedTab) Commit(tab);
+        }
+
+        private static readonly StringFormat headerFormat = new StringFormat { LineAlignment = StringAlignment.Center, FormatFlags = StringFormatFlags.NoWrap | StringFormatFlags.NoClip, HotkeyPrefix = System.Drawing.Text.HotkeyPrefix.Show };
+
+        /// <summary>Draws a tab's text where Mono draws it, grey when the tab is disabled.</summary>
+        private void Header_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            TabPage page = header.TabPages[e.Index];
+            Rectangle text = Rectangle.Inflate(e.Bounds, -header.Padding.X, -header.Padding.Y);
+            e.Graphics.DrawString(page.Text, header.Font, page.Enabled ? SystemBrushes.ControlText : SystemBrushes.GrayText, text, headerFormat);
         }
 
         /// <summary>Shows the headers of the visible tabs in order.</summary>
