@@ -1038,16 +1038,37 @@ namespace Genka.Tests
             }
         }
 
+        [Fact]
+        public void DepreciableAssetsReturnShowsTheReturnOfTheClickedOffice()
+        {
+            DB.KYAKUS1Row[] yakusyo;
+            using (MainWindow main = new MainWindow())
+            using (Table_YSINKO form = TaxOfficeScreen<Table_YSINKO>(main, out yakusyo, "Chuo", "Shibuya"))
+            {
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Equal(yakusyo[0]["C1"], form.YakusyoNo);
+                // A click on Shibuya in the list of offices: its row is selected and the return is Shibuya's
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = (Infragistics.Win.UltraWinGrid.UltraGrid)Field(form, "ultraGridKamoku");
+                int y = grid.GetRowDisplayRectangle(1, false).Y + 5;
+                int x = Enumerable.Range(0, grid.Width).First(p => grid.HitTest(p, y).Type == System.Windows.Forms.DataGridViewHitTestType.Cell);
+                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)(y << 16 | x)));
+                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, (IntPtr)(y << 16 | x)));
+                Assert.Equal(yakusyo[1]["C1"], form.YakusyoNo);
+                Assert.Equal(yakusyo[1]["C1"], ((DB.YSINKO1Row)((RowList)Field(form, "rowList3")).meisai.DataRows[0]).C2);
+            }
+        }
+
         /// <summary>
-        /// 役所情報 on new data holding offices of the names, as the main window opens a screen:
+        /// 役所情報 (or another screen listing the offices) on new data holding offices of the names, as the main window opens a screen:
         /// its rows registered, the data set on its Load. The caller shows it.
         /// </summary>
-        private static Table_KYAKUS TaxOfficeScreen(MainWindow main, out DB.KYAKUS1Row[] yakusyo, params string[] names)
+        private static T TaxOfficeScreen<T>(MainWindow main, out DB.KYAKUS1Row[] yakusyo, params string[] names) where T : FormMDIBase
         {
             DataManager dm = GenkaDataTests.NewDataManager();
             dm.New();
             yakusyo = names.Select(name => { var r = ((DB)dm.T).KYAKUS1.NewKYAKUS1Row(); r.C2 = name; ((DB)dm.T).KYAKUS1.AddKYAKUS1Row(r); return r; }).ToArray();
-            Table_KYAKUS form = new Table_KYAKUS(dm);
+            T form = (T)Activator.CreateInstance(typeof(T), dm);
             main.Show();
             form.ControlScroll();
             form.MdiParent = main;
@@ -1055,6 +1076,8 @@ namespace Genka.Tests
             form.Load += (s, e) => form.SetDataManager(dm);
             return form;
         }
+
+        private static Table_KYAKUS TaxOfficeScreen(MainWindow main, out DB.KYAKUS1Row[] yakusyo, params string[] names) { return TaxOfficeScreen<Table_KYAKUS>(main, out yakusyo, names); }
 
         /// <summary>The screen rectangle inside the frame of the first row's cell of the field.</summary>
         private static System.Drawing.Rectangle CellOnScreen(Rows rows, string fieldNo)

@@ -337,7 +337,7 @@ namespace Genka.Tests
         public void DepreciableAssetReturnPrintsTheAssetInItsKindsRow()
         {
             // A machine acquired in the business year, its kind and office entered on the asset
-            // screen with their 入力 checks, and the office's return row as the return screen adds it.
+            // screen with their 入力 checks, and the office's return row and print option as the return screen sets them.
             DB.KKAMOK1Row kamoku;
             DataManager dm = CalculateMainTests.NewData(out kamoku);
             DB db = (DB)dm.T;
@@ -350,6 +350,7 @@ namespace Genka.Tests
             DB.YSINKO1Row ysinko = db.YSINKO1.NewYSINKO1Row();
             ysinko.C2 = yakusyoNo;
             db.YSINKO1.AddYSINKO1Row(ysinko);
+            ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionSyokyakuSisan.SelectYakusyoFilter = "C2 = " + yakusyoNo;
             dm.calculateAllExecute(dm, EventArgs.Empty);
 
             List<string> drawn = PreviewFromTheProgram(LoadFromTheProgram("YSINKO", dm));
