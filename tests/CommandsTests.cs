@@ -296,16 +296,11 @@ namespace Genka.Tests
                     file.ShowDropDown();
                     file.DropDownItems.OfType<ToolStripMenuItem>().First(i => i.Text.StartsWith("最近開いたデータ")).ShowDropDown();
                     Application.DoEvents();
-                    // Down and Return pressed in the list, handed (as Mono's X11 driver hands a key) to the focused window, and run
-                    // by the message loop, which shows a key to the open drop-down first; the loop then ends.
-                    Type xplatUI = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
-                    Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
-                    System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
-                    object focus = xplatUI.GetMethod("GetFocus", flags).Invoke(null, null);
-                    System.Reflection.MethodInfo post = xplatUI.GetMethod("PostMessage", flags, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null);
-                    post.Invoke(null, new[] { focus, Enum.ToObject(msg, 0x100), (IntPtr)Keys.Down, IntPtr.Zero });
-                    post.Invoke(null, new[] { focus, Enum.ToObject(msg, 0x100), (IntPtr)Keys.Return, IntPtr.Zero });
-                    post.Invoke(null, new object[] { main.Handle, Enum.ToObject(msg, 0x12), IntPtr.Zero, IntPtr.Zero });
+                    // Down and Return pressed in the list and run by the message loop, which shows a key to the open drop-down
+                    // first; the loop then ends.
+                    Post(0x100, Keys.Down);
+                    Post(0x100, Keys.Return);
+                    Post(0x12, Keys.None, main.Handle);
                     Application.Run(new ApplicationContext());
                     // The second entry is the data open: the menu closes and its 事業者情報 is shown.
                     Assert.False(file.DropDown.Visible);
@@ -313,6 +308,52 @@ namespace Genka.Tests
                     log.Clear();
                 }
             });
+        }
+
+        [Fact]
+        public void MenuRefusedByTheScreenStaysClosedAndReturnAnswersItsMessage()
+        {
+            WithNewData(main =>
+            {
+                // An account of 償却実施率 50 without a name: 科目情報 refuses to be left (GENKA021), which the main window checks
+                // before a menu drops down.
+                ((DB.KKAMOK1Row)Hand.Fendevio.GenkaTable.Table_KKAMOK.MakeNewKamokRow(main.Data, (int)KamokuType.有形固定資産)).C6 = 50;
+                Hand.Fendevio.GenkaTable.Table_KKAMOK.MakeNewKamokRow(main.Data, (int)KamokuType.有形固定資産);
+                using (new MessageAnswers()) main.Open("KKAMOK");
+                Application.DoEvents();
+                // Alt pressed and let go (the menu bar takes the keys), then Return on ファイル. Each message is answered with one
+                // Return, as a user would (three at most); the loop ends when none is left.
+                int shown = 0, ticks = 0;
+                Form answered = null;
+                Timer timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    Form message = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                    if (message == null) { if (shown > 0 || ++ticks > 100) { timer.Dispose(); Post(0x12, Keys.None, main.Handle); } }
+                    else if (shown == 3 || ++ticks > 100) message.Close();
+                    else if (message != answered) { answered = message; shown++; Post(0x100, Keys.Return); }
+                };
+                timer.Start();
+                Post(0x105, Keys.Menu);
+                Post(0x100, Keys.Return);
+                Application.Run(new ApplicationContext());
+                // One message, and the refused menu stays closed with the menu bar left (ファイル no longer selected takes no key).
+                Assert.Equal(1, shown);
+                ToolStripMenuItem file = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text?.StartsWith("ファイル") == true);
+                Assert.False(file.DropDown.Visible);
+                Assert.False(file.Selected);
+            });
+        }
+
+        /// <summary>A key message handed, as Mono's X11 driver hands a key, to the focused window (or to <paramref name="window"/>).</summary>
+        private static void Post(int message, Keys key, IntPtr window = default(IntPtr))
+        {
+            Type xplatUI = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
+            Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
+            if (window == IntPtr.Zero) window = (IntPtr)xplatUI.GetMethod("GetFocus", flags).Invoke(null, null);
+            xplatUI.GetMethod("PostMessage", flags, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
+                .Invoke(null, new object[] { window, Enum.ToObject(msg, message), (IntPtr)key, IntPtr.Zero });
         }
 
         /// <summary>The main window on new data of the business year 平成30.</summary>

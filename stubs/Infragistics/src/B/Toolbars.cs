@@ -417,19 +417,40 @@ namespace Infragistics.Win.UltraWinToolbars
         internal static ToolStripDropDownItem CreateDropDownItem(ToolBase tool, bool onToolbar)
         {
             ToolStripDropDownItem item = onToolbar ? (ToolStripDropDownItem)new ToolStripDropDownButton() : new ToolStripMenuItem();
+            bool refused = false;
             item.DropDownOpening += delegate
             {
                 UltraToolbarsManager m = tool.Manager;
                 if (m == null) return;
                 BeforeToolDropdownEventArgs e = new BeforeToolDropdownEventArgs(tool);
-                m.OnBeforeToolDropdown(e);
-                if (e.Cancel) { item.DropDown.Close(); return; }
+                // A message the handler shows takes the keys, as in .NET's modal loop: Mono's menu keeps every key while it is
+                // active (its keyboard capture), so Return in the message dropped the menu down again and the check asked again.
+                object capture = KeyboardCapture?.GetValue(null);
+                KeyboardCapture?.SetValue(null, null);
+                try { m.OnBeforeToolDropdown(e); }
+                finally { KeyboardCapture?.SetValue(null, capture); }
+                // A refused menu doesn't drop down (Mono shows it once this event is over) and the menu bar is left, its keys
+                // going back to the screen.
+                refused = e.Cancel;
+                if (e.Cancel)
+                {
+                    ToolStripItem top = item;
+                    while (top.OwnerItem != null) top = top.OwnerItem;
+                    DismissMethod?.Invoke(top.Owner, null);
+                    return;
+                }
                 // 大きさを変えられたコントロールに合わせる
                 foreach (ToolStripItem child in item.DropDownItems)
                     if (child is PopupControlContainerTool.PopupHost host) host.Open(host.Control.Size);
             };
+            item.DropDown.Opening += (s, e) => { e.Cancel |= refused; refused = false; };
             return item;
         }
+
+        // Mono's members (.NET has neither, nor needs them): the strip that keeps the keys while its menu is open, and the
+        // end of a strip's menu mode (its selection, its open menus and the keys it keeps).
+        private static readonly System.Reflection.PropertyInfo KeyboardCapture = typeof(Application).GetProperty("KeyboardCapture", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+        private static readonly System.Reflection.MethodInfo DismissMethod = typeof(ToolStrip).GetMethod("Dismiss", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null);
 
         /// <summary>Builds the entries of one instance's drop-down.</summary>
         internal void FillDropDown(ToolStripDropDownItem item)
