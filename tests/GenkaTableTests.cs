@@ -510,6 +510,33 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void AssetListDrawsANameWithAnAmpersandWholeAndItsEditorShowsItWhereTheCellDoes()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            CalculateMainTests.AddSisan(dm, kamoku, "R&D-2 (gy)", 1000000m, 10, 23, 4, 1);
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                grid.Rows[0].Cells["C11"].Activate();
+                System.Windows.Forms.Application.DoEvents();
+                // The name's cell, right of where the editor's caret stands: its text as drawn, then in its editor (the caret at the start)
+                System.Drawing.Rectangle cell = grid.RectangleToScreen(grid.GetCellDisplayRectangle(grid.Rows[0].Cells["C11"].Column.Index, 0, false));
+                cell = new System.Drawing.Rectangle(cell.X + 6, cell.Y, cell.Width - 6, cell.Height);
+                System.Drawing.Rectangle drawn = InkBounds(cell);
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                ((System.Windows.Forms.TextBox)grid.EditingControl).Select(0, 0);
+                System.Windows.Forms.Application.DoEvents();
+                System.Drawing.Rectangle edited = InkBounds(cell);
+                // "&" drawn: the drawn text ends where the edited one does. The edited text in the rows of the drawn one, none of them cut.
+                Assert.InRange(edited.Right - drawn.Right, -3, 3);
+                Assert.InRange(edited.Top - drawn.Top, -1, 1);
+                Assert.True(edited.Height >= drawn.Height, "edited " + edited + ", drawn " + drawn);
+            });
+        }
+
         /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
         private static void PressTab(Table_SKOTEI list)
         {
@@ -1068,13 +1095,25 @@ namespace Genka.Tests
         /// <summary>The dark pixels shown on the screen in the rectangle, at the points chosen.</summary>
         private static int Ink(System.Drawing.Rectangle screen, Func<System.Drawing.Point, bool> where)
         {
+            return DarkPixels(screen).Count(where);
+        }
+
+        /// <summary>The smallest rectangle on the screen holding the dark pixels shown in the rectangle.</summary>
+        private static System.Drawing.Rectangle InkBounds(System.Drawing.Rectangle screen)
+        {
+            var dark = DarkPixels(screen);
+            return System.Drawing.Rectangle.FromLTRB(dark.Min(p => p.X), dark.Min(p => p.Y), dark.Max(p => p.X) + 1, dark.Max(p => p.Y) + 1);
+        }
+
+        private static System.Collections.Generic.List<System.Drawing.Point> DarkPixels(System.Drawing.Rectangle screen)
+        {
             using (var shot = new System.Drawing.Bitmap(screen.Width, screen.Height))
             {
                 using (var g = System.Drawing.Graphics.FromImage(shot)) g.CopyFromScreen(screen.Location, System.Drawing.Point.Empty, shot.Size);
-                int dark = 0;
+                var dark = new System.Collections.Generic.List<System.Drawing.Point>();
                 for (int x = 0; x < shot.Width; x++)
                     for (int y = 0; y < shot.Height; y++)
-                        if (where(new System.Drawing.Point(screen.X + x, screen.Y + y)) && shot.GetPixel(x, y).GetBrightness() < 0.5f) dark++;
+                        if (shot.GetPixel(x, y).GetBrightness() < 0.5f) dark.Add(new System.Drawing.Point(screen.X + x, screen.Y + y));
                 return dark;
             }
         }
