@@ -510,6 +510,36 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void CtrlLSwitchesTheAssetListToInputOnceThenDownMovesOneRowAndEachTabShowsItsCellWhole()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            foreach (string name in new[] { "New1", "Sold1", "Moved1" }) CalculateMainTests.AddSisan(dm, kamoku, name, 1000000m, 10, 23, 4, 1);
+
+            WithAssetList(dm, false, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                var mode = (Infragistics.Win.UltraWinEditors.UltraCheckEditor)list.Controls.Find("checkBox入力", true)[0];
+                // Ctrl+L, then Down, pressed where the focus is (the list in 表示 mode on New1, then the editor the switch opened).
+                foreach (System.Windows.Forms.Keys key in new[] { System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.L, System.Windows.Forms.Keys.Down })
+                {
+                    System.Windows.Forms.Control focused = grid.EditingControl != null && grid.EditingControl.Focused ? grid.EditingControl : grid;
+                    System.Windows.Forms.Message press = System.Windows.Forms.Message.Create(focused.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+                    if (!focused.PreProcessMessage(ref press)) Invoke(focused, "WndProc", press);
+                }
+                Assert.Equal(" 表示 Ctrl+L", mode.Text);
+                Assert.Equal(1, grid.ActiveRow?.Index);
+                // Tab along Sold1: each cell moved to is drawn whole, also one that stood cut at the right edge.
+                for (int i = 0; i < 12; i++)
+                {
+                    PressTab(list);
+                    System.Drawing.Rectangle drawn = grid.GetCellDisplayRectangle(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex, false);
+                    Assert.InRange(drawn.Right, grid.RowHeadersWidth + drawn.Width, grid.ClientSize.Width);
+                }
+            });
+        }
+
         /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
         private static void PressTab(Table_SKOTEI list)
         {
