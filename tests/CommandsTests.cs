@@ -322,11 +322,14 @@ namespace Genka.Tests
                     ToolStripMenuItem file = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text.StartsWith("ファイル"));
                     file.ShowDropDown();
                     file.DropDownItems.OfType<ToolStripMenuItem>().First(i => i.Text.StartsWith("最近開いたデータ")).ShowDropDown();
-                    Application.DoEvents();
+                    // The list takes the focus as its drop-down opens (the window just shown may still be taking its own).
+                    for (int i = 0; i < 100 && !main.RecentList.ContainsFocus; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(20); }
                     // Down and Return pressed in the list (the message loop shows a key to the open drop-down first).
                     PressKeys(main, Keys.Down, Keys.Return);
                     // The second entry is the data open: the menu closes and its 事業者情報 is shown.
-                    Assert.False(file.DropDown.Visible);
+                    bool open = file.DropDown.Visible;
+                    file.HideDropDown();
+                    Assert.False(open);
                     Assert.Equal("KKIHON_KIHON", main.ActiveMdiChild?.Name);
                     log.Clear();
                 }
