@@ -1044,7 +1044,7 @@ namespace Genka.Tests
         {
             DB.KYAKUS1Row[] yakusyo;
             using (MainWindow main = new MainWindow())
-            using (Table_KYAKUS form = TaxOfficeScreen(main, out yakusyo, "Chuo"))
+            using (Table_KYAKUS form = TaxOfficeScreen<Table_KYAKUS>(main, out yakusyo, "Chuo"))
             {
                 form.Show();
                 Rows rows = ((RowList)Field(form, "rowListNormal")).meisai;
@@ -1073,7 +1073,7 @@ namespace Genka.Tests
         {
             DB.KYAKUS1Row[] yakusyo;
             using (MainWindow main = new MainWindow())
-            using (Table_KYAKUS form = TaxOfficeScreen(main, out yakusyo, "Chuo", "Minato"))
+            using (Table_KYAKUS form = TaxOfficeScreen<Table_KYAKUS>(main, out yakusyo, "Chuo", "Minato"))
             {
                 // Wide enough that the focused choice doesn't scroll the screen sideways under the pointer
                 main.Bounds = new System.Drawing.Rectangle(0, 0, 1280, 1000);
@@ -1102,7 +1102,7 @@ namespace Genka.Tests
         {
             DB.KYAKUS1Row[] yakusyo;
             using (MainWindow main = new MainWindow())
-            using (Table_KYAKUS form = TaxOfficeScreen(main, out yakusyo, "Chuo", "Minato"))
+            using (Table_KYAKUS form = TaxOfficeScreen<Table_KYAKUS>(main, out yakusyo, "Chuo", "Minato"))
             {
                 form.Show();
                 Rows rows = ((RowList)Field(form, "rowListNormal")).meisai;
@@ -1157,8 +1157,6 @@ namespace Genka.Tests
             form.Load += (s, e) => form.SetDataManager(dm);
             return form;
         }
-
-        private static Table_KYAKUS TaxOfficeScreen(MainWindow main, out DB.KYAKUS1Row[] yakusyo, params string[] names) { return TaxOfficeScreen<Table_KYAKUS>(main, out yakusyo, names); }
 
         /// <summary>The screen rectangle inside the frame of the first row's cell of the field.</summary>
         private static System.Drawing.Rectangle CellOnScreen(Rows rows, string fieldNo)
