@@ -352,6 +352,43 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void TwoDigitMonthAndFourDigitZipCodeAreDrawnWholeInTheirNarrowCells()
+        {
+            // 減損等処理's 処理年月日 (month 2 units wide) and 役所情報's 郵便番号 (second part 4 units): each value is
+            // drawn as wide as the same value in a wider cell beside it (年, 部署名), none of it cut at the cell's edge
+            ShowAssetInput(form =>
+            {
+                DB.SKOTEI1Row sisan = ((DB)form.D.T).SKOTEI1[0];
+                DB.KGENSO1Row group = ((DB)form.D.T).KGENSO1.NewKGENSO1Row();
+                group.VIEWIDX = 1;
+                ((DB)form.D.T).KGENSO1.AddKGENSO1Row(group);
+                sisan.C8 = group.C1;
+                sisan.C254 = 10;
+                sisan.C255 = 10;
+                form.SetTableVisible();
+                Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)Field(form, "ultraTabControl1");
+                tabs.SelectedTab = tabs.Tabs["減損等処理"];
+                System.Windows.Forms.Application.DoEvents();
+                Rows rows = ((RowList)Field(form, "rowList14_1")).meisai;
+                int year = InkBounds(CellOnScreen(rows, "SKOTEI_D_1_C254")).Width;
+                Assert.InRange(InkBounds(CellOnScreen(rows, "SKOTEI_D_1_C255")).Width, year - 1, year + 1);
+            });
+            DB.KYAKUS1Row[] yakusyo;
+            using (MainWindow main = new MainWindow())
+            using (Table_KYAKUS form = TaxOfficeScreen<Table_KYAKUS>(main, out yakusyo, "Chuo"))
+            {
+                yakusyo[0]["C4"] = "8484";
+                yakusyo[0]["C5"] = "8484";
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                Rows rows = ((RowList)Field(form, "rowListNormal")).meisai;
+                // 8484 fills its cell: its ink reaches the pixels beside the frame
+                int department = InkBounds(CellOnScreen(rows, "KYAKUS_D_1_C5")).Width;
+                Assert.InRange(InkBounds(System.Drawing.Rectangle.Inflate(CellOnScreen(rows, "KYAKUS_D_1_C4"), 1, 0)).Width, department - 1, department + 1);
+            }
+        }
+
+        [Fact]
         public void ImpairmentGroupChosenWithKeysIsWrittenToTheAssetBeforeTheListIsRedrawn()
         {
             DataManager dm = GenkaDataTests.NewDataManager();

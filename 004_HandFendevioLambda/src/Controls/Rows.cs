@@ -1142,14 +1142,12 @@ namespace Hand.Fendevio.Lambda.Controls
 					}
 				}
 
-				// Windows の GDI+ は文字の両端に 1/6 em の余白を置くが、Mono は置かないので、枠の内側に寄せて書く
-				rf.Inflate(-this.Font.SizeInPoints * g_.DpiX / 72 / 6, 0);
 				// フィールド情報があったら文字を書く
 					if(this._dataRows == null || this._dataRows.Length == 0 || MDI.IsDebugFieldNo)
 					{
 						if(this._dataRows == null || this._dataRows.Length == 0)
 						{
-							g_.DrawString(
+							this.DrawValue(g_,
 								c_.FieldName, 
 								this.Font,
 								b, 
@@ -1158,7 +1156,7 @@ namespace Hand.Fendevio.Lambda.Controls
 						}
 						else
 						{
-						g_.DrawString(
+						this.DrawValue(g_,
 							this.GetAbbreviationFieldNo(c_.FieldName), 
 							this.Font,
 							b, 
@@ -1170,7 +1168,7 @@ namespace Hand.Fendevio.Lambda.Controls
 					{
 						if(c_.ControlType == CellControl.ComboBox)
 						{
-							g_.DrawString(
+							this.DrawValue(g_,
 								this.DataManager[c_.FieldName].LV[DataRows[rowNum_]], 
 								this.Font,
 								b, 
@@ -1220,7 +1218,7 @@ namespace Hand.Fendevio.Lambda.Controls
 									rf.Height = ControlsManager.GetInstance().AdjustmentHeight;
 
 									if (l < wkBox.Lines.Length)
-										g_.DrawString(
+										this.DrawValue(g_,
 										wkBox.Lines[l],
 										this.Font,
 										b,
@@ -1230,7 +1228,7 @@ namespace Hand.Fendevio.Lambda.Controls
 							}
 							else
 							{
-								g_.DrawString(
+								this.DrawValue(g_,
 									Row.GetDisplayValue(c_, GetData(c_.FieldName, rowNum_)).Replace(Environment.NewLine, string.Empty), 
 									this.Font,
 									b, 
@@ -1246,6 +1244,17 @@ namespace Hand.Fendevio.Lambda.Controls
 			{
 				throw;
 			}
+		}
+
+		/// <summary>
+		/// 値を書く。Windows の GDI+ は文字の両端に 1/6 em の余白を置くが、Mono は置かないので、枠の内側に寄せて書く。
+		/// 余白は文字が枠に残す分までにして、枠に収まる値は切らない
+		/// </summary>
+		private void DrawValue(Graphics g_, string text_, Font font_, Brush b_, RectangleF rf_, StringFormat s_)
+		{
+			float room = rf_.Width - g_.MeasureString(text_, font_, PointF.Empty, s_).Width;
+			rf_.Inflate(-Math.Max(0f, Math.Min(font_.SizeInPoints * g_.DpiX / 72 / 6, room / 2)), 0);
+			g_.DrawString(text_, font_, b_, rf_, s_);
 		}
 
 		/// <summary>
