@@ -874,6 +874,28 @@ namespace Genka.Tests
             Assert.Equal(new object[] { 400000m, 300000m, 200000, 0m }, new object[] { copy.C116, copy.C124, copy.C231, copy.C50 });
         }
 
+        [Fact]
+        public void TaxOfficeKeepsItsReturnCodesThroughTextExportAndImport()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager source = CalculateMainTests.NewData(out kamoku);
+            DB.KYAKUS1Row office = ((DB)source.T).KYAKUS1.NewKYAKUS1Row();
+            office.C2 = "Chiyoda"; office.C7 = "13"; office.C8 = "001"; office.C9 = "13101";
+            ((DB)source.T).KYAKUS1.AddKYAKUS1Row(office);
+            RunTextDialog(source, false, "textIOComponentKYAKUS");
+            // the file holds each 申告先 code and, beside it, its name
+            string text = File.ReadAllText(Directory.GetFiles(directory, "役所情報.*").Single(), System.Text.Encoding.GetEncoding("Shift_JIS"));
+            Assert.True(text.Contains("東京都") && text.Contains("麹町") && text.Contains("千代田区"), text);
+
+            // read back with the program's lists loaded, as ファイル → テキストファイルの読込・出力 does
+            DataManager target = CalculateMainTests.NewData(out kamoku);
+            string imported = "";
+            DataManagerTests.WithShippedLists(directory, () => imported = RunTextDialog(target, true, "textIOComponentKYAKUS"));
+            DB.KYAKUS1Row copy = (DB.KYAKUS1Row)((DB)target.T).KYAKUS1.Select("C2 = 'Chiyoda'").Single();
+            // 役所情報 shows the prefecture by the name of its code, and the office and city codes
+            Assert.Equal(new string[] { "役所情報", "東京都", "001", "13101" }, new string[] { imported, GenkaUtility.GetPrintString(target, copy, "KYAKUS_D_1_C7"), copy.C8, copy.C9 });
+        }
+
         /// <summary>
         /// Runs one table of the text import/export dialog the way its OK button does (folder and
         /// file type as the dialog keeps them, the same export/import step), without the progress

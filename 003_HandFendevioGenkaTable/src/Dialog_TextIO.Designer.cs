@@ -11,6 +11,7 @@ namespace Hand.Fendevio.GenkaTable
         /// デザイナ サポートに必要なメソッドです。
         /// 各 TextIOComponent の Items は、テキストファイルの１列ごとの対応（1 行目の見出し Caption、2 行目の列ID ColumnID、
         /// 読み書きする列 FieldNo（日付は 元号列 FieldNo と 年月日 YY/MM/DD）、変換の識別 Key）です。
+        /// コードの名前を出力するだけの列（役所情報の都道府県名・事務所名・市町村名）は ColumnID を "-" とし、読込ではコードを上書きしないよう読み飛ばします。
         /// </summary>
         private void InitializeComponent()
         {
@@ -1137,7 +1138,7 @@ namespace Hand.Fendevio.GenkaTable
             // textIOSetting46
             // 
             this.textIOSetting46.Caption = "都道府県名";
-            this.textIOSetting46.ColumnID = "KYAKUS_D_1_C7_2";
+            this.textIOSetting46.ColumnID = "-";
             this.textIOSetting46.DataTypeStr = "文字";
             this.textIOSetting46.FieldNo = "C7";
             this.textIOSetting46.IsDB = true;
@@ -1160,7 +1161,7 @@ namespace Hand.Fendevio.GenkaTable
             // textIOSetting48
             // 
             this.textIOSetting48.Caption = "事務所名";
-            this.textIOSetting48.ColumnID = "KYAKUS_D_1_C8_2";
+            this.textIOSetting48.ColumnID = "-";
             this.textIOSetting48.DataTypeStr = "文字";
             this.textIOSetting48.FieldNo = "C8";
             this.textIOSetting48.IsDB = true;
@@ -1183,7 +1184,7 @@ namespace Hand.Fendevio.GenkaTable
             // textIOSetting50
             // 
             this.textIOSetting50.Caption = "市町村名（コードから）";
-            this.textIOSetting50.ColumnID = "KYAKUS_D_1_C9_2";
+            this.textIOSetting50.ColumnID = "-";
             this.textIOSetting50.DataTypeStr = "文字";
             this.textIOSetting50.FieldNo = "C9";
             this.textIOSetting50.IsDB = true;

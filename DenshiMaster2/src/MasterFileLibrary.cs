@@ -146,13 +146,13 @@ namespace Hand.Fendevio.Athena.DenshiMaster2
         }
 
         /// <summary>
-        /// コードを文字列にし、数字だけのコードは桁数まで先頭を0で埋めます（"1"→"01"）。
+        /// コードを文字列にし、数字だけのコードは数として桁数に揃えます（"1"→"01"、テキスト読込で5桁になった"00013"→"13"）。
         /// </summary>
         private static string NormalizeCode(object code_, int length_)
         {
             string code = code_ == null || code_ is DBNull ? string.Empty : Convert.ToString(code_).Trim();
             long number;
-            if (length_ > 0 && long.TryParse(code, out number)) code = code.PadLeft(length_, '0');
+            if (length_ > 0 && long.TryParse(code, out number)) code = number.ToString().PadLeft(length_, '0');
             return code;
         }
     }
