@@ -7,6 +7,7 @@ using Hand.Fendevio.GenkaData;
 using Hand.Fendevio.Genka23;
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.MahoujinCommon2;
+using Infragistics.Win.UltraWinGrid;
 using Xunit;
 
 namespace Genka.Tests
@@ -333,6 +334,20 @@ namespace Genka.Tests
                     Assert.Equal("KKIHON_KIHON", main.ActiveMdiChild?.Name);
                     log.Clear();
                 }
+            });
+        }
+
+        [Fact]
+        public void RecentDataListShowsFullPathAndMemoAfterTheOpenListSavedItsColumns()
+        {
+            WithNewData(main =>
+            {
+                // データを開く's list, shown and closed, saves its columns: フルパス and メモ hidden as it has them.
+                using (FormOpen open = new FormOpen()) { open.Show(); open.Close(); }
+                typeof(FormMainBase).GetMethod("RecentDataListInitialize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(main, null);
+                ColumnsCollection columns = main.RecentList.ultraGridDataList.DisplayLayout.Bands[0].Columns;
+                Assert.False(columns["FullPathName"].Hidden);
+                Assert.False(columns["Memo"].Hidden);
             });
         }
 

@@ -20,7 +20,7 @@ namespace Hand.Fendevio.Lambda
         #region 定数
 
         /// <summary>
-        /// 列設定の保存ファイル
+        /// 列設定の保存ファイル。設定の初期化で空に書かれる。一覧ごとの列設定はこの名前に一覧の置き場所と名前を足したファイルに保存する
         /// </summary>
         public static readonly string COLUMNSETTING_FILENAME = Path.Combine(Application.StartupPath, "DataListColumnSetting.xml");
 
@@ -290,7 +290,9 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         public void LoadColumnSetting()
         {
-            dataListColumnSettings1.LoadColumnSetting(COLUMNSETTING_FILENAME);
+            // 設定の初期化（COLUMNSETTING_FILENAME を空に書く）より前に保存した列設定は読まない
+            string file = ColumnSettingFileName();
+            if (File.GetLastWriteTimeUtc(file) >= File.GetLastWriteTimeUtc(COLUMNSETTING_FILENAME)) dataListColumnSettings1.LoadColumnSetting(file);
         }
 
         /// <summary>
@@ -298,7 +300,17 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         public void SaveColumnSetting()
         {
-            dataListColumnSettings1.SaveColumnSetting(COLUMNSETTING_FILENAME);
+            dataListColumnSettings1.SaveColumnSetting(ColumnSettingFileName());
+        }
+
+        /// <summary>
+        /// この一覧の列設定の保存ファイル（一覧を置いたフォームまたはユーザーコントロールの型名と一覧の名前で分ける）
+        /// </summary>
+        private string ColumnSettingFileName()
+        {
+            Control owner = this.Parent;
+            while (owner != null && !(owner is Form || owner is UserControl)) owner = owner.Parent;
+            return Path.ChangeExtension(COLUMNSETTING_FILENAME, (owner == null ? "" : owner.GetType().Name + ".") + this.Name + ".xml");
         }
 
         private MahoujinDataCollection Collection()
