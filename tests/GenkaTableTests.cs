@@ -762,6 +762,30 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void TheCellOfTheActiveElectronicFilingCheckBoxShowsNoTextBesideItsEditor()
+        {
+            DataManager dm = GenkaDataTests.NewDataManager();
+            dm.New();
+            using (Table_KKIHON form = new Table_KKIHON(dm))
+            {
+                form.RowSetting(form.Controls);
+                Invoke(form, "ControlSetting", form.Controls);
+                form.Show();
+                // Its row 27 down, brought onto the test's small screen
+                form.Location = new System.Drawing.Point(0, -400);
+                Row row = (Row)form.Controls.Find("row1", true)[0];
+                // 電子申告's check box entered: its cell right of the editor, inside the frame
+                row.MoveFieldNo("KKIHON_T_1_1_21");
+                System.Windows.Forms.Application.DoEvents();
+                Cell cell = row.GetCell("KKIHON_T_1_1_21");
+                System.Windows.Forms.Control editor = (System.Windows.Forms.Control)row.GetInputControl(cell);
+                float aw = ControlsManager.GetInstance().AdjustmentWidth, ah = ControlsManager.GetInstance().AdjustmentHeight;
+                var beside = System.Drawing.Rectangle.FromLTRB(editor.Right, (int)(cell.Location.Y * ah) + 2, (int)((cell.Location.X + cell.Size.Width) * aw) - 1, (int)((cell.Location.Y + cell.Size.Height) * ah) - 1);
+                Assert.True(beside.Width <= 0 || Ink(row.RectangleToScreen(beside), p => true) == 0, "text beside the editor " + beside);
+            }
+        }
+
+        [Fact]
         public void AccountScreenEditsTheNameOnEveryAssetKindsList()
         {
             // Each kind's page has its combo box for the name, so the user-editable 科目名 list

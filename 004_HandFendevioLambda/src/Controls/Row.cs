@@ -1005,7 +1005,8 @@ namespace Hand.Fendevio.Lambda.Controls
 			Color fore = att == FieldAttribute.淡色化 ? LaColor[(int)(_calcColor == LaColorIndex.GrayText ? LaColorIndex.Window : LaColorIndex.GrayText)] : Color.Black;
 			using (SolidBrush b = new SolidBrush(fore))
 			{
-				g_.DrawString(text, this.Font, b, r, ToStringFormat(c_.Alignment, c_.MultiLine));
+				// チェックボックスは入力コントロールと同じく左から描きます（入力中にコントロールの横から文字が見えないように）
+				g_.DrawString(text, this.Font, b, r, ToStringFormat(c_.ControlType == CellControl.CheckBox ? ContentAlignment.MiddleLeft : c_.Alignment, c_.MultiLine));
 				// ラジオの選択肢はそれぞれのボタンの位置に描きます（押した位置のボタンを選びます）。選ばれているものに印を付けます
 				for (int i = 0; rg != null && i < rg.RadioButton.Count; i++)
 				{
