@@ -761,11 +761,7 @@ namespace Genka.Tests
             DataManager dm = GenkaDataTests.NewDataManager();
             using (Table_KKIHON form = new Table_KKIHON(dm))
             {
-                // As the screen's Load does: rows are registered, then each editor moves into the
-                // row whose cells name it.
-                form.RowSetting(form.Controls);
-                Invoke(form, "ControlSetting", form.Controls);
-                Row row = (Row)form.Controls.Find("row1", true)[0];
+                Row row = BasicInformationRow(form);
                 foreach (string field in read)
                 {
                     Cell cell = row.GetCell(field);
@@ -783,10 +779,8 @@ namespace Genka.Tests
             dm.New();
             using (Table_KKIHON form = new Table_KKIHON(dm))
             {
-                form.RowSetting(form.Controls);
-                Invoke(form, "ControlSetting", form.Controls);
+                Row row = BasicInformationRow(form);
                 form.Show();
-                Row row = (Row)form.Controls.Find("row1", true)[0];
                 // 法人・個人の別, clicked once where its second choice (個人) is drawn
                 Cell cell = row.GetCell("X_HOJINKUBUN");
                 laRadioButton personal = ((laRadioGroup)row.GetInputControl(cell)).RadioButton[1];
@@ -805,12 +799,10 @@ namespace Genka.Tests
             dm.New();
             using (Table_KKIHON form = new Table_KKIHON(dm))
             {
-                form.RowSetting(form.Controls);
-                Invoke(form, "ControlSetting", form.Controls);
+                Row row = BasicInformationRow(form);
                 form.Show();
                 // Its row 27 down, brought onto the test's small screen
                 form.Location = new System.Drawing.Point(0, -400);
-                Row row = (Row)form.Controls.Find("row1", true)[0];
                 // 電子申告's check box entered: its cell right of the editor, inside the frame
                 row.MoveFieldNo("KKIHON_T_1_1_21");
                 System.Windows.Forms.Application.DoEvents();
@@ -1338,6 +1330,15 @@ namespace Genka.Tests
         private static object Field(object target, string name)
         {
             return target.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(target);
+        }
+
+        // 事業者情報's row, set up as the screen's Load does: rows are registered, then each
+        // editor moves into the row whose cells name it.
+        private static Row BasicInformationRow(Table_KKIHON form)
+        {
+            form.RowSetting(form.Controls);
+            Invoke(form, "ControlSetting", form.Controls);
+            return (Row)form.Controls.Find("row1", true)[0];
         }
 
         private static object Invoke(object target, string name, params object[] args)
