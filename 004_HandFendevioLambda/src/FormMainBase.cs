@@ -454,7 +454,7 @@ namespace Hand.Fendevio.Lambda
                     {
                         // Compression and carry-over mode follow the toolbar check states only in
                         // debug mode. Otherwise DataManager keeps its own defaults.
-                        _dataManager.IsCompress = ((StateButtonTool)ultraToolbarsManager1.Tools["非圧縮"]).Checked;
+                        _dataManager.IsCompress = !((StateButtonTool)ultraToolbarsManager1.Tools["非圧縮"]).Checked;
                         _dataManager.IsHenkanMode = ((StateButtonTool)ultraToolbarsManager1.Tools["繰越変換モード"]).Checked;
                     }
 
