@@ -155,6 +155,37 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void ReturnOnTheSelectedTextOfTheInputListsEditorKeepsTheRowAndTheNextReturnMovesToTheNextCell()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            foreach (string name in new[] { "Old1", "Old2" }) CalculateMainTests.AddSisan(dm, kamoku, name, 1000000m, 10, 23, 4, 1);
+
+            WithAssetList(dm, false, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                grid.Focus();
+                grid.Rows[0].Cells["C11"].Activate();
+                Action<System.Windows.Forms.Keys> press = key =>
+                {
+                    System.Windows.Forms.Control focused = grid.EditingControl ?? grid;
+                    System.Windows.Forms.Message message = System.Windows.Forms.Message.Create(focused.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+                    if (!focused.PreProcessMessage(ref message)) Invoke(focused, "WndProc", message);
+                };
+                // Ctrl+L opens the editor on Old1's name with its text selected; Return in it only drops the selection.
+                press(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.L);
+                press(System.Windows.Forms.Keys.Return);
+                Assert.Equal(0, grid.ActiveRow?.Index);
+                Assert.Equal("C11", grid.ActiveCell.Column.Key);
+                Assert.True(grid.ActiveCell.IsInEditMode);
+                // The next Return moves to the next cell of the same row.
+                press(System.Windows.Forms.Keys.Return);
+                Assert.Equal(0, grid.ActiveRow?.Index);
+                Assert.NotEqual("C11", grid.ActiveCell.Column.Key);
+            });
+        }
+
+        [Fact]
         public void TabFromTheDepartmentAtTheEndOfTheTopRowGoesToTheTopCellOfTheTab()
         {
             ShowAssetInput(form =>
