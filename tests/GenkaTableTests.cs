@@ -1195,6 +1195,23 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void TaxOfficeShownWithELTAXTakesACityNameAfterELTAXIsTurnedOff()
+        {
+            DB.KYAKUS1Row[] yakusyo;
+            using (MainWindow main = new MainWindow())
+            using (Table_KYAKUS form = TaxOfficeScreen<Table_KYAKUS>(main, out yakusyo, "Chuo"))
+            {
+                form.IsDenshi = true;
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                form.IsDenshi = false;
+                System.Windows.Forms.Application.DoEvents();
+                // 市町村名 of the row first drawn by the eLTAX layout can be entered
+                Assert.True(((RowList)Field(form, "rowListNormal")).meisai.IsMoveCell("KYAKUS_D_1_C13", 0));
+            }
+        }
+
+        [Fact]
         public void DepreciableAssetsReturnShowsTheReturnOfTheClickedOffice()
         {
             DB.KYAKUS1Row[] yakusyo;
