@@ -815,6 +815,24 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void BasicInformationScreenReadsTheEraOfTheBusinessYearAsItsName()
+        {
+            DataManager dm = GenkaDataTests.NewDataManager();
+            dm.New();
+            dm.getListNameProc = Hand.Fendevio.Genka23.CalculateMain.GetListName;     // as FormMain sets them
+            dm.getDenshiListProc = Hand.Fendevio.Genka23.CalculateMain.GetDenshiList;
+            dm["X_JIGYONENDOFROMera"].SS = "4";     // 平成
+            using (Table_KKIHON form = new Table_KKIHON(dm))
+            {
+                Row row = BasicInformationRow(form);
+                form.Show();
+                row.MoveFieldNo("X_JIGYONENDOFROMera");
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Equal("平", ((System.Windows.Forms.Control)row.Editor).Text);
+            }
+        }
+
+        [Fact]
         public void AccountScreenEditsTheNameOnEveryAssetKindsList()
         {
             // Each kind's page has its combo box for the name, so the user-editable 科目名 list
