@@ -362,6 +362,23 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void DepreciableAssetReturnPrintsTheMonthTheBusinessStarted()
+        {
+            DataManager dm = GenkaDataTests.NewDataManager();
+            dm.New();
+            // 事業開始年月 平成10年4月 as 事業者情報 holds it
+            dm["KKIHON_T_1_1_3"].SS = "4";
+            dm["KKIHON_T_1_1_14"].SS = "10";
+            dm["KKIHON_T_1_1_15"].SS = "4";
+
+            List<string> drawn = PreviewFromTheProgram(LoadFromTheProgram("YSINKO", dm));
+
+            Assert.Contains("KKIHON_T_1_1_3=平成", drawn);
+            Assert.Contains("KKIHON_T_1_1_14=10", drawn);
+            Assert.Contains("KKIHON_T_1_1_15=4", drawn);
+        }
+
+        [Fact]
         public void DecliningBalanceScheduleCarriesTheAmountBeforeAdjustmentAndItsTotal()
         {
             // A declining-balance machine depreciated the whole business year H30.4.1 to H31.3.31.
