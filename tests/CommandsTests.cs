@@ -386,6 +386,39 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void MenuKeysWorkAfterASaveAndReturnOnItsMessage()
+        {
+            WithNewData(main =>
+            {
+                // The calculation the save runs, as the main window's Load sets it up; 事業者情報 with the focus in its editor.
+                new CalculateMain(main.Data, new MessageManager(), null);
+                main.Open("KKIHON");
+                Application.DoEvents();
+                ((Control)((FormMDIBase)main.ActiveMdiChild).Row.Editor).Focus();
+                main.Data.FilePath = Path.Combine(directory, "a" + LambdaMainProperty.Extention);
+                // 上書き保存: the file's name and then the message (M13) are each answered with Return, pressed where the keys go.
+                Form answered = null;
+                Timer timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !(f is DialogProgress1));
+                    if (dialog != null && dialog != answered) { answered = dialog; Post(0x100, Keys.Return); }
+                };
+                timer.Start();
+                main.Click("保存");
+                timer.Dispose();
+                // Alt pressed and let go, then Return: ファイル drops down.
+                Post(0x105, Keys.Menu);
+                PressKeys(main, Keys.Return);
+                ToolStripMenuItem file = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text?.StartsWith("ファイル") == true);
+                bool open = file.DropDown.Visible;
+                file.HideDropDown();
+                Assert.Equal("FormMessage", answered.GetType().Name);
+                Assert.True(open);
+            });
+        }
+
         /// <summary>A key message handed, as Mono's X11 driver hands a key, to the focused window (or to <paramref name="window"/>).</summary>
         private static void Post(int message, Keys key, IntPtr window = default(IntPtr))
         {

@@ -1397,6 +1397,18 @@ namespace Hand.Fendevio.Lambda {
 			}
 		}
 
+		// Mono enables the windows again as a modal window over them closes, the main window first and the screens after it,
+		// but without a window manager activates none: the keys went nowhere until a click (after 上書き保存 and its message).
+		// Once the shown screen is enabled, the control of the main window that had the keys takes them again, as Windows
+		// does when it activates the main window.
+		protected override void OnEnabledChanged(EventArgs e) {
+			base.OnEnabledChanged(e);
+			if (!Enabled || MdiParent == null || MdiParent.ActiveMdiChild != this) return;
+			Control active = MdiParent;
+			while (active is ContainerControl && (active as ContainerControl).ActiveControl != null) active = (active as ContainerControl).ActiveControl;
+			active.Focus();
+		}
+
         public void StateChange()
         {
             ExecuteChangePageState();
