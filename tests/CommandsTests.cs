@@ -267,6 +267,35 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void CtrlIInADropDownCellOfIndividualInputGoesBackToTheAssetList()
+        {
+            WithNewData(main =>
+            {
+                DB.KKAMOK1Row kamoku = GenkaDataTests.AddKamoku((DB)main.Data.T, "Kikai", KamokuType.有形固定資産, 1);
+                GenkaDataTests.AddSisan((DB)main.Data.T, kamoku.C1, "Old1", 500000m);
+                main.Open("SKOTEI", "SISAN");
+                Application.DoEvents();
+                Form list = main.ActiveMdiChild;
+                ((Button)list.Controls.Find("button個別入力", true)[0]).PerformClick();
+                Application.DoEvents();
+                // 経費区分 on 基本入力, in its drop-down editor: Ctrl+I (固定資産) closes the screen, and the editor with it.
+                Hand.Fendevio.GenkaTable.FormMDIBaseGenka kobetu = (Hand.Fendevio.GenkaTable.FormMDIBaseGenka)main.ActiveMdiChild;
+                Func<Control, IEnumerable<Control>> all = null;
+                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+                Hand.Fendevio.Lambda.Controls.Row row = all(kobetu).OfType<Hand.Fendevio.Lambda.Controls.Row>()
+                    .First(r => r.Visible && r.Cells.Any(c => c.FieldName == "SKOTEI_D_1_C91"));
+                kobetu.MoveFieldNoGenka(row, "SKOTEI_D_1_C91");
+                Application.DoEvents();
+                Control editor = (Control)row.Editor;
+                Assert.IsAssignableFrom<ComboBox>(editor);
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(editor, new object[] { Message.Create(editor.Handle, 0x100, (IntPtr)(Keys.Control | Keys.I), IntPtr.Zero) });
+                Application.DoEvents();
+                Assert.Same(list, main.ActiveMdiChild);
+            });
+        }
+
+        [Fact]
         public void RefusedTabClickLeavesTheShownScreensTabDrawnSelected()
         {
             WithNewData(main =>

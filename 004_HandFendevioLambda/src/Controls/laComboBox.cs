@@ -200,7 +200,8 @@ namespace Hand.Fendevio.Lambda.Controls
 		protected override void OnKeyDown(KeyEventArgs e)
 		{
 			base.OnKeyDown(e);
-			if (e.Handled || this.DroppedDown) return;
+			// A key such as Ctrl+I can close the screen, and with it this editor.
+			if (e.Handled || this.IsDisposed || this.DroppedDown) return;
 			bool list = this.DropDownStyle == ComboBoxStyle.DropDownList;
 			bool noSelection = this.SelectionLength == 0;
 			InputCompoSupport.MoveByKey(this, this, e, false,
