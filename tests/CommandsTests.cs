@@ -223,11 +223,7 @@ namespace Genka.Tests
         {
             WithNewData(main =>
             {
-                DB.KKAMOK1Row kamoku = GenkaDataTests.AddKamoku((DB)main.Data.T, "Kikai", KamokuType.有形固定資産, 1);
-                GenkaDataTests.AddSisan((DB)main.Data.T, kamoku.C1, "Old1", 500000m);
-                main.Open("SKOTEI", "SISAN");
-                Application.DoEvents();
-                Hand.Fendevio.GenkaTable.Table_SKOTEI list = (Hand.Fendevio.GenkaTable.Table_SKOTEI)main.ActiveMdiChild;
+                Hand.Fendevio.GenkaTable.Table_SKOTEI list = OpenAssetList(main, "Old1");
                 list.ultraGridSisan.Focus();
                 list.ultraGridSisan.Rows[0].Cells["C11"].Activate();
                 // 個別入力 on the asset opens its screen and the list hides itself until the screen is closed.
@@ -244,12 +240,7 @@ namespace Genka.Tests
         {
             WithNewData(main =>
             {
-                DB.KKAMOK1Row kamoku = GenkaDataTests.AddKamoku((DB)main.Data.T, "Kikai", KamokuType.有形固定資産, 1);
-                GenkaDataTests.AddSisan((DB)main.Data.T, kamoku.C1, "Old1", 500000m);
-                GenkaDataTests.AddSisan((DB)main.Data.T, kamoku.C1, "Old2", 500000m);
-                main.Open("SKOTEI", "SISAN");
-                Application.DoEvents();
-                Hand.Fendevio.GenkaTable.Table_SKOTEI list = (Hand.Fendevio.GenkaTable.Table_SKOTEI)main.ActiveMdiChild;
+                Hand.Fendevio.GenkaTable.Table_SKOTEI list = OpenAssetList(main, "Old1", "Old2");
                 ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)list.Controls.Find("checkBox入力", true)[0]).Checked = false;
                 list.ultraGridSisan.Focus();
                 list.ultraGridSisan.Rows[0].Cells["C11"].Activate();
@@ -271,11 +262,7 @@ namespace Genka.Tests
         {
             WithNewData(main =>
             {
-                DB.KKAMOK1Row kamoku = GenkaDataTests.AddKamoku((DB)main.Data.T, "Kikai", KamokuType.有形固定資産, 1);
-                GenkaDataTests.AddSisan((DB)main.Data.T, kamoku.C1, "Old1", 500000m);
-                main.Open("SKOTEI", "SISAN");
-                Application.DoEvents();
-                Form list = main.ActiveMdiChild;
+                Form list = OpenAssetList(main, "Old1");
                 ((Button)list.Controls.Find("button個別入力", true)[0]).PerformClick();
                 Application.DoEvents();
                 // 経費区分 on 基本入力, in its drop-down editor: Ctrl+I (固定資産) closes the screen, and the editor with it.
@@ -465,6 +452,16 @@ namespace Genka.Tests
             foreach (Keys key in keys) Post(0x100, key);
             Post(0x12, Keys.None, main.Handle);
             Application.Run(new ApplicationContext());
+        }
+
+        /// <summary>The asset list (固定資産) opened on the account Kikai holding the named assets.</summary>
+        private static Hand.Fendevio.GenkaTable.Table_SKOTEI OpenAssetList(MainWindow main, params string[] names)
+        {
+            DB.KKAMOK1Row kamoku = GenkaDataTests.AddKamoku((DB)main.Data.T, "Kikai", KamokuType.有形固定資産, 1);
+            foreach (string name in names) GenkaDataTests.AddSisan((DB)main.Data.T, kamoku.C1, name, 500000m);
+            main.Open("SKOTEI", "SISAN");
+            Application.DoEvents();
+            return (Hand.Fendevio.GenkaTable.Table_SKOTEI)main.ActiveMdiChild;
         }
 
         /// <summary>The main window on new data of the business year 平成30.</summary>
