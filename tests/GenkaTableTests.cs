@@ -166,20 +166,14 @@ namespace Genka.Tests
                 Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
                 grid.Focus();
                 grid.Rows[0].Cells["C11"].Activate();
-                Action<System.Windows.Forms.Keys> press = key =>
-                {
-                    System.Windows.Forms.Control focused = grid.EditingControl ?? grid;
-                    System.Windows.Forms.Message message = System.Windows.Forms.Message.Create(focused.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
-                    if (!focused.PreProcessMessage(ref message)) Invoke(focused, "WndProc", message);
-                };
                 // Ctrl+L opens the editor on Old1's name with its text selected; Return in it only drops the selection.
-                press(System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.L);
-                press(System.Windows.Forms.Keys.Return);
+                PressKey(list, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.L);
+                PressKey(list, System.Windows.Forms.Keys.Return);
                 Assert.Equal(0, grid.ActiveRow?.Index);
                 Assert.Equal("C11", grid.ActiveCell.Column.Key);
                 Assert.True(grid.ActiveCell.IsInEditMode);
                 // The next Return moves to the next cell of the same row.
-                press(System.Windows.Forms.Keys.Return);
+                PressKey(list, System.Windows.Forms.Keys.Return);
                 Assert.Equal(0, grid.ActiveRow?.Index);
                 Assert.NotEqual("C11", grid.ActiveCell.Column.Key);
             });
@@ -641,12 +635,8 @@ namespace Genka.Tests
                 Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
                 var mode = (Infragistics.Win.UltraWinEditors.UltraCheckEditor)list.Controls.Find("checkBox入力", true)[0];
                 // Ctrl+L, then Down, pressed where the focus is (the list in 表示 mode on New1, then the editor the switch opened).
-                foreach (System.Windows.Forms.Keys key in new[] { System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.L, System.Windows.Forms.Keys.Down })
-                {
-                    System.Windows.Forms.Control focused = grid.EditingControl != null && grid.EditingControl.Focused ? grid.EditingControl : grid;
-                    System.Windows.Forms.Message press = System.Windows.Forms.Message.Create(focused.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
-                    if (!focused.PreProcessMessage(ref press)) Invoke(focused, "WndProc", press);
-                }
+                PressKey(list, System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.L);
+                PressKey(list, System.Windows.Forms.Keys.Down);
                 Assert.Equal(" 表示 Ctrl+L", mode.Text);
                 Assert.Equal(1, grid.ActiveRow?.Index);
                 // Tab along Sold1: each cell moved to is drawn whole, also one that stood cut at the right edge.
@@ -662,9 +652,16 @@ namespace Genka.Tests
         /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
         private static void PressTab(Table_SKOTEI list)
         {
+            PressKey(list, System.Windows.Forms.Keys.Tab);
+        }
+
+        /// <summary>Presses a key in the grid, or in its cell editor while a cell is edited: what the key's
+        /// preprocessing leaves reaches the control's WndProc, as the message loop hands it on.</summary>
+        private static void PressKey(Table_SKOTEI list, System.Windows.Forms.Keys key)
+        {
             System.Windows.Forms.Control focused = list.ultraGridSisan.EditingControl ?? list.ultraGridSisan;
-            System.Windows.Forms.Message tab = System.Windows.Forms.Message.Create(focused.Handle, 0x100, (IntPtr)System.Windows.Forms.Keys.Tab, IntPtr.Zero);
-            focused.PreProcessMessage(ref tab);
+            System.Windows.Forms.Message press = System.Windows.Forms.Message.Create(focused.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (!focused.PreProcessMessage(ref press)) Invoke(focused, "WndProc", press);
         }
 
         /// <summary>Opens 減損選択 (the asset list in impairment mode) on one asset of 1,000,000, or on as many as <paramref name="assets"/>.</summary>
@@ -808,17 +805,15 @@ namespace Genka.Tests
         {
             DataManager dm = GenkaDataTests.NewDataManager();
             dm.New();
-            using (Table_KKIHON form = new Table_KKIHON(dm))
+            ShowBasicInformation(dm, (form, row) =>
             {
-                Row row = BasicInformationRow(form);
-                form.Show();
                 // 法人・個人の別, clicked once where its second choice (個人) is drawn
                 Cell cell = row.GetCell("X_HOJINKUBUN");
                 laRadioButton personal = ((laRadioGroup)row.GetInputControl(cell)).RadioButton[1];
                 int x = (int)(cell.Location.X * ControlsManager.GetInstance().AdjustmentWidth) + personal.Left + 8;
                 int y = (int)(cell.Location.Y * ControlsManager.GetInstance().AdjustmentHeight) + 5;
                 Invoke(row, "OnMouseDown", new System.Windows.Forms.MouseEventArgs(System.Windows.Forms.MouseButtons.Left, 1, x, y, 0));
-            }
+            });
 
             Assert.Equal("1", dm["X_HOJINKUBUN"].SS);
         }
@@ -828,10 +823,8 @@ namespace Genka.Tests
         {
             DataManager dm = GenkaDataTests.NewDataManager();
             dm.New();
-            using (Table_KKIHON form = new Table_KKIHON(dm))
+            ShowBasicInformation(dm, (form, row) =>
             {
-                Row row = BasicInformationRow(form);
-                form.Show();
                 // Its row 27 down, brought onto the test's small screen
                 form.Location = new System.Drawing.Point(0, -400);
                 // 電子申告's check box entered: its cell right of the editor, inside the frame
@@ -842,7 +835,7 @@ namespace Genka.Tests
                 float aw = ControlsManager.GetInstance().AdjustmentWidth, ah = ControlsManager.GetInstance().AdjustmentHeight;
                 var beside = System.Drawing.Rectangle.FromLTRB(editor.Right, (int)(cell.Location.Y * ah) + 2, (int)((cell.Location.X + cell.Size.Width) * aw) - 1, (int)((cell.Location.Y + cell.Size.Height) * ah) - 1);
                 Assert.True(beside.Width <= 0 || Ink(row.RectangleToScreen(beside), p => true) == 0, "text beside the editor " + beside);
-            }
+            });
         }
 
         [Fact]
@@ -853,14 +846,12 @@ namespace Genka.Tests
             dm.getListNameProc = Hand.Fendevio.Genka23.CalculateMain.GetListName;     // as FormMain sets them
             dm.getDenshiListProc = Hand.Fendevio.Genka23.CalculateMain.GetDenshiList;
             dm["X_JIGYONENDOFROMera"].SS = "4";     // 平成
-            using (Table_KKIHON form = new Table_KKIHON(dm))
+            ShowBasicInformation(dm, (form, row) =>
             {
-                Row row = BasicInformationRow(form);
-                form.Show();
                 row.MoveFieldNo("X_JIGYONENDOFROMera");
                 System.Windows.Forms.Application.DoEvents();
                 Assert.Equal("平", ((System.Windows.Forms.Control)row.Editor).Text);
-            }
+            });
         }
 
         [Fact]
@@ -1396,6 +1387,17 @@ namespace Genka.Tests
         private static object Field(object target, string name)
         {
             return target.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(target);
+        }
+
+        /// <summary>事業者情報 shown on the data, its row set up as the screen sets it up.</summary>
+        private static void ShowBasicInformation(DataManager dm, Action<Table_KKIHON, Row> body)
+        {
+            using (Table_KKIHON form = new Table_KKIHON(dm))
+            {
+                Row row = BasicInformationRow(form);
+                form.Show();
+                body(form, row);
+            }
         }
 
         // 事業者情報's row, set up as the screen's Load does: rows are registered, then each
