@@ -263,22 +263,72 @@ namespace Genka.Tests
             WithNewData(main =>
             {
                 Form list = OpenAssetList(main, "Old1");
-                ((Button)list.Controls.Find("button個別入力", true)[0]).PerformClick();
-                Application.DoEvents();
                 // 経費区分 on 基本入力, in its drop-down editor: Ctrl+I (固定資産) closes the screen, and the editor with it.
-                Hand.Fendevio.GenkaTable.FormMDIBaseGenka kobetu = (Hand.Fendevio.GenkaTable.FormMDIBaseGenka)main.ActiveMdiChild;
-                Func<Control, IEnumerable<Control>> all = null;
-                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
-                Hand.Fendevio.Lambda.Controls.Row row = all(kobetu).OfType<Hand.Fendevio.Lambda.Controls.Row>()
-                    .First(r => r.Visible && r.Cells.Any(c => c.FieldName == "SKOTEI_D_1_C91"));
-                kobetu.MoveFieldNoGenka(row, "SKOTEI_D_1_C91");
-                Application.DoEvents();
-                Control editor = (Control)row.Editor;
-                Assert.IsAssignableFrom<ComboBox>(editor);
+                Control editor = IndividualInputDropDown(main, list, "SKOTEI_D_1_C91");
                 typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(editor, new object[] { Message.Create(editor.Handle, 0x100, (IntPtr)(Keys.Control | Keys.I), IntPtr.Zero) });
                 Application.DoEvents();
                 Assert.Same(list, main.ActiveMdiChild);
+            });
+        }
+
+        [Fact]
+        public void CtrlMInADropDownCellOfIndividualInputAddsOneAsset()
+        {
+            WithNewData(main =>
+            {
+                Form list = OpenAssetList(main, "Old1");
+                // 償却方法 on 基本入力, in its drop-down editor: Ctrl+M (新規) adds one asset.
+                IndividualInputDropDown(main, list, "SKOTEI_D_1_C30");
+                PressKeys(main, Keys.Control | Keys.M);
+                Assert.Equal(2, ((DB)main.Data.T).SKOTEI1.Count);
+            });
+        }
+
+        /// <summary>個別入力 opened from the asset list, its editor put on the drop-down cell of the field.</summary>
+        private static Control IndividualInputDropDown(MainWindow main, Form list, string field)
+        {
+            ((Button)list.Controls.Find("button個別入力", true)[0]).PerformClick();
+            Application.DoEvents();
+            Hand.Fendevio.GenkaTable.FormMDIBaseGenka kobetu = (Hand.Fendevio.GenkaTable.FormMDIBaseGenka)main.ActiveMdiChild;
+            Func<Control, IEnumerable<Control>> all = null;
+            all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
+            Hand.Fendevio.Lambda.Controls.Row row = all(kobetu).OfType<Hand.Fendevio.Lambda.Controls.Row>()
+                .First(r => r.Visible && r.Cells.Any(c => c.FieldName == field));
+            kobetu.MoveFieldNoGenka(row, field);
+            Application.DoEvents();
+            Control editor = (Control)row.Editor;
+            Assert.IsAssignableFrom<ComboBox>(editor);
+            return editor;
+        }
+
+        [Fact]
+        public void CellBeingEditedOffersTheListEditedByItsDialog()
+        {
+            WithNewData(main =>
+            {
+                Hand.Fendevio.GenkaTable.Table_KKAMOK.MakeNewKamokRow(main.Data, (int)KamokuType.有形固定資産);
+                main.Open("KKAMOK");
+                Application.DoEvents();
+                // 有形固定資産's 科目名 in its drop-down editor; 項目の編集 moves the last item (器具及び備品) up, OK.
+                FormMDIBase form = (FormMDIBase)main.ActiveMdiChild;
+                form.MoveFieldNo((Hand.Fendevio.Lambda.Controls.RowList)form.Controls.Find("rowList1", true)[0], "KKAMOK_D_1_C2");
+                ComboBox editor = (ComboBox)form.Row.Editor;
+                Timer timer = new Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    FormListEdit edit = Application.OpenForms.OfType<FormListEdit>().FirstOrDefault();
+                    if (edit == null) return;
+                    timer.Stop();
+                    ListBox items = (ListBox)edit.Controls.Find("listBox1", true)[0];
+                    items.SelectedIndex = items.Items.Count - 1;
+                    ((Button)edit.Controls.Find("ultraButtonUp", true)[0]).PerformClick();
+                    ((Button)edit.Controls.Find("buttonOK", true)[0]).PerformClick();
+                };
+                timer.Start();
+                main.Click("項目の編集");
+                timer.Dispose();
+                Assert.Equal(new object[] { "器具及び備品", "工具" }, editor.Items.Cast<object>().Skip(editor.Items.Count - 2));
             });
         }
 

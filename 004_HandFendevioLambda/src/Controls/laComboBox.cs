@@ -66,9 +66,6 @@ namespace Hand.Fendevio.Lambda.Controls
 			InputCompoSupport.Place(this, cell_);
 			this.DropDownStyle = cell_.Editable ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
 			this.ImeMode = cell_.ImeMode;
-			MakeItems();
-			// リストの高さは開くときの行の高さで決まるので、開く前に合わせます
-			this.ItemHeight = ItemHeightFor(this);
 			RefreshCell();
 		}
 
@@ -95,6 +92,10 @@ namespace Hand.Fendevio.Lambda.Controls
 		{
 			Row row = InputCompoSupport.OwnerRow(this);
 			if (row == null || _cell == null) return;
+			// 選択肢も作り直します（項目の編集の後など）
+			MakeItems();
+			// リストの高さは開くときの行の高さで決まるので、開く前に合わせます
+			this.ItemHeight = ItemHeightFor(this);
 			_isLoading = true;
 			try
 			{
@@ -195,6 +196,12 @@ namespace Hand.Fendevio.Lambda.Controls
 					return InputCompoSupport.IsMoveKey(keyData);
 			}
 			return base.IsInputKey(keyData);
+		}
+
+		/// <summary>Mono の ComboBox はキーをフォームの KeyPreview に渡してから入力欄に送り、入力欄がここでもう一度渡すので、渡しません</summary>
+		protected override bool ProcessKeyPreview(ref Message m)
+		{
+			return false;
 		}
 
 		protected override void OnKeyDown(KeyEventArgs e)
