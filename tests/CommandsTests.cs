@@ -318,6 +318,40 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void ClickOnAGreyedReportMenuNodeOpensNoScreen()
+        {
+            WithNewData(main =>
+            {
+                // The report menu as the main window makes it: its groups, and 科目情報 under 基本情報 as the data's menu list adds it.
+                System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+                typeof(FormMain).GetMethod("ToolBarInitialize", flags).Invoke(main, null);
+                typeof(FormMainBase).GetMethod("AddMenu", flags).Invoke(main, new object[] { "基本情報", false, "KKAMOK_KIHON", "科目情報", true });
+                main.MenuEnableSet();
+                TreeView tree = main.TreeTyohyo;
+                tree.Visible = true;
+                // A left click on the node (its group opened first), pressed and let go.
+                Action<string> click = key =>
+                {
+                    TreeNode node = tree.Nodes.Find(key, true)[0];
+                    node.EnsureVisible();
+                    foreach (int message in new[] { 0x201, 0x202 })
+                        typeof(Control).GetMethod("WndProc", flags).Invoke(tree, new object[] { Message.Create(tree.Handle, message, (IntPtr)(0x202 - message), (IntPtr)((node.Bounds.Y + 5) << 16 | (node.Bounds.X + 5))) });
+                    Application.DoEvents();
+                };
+                click("KKAMOK_KIHON");
+                Assert.Equal("KKAMOK_KIHON", main.ActiveMdiChild?.Name);
+                // The data closed as ステータス変更 closes it (M10-08 answered OK): its screen closed, the menu greyed and 基本情報 emptied.
+                main.ActiveMdiChild.Close();
+                main.DataClearProc();
+                main.MenuEnableSet();
+                typeof(FormMainBase).GetMethod("MenuClear", flags).Invoke(main, new object[] { "KIHON", "基本情報" });
+                // A click on the greyed 台帳 (科目情報 was the menu's last selection) opens no screen.
+                click("台帳");
+                Assert.Null(main.ActiveMdiChild);
+            });
+        }
+
+        [Fact]
         public void RecentDataListTakesDownAndReturnAsItDropsDown()
         {
             string first = SaveYear(Directory.CreateDirectory(Path.Combine(directory, "a")).FullName);

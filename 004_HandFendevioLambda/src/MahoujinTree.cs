@@ -41,9 +41,9 @@ namespace Hand.Fendevio.Lambda
         {
             base.OnNodeMouseClick(e);
             if (e.Button != MouseButtons.Left || e.Node == null) return;
-            // クリックしたノードを選択状態にしてから知らせる
+            // クリックしたノードを選択状態にしてから知らせる（使用不可のノードは選択されないので知らせない）
             this.SelectedNode = e.Node;
-            RaiseAfterNodeSelect();
+            if (this.SelectedNode == e.Node) RaiseAfterNodeSelect();
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
