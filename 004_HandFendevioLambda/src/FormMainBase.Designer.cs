@@ -1582,7 +1582,7 @@ namespace Hand.Fendevio.Lambda
             tool7.SharedProps.Caption = "行の編集(&R)";
             tool8.SharedProps.Caption = "列の編集(&L)";
             tool9.SharedProps.Caption = "処理選択";
-            tool10.SharedProps.Caption = "テキストファイルの読込・出力(&X)";
+            tool10.SharedProps.Caption = "テキストファイルの読込・出力(&I)";
             tool11.SharedProps.Caption = "デバッグ";
             tool12.SharedProps.Caption = "最近開いたデータ(&J)";
             tool12.SharedProps.ToolTipText = "最近開いたデータを開きます";
