@@ -109,6 +109,8 @@ namespace Infragistics.Win.UltraWinToolbars
         private InstanceProps instanceProps;
         internal ToolsCollection Owner;
         internal ToolStripItem Item;
+        /// <summary>The group line shown before the item (IsFirstInGroup); it shows and hides with the tool.</summary>
+        internal ToolStripSeparator Separator;
         internal ToolBase Root;
         private Control control;
 
@@ -216,6 +218,7 @@ namespace Infragistics.Win.UltraWinToolbars
             Item.Text = instanceProps.Caption;
             Item.Enabled = sharedProps.Enabled;
             Item.Visible = sharedProps.Visible;
+            if (Separator != null) Separator.Visible = sharedProps.Visible;
             Item.ToolTipText = sharedProps.ToolTipText;
             if (Item is ToolStripMenuItem mi) { mi.Checked = sharedProps.Checked; mi.ShortcutKeys = (Keys)sharedProps.Shortcut; }
             else if (Item is ToolStripButton b) b.Checked = sharedProps.Checked;
@@ -661,7 +664,8 @@ namespace Infragistics.Win.UltraWinToolbars
         {
             foreach (ToolBase t in tools.list)
             {
-                if (t.InstanceProps.IsFirstInGroup && items.Count > 0) items.Add(new ToolStripSeparator());
+                t.Separator = t.InstanceProps.IsFirstInGroup && items.Count > 0 ? new ToolStripSeparator() : null;
+                if (t.Separator != null) items.Add(t.Separator);
                 ToolStripItem item = t.CreateItem(onToolbar);
                 t.Item = item;
                 item.Name = t.Key;
