@@ -839,6 +839,22 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void BasicInformationScreenShowsNothingOfItsHiddenCells()
+        {
+            DataManager dm = GenkaDataTests.NewDataManager();
+            dm.New();
+            ShowBasicInformation(dm, (form, row) =>
+            {
+                // The three hidden cells under 電子申告 (row 28, units 18 to 30), their frames included, below 電子申告's frame
+                float aw = ControlsManager.GetInstance().AdjustmentWidth, ah = ControlsManager.GetInstance().AdjustmentHeight;
+                var hidden = System.Drawing.Rectangle.FromLTRB((int)(18 * aw), (int)(28 * ah) + 1, (int)(30 * aw) + 1, (int)(29 * ah) + 1);
+                form.Location = new System.Drawing.Point(0, -400);
+                System.Windows.Forms.Application.DoEvents();
+                Assert.Equal(0, Ink(row.RectangleToScreen(hidden), p => true));
+            });
+        }
+
+        [Fact]
         public void BasicInformationScreenReadsTheEraOfTheBusinessYearAsItsName()
         {
             DataManager dm = GenkaDataTests.NewDataManager();
