@@ -866,7 +866,12 @@ namespace Genka.Tests
             {
                 row.MoveFieldNo("X_JIGYONENDOFROMera");
                 System.Windows.Forms.Application.DoEvents();
-                Assert.Equal("平", ((System.Windows.Forms.Control)row.Editor).Text);
+                System.Windows.Forms.Control editor = (System.Windows.Forms.Control)row.Editor;
+                Assert.Equal("平", editor.Text);
+                var text = System.Drawing.Rectangle.FromLTRB(editor.Left + 3, editor.Top + 3, editor.Right - System.Windows.Forms.SystemInformation.VerticalScrollBarWidth - 3, editor.Bottom - 3);
+                // 平 shown whole in the editor's text box, not scrolled under its left edge
+                int whole = System.Windows.Forms.TextRenderer.MeasureText("平", editor.Font, System.Drawing.Size.Empty, System.Windows.Forms.TextFormatFlags.NoPadding).Width;
+                Assert.InRange(InkBounds(row.RectangleToScreen(text)).Width, whole - 1, text.Width);
             });
         }
 
