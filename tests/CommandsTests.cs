@@ -413,26 +413,52 @@ namespace Genka.Tests
                 Application.DoEvents();
                 ((Control)((FormMDIBase)main.ActiveMdiChild).Row.Editor).Focus();
                 main.Data.FilePath = Path.Combine(directory, "a" + LambdaMainProperty.Extention);
-                // 上書き保存: the file's name and then the message (M13) are each answered with Return, pressed where the keys go.
-                Form answered = null;
-                Timer timer = new Timer { Interval = 50 };
+                // 上書き保存: the file's name and then the message (M13) are each answered with Return.
+                Form answered = AnswerWithReturn(() => main.Click("保存"));
+                Assert.Equal("FormMessage", answered.GetType().Name);
+                Assert.True(FileMenuDropsDown(main));
+            });
+        }
+
+        [Fact]
+        public void MenuKeysWorkAfterADialogClosesWithNoDataOpen()
+        {
+            WithNewData(main =>
+            {
+                // The data closed, no screen shown: ヘルプ → バージョン情報, closed with Return.
+                main.Data.Clear();
+                Form answered = AnswerWithReturn(() => main.Click("バージョン情報"));
+                Assert.Equal("FormVersionInfo", answered.GetType().Name);
+                Assert.True(FileMenuDropsDown(main));
+            });
+        }
+
+        /// <summary>Runs <paramref name="action"/>, each modal window it shows answered with Return pressed where the keys go; returns the last one.</summary>
+        private static Form AnswerWithReturn(Action action)
+        {
+            Form answered = null;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
                 timer.Tick += (s, e) =>
                 {
                     Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && !(f is DialogProgress1));
                     if (dialog != null && dialog != answered) { answered = dialog; Post(0x100, Keys.Return); }
                 };
                 timer.Start();
-                main.Click("保存");
-                timer.Dispose();
-                // Alt pressed and let go, then Return: ファイル drops down.
-                Post(0x105, Keys.Menu);
-                PressKeys(main, Keys.Return);
-                ToolStripMenuItem file = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text?.StartsWith("ファイル") == true);
-                bool open = file.DropDown.Visible;
-                file.HideDropDown();
-                Assert.Equal("FormMessage", answered.GetType().Name);
-                Assert.True(open);
-            });
+                action();
+            }
+            return answered;
+        }
+
+        /// <summary>Alt pressed and let go, then Return, where the keys go: whether ファイル dropped down (Escape twice closes it again).</summary>
+        private static bool FileMenuDropsDown(MainWindow main)
+        {
+            Post(0x105, Keys.Menu);
+            PressKeys(main, Keys.Return);
+            ToolStripMenuItem file = main.MainMenuStrip.Items.OfType<ToolStripMenuItem>().First(i => i.Text?.StartsWith("ファイル") == true);
+            bool open = file.DropDown.Visible;
+            PressKeys(main, Keys.Escape, Keys.Escape);
+            return open;
         }
 
         /// <summary>A key message handed, as Mono's X11 driver hands a key, to the focused window (or to <paramref name="window"/>).</summary>

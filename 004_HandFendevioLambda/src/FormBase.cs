@@ -96,9 +96,30 @@ namespace Hand.Fendevio.Lambda
             }
         }
 
+        /// <summary>
+        /// フォームの一番内側のアクティブなコントロールにフォーカスを移す。なければ、またはフォーカスを受けられなければ（使用不可になった）フォーム自身に移す
+        /// </summary>
+        internal static void FocusActiveControl(ContainerControl form_)
+        {
+            Control active = form_;
+            while (active is ContainerControl && (active as ContainerControl).ActiveControl != null) active = (active as ContainerControl).ActiveControl;
+            if (!active.Focus()) form_.Focus();
+        }
+
         #endregion
 
         #region イベント
+
+        /// <summary>
+        /// 上のモーダルウィンドウが閉じると Mono は下のウィンドウを使用可能に戻すが、ウィンドウマネージャーがないとどれもアクティブにしないので、
+        /// クリックするまでキーがどこにも届かなかった（印刷ダイアログで範囲指定を閉じた後）。
+        /// Windows が下のウィンドウをアクティブにするように、使用可能に戻ったモーダルウィンドウはアクティブなコントロールでキーを受ける
+        /// </summary>
+        protected override void OnEnabledChanged(EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            if (this.Enabled && this.Modal) FocusActiveControl(this);
+        }
 
         protected override void OnLoad(EventArgs e)
         {

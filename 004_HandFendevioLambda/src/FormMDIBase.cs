@@ -1404,9 +1404,7 @@ namespace Hand.Fendevio.Lambda {
 		protected override void OnEnabledChanged(EventArgs e) {
 			base.OnEnabledChanged(e);
 			if (!Enabled || MdiParent == null || MdiParent.ActiveMdiChild != this) return;
-			Control active = MdiParent;
-			while (active is ContainerControl && (active as ContainerControl).ActiveControl != null) active = (active as ContainerControl).ActiveControl;
-			active.Focus();
+			FormBase.FocusActiveControl(MdiParent);
 		}
 
         public void StateChange()

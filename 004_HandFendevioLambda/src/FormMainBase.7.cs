@@ -20,5 +20,15 @@ namespace Hand.Fendevio.Lambda
         {
             return BeforeSaveValidate();
         }
+
+        /// <summary>
+        /// 画面を表示していないとき、モーダルウィンドウが閉じて使用可能に戻ったメインウィンドウはアクティブなコントロールでキーを受ける
+        /// （表示中の画面があれば、画面が使用可能に戻ったときに FormMDIBase が同じことをする。FormBase.OnEnabledChanged を参照）
+        /// </summary>
+        protected override void OnEnabledChanged(System.EventArgs e)
+        {
+            base.OnEnabledChanged(e);
+            if (this.Enabled && this.ActiveMdiChild == null) FormBase.FocusActiveControl(this);
+        }
     }
 }
