@@ -1005,10 +1005,11 @@ namespace Hand.Fendevio.Lambda.Controls
 				if (this.meisai.MDI != null)
 				{
 					// A click on the scroll area brings the window forward only in the
-					// cost-estimating product.
+					// cost-estimating product. A window holding the focus in one of its controls is in
+					// front already (Mono activated it again, and the cell editor's text was selected anew).
 					if (this.meisai.MDI.D.Product == ProductType.ptGenka)
 					{
-						if (!this.meisai.MDI.Focused)
+						if (!this.meisai.MDI.ContainsFocus)
 						{
 							this.meisai.MDI.Activate();
 						}
@@ -1040,7 +1041,8 @@ namespace Hand.Fendevio.Lambda.Controls
 		private void InitializeComponent()
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(RowList));
-			this.scrollArea = new ScrollableControl();
+			// A Panel, which a click does not focus: Mono focused a plain ScrollableControl clicked below the rows, and the cell editor lost the keys.
+			this.scrollArea = new Panel();
 			this.header = new Row();
 			this.footer = new Row();
 			this.meisai = new Rows();
