@@ -398,6 +398,9 @@ namespace Genka.Tests
                 // A click on the greyed 台帳 (科目情報 was the menu's last selection) opens no screen.
                 click("台帳");
                 Assert.Null(main.ActiveMdiChild);
+                // Nor does Return on the tree: the node left selected went with 基本情報's menu.
+                typeof(Control).GetMethod("OnKeyDown", flags).Invoke(tree, new object[] { new KeyEventArgs(Keys.Enter) });
+                Assert.Null(main.ActiveMdiChild);
             });
         }
 

@@ -270,7 +270,8 @@ namespace Infragistics.Win.UltraWinTree
             {
                 if (fixedList != null) return fixedList;
                 List<UltraTreeNode> l = new List<UltraTreeNode>();
-                if (tree.SelectedNode != null) l.Add((UltraTreeNode)tree.SelectedNode.Tag);
+                // A removed node is no longer selected (Mono keeps it as SelectedNode when the tree refuses the next one)
+                if (tree.SelectedNode != null && tree.SelectedNode.TreeView == tree) l.Add((UltraTreeNode)tree.SelectedNode.Tag);
                 return l;
             }
         }
