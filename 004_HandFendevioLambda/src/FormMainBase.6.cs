@@ -99,11 +99,12 @@ namespace Hand.Fendevio.Lambda
         {
             //渡すファイルのパスを取得
             String filePath_ = UCDataListRecentOpen.SelectDatas[0];
-            // Choosing the file that is already open does not reload it. The menu is closed and
-            // the basic-information table is shown instead.
+            // A chosen row closes the menu first, as a menu item does.
+            (this.ultraToolbarsManager1.Tools["ファイル"] as PopupMenuTool).ClosePopup();
+            // Choosing the file that is already open does not reload it. The basic-information
+            // table is shown instead.
             if (filePath_ == _dataManager.FilePath)
             {
-                (this.ultraToolbarsManager1.Tools["ファイル"] as PopupMenuTool).ClosePopup();
                 ShowKihonJohoTable();
             }
             else

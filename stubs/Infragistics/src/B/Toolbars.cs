@@ -396,6 +396,8 @@ namespace Infragistics.Win.UltraWinToolbars
                     while (parent.OwnerItem is ToolStripDropDownItem p) parent = p;
                     dd.DropDown.Close(ToolStripDropDownCloseReason.CloseCalled);
                     if (parent != dd) parent.DropDown.Close(ToolStripDropDownCloseReason.CloseCalled);
+                    // The menu bar is left too, as when an entry is chosen (its heading stayed selected).
+                    DismissMethod?.Invoke(parent.Owner, null);
                 }
             }
         }
