@@ -322,6 +322,15 @@ namespace Infragistics.Win.UltraWinToolbars
             // entries, passes on the keys pressed in the control (Escape still closes it).
             item.DropDownOpened += delegate { if (Control != null && Control.SelectNextControl(null, true, true, true, false)) Control.Focus(); };
             item.DropDown.PreviewKeyDown += (s, e) => e.IsInputKey |= Control != null && Control.ContainsFocus && e.KeyCode != Keys.Escape;
+            // As it closes, the focus goes back to the form's active control: left in the closed drop-down, the keys went to the
+            // hidden control, and Alt ended the process (Mono's menu key looks for the form of the focused control and finds none).
+            item.DropDownClosed += delegate
+            {
+                Control back = Manager == null ? null : Manager.DockWithinContainer;
+                if (Control == null || !Control.ContainsFocus || back == null) return;
+                while (back is ContainerControl c && c.ActiveControl != null) back = c.ActiveControl;
+                if (!back.Focus()) Manager.DockWithinContainer.Focus();
+            };
             return item;
         }
 
