@@ -96,6 +96,8 @@ namespace Hand.Fendevio.Lambda.Controls
 			MakeItems();
 			// リストの高さは開くときの行の高さで決まるので、開く前に合わせます
 			this.ItemHeight = ItemHeightFor(this);
+			// リストはセルより狭くせず、最も長い選択肢が読める幅にします
+			this.DropDownWidth = DropDownWidthFor(this);
 			_isLoading = true;
 			try
 			{
@@ -164,6 +166,17 @@ namespace Hand.Fendevio.Lambda.Controls
 			foreach (object item in comboBox_.Items)
 				height = Math.Max(height, TextRenderer.MeasureText(comboBox_.GetItemText(item), comboBox_.Font).Height);
 			return height + 1;
+		}
+
+		/// <summary>
+		/// リストの幅：入力コントロールの幅と、各選択肢を測った幅にスクロールバーの幅を足したもののうち最も広いもの
+		/// </summary>
+		private static int DropDownWidthFor(ComboBox comboBox_)
+		{
+			int width = comboBox_.Width;
+			foreach (object item in comboBox_.Items)
+				width = Math.Max(width, TextRenderer.MeasureText(comboBox_.GetItemText(item), comboBox_.Font).Width + SystemInformation.VerticalScrollBarWidth);
+			return width;
 		}
 
 		/// <summary>コードから書く文字（行を移るときに消す Text = "" など）は入力にしません</summary>
