@@ -63,6 +63,7 @@ namespace Genka.Tests
 
                 List<UltraGridRow> rows = list.ultraGridDataList.Rows.Cast<UltraGridRow>().ToList();
                 Assert.Equal(new[] { "0001", "0002" }, rows.Select(r => r.Cells["HojinNo"].Value.ToString()).OrderBy(s => s).ToArray());
+                Assert.Equal(new[] { "a" + extention, "b" + extention }, rows.Select(r => r.Cells[list.FileName.Key].Value.ToString()).OrderBy(s => s).ToArray());
                 Assert.Empty(list.SelectDatas);
 
                 // The ticks shown give the files.

@@ -6,7 +6,7 @@ using System.Xml;
 namespace Hand.Fendevio.Lambda
 {
     /// <summary>
-    /// データファイル1件の入力項目情報（XMLのIT部、X_で始まる項目）と、メタ情報 FileName（フルパス）です。データの一覧や確認で使います。
+    /// データファイル1件の入力項目情報（XMLのIT部、X_で始まる項目）と、メタ情報 FileName（ファイル名）・FullPathName（フルパス）です。データの一覧や確認で使います。
     /// </summary>
     public class MahoujinData
     {
@@ -60,8 +60,9 @@ namespace Hand.Fendevio.Lambda
                     }
                 }
             }
-            // 一覧のフルパス列（<FileName>）は、旧形式のメタ情報と同じく FileName の項目から読みます
-            items["FileName"] = fileInfo_.FullName;
+            // 一覧のファイル名列（<FileName>）とフルパス列（<FullPathName>）は、旧形式のメタ情報と同じ名前の項目から読みます
+            items["FileName"] = fileInfo_.Name;
+            items["FullPathName"] = fileInfo_.FullName;
             itItems = items;
             fileName = fileInfo_.FullName;
         }
@@ -76,7 +77,8 @@ namespace Hand.Fendevio.Lambda
             {
                 if (key_.StartsWith("X_")) items[key_] = item_.S;
             });
-            items["FileName"] = dataManager_.FilePath;
+            items["FileName"] = Path.GetFileName(dataManager_.FilePath);
+            items["FullPathName"] = dataManager_.FilePath;
             itItems = items;
             fileName = dataManager_.FilePath;
         }

@@ -108,7 +108,7 @@ namespace Hand.Fendevio.Lambda
             this.columnFileName.Caption = "ファイル名";
             this.columnFileName.DefaultSort = Infragistics.Win.UltraWinGrid.SortIndicator.None;
             this.columnFileName.ExcludeFromColumnChooser = false;
-            this.columnFileName.Format = "<X_FileName>";
+            this.columnFileName.Format = "<FileName>";
             this.columnFileName.IsCheckBox = false;
             this.columnFileName.IsDefaultVisible = true;
             this.columnFileName.Key = "FileName";
@@ -212,7 +212,7 @@ namespace Hand.Fendevio.Lambda
             this.columnFullPathName.Caption = "フルパス";
             this.columnFullPathName.DefaultSort = Infragistics.Win.UltraWinGrid.SortIndicator.None;
             this.columnFullPathName.ExcludeFromColumnChooser = false;
-            this.columnFullPathName.Format = "<FileName>";
+            this.columnFullPathName.Format = "<FullPathName>";
             this.columnFullPathName.IsCheckBox = false;
             this.columnFullPathName.IsDefaultVisible = false;
             this.columnFullPathName.Key = "FullPathName";

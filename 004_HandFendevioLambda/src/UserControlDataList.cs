@@ -32,7 +32,7 @@ namespace Hand.Fendevio.Lambda
         /// <summary>
         /// ファイルのフルパスを持つメタ情報のキー
         /// </summary>
-        private const string PATH_ITEM = "FileName";
+        private const string PATH_ITEM = "FullPathName";
 
         #endregion
 
