@@ -649,6 +649,33 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void AssetListScrolledSidewaysWhileSplitThenJoinedEditsNoHiddenCell()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            Table_SKOTEI.MakeNewSisan(dm, kamoku.C1);
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                var split = (Infragistics.Win.UltraWinEditors.UltraCheckEditor)list.Controls.Find("checkBox分割", true)[0];
+                // The asset's 資産番号 edited, 画面分割, a click on the right part of the list's scroll bar, 分割解除, then a letter typed.
+                grid.Rows[0].Cells["C9"].Activate();
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                split.Checked = true;
+                System.Windows.Forms.Control bar = grid.Controls.OfType<System.Windows.Forms.HScrollBar>().First();
+                IntPtr at = (IntPtr)(bar.Height / 2 << 16 | bar.Width - 40);
+                Invoke(bar, "WndProc", System.Windows.Forms.Message.Create(bar.Handle, 0x201, (IntPtr)1, at));
+                Invoke(bar, "WndProc", System.Windows.Forms.Message.Create(bar.Handle, 0x202, IntPtr.Zero, at));
+                split.Checked = false;
+                PressKey(list, System.Windows.Forms.Keys.X);
+                // The letter goes into a cell shown, its editor on it.
+                System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex, false);
+                Assert.True(cell.Contains(grid.EditingControl.Bounds), grid.ActiveCell.Column.Header.Caption + " at " + cell + ", its editor at " + grid.EditingControl.Bounds);
+            });
+        }
+
         /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
         private static void PressTab(Table_SKOTEI list)
         {
