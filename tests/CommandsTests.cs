@@ -520,6 +520,29 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void LetterTypedAfterAMessageGoesAtTheCaret()
+        {
+            WithNewData(main =>
+            {
+                // 事業者情報 laid out, its recalculation toolbar left as it is (shown or hidden, it lays the screen out anew).
+                main.Open("KKIHON");
+                Application.DoEvents();
+                main.Data.RecalculateFlag = false;
+                main.Data.ExcludeReCalcChange = true;
+                main.PerformLayout();
+                // "Taro" typed into the first field, the caret at its end; バージョン情報, closed with Return; then "X".
+                TextBox editor = (TextBox)((FormMDIBase)main.ActiveMdiChild).Row.Editor;
+                editor.Focus();
+                foreach (char c in "Taro") Post(0x102, (Keys)c);
+                PressKeys(main, Keys.End);
+                AnswerWithReturn(() => main.Click("バージョン情報"));
+                Post(0x102, (Keys)'X');
+                PressKeys(main);
+                Assert.Equal("TaroX", editor.Text);
+            });
+        }
+
         /// <summary>Runs <paramref name="action"/>, each modal window it shows answered with Return pressed where the keys go; returns the last one.</summary>
         private static Form AnswerWithReturn(Action action)
         {

@@ -82,7 +82,10 @@ namespace Hand.Fendevio.Lambda.Controls
 			try
 			{
 				this.ReadOnly = row.IsReadOnlyCell(_cell, _currentRecordNum);
-				this.Text = Row.GetDisplayValue(_cell, row.GetCellValue(_cell, _currentRecordNum));
+				// Mono's TextBox takes any Text set, even the same one, for a new text and selects it whole when the focus comes back
+				// after a message; the same text is not set again, so the caret and selection stay where they were, as on Windows
+				string text = Row.GetDisplayValue(_cell, row.GetCellValue(_cell, _currentRecordNum));
+				if (this.Text != text) this.Text = text;
 				this.BackColor = this.ReadOnly ? Row.LaColor[(int)row.CalcColor] : Row.LaColor[(int)LaColorIndex.Window];
 			}
 			finally
