@@ -1730,11 +1730,18 @@ namespace Hand.Fendevio.Lambda {
 		protected void FormMDIBase_MouseDown(object sender, MouseEventArgs e) {
 			try {
 				// Clicking the form or a row activates it, which also runs the Activated refocus
-				// logic.
-				if (!this.Focused) Activate();
+				// logic. A form holding the focus in one of its controls is in front already (Mono
+				// activated it again, and the keys left the cell editor).
+				if (!this.ContainsFocus) Activate();
 			}
 			catch {
 			}
+		}
+
+		// Mono selects a form pressed on its empty area, which gives the keys to its first control; Windows leaves them where
+		// they are. A form holding the focus in one of its controls is selected already.
+		protected override void Select(bool directed, bool forward) {
+			if (!this.ContainsFocus) base.Select(directed, forward);
 		}
 
 		/// <summary>
