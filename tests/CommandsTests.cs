@@ -520,6 +520,21 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void MenuKeysWorkAfterTheLastScreenCloses()
+        {
+            WithNewData(main =>
+            {
+                // 事業者情報 with the focus in its editor, closed with 閉じる.
+                main.Open("KKIHON");
+                Application.DoEvents();
+                ((Control)((FormMDIBase)main.ActiveMdiChild).Row.Editor).Focus();
+                main.Click("閉じる");
+                Assert.Null(main.ActiveMdiChild);
+                Assert.True(FileMenuDropsDown(main));
+            });
+        }
+
         /// <summary>Runs <paramref name="action"/>, each modal window it shows answered with Return pressed where the keys go; returns the last one.</summary>
         private static Form AnswerWithReturn(Action action)
         {

@@ -1407,6 +1407,14 @@ namespace Hand.Fendevio.Lambda {
 			FormBase.FocusActiveControl(MdiParent);
 		}
 
+		// Mono raises no MdiChildActivate when the last screen closes, and the focus, which was in the screen, is left nowhere:
+		// no key reached the main window until a click on a tree node or a menu. With no screen left, the control of the main
+		// window that had the keys takes them again, as when a modal window over it closes.
+		protected override void OnFormClosed(FormClosedEventArgs e) {
+			base.OnFormClosed(e);
+			if (MdiParent != null && MdiParent.MdiChildren.Length == 0) FormBase.FocusActiveControl(MdiParent);
+		}
+
         public void StateChange()
         {
             ExecuteChangePageState();
