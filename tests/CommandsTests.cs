@@ -535,6 +535,40 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void PrintPreviewTakesAKeyAfterItsPrintDialogCloses()
+        {
+            WithNewData(main =>
+            {
+                // 事業者情報's preview: its 印刷 clicked, the print dialog closed with Escape, then Escape pressed in the preview.
+                main.Open("KKIHON");
+                Form preview = null, print = null;
+                int waited = 0;
+                using (Timer timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                        if (dialog == null) return;
+                        if (preview == null)
+                        {
+                            preview = dialog;
+                            IntPtr button = dialog.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).First(c => c.Text == "印刷(&P)...").Handle;
+                            Post(0x201, Keys.LButton, button);
+                            Post(0x202, Keys.None, button);
+                        }
+                        else if (dialog != preview && print == null) { print = dialog; Post(0x100, Keys.Escape); }
+                        else if (dialog == preview && print != null && waited++ == 0) Post(0x100, Keys.Escape);
+                        else if (waited > 20) preview.Close();
+                    };
+                    timer.Start();
+                    main.Click("印刷プレビュー");
+                }
+                Assert.Equal("PrintKobetsuDialog", print.GetType().Name);
+                Assert.True(waited <= 20);
+            });
+        }
+
         /// <summary>Runs <paramref name="action"/>, each modal window it shows answered with Return pressed where the keys go; returns the last one.</summary>
         private static Form AnswerWithReturn(Action action)
         {

@@ -97,12 +97,16 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
-        /// フォームの一番内側のアクティブなコントロールにフォーカスを移す。なければ、またはフォーカスを受けられなければ（使用不可になった）フォーム自身に移す
+        /// フォームの一番内側のアクティブなコントロールにフォーカスを移す。なければフォーム自身に移す。
+        /// そのコントロールが使用不可になってフォーカスを受けられなければ次のコントロールに移す（上のモーダルウィンドウが閉じ終わるまで Mono はフォーム自身には
+        /// フォーカスを移さないので、印刷プレビューで押した印刷ボタンが印刷ダイアログを閉じるまで使用不可のままだと、キーがどこにも届かなかった。
+        /// フォーカスのないフォームでは SelectNextControl はアクティブにするだけなので、フォーカスはここで移す）
         /// </summary>
         internal static void FocusActiveControl(ContainerControl form_)
         {
             Control active = form_;
             while (active is ContainerControl && (active as ContainerControl).ActiveControl != null) active = (active as ContainerControl).ActiveControl;
+            if (!active.CanFocus && form_.SelectNextControl(active, true, true, true, true)) active = form_.ActiveControl;
             if (!active.Focus()) form_.Focus();
         }
 
