@@ -1408,11 +1408,11 @@ namespace Hand.Fendevio.Lambda {
 		}
 
 		// Mono raises no MdiChildActivate when the last screen closes, and the focus, which was in the screen, is left nowhere:
-		// no key reached the main window until a click on a tree node or a menu. With no screen left, the control of the main
-		// window that had the keys takes them again, as when a modal window over it closes.
+		// no key reached the main window until a click on a tree node or a menu, and a screen closed with its × left the menus
+		// of a shown screen. With no screen left, the main window raises it and takes the keys again.
 		protected override void OnFormClosed(FormClosedEventArgs e) {
 			base.OnFormClosed(e);
-			if (MdiParent != null && MdiParent.MdiChildren.Length == 0) FormBase.FocusActiveControl(MdiParent);
+			if (MdiParent is FormMainBase && MdiParent.MdiChildren.Length == 0) ((FormMainBase)MdiParent).OnLastMdiChildClosed();
 		}
 
         public void StateChange()

@@ -30,5 +30,15 @@ namespace Hand.Fendevio.Lambda
             base.OnEnabledChanged(e);
             if (this.Enabled && this.ActiveMdiChild == null) FormBase.FocusActiveControl(this);
         }
+
+        /// <summary>
+        /// 最後の画面が閉じたとき。Windows と違い Mono は MdiChildActivate を起こさないので、ここで起こし（メニューを画面のない状態にする）、
+        /// 閉じた画面にあったキーをメインウィンドウのアクティブなコントロールに移す
+        /// </summary>
+        internal void OnLastMdiChildClosed()
+        {
+            OnMdiChildActivate(System.EventArgs.Empty);
+            FormBase.FocusActiveControl(this);
+        }
     }
 }
