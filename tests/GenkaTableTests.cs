@@ -1283,6 +1283,25 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void OfficeScreenShowsAMunicipalityNotChosenAsAnEmptyEditor()
+        {
+            DB.KYAKUS1Row[] yakusyo;
+            using (MainWindow main = new MainWindow())
+            using (Table_KJIGYO form = TaxOfficeScreen<Table_KJIGYO>(main, out yakusyo, "Chuo"))
+            {
+                form.D.getListNameProc = Hand.Fendevio.Genka23.CalculateMain.GetListName;     // as FormMain sets them
+                form.D.getDenshiListProc = Hand.Fendevio.Genka23.CalculateMain.GetDenshiList;
+                form.D.getDenshiListViewProc = Hand.Fendevio.Genka23.CalculateMain.GetDenshiListView;
+                yakusyo[0].VIEWIDX = 1;     // as 役所情報 numbers it
+                form.Show();
+                Rows rows = ((RowList)Field(form, "rowList1")).meisai;
+                // 所在の市町村 of the first office, none chosen (0): its editor is empty, as its cell is drawn
+                rows.MoveFieldNo("KJIGYO_D_1_C3", 0);
+                Assert.Equal("", ((laComboBox)rows.Editor).Text);
+            }
+        }
+
+        [Fact]
         public void TaxOfficeShownWithELTAXTakesACityNameAfterELTAXIsTurnedOff()
         {
             DB.KYAKUS1Row[] yakusyo;

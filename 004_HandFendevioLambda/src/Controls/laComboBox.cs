@@ -105,7 +105,8 @@ namespace Hand.Fendevio.Lambda.Controls
 				string value = row.GetCellValue(_cell, _currentRecordNum);
 				int index = _values.IndexOf(value);
 				this.SelectedIndex = index < this.Items.Count ? index : -1;
-				if (index < 0 && this.DropDownStyle == ComboBoxStyle.DropDown) this.Text = value;
+				// 選択肢に無い値は、セルに描く文字（リストの表示文字。コードの 0 など指定なしは空）を入力欄に出します
+				if (index < 0 && this.DropDownStyle == ComboBoxStyle.DropDown && _dataItem != null) this.Text = _dataItem.LV[row.GetCellDataRow(_cell, _currentRecordNum)];
 			}
 			finally
 			{
