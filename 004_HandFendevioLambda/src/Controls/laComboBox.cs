@@ -105,8 +105,9 @@ namespace Hand.Fendevio.Lambda.Controls
 				string value = row.GetCellValue(_cell, _currentRecordNum);
 				int index = _values.IndexOf(value);
 				this.SelectedIndex = index < this.Items.Count ? index : -1;
-				// 選択肢に無い値は、セルに描く文字（リストの表示文字。コードの 0 など指定なしは空）を入力欄に出します
-				if (index < 0 && this.DropDownStyle == ComboBoxStyle.DropDown && _dataItem != null) this.Text = _dataItem.LV[row.GetCellDataRow(_cell, _currentRecordNum)];
+				// 選択肢に無い値は入力欄に出します。セルが何も描かない値（コードの 0 など指定なし）は入力欄も空にします
+				if (index < 0 && this.DropDownStyle == ComboBoxStyle.DropDown)
+					this.Text = _dataItem != null && _dataItem.LV[row.GetCellDataRow(_cell, _currentRecordNum)] == string.Empty ? string.Empty : value;
 			}
 			finally
 			{
