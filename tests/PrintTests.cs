@@ -495,6 +495,59 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void LedgerByOfficeHoldsEachOfficesAssets()
+        {
+            // Three assets in Honsha and one in Shiten, the office chosen on the asset screen (C4),
+            // no department; 固定資産台帳 with 出力単位 事業所ごと for both offices.
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB db = (DB)dm.T;
+            List<string> offices = new List<string>();
+            foreach (string name in new[] { "Honsha", "Shiten" })
+            {
+                DB.KJIGYO1Row jigyo = db.KJIGYO1.NewKJIGYO1Row();
+                jigyo["C2"] = name;
+                jigyo["VIEWIDX"] = offices.Count + 1;
+                db.KJIGYO1.AddKJIGYO1Row(jigyo);
+                offices.Add(jigyo["C1"].ToString());
+            }
+            foreach (string name in new[] { "Bldg1", "Bldg2", "Bldg3", "Bldg4" })
+                CalculateMainTests.AddSisan(dm, kamoku, name, 1000000m, 10, 20, 4, 1).C4 = Convert.ToInt32(offices[name == "Bldg4" ? 1 : 0]);
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            PrintOptionDityoClass option = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionDityo;
+            OutputUnitType unit = option.OutputUnitStyle;
+            List<string> list = option.OutputList, kamokuList = option.KamokuList;
+            option.OutputUnitStyle = OutputUnitType.Jigyosyo;
+            option.OutputList = offices;
+            option.KamokuList = new List<string> { ((int)KamokuType.有形固定資産).ToString() };
+            // the period the dialog gives for 決算: the months of the business year
+            option.SyokyakuKikanSetting.StartDate.Year = 23;
+            option.SyokyakuKikanSetting.StartDate.Month = 4;
+            option.SyokyakuKikanSetting.EndDate.Year = 24;
+            option.SyokyakuKikanSetting.EndDate.Month = 3;
+            PrintClass form;
+            try
+            {
+                Assert.True(Hand.Fendevio.Genka23.CalculateMain.PartExecute(dm, "TKOTEI"));
+                form = LoadFromTheProgram("TKOTEI", dm);
+            }
+            finally
+            {
+                option.OutputUnitStyle = unit;
+                option.OutputList = list;
+                option.KamokuList = kamokuList;
+            }
+
+            List<string> held = new List<string>();
+            foreach (DrawClass draw in form.DrawClasses)
+                foreach (DataRow row in draw.DataRows[0])
+                    if ((int)row["VIEWIDX"] == 0)
+                        held.Add(draw.GetType().GetProperty("JigyosyoBumon").GetValue(draw, null) + ":" + row["C11"]);
+            Assert.Equal(new[] { "Honsha:Bldg1", "Honsha:Bldg2", "Honsha:Bldg3", "Shiten:Bldg4" }, held);
+        }
+
+        [Fact]
         public void BulkAssetListPrintsAfterAGarbageCollection()
         {
             // A 一括償却資産 row of the breakdown the screen last showed (Table_SIKKAT keeps it in the

@@ -31,7 +31,7 @@ namespace Hand.Fendevio.Genka23
                 isLeaseOnly = setting.PrintTargetStyle == PrintTargetType.リース資産のみを印刷;
 
                 // 出力単位
-                bool isJigyosyoGoto = setting.OutputUnitStyle == OutputUnitType.Bumon;
+                bool isJigyosyoGoto = setting.OutputUnitStyle == OutputUnitType.Jigyosyo;
 
                 // 償却期間指定
                 bool isSyokyakuKikanSetting = setting.SyokyakuKikanSetting.SyokyakuKikanStyle != SyokyakuKikanType.決算;
@@ -85,7 +85,7 @@ namespace Hand.Fendevio.Genka23
 
                     switch (setting.OutputUnitStyle)
                     {
-                        case OutputUnitType.Bumon:
+                        case OutputUnitType.Jigyosyo:
                             foreach (string No in setting.OutputList)
                             {
                                 condition = No;
@@ -93,7 +93,7 @@ namespace Hand.Fendevio.Genka23
                                 jigyosyoFilter += "C4 = " + condition;
                             }
                             break;
-                        case OutputUnitType.Jigyosyo:
+                        case OutputUnitType.Bumon:
                             foreach (string No in setting.OutputList)
                             {
                                 condition = No;
@@ -160,11 +160,11 @@ namespace Hand.Fendevio.Genka23
                 string sort = "";
                 switch (setting.OutputUnitStyle)
                 {
-                    case OutputUnitType.Bumon:
+                    case OutputUnitType.Jigyosyo:
                         sort = "C1004,";
                         break;
 
-                    case OutputUnitType.Jigyosyo:
+                    case OutputUnitType.Bumon:
                         sort = "C1005,";
                         break;
                 }
@@ -228,12 +228,12 @@ namespace Hand.Fendevio.Genka23
                                 backJigyoshoGotoChange = false;
                                 break;
 
-                            case OutputUnitType.Bumon:
+                            case OutputUnitType.Jigyosyo:
                                 // With All units the unit never changes. With per-unit output, a
                                 // different number forces a page-level break.
                                 backJigyoshoGotoChange = currentJigyoBumonNo == skoteiRow.C4 ? false : true;
                                 break;
-                            case OutputUnitType.Jigyosyo:
+                            case OutputUnitType.Bumon:
                                 backJigyoshoGotoChange = currentJigyoBumonNo == skoteiRow.C5 ? false : true;
                                 break;
                         }
@@ -417,8 +417,8 @@ namespace Hand.Fendevio.Genka23
                     meisaiRow.VIEWIDX = 0;
                     meisaiRow.C2 = skoteiRow.C2;  // 資産種類
                     meisaiRow.C3 = skoteiRow.C3;  // 科目No
-                    meisaiRow.C4 = skoteiRow.C4;  // 事業年度
-                    meisaiRow.C5 = skoteiRow.C5;  // 事業所No
+                    meisaiRow.C4 = skoteiRow.C4;  // 事業所No
+                    meisaiRow.C5 = skoteiRow.C5;  // 部門No
                     meisaiRow.C8 = skoteiRow.C8;  // 細目
                     // A hyphen is appended only to a non-blank asset number. A blank or all-space
                     // number is left as it is.
@@ -811,10 +811,10 @@ namespace Hand.Fendevio.Genka23
                         {
                             case OutputUnitType.Zensya:
                                 break;
-                            case OutputUnitType.Bumon:
+                            case OutputUnitType.Jigyosyo:
                                 box = "C4 = " + outputJigyosyo;
                                 break;
-                            case OutputUnitType.Jigyosyo:
+                            case OutputUnitType.Bumon:
                                 box = "C5 = " + outputJigyosyo;
                                 break;
                         }
@@ -849,8 +849,8 @@ namespace Hand.Fendevio.Genka23
                             kamokTypeSumRow.BeginEdit();
                             kamokTypeSumRow.C2 = currentSisanType;
                             kamokTypeSumRow.C3 = 0;
-                            kamokTypeSumRow.C4 = (setting.OutputUnitStyle == OutputUnitType.Bumon) ? currentJigyoBumonNo : 0;
-                            kamokTypeSumRow.C5 = (setting.OutputUnitStyle == OutputUnitType.Jigyosyo) ? currentJigyoBumonNo : 0;
+                            kamokTypeSumRow.C4 = (setting.OutputUnitStyle == OutputUnitType.Jigyosyo) ? currentJigyoBumonNo : 0;
+                            kamokTypeSumRow.C5 = (setting.OutputUnitStyle == OutputUnitType.Bumon) ? currentJigyoBumonNo : 0;
                             kamokTypeSumRow.C11 = GenkaUtility.KamokuTypeStringFix(kamoku) + "合計";
                             kamokTypeSumRow.VIEWIDX = 1;
                         }
@@ -861,8 +861,8 @@ namespace Hand.Fendevio.Genka23
                             pageSumRow.BeginEdit();
                             pageSumRow.C2 = currentSisanType;
                             pageSumRow.C3 = currentKamokuNo;
-                            pageSumRow.C4 = (setting.OutputUnitStyle == OutputUnitType.Bumon) ? currentJigyoBumonNo : 0;
-                            pageSumRow.C5 = (setting.OutputUnitStyle == OutputUnitType.Jigyosyo) ? currentJigyoBumonNo : 0;
+                            pageSumRow.C4 = (setting.OutputUnitStyle == OutputUnitType.Jigyosyo) ? currentJigyoBumonNo : 0;
+                            pageSumRow.C5 = (setting.OutputUnitStyle == OutputUnitType.Bumon) ? currentJigyoBumonNo : 0;
                             pageSumRow.C11 = "頁　計";
                             pageSumRow.VIEWIDX = 1;
                         }
@@ -881,13 +881,13 @@ namespace Hand.Fendevio.Genka23
 
                 #region 個別処理
 
-                // The bulk table keeps its department and office numbers in C5 and C7, not C4 and
+                // The bulk table keeps its office and department numbers in C5 and C7, not C4 and
                 // C5 as the asset table does.
                 filter = "";
                 string filter2 = "";
                 switch (setting.OutputUnitStyle)
                 {
-                    case OutputUnitType.Bumon:
+                    case OutputUnitType.Jigyosyo:
                         foreach (string No in setting.OutputList)
                         {
                             filterCondition = No;
@@ -895,7 +895,7 @@ namespace Hand.Fendevio.Genka23
                             filter += "C5 = " + filterCondition;
                         }
                         break;
-                    case OutputUnitType.Jigyosyo:
+                    case OutputUnitType.Bumon:
                         foreach (string No in setting.OutputList)
                         {
                             filterCondition = No;
@@ -942,10 +942,10 @@ namespace Hand.Fendevio.Genka23
                 sort = "";
                 switch (setting.OutputUnitStyle)
                 {
-                    case OutputUnitType.Bumon:
+                    case OutputUnitType.Jigyosyo:
                         sort = "C5,";
                         break;
-                    case OutputUnitType.Jigyosyo:
+                    case OutputUnitType.Bumon:
                         sort = "C7,";
                         break;
                 }
@@ -993,10 +993,10 @@ namespace Hand.Fendevio.Genka23
                                 backJigyoshoGotoChange = false;
                                 break;
 
-                            case OutputUnitType.Bumon:
+                            case OutputUnitType.Jigyosyo:
                                 backJigyoshoGotoChange = currentJigyoBumonNo == sikkatRow.C5 ? false : true;
                                 break;
-                            case OutputUnitType.Jigyosyo:
+                            case OutputUnitType.Bumon:
                                 backJigyoshoGotoChange = currentJigyoBumonNo == sikkatRow.C7 ? false : true;
                                 break;
                         }
@@ -1116,8 +1116,8 @@ namespace Hand.Fendevio.Genka23
                     // source row holds.
                     meisaiRow.C2 = 7;// 資産種類
                     meisaiRow.C3 = sikkatRow.C2;// 科目Ｎｏ
-                    meisaiRow.C4 = sikkatRow.C5;// 部門Ｎｏ
-                    meisaiRow.C5 = sikkatRow.C7;// 事業所Ｎｏ
+                    meisaiRow.C4 = sikkatRow.C5;// 事業所Ｎｏ
+                    meisaiRow.C5 = sikkatRow.C7;// 部門Ｎｏ
                     // With All units the caption shows both names on two lines. With a single unit
                     // it shows only that unit's name.
                     switch (setting.OutputUnitStyle)
@@ -1246,10 +1246,10 @@ namespace Hand.Fendevio.Genka23
                         {
                             case OutputUnitType.Zensya:
                                 break;
-                            case OutputUnitType.Bumon:
+                            case OutputUnitType.Jigyosyo:
                                 box = "C4 = " + outputJigyosyo;
                                 break;
-                            case OutputUnitType.Jigyosyo:
+                            case OutputUnitType.Bumon:
                                 box = "C5 = " + outputJigyosyo;
                                 break;
                         }
@@ -1276,8 +1276,8 @@ namespace Hand.Fendevio.Genka23
                             kamokTypeSumRow.BeginEdit();
                             kamokTypeSumRow.C2 = 7;
                             kamokTypeSumRow.C3 = 0;
-                            kamokTypeSumRow.C4 = (setting.OutputUnitStyle == OutputUnitType.Bumon) ? currentJigyoBumonNo : 0;
-                            kamokTypeSumRow.C5 = (setting.OutputUnitStyle == OutputUnitType.Jigyosyo) ? currentJigyoBumonNo : 0;
+                            kamokTypeSumRow.C4 = (setting.OutputUnitStyle == OutputUnitType.Jigyosyo) ? currentJigyoBumonNo : 0;
+                            kamokTypeSumRow.C5 = (setting.OutputUnitStyle == OutputUnitType.Bumon) ? currentJigyoBumonNo : 0;
                             kamokTypeSumRow.C11 = KamokuType.Ikei.ToString() + "合計";
                             kamokTypeSumRow.VIEWIDX = 1;
                         }
@@ -1288,8 +1288,8 @@ namespace Hand.Fendevio.Genka23
                             pageSumRow.BeginEdit();
                             pageSumRow.C2 = 7;
                             pageSumRow.C3 = currentKamokuNo;
-                            pageSumRow.C4 = (setting.OutputUnitStyle == OutputUnitType.Bumon) ? currentJigyoBumonNo : 0;
-                            pageSumRow.C5 = (setting.OutputUnitStyle == OutputUnitType.Jigyosyo) ? currentJigyoBumonNo : 0;
+                            pageSumRow.C4 = (setting.OutputUnitStyle == OutputUnitType.Jigyosyo) ? currentJigyoBumonNo : 0;
+                            pageSumRow.C5 = (setting.OutputUnitStyle == OutputUnitType.Bumon) ? currentJigyoBumonNo : 0;
                             pageSumRow.C11 = "頁　計";
                             pageSumRow.VIEWIDX = 1;
                         }
@@ -1321,7 +1321,7 @@ namespace Hand.Fendevio.Genka23
         private void CurrentSet(DB.SKOTEI1Row skoteiRow_, bool isJigyosyoGoto_)
         {
             // The unit key read here must be the same column the change tests compare: C4 for
-            // department output and C5 otherwise.
+            // office output and C5 otherwise.
             currentJigyoBumonNo = (isJigyosyoGoto_) ? skoteiRow_.C4 : skoteiRow_.C5;
             currentSisanType = skoteiRow_.C2;
             currentSyokyakuHoho = skoteiRow_.C30;
@@ -1336,7 +1336,7 @@ namespace Hand.Fendevio.Genka23
         /// <param name="isJigyosyoGoto_"></param>
         private void CurrentSet(DB.SIKKAT1Row sikkatRow_, bool isJigyosyoGoto_)
         {
-            // The bulk table uses C5 for department and C7 for office.
+            // The bulk table uses C5 for office and C7 for department.
             currentJigyoBumonNo = (isJigyosyoGoto_) ? sikkatRow_.C5 : sikkatRow_.C7;
             currentKamokuNo = sikkatRow_.C2;
             currentKibetu = sikkatRow_.C3;
@@ -1364,8 +1364,8 @@ namespace Hand.Fendevio.Genka23
             newRow_.C3 = (printSumRowType_ == GenkaUtility.PrintSumRowType.Dummy) ? currentKamokuNo : (skoteiRow_ == null) ? currentKamokuNo : skoteiRow_.C3;
             // For the column of the chosen output unit, the current unit number always wins. This
             // keeps the filters at 756 and 1164 able to match.
-            newRow_.C4 = (setting.OutputUnitStyle == OutputUnitType.Bumon) ? currentJigyoBumonNo : (skoteiRow_ == null) ? currentJigyoBumonNo : skoteiRow_.C4;
-            newRow_.C5 = (setting.OutputUnitStyle == OutputUnitType.Jigyosyo) ? currentJigyoBumonNo : (skoteiRow_ == null) ? currentJigyoBumonNo : skoteiRow_.C5;
+            newRow_.C4 = (setting.OutputUnitStyle == OutputUnitType.Jigyosyo) ? currentJigyoBumonNo : (skoteiRow_ == null) ? currentJigyoBumonNo : skoteiRow_.C4;
+            newRow_.C5 = (setting.OutputUnitStyle == OutputUnitType.Bumon) ? currentJigyoBumonNo : (skoteiRow_ == null) ? currentJigyoBumonNo : skoteiRow_.C5;
 
             newRow_.C11 = title_;
             newRow_.VIEWIDX = (int)printSumRowType_;
@@ -1385,8 +1385,8 @@ namespace Hand.Fendevio.Genka23
 
             newRow_.C2 = 7;
             newRow_.C3 = (printSumRowType_ == GenkaUtility.PrintSumRowType.Dummy) ? currentKamokuNo : (sikkatRow_ == null) ? currentKamokuNo : sikkatRow_.C2;
-            newRow_.C4 = (setting.OutputUnitStyle == OutputUnitType.Bumon) ? currentJigyoBumonNo : (sikkatRow_ == null) ? currentJigyoBumonNo : sikkatRow_.C5;
-            newRow_.C5 = (setting.OutputUnitStyle == OutputUnitType.Jigyosyo) ? currentJigyoBumonNo : (sikkatRow_ == null) ? currentJigyoBumonNo : sikkatRow_.C7;
+            newRow_.C4 = (setting.OutputUnitStyle == OutputUnitType.Jigyosyo) ? currentJigyoBumonNo : (sikkatRow_ == null) ? currentJigyoBumonNo : sikkatRow_.C5;
+            newRow_.C5 = (setting.OutputUnitStyle == OutputUnitType.Bumon) ? currentJigyoBumonNo : (sikkatRow_ == null) ? currentJigyoBumonNo : sikkatRow_.C7;
             newRow_.C11 = title_;
             // Bulk-section rows start with F1 cleared. The increase handling may set it later.
             newRow_.F1 = false;
