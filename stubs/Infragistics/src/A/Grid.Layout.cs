@@ -536,7 +536,9 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
-                if (ViewColumn != null && ViewColumn.DataGridView != null) return ViewColumn.Width;
+                // The width set last, which the view takes only once the grid lays it out again (after EndUpdate);
+                // a column that fills the grid has the view's width.
+                if (ViewColumn != null && ViewColumn.DataGridView != null && (width <= 0 || ViewColumn.InheritedAutoSizeMode == DataGridViewAutoSizeColumnMode.Fill)) return ViewColumn.Width;
                 return width > 0 ? width : 100;
             }
             set { width = value; base.Changed(); }
