@@ -100,6 +100,32 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void BackupsFolderPageListsTheSavedFolderChosen()
+        {
+            string work = Directory.CreateDirectory(Path.Combine(directory, "work")).FullName;
+            ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
+            setting.BackupFavoriteDirectoryAdd(directory);
+            try
+            {
+                using (FormBackup form = new FormBackup(NewDataManager(), new MessageManager(), true))
+                {
+                    SaveYear(work);
+                    form.Show();
+                    // The data of the first page ticked, then 次へ.
+                    UserControlDataList list = (UserControlDataList)form.Controls.Find("userControlDataList1", true)[0];
+                    list.CurrentDirectory = work;
+                    list.ultraGridDataList.Rows[0].Cells[list.Check.Key].Value = true;
+                    form.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).First(b => b.Text == "次へ(&N)").PerformClick();
+                    Assert.Equal(directory, ((UserControlBackupFolderList)form.Controls.Find("userControlBackupFolderList1", true)[0]).SelectedListItem);
+                }
+            }
+            finally
+            {
+                setting.BackupFavoriteDirectory.Remove(directory);
+            }
+        }
+
+        [Fact]
         public void CarryOverMakesNextYearWithClosingBookValuesAsOpening()
         {
             string path = SaveYear(directory);

@@ -130,6 +130,7 @@ namespace Hand.Fendevio.Lambda
             buttonFilter.Visible = first;
             buttonColSetting.Visible = first;
             if (first) userControlBackup1.DockSettingLoad();
+            else if (isBackup) userControlBackup2.ReFreshListView();
         }
 
         private void Execute()

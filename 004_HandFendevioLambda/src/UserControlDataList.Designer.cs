@@ -163,6 +163,7 @@ namespace Hand.Fendevio.Lambda
             this.columnJunbi.Format = "";
             this.columnJunbi.IsCheckBox = false;
             this.columnJunbi.IsDefaultVisible = false;
+            this.columnJunbi.IsUse = false;
             this.columnJunbi.Key = "Junbi";
             this.columnJunbi.StrCount = 7;
             this.columnJunbi.TextHAlign = Infragistics.Win.HAlign.Left;

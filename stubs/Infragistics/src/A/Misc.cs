@@ -227,7 +227,7 @@ namespace Infragistics.Win.Misc
 
         internal event EventHandler Closed;
 
-        /// <summary>Shows the popup with its top-left corner at <paramref name="location"/> (screen coordinates).</summary>
+        /// <summary>Shows the popup with its top-left corner at <paramref name="location"/> (in <paramref name="owner"/>'s client coordinates, or the screen's without an owner).</summary>
         public void Show(Control owner, Point location)
         {
             if (popupControl == null) return;
@@ -239,7 +239,7 @@ namespace Infragistics.Win.Misc
             // The control may sit hidden on its form until it is shown here.
             popupControl.Visible = true;
             popupControl.Location = Point.Empty;
-            dropDown.Show(location);
+            dropDown.Show(owner != null ? owner.PointToScreen(location) : location);
             popupControl.Bounds = new Rectangle(Point.Empty, size);
             // A control resized while hidden (a grid and its scroll bars) is laid out again now that it shows.
             popupControl.PerformLayout();
@@ -248,7 +248,7 @@ namespace Infragistics.Win.Misc
         internal void ShowUnder(Control owner)
         {
             if (owner == null) return;
-            Show(owner, owner.PointToScreen(new Point(0, owner.Height)));
+            Show(owner, new Point(0, owner.Height));
         }
 
         public void Close()
