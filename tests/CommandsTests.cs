@@ -544,6 +544,27 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void LetterTypedAfterAPressBesideTheCellsGoesAtTheCaret()
+        {
+            WithNewData(main =>
+            {
+                // "Taro" typed into 事業者情報's first field, the caret at its end; its row control pressed at its top left,
+                // where no field is; then "X".
+                main.Open("KKIHON");
+                Application.DoEvents();
+                FormMDIBase screen = (FormMDIBase)main.ActiveMdiChild;
+                TextBox editor = (TextBox)screen.Row.Editor;
+                editor.Focus();
+                foreach (char c in "Taro") Post(0x102, (Keys)c);
+                PressKeys(main, Keys.End);
+                foreach (int message in new[] { 0x201, 0x202 }) Post(message, Keys.None, screen.Row.Handle);
+                Post(0x102, (Keys)'X');
+                PressKeys(main);
+                Assert.Equal("TaroX", editor.Text);
+            });
+        }
+
+        [Fact]
         public void MenuKeysWorkAfterTheLastScreenCloses()
         {
             WithNewData(main =>

@@ -1086,6 +1086,13 @@ namespace Hand.Fendevio.Lambda.Controls
 			if ((_editor is laTextBox || _editor is laComboBox || _editor is laCheckBox) && (_editor as Control).Visible) (_editor as Control).Focus();
 		}
 
+		// Mono selects a control pressed, Windows doesn't. A row whose editor holds the focus leaves it there, so a press beside
+		// the cells, on a label or on a cell that can't be entered keeps the keys and the caret in the editor (Enter selects all)
+		protected override void Select(bool directed, bool forward)
+		{
+			if (!this.ContainsFocus) base.Select(directed, forward);
+		}
+
 		#endregion
 	}
 }
