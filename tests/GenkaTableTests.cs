@@ -676,6 +676,38 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void AssetListScrolledDownWhileACellIsEditedTakesALetterOnlyIntoTheCellUnderTheEditor()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            for (int i = 0; i < 60; i++) Table_SKOTEI.MakeNewSisan(dm, kamoku.C1);
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                System.Windows.Forms.Control bar = grid.Controls.OfType<System.Windows.Forms.VScrollBar>().First();
+                // An asset's 資産番号 edited, the list scrolled down by the scroll bar's lower arrow (then by the wheel, past the row), then a letter typed.
+                foreach (bool wheel in new[] { false, true })
+                {
+                    int scrolled = grid.VerticalScrollingOffset;
+                    grid.Rows[wheel ? 1 : 2].Cells["C9"].Activate();
+                    grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                    grid.EditingControl.Text = "15";
+                    IntPtr at = wheel ? (IntPtr)(grid.Height / 2 << 16 | grid.Width / 2) : (IntPtr)(bar.Height - 5 << 16 | bar.Width / 2);
+                    System.Windows.Forms.Control target = wheel ? (System.Windows.Forms.Control)grid : bar;
+                    Invoke(target, "WndProc", System.Windows.Forms.Message.Create(target.Handle, wheel ? 0x20A : 0x201, (IntPtr)(wheel ? -120 << 16 : 1), at));
+                    if (!wheel) Invoke(bar, "WndProc", System.Windows.Forms.Message.Create(bar.Handle, 0x202, IntPtr.Zero, at));
+                    Assert.True(grid.VerticalScrollingOffset > scrolled);
+                    PressKey(list, System.Windows.Forms.Keys.X);
+                    // The letter goes into a cell shown, its editor on it.
+                    System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex, false);
+                    Assert.True(cell.Height > 0 && cell.Contains(grid.EditingControl.Bounds), "row " + grid.CurrentCell.RowIndex + " at " + cell + ", its editor at " + grid.EditingControl.Bounds);
+                    PressKey(list, System.Windows.Forms.Keys.Escape);
+                }
+            });
+        }
+
         /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
         private static void PressTab(Table_SKOTEI list)
         {
