@@ -592,6 +592,70 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void MultiPagePreviewPrintsItsCurrentPageAndTakesAKeyAgain()
+        {
+            WithNewData(main =>
+            {
+                // 役所情報's preview of 26 offices (25 a page) turned to page 2, printed with the print dialog's
+                // 現在のページ, then Escape pressed in the preview, still on page 2; CUPS's PDF printer writes the job into ~/PDF.
+                string mark = "Yakusho" + DateTime.Now.Ticks % 1000000000 + "_";
+                DB db = (DB)main.Data.T;
+                for (int i = 0; i < 26; i++)
+                {
+                    DB.KYAKUS1Row yakusyo = db.KYAKUS1.NewKYAKUS1Row();
+                    yakusyo.C2 = mark + i;
+                    db.KYAKUS1.AddKYAKUS1Row(yakusyo);
+                }
+                main.Open("KYAKUS");
+                DateTime start = DateTime.Now.AddSeconds(-1);
+                Form preview = null, print = null;
+                int ticks = 0, shown = 0;
+                bool escaped = false, forced = false;
+                Action<Form, string> click = (form, text) =>
+                {
+                    Func<Control, IEnumerable<Control>> all = null;
+                    all = c => c.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(all(child)));
+                    IntPtr button = all(form).First(c => c.Text == text).Handle;
+                    Post(0x201, Keys.LButton, button);
+                    Post(0x202, Keys.None, button);
+                };
+                using (Timer timer = new Timer { Interval = 50 })
+                {
+                    timer.Tick += (s, e) =>
+                    {
+                        Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
+                        if (dialog == null) return;
+                        if (preview == null) { preview = dialog; click(dialog, ">"); click(dialog, "印刷(&P)..."); }
+                        else if (dialog != preview && print == null) { print = dialog; click(dialog, "印刷(&P)"); }
+                        else if (dialog == preview && print != null && !escaped) { escaped = true; shown = ((Hand.Fendevio.Lambda.Print.HandPreviewDialog)preview).CurrentPageNo; Post(0x100, Keys.Escape); }
+                        else if (++ticks > 200) { forced = true; dialog.Close(); }
+                    };
+                    timer.Start();
+                    main.Click("印刷プレビュー");
+                }
+                Assert.Equal("PrintKobetsuDialog", print.GetType().Name);
+                Assert.False(forced);
+                Assert.Equal(2, shown);
+                string folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF"), text = null;
+                for (int wait = 0; text == null && wait < 60; wait++)
+                {
+                    System.Threading.Thread.Sleep(500);
+                    foreach (string file in Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf") : new string[0])
+                    {
+                        if (File.GetLastWriteTime(file) < start) continue;
+                        string read = PrintTests.Output("pdftotext", "\"" + file + "\" -");
+                        if (read.Contains(mark)) text = read + PrintTests.Output("pdfinfo", "\"" + file + "\"");
+                    }
+                }
+                // One page, the preview's second: the 26th office only.
+                Assert.NotNull(text);
+                Assert.Contains(mark + "25", text);
+                Assert.DoesNotContain(mark + "0", text);
+                Assert.Matches(@"Pages:\s+1\n", text);
+            });
+        }
+
         /// <summary>Runs <paramref name="action"/>, each modal window it shows answered with Return pressed where the keys go; returns the last one.</summary>
         private static Form AnswerWithReturn(Action action)
         {

@@ -544,7 +544,7 @@ namespace Genka.Tests
             return document;
         }
 
-        static string Output(string program, string arguments)
+        internal static string Output(string program, string arguments)
         {
             using (Process p = Process.Start(new ProcessStartInfo(program, arguments)
                 { UseShellExecute = false, RedirectStandardOutput = true, StandardOutputEncoding = System.Text.Encoding.UTF8 }))

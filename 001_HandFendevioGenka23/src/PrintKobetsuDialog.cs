@@ -315,8 +315,10 @@ namespace Hand.Fendevio.Genka23
                 {
                     if (radioButtonPage.Checked)
                     {
-                        Document.PrinterSettings.PrintRange = PrintRange.CurrentPage;
-                        Document.PrinterSettings.FromPage = this.CurrentPageNo;
+                        // Mono's PrinterSettings refuses PrintRange.CurrentPage, so the current page
+                        // is printed as the range from it to itself.
+                        Document.PrinterSettings.FromPage = Document.PrinterSettings.ToPage = this.CurrentPageNo;
+                        Document.PrinterSettings.PrintRange = PrintRange.SomePages;
                     }
                     else if (radioButtonRange.Checked)
                     {

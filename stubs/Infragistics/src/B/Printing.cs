@@ -57,7 +57,7 @@ namespace Infragistics.Win.Printing
         public PrintDocument Document
         {
             get { return document; }
-            set { document = value; InvalidatePreview(); }
+            set { document = value; startPage = 0; InvalidatePreview(); }
         }
 
         /// <summary>Index of the first page shown.</summary>
@@ -85,7 +85,7 @@ namespace Infragistics.Win.Printing
             }
         }
 
-        /// <summary>Prints the document again for the preview (after its settings changed).</summary>
+        /// <summary>Prints the document again for the preview (after its settings changed); the page shown stays.</summary>
         public void InvalidatePreview()
         {
             DisposePages();
@@ -262,7 +262,6 @@ namespace Infragistics.Win.Printing
         {
             if (pages != null) foreach (Image p in pages) p.Dispose();
             pages = null;
-            startPage = 0;
         }
 
         protected override void Dispose(bool disposing)
