@@ -766,6 +766,45 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void UsefulLifeDictionaryDropDownShowsLongEntriesWhole()
+        {
+            // 器具及び備品's first 構造又は用途 "1　家具、電気機器、ガス機器及び家庭用品（他の項に掲げるものを除く。）" is wider than the list: it goes on over a second line
+            using (Dialog_TaiyoNensu dialog = new Dialog_TaiyoNensu())
+            {
+                dialog.Show();
+                dialog.SyuruiNo = 8;
+                ((Infragistics.Win.Misc.UltraDropDownButton)Field(dialog, "ultraDropDownButtonKouzou")).DropDown();
+                var kouzou = (Infragistics.Win.UltraWinGrid.UltraGrid)Field(dialog, "ultraGridKouzou");
+                // the second entry active, the first drawn unchosen, on white
+                kouzou.Selected.Rows.Clear();
+                kouzou.Rows[1].Activate();
+                System.Windows.Forms.Application.DoEvents();
+                var grid = (System.Windows.Forms.DataGridView)kouzou;
+                var line = System.Windows.Forms.TextRenderer.MeasureText((string)grid.Rows[0].Cells["Kouzou"].FormattedValue, grid.Font);
+                var cell = grid.RectangleToScreen(grid.GetCellDisplayRectangle(grid.Columns["Kouzou"].Index, 0, true));
+                cell.Inflate(-2, -2);
+                Assert.True(line.Width > cell.Width);
+                Assert.True(InkBounds(cell).Height > line.Height);
+            }
+        }
+
+        [Fact]
+        public void UsefulLifeEditTakesTwoDigits()
+        {
+            // 耐用年数 (mask "99"): 1, 0, 0 typed over the years give 10, and the box shows it
+            using (Dialog_TaiyoNensuEdit dialog = new Dialog_TaiyoNensuEdit { Year = 38 })
+            {
+                dialog.Show();
+                var box = (Infragistics.Win.UltraWinEditors.UltraNumericEditor)Field(dialog, "textBoxYear");
+                box.Focus();
+                box.SelectAll();
+                foreach (char c in "100") Invoke(box, "WndProc", System.Windows.Forms.Message.Create(box.Handle, 0x102, (IntPtr)c, IntPtr.Zero));
+                Assert.Equal("10", box.Text);
+                Assert.Equal(10, dialog.Year);
+            }
+        }
+
+        [Fact]
         public void RangeDialogStaysOpenAfterAWrongDateForTheDateToBeCorrected()
         {
             var mm = new MessageManager();

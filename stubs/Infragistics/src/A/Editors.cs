@@ -5,6 +5,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
 
@@ -183,6 +184,13 @@ namespace Infragistics.Win.UltraWinEditors
             if (!char.IsControl(c) && !char.IsDigit(c) && c != '-' && c != ',' &&
                 !(c == '.' && numericType != NumericType.Integer))
                 e.Handled = true;
+            // A digit past the places of the mask before its decimal point ("99": two, "{double:3.1}": three) is not taken.
+            else if (char.IsDigit(c) && !string.IsNullOrEmpty(MaskInput))
+            {
+                Match m = Regex.Match(MaskInput, @"\{\w+:(\d+)");
+                int places = m.Success ? int.Parse(m.Groups[1].Value) : Regex.Matches(MaskInput.Split('.')[0], "[9n]").Count;
+                if (places > 0 && Regex.Matches(Text.Remove(SelectionStart, SelectionLength).Insert(SelectionStart, c.ToString()).Split('.')[0], @"\d").Count > places) e.Handled = true;
+            }
             base.OnKeyPress(e);
         }
 
