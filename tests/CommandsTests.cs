@@ -559,6 +559,32 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void MenuKeysWorkAfterTheLastScreenClosesByItsCross()
+        {
+            WithNewData(main =>
+            {
+                // 事業者情報 with the focus in its editor, closed with the × that Mono puts into the menu bar for it (pressed and let go).
+                main.Open("KKIHON");
+                Application.DoEvents();
+                ((Control)((FormMDIBase)main.ActiveMdiChild).Row.Editor).Focus();
+                MenuStrip bar = main.MainMenuStrip;
+                ToolStripItem cross = bar.Items.Cast<ToolStripItem>().OrderBy(i => i.Bounds.Right).Last();
+                foreach (int message in new[] { 0x200, 0x201, 0x202 })
+                    Post(message, message == 0x201 ? Keys.LButton : Keys.None, bar.Handle, (IntPtr)((cross.Bounds.Y + 5) << 16 | (cross.Bounds.X + 5)));
+                PressKeys(main);
+                Assert.Null(main.ActiveMdiChild);
+                // Alt+F, Escape and Alt+F: ファイル drops down again.
+                ToolStripMenuItem file = bar.Items.OfType<ToolStripMenuItem>().First(i => i.Text?.StartsWith("ファイル") == true);
+                PressAltF(main);
+                PressKeys(main, Keys.Escape);
+                PressAltF(main);
+                bool open = file.DropDown.Visible;
+                PressKeys(main, Keys.Escape, Keys.Escape);
+                Assert.True(open);
+            });
+        }
+
+        [Fact]
         public void PrintPreviewTakesAKeyAfterItsPrintDialogCloses()
         {
             WithNewData(main =>
@@ -620,15 +646,25 @@ namespace Genka.Tests
             return open;
         }
 
-        /// <summary>A key message handed, as Mono's X11 driver hands a key, to the focused window (or to <paramref name="window"/>).</summary>
-        private static void Post(int message, Keys key, IntPtr window = default(IntPtr))
+        /// <summary>Alt+F pressed where the keys go, as Mono's X11 driver hands it on: Alt (which leaves a menu bar that has the keys), then F's character with Alt held.</summary>
+        private static void PressAltF(Form main)
+        {
+            object keyboard = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            byte[] state = (byte[])keyboard.GetType().GetField("key_state_table", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(keyboard);
+            state[(int)Keys.Menu] = 0x80;
+            try { Post(0x104, Keys.Menu); Post(0x106, (Keys)'f'); PressKeys(main); }
+            finally { state[(int)Keys.Menu] = 0; }
+        }
+
+        /// <summary>A key message handed, as Mono's X11 driver hands a key, to the focused window (or a message to <paramref name="window"/>, <paramref name="lParam"/> its position).</summary>
+        private static void Post(int message, Keys key, IntPtr window = default(IntPtr), IntPtr lParam = default(IntPtr))
         {
             Type xplatUI = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUI");
             Type msg = typeof(Control).Assembly.GetType("System.Windows.Forms.Msg");
             System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
             if (window == IntPtr.Zero) window = (IntPtr)xplatUI.GetMethod("GetFocus", flags).Invoke(null, null);
             xplatUI.GetMethod("PostMessage", flags, null, new[] { typeof(IntPtr), msg, typeof(IntPtr), typeof(IntPtr) }, null)
-                .Invoke(null, new object[] { window, Enum.ToObject(msg, message), (IntPtr)key, IntPtr.Zero });
+                .Invoke(null, new object[] { window, Enum.ToObject(msg, message), (IntPtr)key, lParam });
         }
 
         /// <summary>Keys pressed in the focused window and run by the message loop; the loop then ends.</summary>

@@ -1407,12 +1407,13 @@ namespace Hand.Fendevio.Lambda {
 			FormBase.FocusActiveControl(MdiParent);
 		}
 
-		// Mono raises no MdiChildActivate when the last screen closes, and the focus, which was in the screen, is left nowhere:
-		// no key reached the main window until a click on a tree node or a menu, and a screen closed with its × left the menus
-		// of a shown screen. With no screen left, the main window raises it and takes the keys again.
+		// Mono raises no MdiChildActivate when a screen closes, and the focus, which was in the screen, is left nowhere: with no
+		// screen left, no key reached the main window until a click on a tree node or a menu, and a screen closed with its × left
+		// the menus of a shown screen; the screen left shown, which Mono makes the active one without activating it, took no key
+		// and kept the menus and toolbar of the closed one. The main window raises it and the keys go where they were.
 		protected override void OnFormClosed(FormClosedEventArgs e) {
 			base.OnFormClosed(e);
-			if (MdiParent is FormMainBase && MdiParent.MdiChildren.Length == 0) ((FormMainBase)MdiParent).OnLastMdiChildClosed();
+			if (MdiParent is FormMainBase) ((FormMainBase)MdiParent).OnMdiChildClosed();
 		}
 
         public void StateChange()

@@ -32,13 +32,15 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
-        /// 最後の画面が閉じたとき。Windows と違い Mono は MdiChildActivate を起こさないので、ここで起こし（メニューを画面のない状態にする）、
-        /// 閉じた画面にあったキーをメインウィンドウのアクティブなコントロールに移す
+        /// 画面が閉じたとき。Windows と違い Mono は MdiChildActivate を起こさず、残った画面をアクティブにもしないので、ここで起こし（メニューと
+        /// ツールバーを残った画面の、なければ画面のない状態にする）、残った画面はアクティブになったときのように元のフィールドでキーを受け、
+        /// なければ閉じた画面にあったキーをメインウィンドウのアクティブなコントロールに移す
         /// </summary>
-        internal void OnLastMdiChildClosed()
+        internal void OnMdiChildClosed()
         {
             OnMdiChildActivate(System.EventArgs.Empty);
-            FormBase.FocusActiveControl(this);
+            if (this.ActiveMdiChild is FormMDIBase) (this.ActiveMdiChild as FormMDIBase).FormMDIBase_Activated(this.ActiveMdiChild, System.EventArgs.Empty);
+            else FormBase.FocusActiveControl(this);
         }
     }
 }

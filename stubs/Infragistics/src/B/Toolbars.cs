@@ -464,7 +464,7 @@ namespace Infragistics.Win.UltraWinToolbars
         // Mono's members (.NET has neither, nor needs them): the strip that keeps the keys while its menu is open, and the
         // end of a strip's menu mode (its selection, its open menus and the keys it keeps).
         private static readonly System.Reflection.PropertyInfo KeyboardCapture = typeof(Application).GetProperty("KeyboardCapture", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
-        private static readonly System.Reflection.MethodInfo DismissMethod = typeof(ToolStrip).GetMethod("Dismiss", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null);
+        internal static readonly System.Reflection.MethodInfo DismissMethod = typeof(ToolStrip).GetMethod("Dismiss", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, Type.EmptyTypes, null);
 
         /// <summary>Builds the entries of one instance's drop-down.</summary>
         internal void FillDropDown(ToolStripDropDownItem item)
@@ -1040,6 +1040,18 @@ namespace Infragistics.Win.UltraWinToolbars
             protected override bool ProcessMnemonic(char charCode)
             {
                 return IsMnemonicKey(this) && base.ProcessMnemonic(charCode);
+            }
+
+            // A press puts Mono's menu bar into its menu mode, which the clicked entry ends after its Click through the bar
+            // it is on. The × (and the other buttons) that Mono puts into the bar for a maximized screen leave the bar in
+            // their Click, as the screen closes, and the bar stayed in its menu mode: Alt+F then dropped ファイル down
+            // twice, its drop-down took the focus, kept it when it closed, and the next Alt+F ended the program (Mono's
+            // menu key finds no form for that focus). The mode ends here for such an entry.
+            protected override void OnMouseUp(MouseEventArgs e)
+            {
+                ToolStripItem item = GetItemAt(e.Location);
+                base.OnMouseUp(e);
+                if (item != null && item.Owner != this) PopupMenuTool.DismissMethod?.Invoke(this, null);
             }
         }
 
