@@ -130,7 +130,11 @@ namespace Hand.Fendevio.Lambda
             buttonFilter.Visible = first;
             buttonColSetting.Visible = first;
             if (first) userControlBackup1.DockSettingLoad();
-            else if (isBackup) userControlBackup2.ReFreshListView();
+            else if (isBackup)
+            {
+                userControlBackup2.ReturnControlSet();
+                userControlBackup2.ReFreshListView();
+            }
         }
 
         private void Execute()

@@ -161,21 +161,21 @@ namespace Hand.Fendevio.Lambda
                 }
             }
 
-            // Restores the saved overwrite rule; an unknown value leaves the designer default
-            // 常に上書きする checked.
+            // Restores the saved overwrite rule (Mono's Select checks a radio button only when none of its group is
+            // checked); an unknown value leaves the designer default 常に上書きする checked.
             switch (this.configManager.Setting.ReplaceType)
             {
                 case BackupType.常に上書きする:
-                    this.radioButtonAllReplace.Select();
+                    this.radioButtonAllReplace.Checked = true;
                     break;
                 case BackupType.上書きしない:
-                    this.radioButtonNoReplace.Select();
+                    this.radioButtonNoReplace.Checked = true;
                     break;
                 case BackupType.新しければ上書きする:
-                    this.radioButtonNewReplace.Select();
+                    this.radioButtonNewReplace.Checked = true;
                     break;
                 case BackupType.毎回確認する:
-                    this.radioButtonConfirmAll.Select();
+                    this.radioButtonConfirmAll.Checked = true;
                     break;
             }
         }
