@@ -557,15 +557,8 @@ namespace Genka.Tests
                 main.Data.RecalculateFlag = false;
                 main.Data.ExcludeReCalcChange = true;
                 main.PerformLayout();
-                // "Taro" typed into the first field, the caret at its end; バージョン情報, closed with Return; then "X".
-                TextBox editor = (TextBox)((FormMDIBase)main.ActiveMdiChild).Row.Editor;
-                editor.Focus();
-                foreach (char c in "Taro") Post(0x102, (Keys)c);
-                PressKeys(main, Keys.End);
-                AnswerWithReturn(() => main.Click("バージョン情報"));
-                Post(0x102, (Keys)'X');
-                PressKeys(main);
-                Assert.Equal("TaroX", editor.Text);
+                // バージョン情報, closed with Return.
+                AssertLetterGoesAtTheCaretAfter(main, () => AnswerWithReturn(() => main.Click("バージョン情報")));
             });
         }
 
@@ -574,19 +567,11 @@ namespace Genka.Tests
         {
             WithNewData(main =>
             {
-                // "Taro" typed into 事業者情報's first field, the caret at its end; its row control pressed at its top left,
-                // where no field is; then "X".
+                // 事業者情報's row control pressed at its top left, where no field is.
                 main.Open("KKIHON");
                 Application.DoEvents();
                 FormMDIBase screen = (FormMDIBase)main.ActiveMdiChild;
-                TextBox editor = (TextBox)screen.Row.Editor;
-                editor.Focus();
-                foreach (char c in "Taro") Post(0x102, (Keys)c);
-                PressKeys(main, Keys.End);
-                foreach (int message in new[] { 0x201, 0x202 }) Post(message, Keys.None, screen.Row.Handle);
-                Post(0x102, (Keys)'X');
-                PressKeys(main);
-                Assert.Equal("TaroX", editor.Text);
+                AssertLetterGoesAtTheCaretAfter(main, () => { foreach (int message in new[] { 0x201, 0x202 }) Post(message, Keys.None, screen.Row.Handle); });
             });
         }
 
@@ -744,6 +729,20 @@ namespace Genka.Tests
                 action();
             }
             return answered;
+        }
+
+        // "Taro" typed into the first field of the screen shown, the caret at its end; then what is given; then "X", which must
+        // go at the caret.
+        private static void AssertLetterGoesAtTheCaretAfter(MainWindow main, Action between)
+        {
+            TextBox editor = (TextBox)((FormMDIBase)main.ActiveMdiChild).Row.Editor;
+            editor.Focus();
+            foreach (char c in "Taro") Post(0x102, (Keys)c);
+            PressKeys(main, Keys.End);
+            between();
+            Post(0x102, (Keys)'X');
+            PressKeys(main);
+            Assert.Equal("TaroX", editor.Text);
         }
 
         /// <summary>Alt pressed and let go, then Return, where the keys go: whether ファイル dropped down (Escape twice closes it again).</summary>
