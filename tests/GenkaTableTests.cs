@@ -708,6 +708,38 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void AcquisitionDateTypedInTheAssetListPutsAnAssetOfH30ToUseUnderTheStraightLineMethod()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            GenkaDataTests.SetBusinessYear(dm, 30);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "Bldg", 1000000m, 10, 0, 0, 0);
+            sisan.C12 = 0; sisan.C22 = 0;
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                // 取得年月日 in the list: 平成 chosen in the era's drop-down, then 30, 4 and 1, each left by Tab.
+                grid.Rows[0].Cells["C12"].Activate();
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                foreach (System.Windows.Forms.ComboBox editor in grid.Controls.OfType<System.Windows.Forms.ComboBox>())
+                    if (editor.Visible) editor.SelectedIndex = editor.FindStringExact("平成");
+                PressTab(list);
+                foreach (string typed in new[] { "30", "4", "1" })
+                {
+                    grid.EditingControl.Text = typed;
+                    PressTab(list);
+                }
+            });
+
+            // The date check puts 平30.4.1 to use as well: 定額法, 1,000,000 x 0.100.
+            Assert.Equal(new[] { 4, 30, 4, 1 }, new[] { sisan.C22, sisan.C23, sisan.C24, sisan.C25 });
+            Assert.Equal((int)GenkaUtility.SyokyakuHoho.定額法, sisan.C30);
+            Assert.Equal(100000m, sisan.C173);
+        }
+
         /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
         private static void PressTab(Table_SKOTEI list)
         {
@@ -750,6 +782,7 @@ namespace Genka.Tests
                 using (MainWindow main = new MainWindow())
                 using (Table_SKOTEI list = new Table_SKOTEI(dm))
                 {
+                    list.Name = "SKOTEI_SISAN";     // the main window's name for the list, which its checks go by
                     ShowAssetList(main, list);
                     ((Infragistics.Win.UltraWinEditors.UltraCheckEditor)list.Controls.Find("checkBox入力", true)[0]).Checked = input;
                     body(list);

@@ -204,6 +204,14 @@ namespace Hand.Fendevio.GenkaTable
             }
         }
 
+        /// <summary>
+        /// The asset of the active cell (SisanNo), which the list's cell and date checks read.
+        /// </summary>
+        public override DataRow GetActiveRow()
+        {
+            return currentSisanRow;
+        }
+
         public override void DBReDraw()
         {
             if (!Visible) return;
