@@ -398,23 +398,9 @@ namespace Genka.Tests
         {
             WithNewData(main =>
             {
-                // The report menu as the main window makes it: its groups, and 科目情報 under 基本情報 as the data's menu list adds it.
                 System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-                typeof(FormMain).GetMethod("ToolBarInitialize", flags).Invoke(main, null);
-                typeof(FormMainBase).GetMethod("AddMenu", flags).Invoke(main, new object[] { "基本情報", false, "KKAMOK_KIHON", "科目情報", true });
-                main.MenuEnableSet();
-                TreeView tree = main.TreeTyohyo;
-                tree.Visible = true;
-                // A left click on the node (its group opened first), pressed and let go.
-                Action<string> click = key =>
-                {
-                    TreeNode node = tree.Nodes.Find(key, true)[0];
-                    node.EnsureVisible();
-                    foreach (int message in new[] { 0x201, 0x202 })
-                        typeof(Control).GetMethod("WndProc", flags).Invoke(tree, new object[] { Message.Create(tree.Handle, message, (IntPtr)(0x202 - message), (IntPtr)((node.Bounds.Y + 5) << 16 | (node.Bounds.X + 5))) });
-                    Application.DoEvents();
-                };
-                click("KKAMOK_KIHON");
+                TreeView tree = ReportMenu(main, "KKAMOK_KIHON", "科目情報");
+                ClickNode(tree, "KKAMOK_KIHON");
                 Assert.Equal("KKAMOK_KIHON", main.ActiveMdiChild?.Name);
                 // The data closed as ステータス変更 closes it (M10-08 answered OK): its screen closed, the menu greyed and 基本情報 emptied.
                 main.ActiveMdiChild.Close();
@@ -422,11 +408,33 @@ namespace Genka.Tests
                 main.MenuEnableSet();
                 typeof(FormMainBase).GetMethod("MenuClear", flags).Invoke(main, new object[] { "KIHON", "基本情報" });
                 // A click on the greyed 台帳 (科目情報 was the menu's last selection) opens no screen.
-                click("台帳");
+                ClickNode(tree, "台帳");
                 Assert.Null(main.ActiveMdiChild);
                 // Nor does Return on the tree: the node left selected went with 基本情報's menu.
                 typeof(Control).GetMethod("OnKeyDown", flags).Invoke(tree, new object[] { new KeyEventArgs(Keys.Enter) });
                 Assert.Null(main.ActiveMdiChild);
+            });
+        }
+
+        [Fact]
+        public void ValueTypedIsKeptAfterAClickOnTheShownScreensNodeWhileARecalculationWaits()
+        {
+            WithNewData(main =>
+            {
+                // 事業者情報 shown by a click on its node, the calculation set up as the main window's Load sets it up, and a change
+                // waiting for the recalculation (再計算 shown), which a click on a node runs first.
+                TreeView tree = ReportMenu(main, "KKIHON_KIHON", "事業者情報");
+                ClickNode(tree, "KKIHON_KIHON");
+                new CalculateMain(main.Data, new MessageManager(), null);
+                main.Data.RecalculateFlag = true;
+                // "Taro" typed into its first field, not left; then a click on the screen's node again.
+                Hand.Fendevio.Lambda.Controls.laTextBox editor = (Hand.Fendevio.Lambda.Controls.laTextBox)((FormMDIBase)main.ActiveMdiChild).Row.Editor;
+                editor.Focus();
+                foreach (char c in "Taro") Post(0x102, (Keys)c);
+                PressKeys(main);
+                ClickNode(tree, "KKIHON_KIHON");
+                Assert.Equal("Taro", editor.Text);
+                Assert.Equal("Taro", main.Data[editor.GetFldNo()].S);
             });
         }
 
@@ -712,6 +720,29 @@ namespace Genka.Tests
                 Assert.DoesNotContain(mark + "0", text);
                 Assert.Matches(@"Pages:\s+1\n", text);
             });
+        }
+
+        /// <summary>The report menu as the main window makes it: its groups, and the node <paramref name="key"/> under 基本情報 as the data's menu list adds it.</summary>
+        private static TreeView ReportMenu(MainWindow main, string key, string text)
+        {
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            typeof(FormMain).GetMethod("ToolBarInitialize", flags).Invoke(main, null);
+            typeof(FormMainBase).GetMethod("AddMenu", flags).Invoke(main, new object[] { "基本情報", false, key, text, true });
+            main.MenuEnableSet();
+            TreeView tree = main.TreeTyohyo;
+            tree.Visible = true;
+            return tree;
+        }
+
+        /// <summary>A left click on the node <paramref name="key"/> of the report menu (its group opened first), pressed and let go.</summary>
+        private static void ClickNode(TreeView tree, string key)
+        {
+            TreeNode node = tree.Nodes.Find(key, true)[0];
+            node.EnsureVisible();
+            foreach (int message in new[] { 0x201, 0x202 })
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(tree, new object[] { Message.Create(tree.Handle, message, (IntPtr)(0x202 - message), (IntPtr)((node.Bounds.Y + 5) << 16 | (node.Bounds.X + 5))) });
+            Application.DoEvents();
         }
 
         /// <summary>Runs <paramref name="action"/>, each modal window it shows answered with Return pressed where the keys go; returns the last one.</summary>

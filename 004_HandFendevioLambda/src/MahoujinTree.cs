@@ -41,6 +41,11 @@ namespace Hand.Fendevio.Lambda
         {
             base.OnNodeMouseClick(e);
             if (e.Button != MouseButtons.Left || e.Node == null) return;
+            // 選択済みのノードでは選択が変わらず BeforeSelect が起きないので、他のノードのときと同じく起こす（表示中の画面が入力中の値を書き、
+            // 知らせを受けた再計算がそれを読み直して消すことはない）。断られたら知らせない
+            TreeViewCancelEventArgs before = new TreeViewCancelEventArgs(e.Node, false, TreeViewAction.ByMouse);
+            if (this.SelectedNode == e.Node) OnBeforeSelect(before);
+            if (before.Cancel) return;
             // クリックしたノードを選択状態にしてから知らせる（使用不可のノードは選択されないので知らせない）
             this.SelectedNode = e.Node;
             if (this.SelectedNode == e.Node) RaiseAfterNodeSelect();
