@@ -1416,6 +1416,16 @@ namespace Hand.Fendevio.Lambda {
 			if (MdiParent is FormMainBase) ((FormMainBase)MdiParent).OnMdiChildClosed();
 		}
 
+		// Mono's screen goes on to the next one by itself on Ctrl+Tab or Ctrl+F6 (the previous one with Shift), but raises no MdiChildActivate
+		// and does not always activate the new one: the tab strip kept the old tab selected, and the menus and tree the old screen. The main
+		// window raises it as when a screen closes.
+		protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
+			Form parent = MdiParent;
+			bool ret = base.ProcessCmdKey(ref msg, keyData);
+			if (parent is FormMainBase && parent.ActiveMdiChild != this && !IsDisposed) ((FormMainBase)parent).OnMdiChildClosed();
+			return ret;
+		}
+
         public void StateChange()
         {
             ExecuteChangePageState();
