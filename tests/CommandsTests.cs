@@ -99,29 +99,56 @@ namespace Genka.Tests
             opened.Clear();
         }
 
+        /// <summary>
+        /// Shows the backup (or restore) dialog, ticks a saved data on its first page and goes on with 次へ.
+        /// </summary>
+        private FormBackup ShowSecondPage(bool isBackup_)
+        {
+            string work = Directory.CreateDirectory(Path.Combine(directory, "work")).FullName;
+            FormBackup form = new FormBackup(NewDataManager(), new MessageManager(), isBackup_);
+            SaveYear(work);
+            form.Show();
+            UserControlDataList list = (UserControlDataList)form.Controls.Find("userControlDataList1", true)[0];
+            list.CurrentDirectory = work;
+            list.ultraGridDataList.Rows[0].Cells[list.Check.Key].Value = true;
+            form.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).First(b => b.Text == "次へ(&N)").PerformClick();
+            return form;
+        }
+
         [Fact]
         public void BackupsFolderPageListsTheSavedFolderChosen()
         {
-            string work = Directory.CreateDirectory(Path.Combine(directory, "work")).FullName;
             ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
             setting.BackupFavoriteDirectoryAdd(directory);
             try
             {
-                using (FormBackup form = new FormBackup(NewDataManager(), new MessageManager(), true))
+                using (FormBackup form = ShowSecondPage(true))
                 {
-                    SaveYear(work);
-                    form.Show();
-                    // The data of the first page ticked, then 次へ.
-                    UserControlDataList list = (UserControlDataList)form.Controls.Find("userControlDataList1", true)[0];
-                    list.CurrentDirectory = work;
-                    list.ultraGridDataList.Rows[0].Cells[list.Check.Key].Value = true;
-                    form.Controls.OfType<Panel>().SelectMany(p => p.Controls.OfType<Button>()).First(b => b.Text == "次へ(&N)").PerformClick();
                     Assert.Equal(directory, ((UserControlBackupFolderList)form.Controls.Find("userControlBackupFolderList1", true)[0]).SelectedListItem);
                 }
             }
             finally
             {
                 setting.BackupFavoriteDirectory.Remove(directory);
+            }
+        }
+
+        [Fact]
+        public void RestoresSecondPageChecksTheOverwriteRuleSavedLast()
+        {
+            ConfigSerializeClass setting = ConfigManager.GetInstance().Setting;
+            BackupType saved = setting.ReplaceType;
+            setting.ReplaceType = BackupType.上書きしない;
+            try
+            {
+                using (FormBackup form = ShowSecondPage(false))
+                {
+                    Assert.True(((RadioButton)form.Controls.Find("radioButtonNoReplace", true)[0]).Checked);
+                }
+            }
+            finally
+            {
+                setting.ReplaceType = saved;
             }
         }
 

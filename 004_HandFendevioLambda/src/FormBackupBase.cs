@@ -135,6 +135,7 @@ namespace Hand.Fendevio.Lambda
                 userControlBackup2.ReturnControlSet();
                 userControlBackup2.ReFreshListView();
             }
+            else userControlRestore2.SetRootDirectory();
         }
 
         private void Execute()
