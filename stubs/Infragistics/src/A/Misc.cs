@@ -233,7 +233,6 @@ namespace Infragistics.Win.Misc
             if (popupControl == null) return;
             EnsureDropDown();
             Size size = preferredDropDownSize.Width > 0 && preferredDropDownSize.Height > 0 ? preferredDropDownSize : popupControl.Size;
-            if (owner != null && preferredDropDownSize.Width <= 0) size.Width = Math.Max(size.Width, owner.Width);
             host.Size = size;
             popupControl.Size = size;
             // The control may sit hidden on its form until it is shown here.
@@ -248,6 +247,8 @@ namespace Infragistics.Win.Misc
         internal void ShowUnder(Control owner)
         {
             if (owner == null) return;
+            // A drop-down under its button is at least as wide as the button.
+            if (popupControl != null && preferredDropDownSize.Width <= 0) popupControl.Width = Math.Max(popupControl.Width, owner.Width);
             Show(owner, new Point(0, owner.Height));
         }
 
