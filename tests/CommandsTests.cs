@@ -185,6 +185,46 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void OldEditionDataConvertsWithItsCompanyAndAssetCosts()
+        {
+            // The old-edition sample (three assets of 800,000, 600,000 and 400,000), written by
+            // tests/OldSample.py, converted as データ変換 converts it: GenkaStorage starts Convert.exe by
+            // name in the current folder, the program's own folder bin/ where it runs.
+            string bin = Path.GetDirectoryName(typeof(ConvertMain).Assembly.Location);
+            using (System.Diagnostics.Process python = System.Diagnostics.Process.Start("python3", "\"" + Path.Combine(bin, "..", "tests", "OldSample.py") + "\" \"" + directory + "\""))
+            {
+                python.WaitForExit();
+                Assert.Equal(0, python.ExitCode);
+            }
+            string sample = Path.Combine(directory, "Q0000001G");
+            // The data set as FormMain makes it, with the menu and list tables the conversion rebuilds.
+            DataManager dm = NewDataManager();
+            dm.T.Tables.Add(new MainMenuDataSet().Tables["MainMenu"].Copy());
+            dm.T.Tables.Add(new GenkaListData().Tables["ListData"].Copy());
+            new CalculateMain(dm, new MessageManager(), null);
+            dm.calculateAllExecute = CalculateMain.AllExecute;
+            dm.StorageForLoad = new Hand.Fendevio.Lambda.Legacy.GenkaStorage();
+            dm.IsHenkanMode = true;
+            string current = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = bin;
+            try
+            {
+                dm.ConvertPreOpen(sample);
+                dm.FilePath = Path.Combine(directory, "見本" + LambdaMainProperty.Extention);
+                dm.OldKurikoshiMain(sample, new DataManager.ConvertProc(ConvertMain.OldHenkan), null);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = current;
+            }
+            dm.QuickOpen();
+
+            Assert.Equal("見本商事株式会社", dm["X_NOZEISHANM"].S);
+            Assert.Equal(new[] { 800000m, 600000m, 400000m }, (dm.T as DB).SKOTEI1.Cast<DB.SKOTEI1Row>().Select(r => r.C36));
+            dm.Clear();
+        }
+
+        [Fact]
         public void TaxAgentCopyOpensFilledAndIsAddedOnlyOnOk()
         {
             string config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");

@@ -1674,18 +1674,17 @@ namespace Hand.Fendevio.Genka23
                 if (row_SKOTEI2 == null)
                 {
                     row_SKOTEI2 = dtSisan.NewSKOTEI2Row();
-                    dtSisan.Rows.Add(row_SKOTEI2);
-                    // C1 is set after the row is added, which is allowed because the key C1 came
-                    // from the lookup that failed.
+                    // The key C1 allows no null, so it is set before the row is added.
                     row_SKOTEI2.C1 = (newRow_ as DB.SKOTEI1Row).C1;
+                    dtSisan.Rows.Add(row_SKOTEI2);
                 }
                 DB.SKOTEI3DataTable dtSinsyo = D.T.Tables["SKOTEI3"] as DB.SKOTEI3DataTable;
                 DB.SKOTEI3Row row_SKOTEI3 = dtSinsyo.FindByC1((newRow_ as DB.SKOTEI1Row).C1);
                 if (row_SKOTEI3 == null)
                 {
                     row_SKOTEI3 = dtSinsyo.NewSKOTEI3Row();
-                    dtSinsyo.Rows.Add(row_SKOTEI3);
                     row_SKOTEI3.C1 = (newRow_ as DB.SKOTEI1Row).C1;
+                    dtSinsyo.Rows.Add(row_SKOTEI3);
                 }
                 // Net cost = cost - reduced cost, e.g. 1,000,000 - 200,000 = 800,000 in C38 and
                 // C156. C196 keeps the full 1,000,000.
