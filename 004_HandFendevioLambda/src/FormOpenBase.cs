@@ -175,7 +175,9 @@ namespace Hand.Fendevio.Lambda
         /// </summary>
         public MahoujinData GetMahoujinData(string fileName_)
         {
-            MahoujinData md = new MahoujinData();
+            MahoujinData md = userControlDataList1.GetData(fileName_);
+            if (md != null) return md;
+            md = new MahoujinData();
             md.SetFileInfo(new FileInfo(fileName_));
             return md;
         }

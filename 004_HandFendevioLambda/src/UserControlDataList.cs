@@ -313,6 +313,14 @@ namespace Hand.Fendevio.Lambda
             return Path.ChangeExtension(COLUMNSETTING_FILENAME, (owner == null ? "" : owner.GetType().Name + ".") + this.Name + ".xml");
         }
 
+        /// <summary>
+        /// 一覧にあるデータ（旧形式のデータはメタ情報から作ったもの）。一覧に無ければ null
+        /// </summary>
+        public MahoujinData GetData(string fileName_)
+        {
+            return Collection()[fileName_];
+        }
+
         private MahoujinDataCollection Collection()
         {
             if (dataCollection == null)
