@@ -94,7 +94,7 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
-        /// 読込・変換・計算・保存を順に行います。
+        /// 読込・変換・計算・保存を順に行います（旧データは、まず今の形式に変換して計算します）。
         /// </summary>
         private void ConvertAndSave(string fileName_, ConvertProc firstProc_, ConvertProc convertProc_)
         {
@@ -105,13 +105,30 @@ namespace Hand.Fendevio.Lambda
             Load(fileName_, false);
             Unlock();
 
+            // Old data is first converted to this edition and calculated, so that the checks and the
+            // carry-over find it as they find a data of this edition.
+            if (firstProc_ != null) ConvertAndCalculate(firstProc_);
+
             if (BeforeConvertProc != null) BeforeConvertProc(this, progress, MessageManKobetu);
 
+            ConvertAndCalculate(convertProc_);
+
+            if (AfterConvertCheckProc != null) AfterConvertCheckProc(this, progress, MessageManKobetu);
+
+            filePath = savePath;
+            Modified = true;
+            Save();
+        }
+
+        /// <summary>
+        /// 変更イベントを止めて変換し、全計算をします。
+        /// </summary>
+        private void ConvertAndCalculate(ConvertProc convertProc_)
+        {
             bool invoke = invokeEvent;
             invokeEvent = false;
             try
             {
-                if (firstProc_ != null) firstProc_(this);
                 if (convertProc_ != null) convertProc_(this);
             }
             finally
@@ -119,12 +136,6 @@ namespace Hand.Fendevio.Lambda
                 invokeEvent = invoke;
             }
             RunCalculation(calculateAllExecute);
-
-            if (AfterConvertCheckProc != null) AfterConvertCheckProc(this, progress, MessageManKobetu);
-
-            filePath = savePath;
-            Modified = true;
-            Save();
         }
 
         #endregion
