@@ -216,8 +216,9 @@ namespace Hand.Fendevio.Lambda
 
                                 // The conversion runs on the worker thread started by the progress
                                 // dialog. A Cancel result clears _ret for good: once false, the &=
-                                // keeps it false, and the loop breaks below.
-                                _ret &= !(oldFrmMainDialog.ShowDialog(this) == DialogResult.Cancel);
+                                // keeps it false, and the loop breaks below. A worker's exception ends
+                                // the dialog with Cancel too; that is a failure of this record, not a cancel.
+                                _ret &= oldFrmMainDialog.ShowDialog(this) != DialogResult.Cancel || oldFrmMainDialog.Threadexception != null;
                                 _dataManager.TemporaryFileDelete();
 
                                 // After a cancel, the output file for this record may be only half
@@ -250,6 +251,7 @@ namespace Hand.Fendevio.Lambda
                                     if (oldFrmMainDialog.Threadexception != null)
                                     {
                                         NGList = NGList + "　　" + Number + "　－　" + Name + System.Environment.NewLine;
+                                        exceptionMessageBack += System.Environment.NewLine + oldFrmMainDialog.Threadexception.GetExceptionDetailString();
 
                                         // 例外を破棄する(次のデータで再び同じように例外発生するため、以降の処理ができないため)
                                         oldFrmMainDialog.Threadexception = null;
