@@ -495,10 +495,11 @@ namespace Genka.Tests
         }
 
         [Fact]
-        public void LedgerByOfficeHoldsEachOfficesAssets()
+        public void LedgerHoldsEveryKindOfAssetWholeAndByOffice()
         {
-            // Three assets in Honsha and one in Shiten, the office chosen on the asset screen (C4),
-            // no department; 固定資産台帳 with 出力単位 事業所ごと for both offices.
+            // A building, land and a patent in Honsha and a building and land in Shiten, the office
+            // chosen on the asset screen (C4), no department, and a 一括償却資産 row of each office;
+            // 固定資産台帳 of these kinds, 全社 and then 事業所ごと for both offices.
             DB.KKAMOK1Row kamoku;
             DataManager dm = CalculateMainTests.NewData(out kamoku);
             DB db = (DB)dm.T;
@@ -511,26 +512,47 @@ namespace Genka.Tests
                 db.KJIGYO1.AddKJIGYO1Row(jigyo);
                 offices.Add(jigyo["C1"].ToString());
             }
-            foreach (string name in new[] { "Bldg1", "Bldg2", "Bldg3", "Bldg4" })
-                CalculateMainTests.AddSisan(dm, kamoku, name, 1000000m, 10, 20, 4, 1).C4 = Convert.ToInt32(offices[name == "Bldg4" ? 1 : 0]);
+            DB.KKAMOK1Row land = GenkaDataTests.AddKamoku(db, "土地", KamokuType.土地等, 2);
+            DB.KKAMOK1Row patent = GenkaDataTests.AddKamoku(db, "特許権", KamokuType.無形固定資産, 3);
+            DB.KKAMOK1Row bulk = GenkaDataTests.AddKamoku(db, "一括償却資産", KamokuType.一括償却資産, 4);
+            foreach (string name in new[] { "Bldg1", "Land1", "Patent1", "Bldg2", "Land2" })
+            {
+                DB.KKAMOK1Row of = name.StartsWith("Bldg") ? kamoku : name.StartsWith("Land") ? land : patent;
+                DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, of, name, 1000000m, 10, 20, 4, 1);
+                sisan.C2 = of.C3;
+                sisan.C4 = Convert.ToInt32(offices[name.EndsWith("2") ? 1 : 0]);
+            }
+            foreach (string office in offices)
+            {
+                DB.SIKKAT1Row ikkatu = db.SIKKAT1.NewSIKKAT1Row();
+                ikkatu.C2 = bulk.C1;
+                ikkatu.C5 = Convert.ToInt32(office);
+                db.SIKKAT1.AddSIKKAT1Row(ikkatu);
+            }
             dm.calculateAllExecute(dm, EventArgs.Empty);
 
             PrintOptionDityoClass option = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionDityo;
             OutputUnitType unit = option.OutputUnitStyle;
             List<string> list = option.OutputList, kamokuList = option.KamokuList;
-            option.OutputUnitStyle = OutputUnitType.Jigyosyo;
-            option.OutputList = offices;
-            option.KamokuList = new List<string> { ((int)KamokuType.有形固定資産).ToString() };
+            option.KamokuList = new List<string> { "1", "2", "4", "7" };    // 有形, 土地等, 無形, 一括 as the dialog gives them
             // the period the dialog gives for 決算: the months of the business year
             option.SyokyakuKikanSetting.StartDate.Year = 23;
             option.SyokyakuKikanSetting.StartDate.Month = 4;
             option.SyokyakuKikanSetting.EndDate.Year = 24;
             option.SyokyakuKikanSetting.EndDate.Month = 3;
-            PrintClass form;
+            List<string> held = new List<string>();
             try
             {
-                Assert.True(Hand.Fendevio.Genka23.CalculateMain.PartExecute(dm, "TKOTEI"));
-                form = LoadFromTheProgram("TKOTEI", dm);
+                foreach (OutputUnitType style in new[] { OutputUnitType.Zensya, OutputUnitType.Jigyosyo })
+                {
+                    option.OutputUnitStyle = style;
+                    option.OutputList = style == OutputUnitType.Zensya ? new List<string> { "全社" } : offices;
+                    Assert.True(Hand.Fendevio.Genka23.CalculateMain.PartExecute(dm, "TKOTEI"));
+                    foreach (DrawClass draw in LoadFromTheProgram("TKOTEI", dm).DrawClasses)
+                        foreach (DataRow row in draw.DataRows[0])
+                            if ((int)row["VIEWIDX"] == 0)
+                                held.Add(draw.GetType().GetProperty("JigyosyoBumon").GetValue(draw, null) + ":" + row["C2"] + ":" + row["C11"]);
+                }
             }
             finally
             {
@@ -539,12 +561,9 @@ namespace Genka.Tests
                 option.KamokuList = kamokuList;
             }
 
-            List<string> held = new List<string>();
-            foreach (DrawClass draw in form.DrawClasses)
-                foreach (DataRow row in draw.DataRows[0])
-                    if ((int)row["VIEWIDX"] == 0)
-                        held.Add(draw.GetType().GetProperty("JigyosyoBumon").GetValue(draw, null) + ":" + row["C11"]);
-            Assert.Equal(new[] { "Honsha:Bldg1", "Honsha:Bldg2", "Honsha:Bldg3", "Shiten:Bldg4" }, held);
+            // unit:kind:name; the 一括償却資産 rows (kind 7) have no name
+            Assert.Equal(new[] { "全社:1:Bldg1", "全社:1:Bldg2", "全社:2:Land1", "全社:2:Land2", "全社:4:Patent1", "全社:7:", "全社:7:",
+                "Honsha:1:Bldg1", "Honsha:2:Land1", "Honsha:4:Patent1", "Honsha:7:", "Shiten:1:Bldg2", "Shiten:2:Land2", "Shiten:7:" }, held);
         }
 
         [Fact]

@@ -96,11 +96,15 @@ namespace Hand.Fendevio.Genka23
 
                         // Each category type maps to a layout letter. Odd ids are the one-line
                         // summary style and even ids the two-line style. Disposal ("除却") always
-                        // uses "D", whatever the style.
+                        // uses "D", whatever the style. The layouts differ only in their titles, so
+                        // a kind that no title names takes the general ("一般") one.
                         KamokuType kam = (KamokuType)Enum.ToObject( typeof( KamokuType ) , kamokuType );
                         switch( kam )
                         {
                             case KamokuType.一般:
+                            case KamokuType.土地等:
+                            case KamokuType.建設仮勘定:
+                            case KamokuType.一括償却資産:
                                 id = ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.簡略様式 ? "1" : "2" );
                                 break;
                             case KamokuType.機械:
@@ -116,6 +120,7 @@ namespace Hand.Fendevio.Genka23
                                 id = ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.簡略様式 ? "9" : "A" );
                                 break;
                             case KamokuType.繰延資産:
+                            case KamokuType.繰延資産均等:
                                 id = ( genkaSetting.PrintOptionDityo.OutputStyle == OutputType.簡略様式 ? "B" : "C" );
                                 break;
                             case KamokuType.除却:
@@ -123,9 +128,9 @@ namespace Hand.Fendevio.Genka23
                                 break;
                         }
 
-                        // An unmapped category type leaves id empty only on the first pass; after
-                        // that id still holds the previous value with its "TKOTEI_" prefix. In
-                        // either case break leaves the category loop.
+                        // Every kind of account (1 to 7) has a layout above, so id is empty here
+                        // only for a type outside them, and then only on the first pass: break
+                        // leaves this unit's categories.
                         if( id == "" )
                             break;
 
