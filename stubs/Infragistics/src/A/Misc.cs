@@ -194,6 +194,7 @@ namespace Infragistics.Win.Misc
         private ToolStripDropDown dropDown;
         private ToolStripControlHost host;
         private Control popupControl;
+        private UltraDropDownButton button;
         private Size preferredDropDownSize;
 
         public UltraPopupControlContainer() { }
@@ -248,12 +249,16 @@ namespace Infragistics.Win.Misc
         internal void ShowUnder(Control owner)
         {
             if (owner == null) return;
+            button = owner as UltraDropDownButton;
             Show(owner, new Point(0, owner.Height));
         }
 
         public void Close()
         {
-            if (dropDown != null && dropDown.Visible) dropDown.Close();
+            if (dropDown == null || !dropDown.Visible) return;
+            dropDown.Close();
+            // Mono's drop-down keeps every key of the program (its keyboard capture) until it is dismissed, which Close leaves undone.
+            UltraWinToolbars.PopupMenuTool.DismissMethod?.Invoke(dropDown, null);
         }
 
         private void EnsureDropDown()
@@ -262,9 +267,13 @@ namespace Infragistics.Win.Misc
             host = new ToolStripControlHost(popupControl) { Margin = Padding.Empty, Padding = Padding.Empty, AutoSize = false };
             dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = true };
             dropDown.Items.Add(host);
+            // Mono's drop-down takes the keys while it is shown: the button that opened it gets them (its Up and Down step the list); Escape closes the drop-down.
+            dropDown.PreviewKeyDown += (s, e) => { if (e.KeyCode != Keys.Escape) button?.OnPopupKey(e); };
             dropDown.Closed += (s, e) =>
             {
                 if (popupControl != null && popupControl.Width > 0 && popupControl.Height > 0) preferredDropDownSize = popupControl.Size;
+                // A click in the list gave it the focus: the button that opened it takes the keys again.
+                if (button != null && popupControl != null && popupControl.ContainsFocus) button.Focus();
                 Closed?.Invoke(this, EventArgs.Empty);
             };
         }
@@ -329,6 +338,8 @@ namespace Infragistics.Win.Misc
         {
             if (popupItemProvider != null) popupItemProvider.Close();
         }
+
+        internal void OnPopupKey(PreviewKeyDownEventArgs e) { OnPreviewKeyDown(e); }
 
         private bool paintingBase;
 
