@@ -622,6 +622,8 @@ namespace Infragistics.Win.UltraWinListView
                 Columns.Add(MainColumn.Header);
                 if (SingleColumnList)
                 {
+                    // Mono's details view takes a click only on an item's text; here the row is the item's cell and takes it anywhere.
+                    FullRowSelect = true;
                     FitSingleColumn();
                     return;
                 }
