@@ -1077,7 +1077,7 @@ namespace Hand.Fendevio.Genka23
                     // 科目種別合計行出力処理
                     if (!isKamokuPageChange && kamokTypeSumRow == null)
                     {
-                        kamokTypeSumRow = MakeNewTKOTEIRow(kamokTypeSumRow, sikkatRow, KamokuType.Ikei.ToString() + "合計", GenkaUtility.PrintSumRowType.Enter);
+                        kamokTypeSumRow = MakeNewTKOTEIRow(kamokTypeSumRow, sikkatRow, GenkaUtility.KamokuTypeStringFix(KamokuType.Ikei) + "合計", GenkaUtility.PrintSumRowType.Enter);
                     }
                     // 科目合計行出力処理
                     if (kamokuSumRow == null)
@@ -1278,7 +1278,7 @@ namespace Hand.Fendevio.Genka23
                             kamokTypeSumRow.C3 = 0;
                             kamokTypeSumRow.C4 = (setting.OutputUnitStyle == OutputUnitType.Jigyosyo) ? currentJigyoBumonNo : 0;
                             kamokTypeSumRow.C5 = (setting.OutputUnitStyle == OutputUnitType.Bumon) ? currentJigyoBumonNo : 0;
-                            kamokTypeSumRow.C11 = KamokuType.Ikei.ToString() + "合計";
+                            kamokTypeSumRow.C11 = GenkaUtility.KamokuTypeStringFix(KamokuType.Ikei) + "合計";
                             kamokTypeSumRow.VIEWIDX = 1;
                         }
                         pageSumRow = null;
