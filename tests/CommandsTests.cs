@@ -572,6 +572,11 @@ namespace Genka.Tests
                 Application.DoEvents();
                 FormMDIBase screen = (FormMDIBase)main.ActiveMdiChild;
                 AssertLetterGoesAtTheCaretAfter(main, () => { foreach (int message in new[] { 0x201, 0x202 }) Post(message, Keys.None, screen.Row.Handle); });
+                // 部門情報's heading pressed.
+                main.Open("KBUMON");
+                Application.DoEvents();
+                Hand.Fendevio.Lambda.Controls.RowList list = (Hand.Fendevio.Lambda.Controls.RowList)main.ActiveMdiChild.Controls.Find("rowList1", true)[0];
+                AssertLetterGoesAtTheCaretAfter(main, () => { foreach (int message in new[] { 0x201, 0x202 }) Post(message, Keys.None, list.header.Handle); PressKeys(main); });
             });
         }
 

@@ -1086,11 +1086,12 @@ namespace Hand.Fendevio.Lambda.Controls
 			if ((_editor is laTextBox || _editor is laComboBox || _editor is laCheckBox) && (_editor as Control).Visible) (_editor as Control).Focus();
 		}
 
-		// Mono selects a control pressed, Windows doesn't. A row whose editor holds the focus leaves it there, so a press beside
-		// the cells, on a label or on a cell that can't be entered keeps the keys and the caret in the editor (Enter selects all)
+		// Mono selects a control pressed, Windows doesn't. A row whose editor (or, in a list, the list's editor) holds the focus
+		// leaves it there, so a press beside the cells, on a label, on a cell that can't be entered or on the list's heading keeps
+		// the keys and the caret in the editor (Enter selects all)
 		protected override void Select(bool directed, bool forward)
 		{
-			if (!this.ContainsFocus) base.Select(directed, forward);
+			if (!(this.Parent is RowList ? this.Parent : this).ContainsFocus) base.Select(directed, forward);
 		}
 
 		#endregion
