@@ -248,6 +248,8 @@ namespace Genka.Tests
 
             Assert.Equal("見本商事株式会社", dm["X_NOZEISHANM"].S);
             Assert.Equal(new[] { 800000m, 600000m, 400000m }, (dm.T as DB).SKOTEI1.Cast<DB.SKOTEI1Row>().Select(r => r.C36));
+            // The 一括償却資産 account is the first of its list, as 科目情報 numbers its rows.
+            Assert.Equal(1, (dm.T as DB).KKAMOK1.Cast<DB.KKAMOK1Row>().Single(r => r.C3 == 7 && r.C2 != "").VIEWIDX);
             dm.Clear();
         }
 

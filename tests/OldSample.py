@@ -4,6 +4,7 @@
 # tables and fields that ConvertOld reads for a small 法人 data of the year H22.4.1-H23.3.31:
 # usage: python3 tests/OldSample.py FOLDER
 #   accounts (償却実施率 100%): 1 器具備品 (定額法), 2 一括償却資産 (３年償却, its 当期 rate set in IkkatsuKibetsu);
+#   CodeNumber, the account's place in its kind's list (BelongTo), becomes its VIEWIDX; each is the first of its kind;
 #   assets of 器具備品 by the straight-line method (the rate is 1 / life):
 #     応接セット H20.4.1  800,000, 8 years: opening 600,000, 800,000 x 0.125 = 100,000, closing 500,000
 #     複合機     H22.10.1 600,000, 5 years: 600,000 x 0.200 x 6/12 = 60,000, closing 540,000
@@ -30,7 +31,7 @@ TABLES = [
            IdotsukiShokyakuhi="移動元で計上", Shihon="10000000", Aoiro="有")]),
     ("Kamoku", "N: Number CodeNumber BelongTo JisshiRate A: Name ShokyakuHoho",
      [dict(Number=1, CodeNumber=1, BelongTo=1, JisshiRate=100, Name="器具備品", ShokyakuHoho="定額法"),
-      dict(Number=2, CodeNumber=2, BelongTo=7, JisshiRate=100, Name="一括償却資産", ShokyakuHoho="３年償却")]),
+      dict(Number=2, CodeNumber=1, BelongTo=7, JisshiRate=100, Name="一括償却資産", ShokyakuHoho="３年償却")]),
     ("Yukei",
      "N: Number RealNumber Kamoku ZokaJiyu Shutoku Quantity TaiyoNensu KishuBoka KimatsuBoka GenshoJiyu"
      " GenshoShutoku GenshoQuantity GenshoShokyakugaku Asshukugaku GenshoAsshukugaku GendoGaku GenshoGendogaku"
