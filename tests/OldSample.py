@@ -29,8 +29,8 @@ TABLES = [
            JigyoNendoKishuNYMD="平220401", JigyoNendoKimatsuNYMD="平230331", ShokyakuhiHasu="切り捨て",
            GendogakuHasu="切り捨て", KaiteiTaiyoNensu="使用する", JobaikyakuShisan="計上する",
            IdotsukiShokyakuhi="移動元で計上", Shihon="10000000", Aoiro="有")]),
-    ("Kamoku", "N: Number CodeNumber BelongTo JisshiRate A: Name ShokyakuHoho",
-     [dict(Number=1, CodeNumber=1, BelongTo=1, JisshiRate=100, Name="器具備品", ShokyakuHoho="定額法"),
+    ("Kamoku", "N: Number CodeNumber BelongTo JisshiRate ZanzonRate GendoRate A: Name ShokyakuHoho",
+     [dict(Number=1, CodeNumber=1, BelongTo=1, JisshiRate=100, ZanzonRate=10, GendoRate=5, Name="器具備品", ShokyakuHoho="定額法"),
       dict(Number=2, CodeNumber=1, BelongTo=7, JisshiRate=100, Name="一括償却資産", ShokyakuHoho="３年償却")]),
     ("Yukei",
      "N: Number RealNumber Kamoku ZokaJiyu Shutoku Quantity TaiyoNensu KishuBoka KimatsuBoka GenshoJiyu"
