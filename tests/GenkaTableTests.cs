@@ -870,6 +870,22 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void UsefulLifeEditEmptiedKeepsTheYearsBefore()
+        {
+            // 耐用年数 50 emptied with BackSpace, BackSpace: OK reads 50, not the 5 left on the way
+            using (Dialog_TaiyoNensuEdit dialog = new Dialog_TaiyoNensuEdit { Year = 50 })
+            {
+                dialog.Show();
+                var box = (Infragistics.Win.UltraWinEditors.UltraNumericEditor)Field(dialog, "textBoxYear");
+                box.Focus();
+                box.Select(2, 0);
+                for (int i = 0; i < 2; i++) Invoke(box, "WndProc", System.Windows.Forms.Message.Create(box.Handle, 0x102, (IntPtr)8, IntPtr.Zero));
+                Assert.Equal("", box.Text);
+                Assert.Equal(50, dialog.Year);
+            }
+        }
+
+        [Fact]
         public void RangeDialogStaysOpenAfterAWrongDateForTheDateToBeCorrected()
         {
             var mm = new MessageManager();

@@ -67,6 +67,7 @@ namespace Infragistics.Win.UltraWinEditors
         private readonly AppearanceHolder appearance;
         private UIElementBorderStyle borderStyle;
         private object value;
+        private object shownValue;
         private object minValue;
         private object maxValue;
         private NumericType numericType;
@@ -149,6 +150,7 @@ namespace Infragistics.Win.UltraWinEditors
         private void ShowValue()
         {
             updatingText = true;
+            shownValue = value;
             try
             {
                 if (value == null) base.Text = nullText;
@@ -199,8 +201,9 @@ namespace Infragistics.Win.UltraWinEditors
             base.OnTextChanged(e);
             if (updatingText) return;
             object v;
-            // While typing, a text that is a valid number becomes the value at once.
+            // While typing, a text that is a valid number becomes the value at once; an emptied text gives back the value shown before the typing.
             if (TryParse(Text, out v) && (v != null || Text.Trim().Length == 0)) SetValue(v, false);
+            else if (Text.Trim().Length == 0) SetValue(shownValue, false);
         }
 
         protected override void OnEnter(EventArgs e)
