@@ -503,15 +503,7 @@ namespace Genka.Tests
             DB.KKAMOK1Row kamoku;
             DataManager dm = CalculateMainTests.NewData(out kamoku);
             DB db = (DB)dm.T;
-            List<string> offices = new List<string>();
-            foreach (string name in new[] { "Honsha", "Shiten" })
-            {
-                DB.KJIGYO1Row jigyo = db.KJIGYO1.NewKJIGYO1Row();
-                jigyo["C2"] = name;
-                jigyo["VIEWIDX"] = offices.Count + 1;
-                db.KJIGYO1.AddKJIGYO1Row(jigyo);
-                offices.Add(jigyo["C1"].ToString());
-            }
+            List<string> offices = AddOffices(db);
             DB.KKAMOK1Row land = GenkaDataTests.AddKamoku(db, "土地", KamokuType.土地等, 2);
             DB.KKAMOK1Row patent = GenkaDataTests.AddKamoku(db, "特許権", KamokuType.無形固定資産, 3);
             DB.KKAMOK1Row bulk = GenkaDataTests.AddKamoku(db, "一括償却資産", KamokuType.一括償却資産, 4);
@@ -564,6 +556,79 @@ namespace Genka.Tests
             // unit:kind:name; the 一括償却資産 rows (kind 7) have no name
             Assert.Equal(new[] { "全社:1:Bldg1", "全社:1:Bldg2", "全社:2:Land1", "全社:2:Land2", "全社:4:Patent1", "全社:7:", "全社:7:",
                 "Honsha:1:Bldg1", "Honsha:2:Land1", "Honsha:4:Patent1", "Honsha:7:", "Shiten:1:Bldg2", "Shiten:2:Land2", "Shiten:7:" }, held);
+        }
+
+        /// <summary>Offices Honsha and Shiten as 事業所情報 numbers them; returns their numbers.</summary>
+        static List<string> AddOffices(DB db)
+        {
+            List<string> offices = new List<string>();
+            foreach (string name in new[] { "Honsha", "Shiten" })
+            {
+                DB.KJIGYO1Row jigyo = db.KJIGYO1.NewKJIGYO1Row();
+                jigyo["C2"] = name;
+                jigyo["VIEWIDX"] = offices.Count + 1;
+                db.KJIGYO1.AddKJIGYO1Row(jigyo);
+                offices.Add(jigyo["C1"].ToString());
+            }
+            return offices;
+        }
+
+        [Fact]
+        public void LedgerByOfficeLeavesOutTheBlankRowsOfTheBulkAssetScreen()
+        {
+            // Two 一括償却資産 rows of 当期, one of each office, and the blank rows the screen keeps
+            // (当期's other two, four of each earlier period: the account and the period only);
+            // 固定資産台帳 事業所ごと with the units its dialog offers.
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB db = (DB)dm.T;
+            List<string> offices = AddOffices(db);
+            DB.KKAMOK1Row bulk = GenkaDataTests.AddKamoku(db, "一括償却資産", KamokuType.一括償却資産, 2);
+            for (int row = 0; row < 24; row++)
+            {
+                DB.SIKKAT1Row ikkatu = db.SIKKAT1.NewSIKKAT1Row();
+                ikkatu.C2 = bulk.C1;
+                ikkatu.C3 = row / 4;
+                if (row < 2)
+                {
+                    ikkatu.C5 = Convert.ToInt32(offices[row]);
+                    ikkatu.C11 = 300000m;
+                }
+                db.SIKKAT1.AddSIKKAT1Row(ikkatu);
+            }
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            PrintOptionDityoClass option = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionDityo;
+            OutputUnitType unit = option.OutputUnitStyle;
+            List<string> list = option.OutputList, kamokuList = option.KamokuList;
+            option.OutputUnitStyle = OutputUnitType.Jigyosyo;
+            option.OutputList = new List<string>();
+            option.KamokuList = new List<string>();
+            List<string> held = new List<string>();
+            try
+            {
+                using (var dialog = new Hand.Fendevio.GenkaTable.Dialog_Daityo(dm))
+                {
+                    dialog.Show();
+                    dialog.Close();
+                }
+                Assert.Equal(offices, option.OutputList);   // no "(その他入力なし)" (0)
+                Assert.True(Hand.Fendevio.Genka23.CalculateMain.PartExecute(dm, "TKOTEI"));
+                foreach (DrawClass draw in LoadFromTheProgram("TKOTEI", dm).DrawClasses)
+                    foreach (DataRow row in draw.DataRows[0])
+                        if ((int)row["VIEWIDX"] != (int)GenkaUtility.PrintSumRowType.空行)
+                            held.Add(draw.GetType().GetProperty("JigyosyoBumon").GetValue(draw, null) + ":" + row["C11"]);
+            }
+            finally
+            {
+                option.OutputUnitStyle = unit;
+                option.OutputList = list;
+                option.KamokuList = kamokuList;
+            }
+
+            // unit:name of the detail and total lines
+            Assert.Equal(new[] { "Honsha:", "Honsha:当期計", "Honsha:一括償却資産計", "Honsha:一括償却資産合計",
+                "Shiten:", "Shiten:当期計", "Shiten:一括償却資産計", "Shiten:一括償却資産合計" }, held);
         }
 
         [Fact]

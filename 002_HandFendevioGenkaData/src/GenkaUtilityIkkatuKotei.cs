@@ -11,11 +11,11 @@ namespace Hand.Fendevio.GenkaData
     public class GenkaUtilityIkkatuKotei
     {
         /// <summary>
-        /// 帳票に使う一括償却資産の行の条件（科目の付いた行）
+        /// 帳票に使う一括償却資産の行の条件（科目の付いた行のうち入力のある行。画面の空行も科目を持つので Table_SIKKAT.IsExistData と同じ列を見ます）
         /// </summary>
         public static string TempDataFilter
         {
-            get { return "(C2 > 0)"; }
+            get { return "(C2 > 0 AND NOT (C5 = 0 AND C6 = 0 AND C7 = 0 AND C8 = 0 AND C10 = 0 AND C11 = 0 AND C12 = 0 AND C13 = 0 AND C14 = 0 AND C15 = 0 AND C16 = 0 AND C17 = 0 AND C18 = 0 AND C19 = 0 AND C20 = 0))"; }
         }
 
         /// <summary>
