@@ -532,7 +532,7 @@ namespace Genka.Tests
             option.SyokyakuKikanSetting.StartDate.Month = 4;
             option.SyokyakuKikanSetting.EndDate.Year = 24;
             option.SyokyakuKikanSetting.EndDate.Month = 3;
-            List<string> held = new List<string>();
+            List<string> held = new List<string>(), drawn = new List<string>();
             try
             {
                 foreach (OutputUnitType style in new[] { OutputUnitType.Zensya, OutputUnitType.Jigyosyo })
@@ -540,10 +540,12 @@ namespace Genka.Tests
                     option.OutputUnitStyle = style;
                     option.OutputList = style == OutputUnitType.Zensya ? new List<string> { "全社" } : offices;
                     Assert.True(Hand.Fendevio.Genka23.CalculateMain.PartExecute(dm, "TKOTEI"));
-                    foreach (DrawClass draw in LoadFromTheProgram("TKOTEI", dm).DrawClasses)
+                    PrintClass form = LoadFromTheProgram("TKOTEI", dm);
+                    foreach (DrawClass draw in form.DrawClasses)
                         foreach (DataRow row in draw.DataRows[0])
                             if ((int)row["VIEWIDX"] == 0)
                                 held.Add(draw.GetType().GetProperty("JigyosyoBumon").GetValue(draw, null) + ":" + row["C2"] + ":" + row["C11"]);
+                    drawn.AddRange(PreviewFromTheProgram(form));
                 }
             }
             finally
@@ -553,9 +555,10 @@ namespace Genka.Tests
                 option.KamokuList = kamokuList;
             }
 
-            // unit:kind:name; the 一括償却資産 rows (kind 7) have no name
+            // unit:kind:name; the 一括償却資産 rows (kind 7) have no asset name: they print the caption the calculation makes (C89)
             Assert.Equal(new[] { "全社:1:Bldg1", "全社:1:Bldg2", "全社:2:Land1", "全社:2:Land2", "全社:4:Patent1", "全社:7:", "全社:7:",
                 "Honsha:1:Bldg1", "Honsha:2:Land1", "Honsha:4:Patent1", "Honsha:7:", "Shiten:1:Bldg2", "Shiten:2:Land2", "Shiten:7:" }, held);
+            Assert.Contains("TKOTEI_D_1_C89=Shiten", drawn);
         }
 
         /// <summary>Offices Honsha and Shiten as 事業所情報 numbers them; returns their numbers.</summary>

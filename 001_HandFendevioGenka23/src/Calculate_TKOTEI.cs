@@ -1132,7 +1132,7 @@ namespace Hand.Fendevio.Genka23
                             meisaiRow.C89 = GenkaUtilityJigyosyo.GetJigyosyoName(d_, sikkatRow.C5);
                             break;
                     }
-                    meisaiRow.C90 = sikkatRow.C10;// 取得年月
+                    meisaiRow.C90 = sikkatRow.C10;// 明細数
                     meisaiRow.C19 = sikkatRow.C11;// 事業供用価額
                     // An increase amount in period class 0 sets F1 on each open sum row and adds
                     // the amount to their C95. Sum rows that are still null are skipped.
