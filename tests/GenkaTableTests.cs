@@ -1120,6 +1120,27 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void DecliningBalanceAssetExportsTheRateAndDepreciationTheAssetScreenShows()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            kamoku.C7 = (int)GenkaUtility.SyokyakuHoho.定率法;
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "旋盤", 1000000m, 8, 23, 4, 1);
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            RunTextDialog(dm, false, "textIOComponentSKOTEI");
+
+            using (var reader = new Microsoft.VisualBasic.FileIO.TextFieldParser(Path.Combine(directory, "固定資産.csv"), System.Text.Encoding.GetEncoding("Shift_JIS")))
+            {
+                reader.SetDelimiters(",");
+                var headings = reader.ReadFields().ToList();
+                reader.ReadFields();
+                string[] values = reader.ReadFields();
+                // 個別入力 shows 償却率 from C34 (0.313: 8 years, acquired before 平成24年4月) and 調整前償却額 from C74
+                Assert.Equal(new decimal[] { 0.313m, sisan.C74 }, new decimal[] { Convert.ToDecimal(values[headings.IndexOf("償却率")]), Convert.ToDecimal(values[headings.IndexOf("調整前償却額")]) });
+            }
+        }
+
+        [Fact]
         public void TaxOfficeKeepsItsReturnCodesThroughTextExportAndImport()
         {
             DB.KKAMOK1Row kamoku;

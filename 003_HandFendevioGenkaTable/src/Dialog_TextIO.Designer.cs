@@ -1731,12 +1731,12 @@ namespace Hand.Fendevio.GenkaTable
             // textIOSetting99
             // 
             this.textIOSetting99.Caption = "償却率";
-            this.textIOSetting99.ColumnID = "SKOTEI_D_1_C69";
+            this.textIOSetting99.ColumnID = "SKOTEI_D_1_C34";
             this.textIOSetting99.DataTypeStr = "数値";
             this.textIOSetting99.DecLength = 3;
-            this.textIOSetting99.FieldNo = "C69";
+            this.textIOSetting99.FieldNo = "C34";
             this.textIOSetting99.IsDB = true;
-            this.textIOSetting99.Key = "SKOTEI_D_1_C69";
+            this.textIOSetting99.Key = "SKOTEI_D_1_C34";
             this.textIOSetting99.Length = new decimal(new int[] {1, 0, 0, 0});
             this.textIOSetting99.TableNo = 1;
             // 
@@ -1754,11 +1754,11 @@ namespace Hand.Fendevio.GenkaTable
             // textIOSetting101
             // 
             this.textIOSetting101.Caption = "調整前償却額";
-            this.textIOSetting101.ColumnID = "SKOTEI_D_1_C72";
+            this.textIOSetting101.ColumnID = "SKOTEI_D_1_C74";
             this.textIOSetting101.DataTypeStr = "実数";
-            this.textIOSetting101.FieldNo = "C72";
+            this.textIOSetting101.FieldNo = "C74";
             this.textIOSetting101.IsDB = true;
-            this.textIOSetting101.Key = "SKOTEI_D_1_C72";
+            this.textIOSetting101.Key = "SKOTEI_D_1_C74";
             this.textIOSetting101.Length = new decimal(new int[] {15, 0, 0, 0});
             this.textIOSetting101.TableNo = 1;
             // 
