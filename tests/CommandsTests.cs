@@ -463,6 +463,39 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void CtrlTabOnAWrongDateLeavesTheScreenShownWithOneMessage()
+        {
+            WithNewData(main =>
+            {
+                // 事業者情報 and 部門情報 open, 事業者情報's tab clicked, 13 typed into 事業年度's month and not left: 事業者情報
+                // refuses to be left (GENKA001).
+                main.Open("KKIHON");
+                FormMDIBase screen = (FormMDIBase)main.ActiveMdiChild;
+                main.Open("KBUMON");
+                Application.DoEvents();
+                TabControl strip = main.Controls.OfType<TabControl>().Single();
+                strip.SelectedIndex = 0;
+                screen.MoveFieldNo("X_JIGYONENDOFROMmm");
+                ((Control)screen.Row.Editor).Focus();
+                foreach (char c in "13") Post(0x102, (Keys)c);
+                PressKeys(main);
+                // Ctrl+Tab in the month's editor, its message answered. Each activation makes the tab strip again: past 100,
+                // the activations, which would go on without end, are stopped.
+                int made = 0;
+                strip.ControlAdded += (s, e) => { if (++made == 100) main.ForceActiveForm = null; };
+                var answer = new MessageAnswers();
+                Message key = Message.Create(((Control)screen.Row.Editor).Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                Holding(Keys.ControlKey, () => ((Control)screen.Row.Editor).PreProcessMessage(ref key));
+                Application.DoEvents();
+                answer.Dispose();
+                Assert.True(made < 100);
+                Assert.Equal(1, answer.Shown);
+                Assert.Same(screen, main.ActiveMdiChild);
+                Assert.Equal(screen.Text, strip.SelectedTab.Text);
+            });
+        }
+
+        [Fact]
         public void ClickOnAGreyedReportMenuNodeOpensNoScreen()
         {
             WithNewData(main =>
@@ -864,11 +897,17 @@ namespace Genka.Tests
         /// <summary>Alt+F pressed where the keys go, as Mono's X11 driver hands it on: Alt (which leaves a menu bar that has the keys), then F's character with Alt held.</summary>
         private static void PressAltF(Form main)
         {
+            Holding(Keys.Menu, () => { Post(0x104, Keys.Menu); Post(0x106, (Keys)'f'); PressKeys(main); });
+        }
+
+        /// <summary>Runs <paramref name="press"/> with the key <paramref name="held"/> (Menu for Alt, ControlKey, ShiftKey) held down, as Mono's X11 driver sees it.</summary>
+        private static void Holding(Keys held, Action press)
+        {
             object keyboard = typeof(Control).Assembly.GetType("System.Windows.Forms.XplatUIX11").GetField("Keyboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
             byte[] state = (byte[])keyboard.GetType().GetField("key_state_table", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(keyboard);
-            state[(int)Keys.Menu] = 0x80;
-            try { Post(0x104, Keys.Menu); Post(0x106, (Keys)'f'); PressKeys(main); }
-            finally { state[(int)Keys.Menu] = 0; }
+            state[(int)held] = 0x80;
+            try { press(); }
+            finally { state[(int)held] = 0; }
         }
 
         /// <summary>A key message handed, as Mono's X11 driver hands a key, to the focused window (or a message to <paramref name="window"/>, <paramref name="lParam"/> its position).</summary>

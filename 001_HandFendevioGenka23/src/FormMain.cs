@@ -3999,8 +3999,10 @@ namespace Hand.Fendevio.Genka23
 			if (this.ForceActiveForm != null)
 			{
 				// A forced activation overrides the tab the user clicked. It is applied once, then
-				// cleared, and the Activated handler is called by hand.
-				this.ActivateMdiChild(this.ForceActiveForm);
+				// cleared, and the Activated handler is called by hand. Mono's ActivateMdiChild raises
+				// MdiChildActivate, and so this event, even for the screen already active: the forced
+				// screen is activated only when it is not, or this would call itself without end.
+				if (this.ActiveMdiChild != this.ForceActiveForm) this.ActivateMdiChild(this.ForceActiveForm);
 				this.ForceActiveForm = null;
 
 				((FormMDIBase) (this.ActiveMdiChild)).FormMDIBase_Activated(this.ActiveMdiChild, null);
