@@ -714,7 +714,8 @@ namespace Genka.Tests
             DB.KKAMOK1Row kamoku;
             DataManager dm = CalculateMainTests.NewData(out kamoku);
             GenkaDataTests.SetBusinessYear(dm, 30);
-            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "Bldg", 1000000m, 10, 0, 0, 0);
+            kamoku.C4 = 10; kamoku.C6 = 100;    // 残存割合 and 事業割合, as 科目情報 gives a new account
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "Bldg", 2000000m, 20, 0, 0, 0);
             sisan.C12 = 0; sisan.C22 = 0;
             dm.calculateAllExecute(dm, EventArgs.Empty);
 
@@ -732,9 +733,11 @@ namespace Genka.Tests
                     grid.EditingControl.Text = typed;
                     PressTab(list);
                 }
+                // The list's row shows the method and figures calculated with the date put to use.
+                Assert.Equal(new object[] { "定額法", 1900000m }, new[] { grid.Rows[0].Cells["C30"].Text, grid.Rows[0].Cells["C50"].Value });
             });
 
-            // The date check puts 平30.4.1 to use as well: 定額法, 1,000,000 x 0.100.
+            // The date check puts 平30.4.1 to use as well: 定額法, 2,000,000 x 0.050.
             Assert.Equal(new[] { 4, 30, 4, 1 }, new[] { sisan.C22, sisan.C23, sisan.C24, sisan.C25 });
             Assert.Equal((int)GenkaUtility.SyokyakuHoho.定額法, sisan.C30);
             Assert.Equal(100000m, sisan.C173);

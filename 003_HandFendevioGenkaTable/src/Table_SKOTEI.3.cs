@@ -371,8 +371,16 @@ namespace Hand.Fendevio.GenkaTable
                     currentSisanRow[columnKey_] = e.Cell.Value;
             }
 
-            // Needs currentSisanRow to be non-null and its C1 to exist in SKOTEI1. The null check
-            // above does not guard this line, so a null row throws here.
+            SisanRowCopy(e.Cell.Row);
+        }
+
+        /// <summary>
+        /// Shows the asset as calculated (currentSisanRow) in its row of the list.
+        /// </summary>
+        private void SisanRowCopy(UltraGridRow row_)
+        {
+            // Needs currentSisanRow to be non-null and its C1 to exist in SKOTEI1: a null row
+            // throws here.
             Hand.Fendevio.GenkaData.DB.SKOTEI1Row li_SisanRow = dB.SKOTEI1.FindByC1(this.currentSisanRow.C1);
             // Events stay off while every column is copied and attributes are reapplied. An
             // exception leaves InvokeEvent false, because nothing restores it.
@@ -383,7 +391,7 @@ namespace Hand.Fendevio.GenkaTable
             }
             // Reapplies lock and colour after the copy, since an attribute column (A_...) may be
             // one of the values just changed.
-            this.RowAttributeSet(e.Cell.Row);
+            this.RowAttributeSet(row_);
             this.D.InvokeEvent = true;
         }
 
@@ -450,6 +458,10 @@ namespace Hand.Fendevio.GenkaTable
                     else if ((currentDateGroupNo != dtGroupNo) || (currentC1No != c1No))
                     {
                         e.Cancel = !DateCheck(true, currentSisanRow);
+                        // The check may fill 事業供用年月日 and recalculate the asset: its row shows it.
+                        if (!e.Cancel && currentSisanRow != null)
+                            foreach (UltraGridRow row in this.ultraGridSisan.Rows)
+                                if (row.Cells["C1"].Text == this.currentSisanRow.C1.ToString()) SisanRowCopy(row);
                     }
                     else
                     {
