@@ -740,6 +740,36 @@ namespace Genka.Tests
             Assert.Equal(100000m, sisan.C173);
         }
 
+        [Fact]
+        public void WrongMonthInTheAssetListThenAClickOnAnotherCellGivesOneMessageAndKeepsTheMonth()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            Table_SKOTEI.MakeNewSisan(dm, kamoku.C1);
+
+            WithAssetList(dm, true, list =>
+            {
+                list.MessageMan = new MessageManager();
+                list.MessageMan.MessageSettings.Add(new MessageSetting { ID = "GENKA001", Button = new System.Collections.Generic.List<string> { "OK" } });
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                // 13 typed into 取得月, then a click on 資産の名称 of the same asset.
+                grid.Rows[0].Cells["C14"].Activate();
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                grid.EditingControl.Text = "13";
+                int y = grid.GetRowDisplayRectangle(0, false).Y + 5;
+                int x = Enumerable.Range(0, grid.Width).First(p => grid.HitTest(p, y).ColumnIndex == grid.Rows[0].Cells["C11"].Column.Index);
+                using (var answer = new MessageAnswers())
+                {
+                    Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)(y << 16 | x)));
+                    Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, (IntPtr)(y << 16 | x)));
+                    System.Windows.Forms.Application.DoEvents();
+                    Assert.Equal(1, answer.Shown);
+                }
+                Assert.Equal("C14", grid.ActiveCell.Column.Key);
+                Assert.Equal("13", grid.ActiveCell.Text);
+            });
+        }
+
         /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
         private static void PressTab(Table_SKOTEI list)
         {
