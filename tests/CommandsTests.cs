@@ -508,6 +508,30 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void WrongDateRefusesAClickOnAnotherScreensNodeWithOneMessage()
+        {
+            WithNewData(main =>
+            {
+                // 事業者情報 shown by a click on its node, 13 typed into 事業年度(自)'s month, not left; then a click on 科目情報's node.
+                TreeView tree = ReportMenu(main, "KKIHON_KIHON", "事業者情報", "KKAMOK_KIHON", "科目情報");
+                ClickNode(tree, "KKIHON_KIHON");
+                FormMDIBase form = (FormMDIBase)main.ActiveMdiChild;
+                form.MoveFieldNo(Hand.Fendevio.GenkaTable.Table_KKIHON.JIGYONENDO_START_MONTH);
+                Control editor = (Control)form.Row.Editor;
+                editor.Focus();
+                foreach (char c in "13") Post(0x102, (Keys)c);
+                PressKeys(main);
+                var answer = new MessageAnswers();
+                ClickNode(tree, "KKAMOK_KIHON");
+                answer.Dispose();
+                // One GENKA001; the screen stays, holding the month to be corrected.
+                Assert.Equal(1, answer.Shown);
+                Assert.Equal(form, main.ActiveMdiChild);
+                Assert.Equal("13", editor.Text);
+            });
+        }
+
+        [Fact]
         public void RecentDataListTakesDownAndReturnAsItDropsDown()
         {
             string first = SaveYear(Directory.CreateDirectory(Path.Combine(directory, "a")).FullName);
@@ -796,12 +820,13 @@ namespace Genka.Tests
             });
         }
 
-        /// <summary>The report menu as the main window makes it: its groups, and the node <paramref name="key"/> under 基本情報 as the data's menu list adds it.</summary>
-        private static TreeView ReportMenu(MainWindow main, string key, string text)
+        /// <summary>The report menu as the main window makes it: its groups, and the nodes (key, text, …) under 基本情報 as the data's menu list adds them.</summary>
+        private static TreeView ReportMenu(MainWindow main, params string[] keysAndTexts)
         {
             System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
             typeof(FormMain).GetMethod("ToolBarInitialize", flags).Invoke(main, null);
-            typeof(FormMainBase).GetMethod("AddMenu", flags).Invoke(main, new object[] { "基本情報", false, key, text, true });
+            for (int i = 0; i < keysAndTexts.Length; i += 2)
+                typeof(FormMainBase).GetMethod("AddMenu", flags).Invoke(main, new object[] { "基本情報", false, keysAndTexts[i], keysAndTexts[i + 1], true });
             main.MenuEnableSet();
             TreeView tree = main.TreeTyohyo;
             tree.Visible = true;

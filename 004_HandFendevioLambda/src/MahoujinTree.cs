@@ -44,11 +44,19 @@ namespace Hand.Fendevio.Lambda
             // 選択済みのノードでは選択が変わらず BeforeSelect が起きないので、他のノードのときと同じく起こす（表示中の画面が入力中の値を書き、
             // 知らせを受けた再計算がそれを読み直して消すことはない）。断られたら知らせない
             TreeViewCancelEventArgs before = new TreeViewCancelEventArgs(e.Node, false, TreeViewAction.ByMouse);
-            if (this.SelectedNode == e.Node) OnBeforeSelect(before);
+            if (this.SelectedNode == e.Node) base.OnBeforeSelect(before);
             if (before.Cancel) return;
             // クリックしたノードを選択状態にしてから知らせる（使用不可のノードは選択されないので知らせない）
             this.SelectedNode = e.Node;
             if (this.SelectedNode == e.Node) RaiseAfterNodeSelect();
+        }
+
+        protected override void OnBeforeSelect(TreeViewCancelEventArgs e)
+        {
+            // TreeView はクリックを知らせた（OnNodeMouseClick が選択した、または断られた）後で、押されたノードをマウスで選び直す。
+            // それは聞かずに断る（聞けば表示中の画面のチェックが同じクリックで二度走り、メッセージが二度出る）
+            if (e.Action == TreeViewAction.ByMouse) e.Cancel = true;
+            else base.OnBeforeSelect(e);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
