@@ -158,6 +158,23 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void LandKeepsItsAreaAndUnitThroughTheCalculation()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = NewData(out kamoku);
+            DB.KKAMOK1Row land = GenkaDataTests.AddKamoku((DB)dm.T, "土地", KamokuType.土地等, 2);
+            DB.SKOTEI1Row sisan = AddSisan(dm, land, "本社敷地", 5000000m, 0, 23, 4, 1);
+            sisan.C2 = land.C3;
+            // 面積 and its 単位, as typed in the 土地 list or on 個別入力
+            sisan.C28 = "150.5"; sisan.C29 = "㎡";
+
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            Assert.Equal("150.5", sisan.C28);
+            Assert.Equal("㎡", sisan.C29);
+        }
+
+        [Fact]
         public void IncreaseStatementListsTheAssetsAcquiredInTheYearOfTheOffice()
         {
             DB.KKAMOK1Row kamoku;

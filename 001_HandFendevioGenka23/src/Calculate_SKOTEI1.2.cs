@@ -135,7 +135,7 @@ namespace Hand.Fendevio.Genka23
                     row.C26 = 0; row.C27 = ""; row.C107 = 0;
                 }
 
-                if (kamokuType != Lambda.KamokuType.繰延資産)
+                if (kamokuType != Lambda.KamokuType.繰延資産 && kamokuType != Lambda.KamokuType.土地等)
                 {
                     row.C28 = ""; row.C29 = "";
                 }
