@@ -113,6 +113,30 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void LandListHeadsTheDatePutToUseColumnsAsTheyHoldIt()
+        {
+            DataManager dm = GenkaDataTests.NewDataManager();
+            DB.KKAMOK1Row kamoku = (DB.KKAMOK1Row)Table_KKAMOK.MakeNewKamokRow(dm, (int)KamokuType.土地等);
+            kamoku.C2 = "土地";
+            Table_SKOTEI.MakeNewSisan(dm, kamoku.C1);
+            string[] heads = null;
+
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                using (Table_SKOTEI list = new Table_SKOTEI(dm))
+                {
+                    ShowAssetList(main, list);
+                    // the columns shown from 面積の単位 to 取得価額, in their order
+                    heads = list.ultraGridSisan.DisplayLayout.Bands[0].Columns.Where(c => !c.Hidden).OrderBy(c => c.Header.VisiblePosition)
+                        .SkipWhile(c => c.Key != "C29").Take(6).Select(c => c.Key + ":" + c.Header.Caption).ToArray();
+                }
+            });
+
+            Assert.Equal(new[] { "C29:面積の単位", "C22:事業供用年月日（元号）", "C23:事業供用年", "C24:事業供用月", "C25:事業供用日", "C36:取得価額" }, heads);
+        }
+
+        [Fact]
         public void ReturnOnAnAssetInTheViewOnlyListOpensIndividualInputAndLeavesTheListOnThatAsset()
         {
             DB.KKAMOK1Row kamoku;

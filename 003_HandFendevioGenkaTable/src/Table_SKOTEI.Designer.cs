@@ -298,6 +298,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting228 = new ColumnSetting();
             this.columnSetting229 = new ColumnSetting();
             this.columnSetting230 = new ColumnSetting();
+            this.columnSetting231 = new ColumnSetting();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).BeginInit();
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
@@ -622,6 +623,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting62,
             this.columnSetting63,
             this.columnSetting64,
+            this.columnSetting231,
             this.columnSetting65,
             this.columnSetting66,
             this.columnSetting67,
@@ -1466,32 +1468,46 @@ namespace Hand.Fendevio.GenkaTable
             // columnSetting62
             // 
             this.columnSetting62.Key = "C22";
-            this.columnSetting62.Caption = "所在地１";
+            this.columnSetting62.Caption = "事業供用年月日（元号）";
             this.columnSetting62.IsUse = true;
             this.columnSetting62.IsDefaultVisible = true;
             this.columnSetting62.VisiblePosition = 12;
-            this.columnSetting62.StrCount = 10;
+            this.columnSetting62.StrCount = 6;
             this.columnSetting62.Attribute = FieldAttribute.入力;
+            this.columnSetting62.TextHAlign = Infragistics.Win.HAlign.Right;
             // 
             // columnSetting63
             // 
             this.columnSetting63.Key = "C23";
-            this.columnSetting63.Caption = "所在地２";
+            this.columnSetting63.Caption = "事業供用年";
             this.columnSetting63.IsUse = true;
             this.columnSetting63.IsDefaultVisible = true;
             this.columnSetting63.VisiblePosition = 13;
-            this.columnSetting63.StrCount = 10;
+            this.columnSetting63.StrCount = 6;
             this.columnSetting63.Attribute = FieldAttribute.入力;
+            this.columnSetting63.TextHAlign = Infragistics.Win.HAlign.Right;
             // 
             // columnSetting64
             // 
             this.columnSetting64.Key = "C24";
-            this.columnSetting64.Caption = "所在地３";
+            this.columnSetting64.Caption = "事業供用月";
             this.columnSetting64.IsUse = true;
             this.columnSetting64.IsDefaultVisible = true;
             this.columnSetting64.VisiblePosition = 14;
-            this.columnSetting64.StrCount = 10;
+            this.columnSetting64.StrCount = 6;
             this.columnSetting64.Attribute = FieldAttribute.入力;
+            this.columnSetting64.TextHAlign = Infragistics.Win.HAlign.Right;
+            // 
+            // columnSetting231
+            // 
+            this.columnSetting231.Key = "C25";
+            this.columnSetting231.Caption = "事業供用日";
+            this.columnSetting231.IsUse = true;
+            this.columnSetting231.IsDefaultVisible = true;
+            this.columnSetting231.VisiblePosition = 15;
+            this.columnSetting231.StrCount = 6;
+            this.columnSetting231.Attribute = FieldAttribute.入力;
+            this.columnSetting231.TextHAlign = Infragistics.Win.HAlign.Right;
             // 
             // columnSetting65
             // 
@@ -1499,7 +1515,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting65.Caption = "取得価額";
             this.columnSetting65.IsUse = true;
             this.columnSetting65.IsDefaultVisible = true;
-            this.columnSetting65.VisiblePosition = 15;
+            this.columnSetting65.VisiblePosition = 16;
             this.columnSetting65.StrCount = 6;
             this.columnSetting65.Attribute = FieldAttribute.入力;
             this.columnSetting65.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -1510,7 +1526,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting66.Caption = "圧縮額";
             this.columnSetting66.IsUse = true;
             this.columnSetting66.IsDefaultVisible = true;
-            this.columnSetting66.VisiblePosition = 16;
+            this.columnSetting66.VisiblePosition = 17;
             this.columnSetting66.StrCount = 6;
             this.columnSetting66.Attribute = FieldAttribute.入力;
             this.columnSetting66.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -1521,7 +1537,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting67.Caption = "期首帳簿価額";
             this.columnSetting67.IsUse = true;
             this.columnSetting67.IsDefaultVisible = true;
-            this.columnSetting67.VisiblePosition = 17;
+            this.columnSetting67.VisiblePosition = 18;
             this.columnSetting67.StrCount = 6;
             this.columnSetting67.Attribute = FieldAttribute.入力;
             this.columnSetting67.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -1532,7 +1548,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting68.Caption = "期末帳簿価額";
             this.columnSetting68.IsUse = true;
             this.columnSetting68.IsDefaultVisible = true;
-            this.columnSetting68.VisiblePosition = 18;
+            this.columnSetting68.VisiblePosition = 19;
             this.columnSetting68.StrCount = 6;
             this.columnSetting68.Attribute = FieldAttribute.入力;
             this.columnSetting68.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -1543,7 +1559,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting69.Caption = "事業専用割合";
             this.columnSetting69.IsUse = true;
             this.columnSetting69.IsDefaultVisible = true;
-            this.columnSetting69.VisiblePosition = 19;
+            this.columnSetting69.VisiblePosition = 20;
             this.columnSetting69.StrCount = 6;
             this.columnSetting69.Attribute = FieldAttribute.入力;
             this.columnSetting69.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -1554,7 +1570,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting70.Caption = "事業専用額";
             this.columnSetting70.IsUse = true;
             this.columnSetting70.IsDefaultVisible = true;
-            this.columnSetting70.VisiblePosition = 20;
+            this.columnSetting70.VisiblePosition = 21;
             this.columnSetting70.StrCount = 6;
             this.columnSetting70.Attribute = FieldAttribute.入力;
             this.columnSetting70.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -1565,7 +1581,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting71.Caption = "減少事由";
             this.columnSetting71.IsUse = true;
             this.columnSetting71.IsDefaultVisible = true;
-            this.columnSetting71.VisiblePosition = 21;
+            this.columnSetting71.VisiblePosition = 22;
             this.columnSetting71.StrCount = 6;
             this.columnSetting71.Attribute = FieldAttribute.入力;
             this.columnSetting71.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -1576,7 +1592,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting72.Caption = "減少年月日（元号）";
             this.columnSetting72.IsUse = true;
             this.columnSetting72.IsDefaultVisible = true;
-            this.columnSetting72.VisiblePosition = 22;
+            this.columnSetting72.VisiblePosition = 23;
             this.columnSetting72.StrCount = 6;
             this.columnSetting72.Attribute = FieldAttribute.入力;
             this.columnSetting72.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -1587,7 +1603,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting73.Caption = "減少年";
             this.columnSetting73.IsUse = true;
             this.columnSetting73.IsDefaultVisible = true;
-            this.columnSetting73.VisiblePosition = 23;
+            this.columnSetting73.VisiblePosition = 24;
             this.columnSetting73.StrCount = 6;
             this.columnSetting73.Attribute = FieldAttribute.入力;
             this.columnSetting73.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -1598,7 +1614,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting74.Caption = "減少月";
             this.columnSetting74.IsUse = true;
             this.columnSetting74.IsDefaultVisible = true;
-            this.columnSetting74.VisiblePosition = 24;
+            this.columnSetting74.VisiblePosition = 25;
             this.columnSetting74.StrCount = 6;
             this.columnSetting74.Attribute = FieldAttribute.入力;
             this.columnSetting74.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -1609,7 +1625,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting75.Caption = "減少日";
             this.columnSetting75.IsUse = true;
             this.columnSetting75.IsDefaultVisible = true;
-            this.columnSetting75.VisiblePosition = 25;
+            this.columnSetting75.VisiblePosition = 26;
             this.columnSetting75.StrCount = 6;
             this.columnSetting75.Attribute = FieldAttribute.入力;
             this.columnSetting75.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -1620,7 +1636,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting76.Caption = "減少資産の取得価額";
             this.columnSetting76.IsUse = true;
             this.columnSetting76.IsDefaultVisible = true;
-            this.columnSetting76.VisiblePosition = 26;
+            this.columnSetting76.VisiblePosition = 27;
             this.columnSetting76.StrCount = 6;
             this.columnSetting76.Attribute = FieldAttribute.入力;
             this.columnSetting76.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -1631,7 +1647,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting77.Caption = "減少資産の期首帳簿価額";
             this.columnSetting77.IsUse = true;
             this.columnSetting77.IsDefaultVisible = true;
-            this.columnSetting77.VisiblePosition = 27;
+            this.columnSetting77.VisiblePosition = 28;
             this.columnSetting77.StrCount = 6;
             this.columnSetting77.Attribute = FieldAttribute.入力;
             this.columnSetting77.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -1642,7 +1658,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting78.Caption = "減少時の償却額";
             this.columnSetting78.IsUse = true;
             this.columnSetting78.IsDefaultVisible = true;
-            this.columnSetting78.VisiblePosition = 28;
+            this.columnSetting78.VisiblePosition = 29;
             this.columnSetting78.StrCount = 6;
             this.columnSetting78.Attribute = FieldAttribute.入力;
             this.columnSetting78.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -1653,7 +1669,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting79.Caption = "売却額";
             this.columnSetting79.IsUse = true;
             this.columnSetting79.IsDefaultVisible = true;
-            this.columnSetting79.VisiblePosition = 29;
+            this.columnSetting79.VisiblePosition = 30;
             this.columnSetting79.StrCount = 6;
             this.columnSetting79.Attribute = FieldAttribute.入力;
             this.columnSetting79.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -1664,7 +1680,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting80.Caption = "移動先事業所";
             this.columnSetting80.IsUse = true;
             this.columnSetting80.IsDefaultVisible = true;
-            this.columnSetting80.VisiblePosition = 30;
+            this.columnSetting80.VisiblePosition = 31;
             this.columnSetting80.StrCount = 10;
             this.columnSetting80.Attribute = FieldAttribute.入力;
             // 
@@ -1674,7 +1690,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting81.Caption = "移動先部門";
             this.columnSetting81.IsUse = true;
             this.columnSetting81.IsDefaultVisible = true;
-            this.columnSetting81.VisiblePosition = 31;
+            this.columnSetting81.VisiblePosition = 32;
             this.columnSetting81.StrCount = 10;
             this.columnSetting81.Attribute = FieldAttribute.入力;
             // 
@@ -1684,7 +1700,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting82.Caption = "資産税の税種別";
             this.columnSetting82.IsUse = true;
             this.columnSetting82.IsDefaultVisible = true;
-            this.columnSetting82.VisiblePosition = 32;
+            this.columnSetting82.VisiblePosition = 33;
             this.columnSetting82.StrCount = 6;
             this.columnSetting82.Attribute = FieldAttribute.入力;
             this.columnSetting82.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -1695,7 +1711,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting83.Caption = "資産税の申告先";
             this.columnSetting83.IsUse = true;
             this.columnSetting83.IsDefaultVisible = true;
-            this.columnSetting83.VisiblePosition = 33;
+            this.columnSetting83.VisiblePosition = 34;
             this.columnSetting83.StrCount = 10;
             this.columnSetting83.Attribute = FieldAttribute.入力;
             // 
@@ -1705,7 +1721,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting84.Caption = "摘要１";
             this.columnSetting84.IsUse = true;
             this.columnSetting84.IsDefaultVisible = true;
-            this.columnSetting84.VisiblePosition = 34;
+            this.columnSetting84.VisiblePosition = 35;
             this.columnSetting84.StrCount = 10;
             this.columnSetting84.Attribute = FieldAttribute.入力;
             // 
@@ -1715,7 +1731,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting85.Caption = "摘要２";
             this.columnSetting85.IsUse = true;
             this.columnSetting85.IsDefaultVisible = true;
-            this.columnSetting85.VisiblePosition = 35;
+            this.columnSetting85.VisiblePosition = 36;
             this.columnSetting85.StrCount = 10;
             this.columnSetting85.Attribute = FieldAttribute.入力;
             // 
@@ -1725,7 +1741,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting86.Caption = "摘要３";
             this.columnSetting86.IsUse = true;
             this.columnSetting86.IsDefaultVisible = true;
-            this.columnSetting86.VisiblePosition = 36;
+            this.columnSetting86.VisiblePosition = 37;
             this.columnSetting86.StrCount = 10;
             this.columnSetting86.Attribute = FieldAttribute.入力;
             // 
