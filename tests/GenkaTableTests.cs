@@ -296,6 +296,29 @@ namespace Genka.Tests
             ShowAssetInput(form => Assert.Equal("SKOTEI_D_1_C99", TabOnTheTab(form, "基本入力", "_uc_Kihon", "rowList5", "SKOTEI_D_1_C91")));
         }
 
+        [Fact]
+        public void PrepaidExpenseTypedOnAssetInputGetsTheYearsShareOfItsMonths()
+        {
+            DataManager dm;
+            DB.SKOTEI1Row sisan = NewPrepaidExpense(out dm);
+            ShowAssetInput(dm, sisan, form =>
+            {
+                // 支出額 and 償却期間（月） typed where 基本入力 shows them, each left by Tab
+                RowList row1 = (RowList)Field(Field(form, "_uc_Kihon"), "rowList1");
+                foreach (string[] typed in new[] { new[] { "支出額", "1200000" }, new[] { "償却期間（月）", "60" } })
+                {
+                    string field = FieldBesideHeading(row1, typed[0]);
+                    form.MoveFieldNo(row1, field);
+                    ((System.Windows.Forms.Control)row1.meisai.Editor).Text = typed[1];
+                    row1.meisai.MoveCell(field, CellMove.cmNext, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Tab));
+                }
+            });
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            // 均等償却: 12 of the 60 months fall in this year, 1,200,000 x 12 / 60
+            Assert.Equal(new[] { 240000m, 960000m }, new[] { sisan.C339, sisan.C50 });
+        }
+
         /// <summary>
         /// Tab from a cell of a panel on a tab of the screen; gives the field that has the focus then.
         /// </summary>
@@ -324,18 +347,39 @@ namespace Genka.Tests
                 sisan.C112 = 4; sisan.C113 = 23; sisan.C114 = 10; sisan.C115 = 1;
                 dm.calculateAllExecute(dm, EventArgs.Empty);
             }
+            ShowAssetInput(dm, sisan, body);
+        }
+
+        /// <summary>The asset input screen (個別入力) of the asset given, shown without a main window.</summary>
+        private void ShowAssetInput(DataManager dm, DB.SKOTEI1Row sisan, Action<Table_SKOTEI_KOBETU> body)
+        {
             DataManagerTests.WithShippedLists(directory, () =>
             {
                 using (Table_SKOTEI list = new Table_SKOTEI(dm))
                 using (Table_SKOTEI_KOBETU form = new Table_SKOTEI_KOBETU(dm, list))
                 {
-                    form.KamokuNo = kamoku.C1;
+                    form.KamokuNo = sisan.C3;
                     form.SisanNo = sisan.C1;
                     form.ControlScroll();
                     form.Show();
                     body(form);
                 }
             });
+        }
+
+        /// <summary>
+        /// Data whose account is 長期前払費用 (繰延資産(均等), 均等償却, 償却実施率 100 as 科目情報 gives it), with an
+        /// asset of it made as 新規 makes it and paid on 平23.4.1, the first day of the year.
+        /// </summary>
+        private static DB.SKOTEI1Row NewPrepaidExpense(out DataManager dm)
+        {
+            DB.KKAMOK1Row kamoku;
+            dm = CalculateMainTests.NewData(out kamoku);
+            kamoku.C2 = "長期前払費用"; kamoku.C3 = (int)KamokuType.長期前払費用;
+            kamoku.C6 = 100; kamoku.C7 = (int)GenkaUtility.SyokyakuHoho.均等償却;
+            DB.SKOTEI1Row sisan = Table_SKOTEI.MakeNewSisan(dm, kamoku.C1);
+            sisan.C12 = 4; sisan.C13 = 23; sisan.C14 = 4; sisan.C15 = 1;
+            return sisan;
         }
 
         [Fact]
@@ -765,6 +809,29 @@ namespace Genka.Tests
             Assert.Equal(new[] { 4, 30, 4, 1 }, new[] { sisan.C22, sisan.C23, sisan.C24, sisan.C25 });
             Assert.Equal((int)GenkaUtility.SyokyakuHoho.定額法, sisan.C30);
             Assert.Equal(100000m, sisan.C173);
+        }
+
+        [Fact]
+        public void PrepaidExpenseListTakesItsMonthsInTheAmortisationPeriodColumn()
+        {
+            DataManager dm;
+            DB.SKOTEI1Row sisan = NewPrepaidExpense(out dm);
+            sisan.C36 = 1200000m;
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                // 60 typed into the column headed 償却期間（月）, left by Tab
+                grid.Rows[0].Cells[grid.DisplayLayout.Bands[0].Columns.Single(c => c.Header.Caption == "償却期間（月）").Key].Activate();
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                grid.EditingControl.Text = "60";
+                PressTab(list);
+                Assert.Equal(960000m, grid.Rows[0].Cells["C50"].Value);
+            });
+
+            // 1,200,000 x 12 / 60
+            Assert.Equal(240000m, sisan.C339);
         }
 
         [Fact]

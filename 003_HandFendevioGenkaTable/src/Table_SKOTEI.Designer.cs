@@ -2614,8 +2614,8 @@ namespace Hand.Fendevio.GenkaTable
             // 
             // columnSetting168
             // 
-            this.columnSetting168.Key = "C33";
-            this.columnSetting168.Caption = "耐用年数";
+            this.columnSetting168.Key = "C328";
+            this.columnSetting168.Caption = "償却期間（月）";
             this.columnSetting168.IsUse = true;
             this.columnSetting168.IsDefaultVisible = true;
             this.columnSetting168.VisiblePosition = 10;
