@@ -319,6 +319,20 @@ namespace Genka.Tests
             Assert.Equal(new[] { 240000m, 960000m }, new[] { sisan.C339, sisan.C50 });
         }
 
+        [Fact]
+        public void TabGoesOnFromPanelToPanelOnAPrepaidExpensesBasicInput()
+        {
+            DataManager dm;
+            DB.SKOTEI1Row sisan = NewPrepaidExpense(out dm);
+            sisan.C13 = 22;     // paid the year before, so its 期首帳簿価額 is typed
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            // 支出額 ends the first panel, 期首帳簿価額 is the input of the 帳簿価額 panel, 均等償却の月数 of the next; then 償却実施率
+            ShowAssetInput(dm, sisan, form => Assert.Equal(new[] { "SKOTEI_D_1_C49", "SKOTEI_D_1_C178", "SKOTEI_D_1_C89" }, new[] {
+                TabOnTheTab(form, "基本入力", "_uc_Kihon", "rowList1", "SKOTEI_D_1_C36"),
+                TabOnTheTab(form, "基本入力", "_uc_Kihon", "rowList2", "SKOTEI_D_1_C49"),
+                TabOnTheTab(form, "基本入力", "_uc_Kihon", "rowList4", "SKOTEI_D_1_C178") }));
+        }
+
         /// <summary>
         /// Tab from a cell of a panel on a tab of the screen; gives the field that has the focus then.
         /// </summary>
@@ -1718,7 +1732,7 @@ namespace Genka.Tests
 
         private static object Field(object target, string name)
         {
-            return target.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(target);
+            return target.GetType().GetField(name, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance).GetValue(target);
         }
 
         /// <summary>事業者情報 shown on the data, its row set up as the screen sets it up.</summary>

@@ -482,12 +482,12 @@ namespace Hand.Fendevio.GenkaTable
 			rowPanels.Items.Add( new RowPanel( panel1, rowList1, "1_5", 1, "SKOTEI_D_1_C13", "SKOTEI_D_1_C36" ) );
 			// Rows are looked up by their key string, so keys must stay unique even where rows
 			// share a panel and list.
-			rowPanels.Items.Add( new RowPanel( panel2, rowList2, "2_11", 2, "SKOTEI_D_1_C37", "SKOTEI_D_1_C52" ) );
-			rowPanels.Items.Add( new RowPanel( panel2, rowList2, "2_12", 2, "SKOTEI_D_1_C37", "SKOTEI_D_1_C52" ) );
+			rowPanels.Items.Add( new RowPanel( panel2, rowList2, "2_11", 2, "SKOTEI_D_1_C39", "SKOTEI_D_1_C52" ) );
+			rowPanels.Items.Add( new RowPanel( panel2, rowList2, "2_12", 2, "SKOTEI_D_1_C39", "SKOTEI_D_1_C54" ) );
 			rowPanels.Items.Add( new RowPanel( panel3, rowList3, "3_3", 3, "SKOTEI_D_1_C57", "SKOTEI_D_1_C62" ) );
 
 			// 右パネルの構築
-			rowPanels.Items.Add( new RowPanel( panel4, rowList4, "4_22", 4, "SKOTEI_D_1_C31", "SKOTEI_D_1_C79" ) );
+			rowPanels.Items.Add( new RowPanel( panel4, rowList4, "4_22", 4, "SKOTEI_D_1_C178", "SKOTEI_D_1_C83" ) );
 			rowPanels.Items.Add( new RowPanel( panel5, rowList5, "5", 5, "SKOTEI_D_1_C89", "SKOTEI_D_1_C98" ) );
 			rowPanels.Items.Add( new RowPanel( panel5, rowList5, "5_1", 5, "SKOTEI_D_1_C89", "SKOTEI_D_1_C98" ) );
 			// "5_2" ends at C95, not C98 as its sibling rows on panel5 do.
