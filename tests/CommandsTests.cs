@@ -212,6 +212,24 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void CarriedOverDataIsAutoSaved()
+        {
+            // The menu's steps: the data closed, the next year saved by the conversion and opened
+            // again; the auto-save timer, as FormMainBase hands it the data manager's AutoSave, runs.
+            string path = SaveYear(directory);
+            DataManager dm = NewDataManager();
+            dm.AutoSaveProcedure = dm.AutoSave;
+            dm.ConvertPreOpen(path);
+            dm.FilePath = Path.Combine(directory, "次年度" + LambdaMainProperty.Extention);
+            Assert.True(dm.Open(path, new DataManager.ConvertProc(ConvertMain.Kurikoshi)), dm.Exception == null ? "" : dm.Exception.ToString());
+            dm.QuickOpen();
+
+            object timer = typeof(DataManager).GetField("autoSaveTimer", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dm);
+            Assert.True(timer != null && ((System.Timers.Timer)timer).Enabled);
+            dm.Clear();
+        }
+
+        [Fact]
         public void OldEditionDataConvertsWithItsCompanyAndAssetCosts()
         {
             // The old-edition sample (three assets of 800,000, 600,000 and 400,000), written by

@@ -157,11 +157,10 @@ namespace Hand.Fendevio.Lambda
         {
             Load(filePath_, !isRecovery_);
             if (isRecovery_) Unlock();
-            StartTimer();
         }
 
         /// <summary>
-        /// ストレージからデータを読み込みます。
+        /// ストレージからデータを読み込み、自動保存のタイマーを動かします（開き直し・変換で読み込んだデータも自動保存します）。
         /// </summary>
         private void Load(string filePath_, bool isLock_)
         {
@@ -194,6 +193,7 @@ namespace Hand.Fendevio.Lambda
             InitialShinkokuKubun = this["X_SHINKOKUKBNkubunCD"].S;
             Modified = false;
             RecalculateFlag = false;
+            StartTimer();
         }
 
         #endregion
