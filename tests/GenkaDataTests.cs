@@ -166,6 +166,19 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void NewDataAfterAnotherWithGroupsNumbersItsFirstGroupOne()
+        {
+            // The impairment group screen (Table_KGENSO) makes its rows as CreateInitDBRows does;
+            // the group's 番号 is the table's AutoIncrement C1.
+            DataManager dm = NewDataManager();
+            dm.New();
+            dm.CreateInitDBRows("KGENSO1", 3);
+            dm.New();
+            dm.CreateInitDBRows("KGENSO1", 1);
+            Assert.Equal(1, ((DB)dm.T).KGENSO1[0].C1);
+        }
+
+        [Fact]
         public void H16ScheduleListsTheAssetsOfTheAccountAndTheirTotal()
         {
             DataManager dm = NewDataManager();

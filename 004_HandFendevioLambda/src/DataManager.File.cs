@@ -136,6 +136,19 @@ namespace Hand.Fendevio.Lambda
                     items.Clear();
                 }
                 t.Clear();
+                // DataSet.Clear keeps the AutoIncrement counters (減損グループの番号, 資産の番号 …): each
+                // starts again from its seed. A seed past the counter moves the counter to it, and the
+                // seed put back takes the counter with it.
+                foreach (System.Data.DataTable table in t.Tables)
+                {
+                    foreach (System.Data.DataColumn column in table.Columns)
+                    {
+                        if (!column.AutoIncrement) continue;
+                        long seed = column.AutoIncrementSeed;
+                        column.AutoIncrementSeed = long.MaxValue;
+                        column.AutoIncrementSeed = seed;
+                    }
+                }
                 oldT = new System.Data.DataSet();
                 FileEdition = string.Empty;
                 FileVersion = string.Empty;
