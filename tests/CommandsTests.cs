@@ -540,14 +540,18 @@ namespace Genka.Tests
             });
         }
 
-        [Fact]
-        public void WrongDateRefusesAClickOnAnotherScreensNodeWithOneMessage()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void WrongDateRefusesAClickOnAnotherScreensNodeWithOneMessage(bool groupSelected)
         {
             WithNewData(main =>
             {
-                // 事業者情報 shown by a click on its node, 13 typed into 事業年度(自)'s month, not left; then a click on 科目情報's node.
+                // 事業者情報 shown by a click on its node (then, or not, a click on its group 基本情報, whose node is selected while the
+                // screen stays shown), 13 typed into 事業年度(自)'s month, not left; then a click on 科目情報's node.
                 TreeView tree = ReportMenu(main, "KKIHON_KIHON", "事業者情報", "KKAMOK_KIHON", "科目情報");
                 ClickNode(tree, "KKIHON_KIHON");
+                if (groupSelected) ClickNode(tree, "基本情報");
                 FormMDIBase form = (FormMDIBase)main.ActiveMdiChild;
                 form.MoveFieldNo(Hand.Fendevio.GenkaTable.Table_KKIHON.JIGYONENDO_START_MONTH);
                 Control editor = (Control)form.Row.Editor;
@@ -555,7 +559,12 @@ namespace Genka.Tests
                 foreach (char c in "13") Post(0x102, (Keys)c);
                 PressKeys(main);
                 var answer = new MessageAnswers();
-                ClickNode(tree, "KKAMOK_KIHON");
+                // Past 5 messages, which would come back without end, the month is put right in the data and the check passes.
+                using (Timer stop = new Timer { Interval = 50, Enabled = true })
+                {
+                    stop.Tick += (s, e) => { if (answer.Shown >= 5) main.Data[Hand.Fendevio.GenkaTable.Table_KKIHON.JIGYONENDO_START_MONTH].SS = "4"; };
+                    ClickNode(tree, "KKAMOK_KIHON");
+                }
                 answer.Dispose();
                 // One GENKA001; the screen stays, holding the month to be corrected.
                 Assert.Equal(1, answer.Shown);

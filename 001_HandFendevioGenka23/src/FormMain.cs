@@ -3309,6 +3309,16 @@ namespace Hand.Fendevio.Genka23
 			this.TreeActive();
 		}
 
+		// The tree only follows the shown screen to its node: no other screen is shown, so the check on moving to one
+		// (BeforeSelect) is not run. With another node selected, a refused move (a wrong date) put the screen back, Mono
+		// raised MdiChildActivate for it, and its node's selection checked it again: GENKA001 came back without end.
+		public override void TreeActive()
+		{
+			this.ultraTreeTyohyoMenu.BeforeSelect -= this.ultraTreeTyohyoMenu_BeforeSelect;
+			try { base.TreeActive(); }
+			finally { this.ultraTreeTyohyoMenu.BeforeSelect += this.ultraTreeTyohyoMenu_BeforeSelect; }
+		}
+
 		#endregion
 
 		protected override bool UltraSettingReset()
