@@ -380,8 +380,40 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void CtrlShiftTabOnAWrongDateInIndividualInputLeavesItShownWithOneMessage()
+        {
+            WithNewData(main =>
+            {
+                // 事業者情報 open, then 個別入力 from the asset list (it has the keys as it is shown, and Mono does not activate it);
+                // 13 typed into 取得年月日's month, not left.
+                main.Open("KKIHON");
+                Control editor = IndividualInput(main, OpenAssetList(main, "Old1"), "SKOTEI_D_1_C14");
+                Form kobetu = main.ActiveMdiChild;
+                editor.Text = "";
+                foreach (char c in "13") Post(0x102, (Keys)c);
+                PressKeys(main);
+                // Ctrl+Shift+Tab in the month's editor, its message answered: one GENKA001, and 個別入力 stays shown.
+                var answer = new MessageAnswers();
+                Message key = Message.Create(editor.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                Holding(Keys.ControlKey, () => Holding(Keys.ShiftKey, () => editor.PreProcessMessage(ref key)));
+                Application.DoEvents();
+                answer.Dispose();
+                Assert.Equal(1, answer.Shown);
+                Assert.Same(kobetu, main.ActiveMdiChild);
+            });
+        }
+
         /// <summary>個別入力 opened from the asset list, its editor put on the drop-down cell of the field.</summary>
         private static Control IndividualInputDropDown(MainWindow main, Form list, string field)
+        {
+            Control editor = IndividualInput(main, list, field);
+            Assert.IsAssignableFrom<ComboBox>(editor);
+            return editor;
+        }
+
+        /// <summary>個別入力 opened from the asset list, its editor put on the cell of the field.</summary>
+        private static Control IndividualInput(MainWindow main, Form list, string field)
         {
             ((Button)list.Controls.Find("button個別入力", true)[0]).PerformClick();
             Application.DoEvents();
@@ -392,9 +424,7 @@ namespace Genka.Tests
                 .First(r => r.Visible && r.Cells.Any(c => c.FieldName == field));
             kobetu.MoveFieldNoGenka(row, field);
             Application.DoEvents();
-            Control editor = (Control)row.Editor;
-            Assert.IsAssignableFrom<ComboBox>(editor);
-            return editor;
+            return (Control)row.Editor;
         }
 
         [Fact]

@@ -1418,11 +1418,20 @@ namespace Hand.Fendevio.Lambda {
 
 		// Mono's screen goes on to the next one by itself on Ctrl+Tab or Ctrl+F6 (the previous one with Shift), but raises no MdiChildActivate
 		// and does not always activate the new one: the tab strip kept the old tab selected, and the menus and tree the old screen. The main
-		// window raises it as when a screen closes.
+		// window raises it as when a screen closes. Mono deactivates the screen left only when it has activated it, which it has not for a
+		// screen that had the keys as it was shown (個別入力 opened from the asset list): its Deactivate, which checks its input (a wrong
+		// date, GENKA001) and keeps it shown when refused, is raised here then; it was left unchecked.
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
 			Form parent = MdiParent;
+			bool deactivated = false;
+			EventHandler left = (s, a) => deactivated = true;
+			Deactivate += left;
 			bool ret = base.ProcessCmdKey(ref msg, keyData);
-			if (parent is FormMainBase && parent.ActiveMdiChild != this && !IsDisposed) ((FormMainBase)parent).OnMdiChildClosed();
+			Deactivate -= left;
+			if (parent is FormMainBase && parent.ActiveMdiChild != this && !IsDisposed) {
+				if (!deactivated) OnDeactivate(EventArgs.Empty);
+				((FormMainBase)parent).OnMdiChildClosed();
+			}
 			return ret;
 		}
 
