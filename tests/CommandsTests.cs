@@ -398,8 +398,40 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void CtrlShiftTabOnAWrongDateInIndividualInputLeavesItShownWithOneMessage()
+        {
+            WithNewData(main =>
+            {
+                // 事業者情報 open, then 個別入力 from the asset list (it has the keys as it is shown, and Mono does not activate it);
+                // 13 typed into 取得年月日's month, not left.
+                main.Open("KKIHON");
+                Control editor = IndividualInput(main, OpenAssetList(main, "Old1"), "SKOTEI_D_1_C14");
+                Form kobetu = main.ActiveMdiChild;
+                editor.Text = "";
+                foreach (char c in "13") Post(0x102, (Keys)c);
+                PressKeys(main);
+                // Ctrl+Shift+Tab in the month's editor, its message answered: one GENKA001, and 個別入力 stays shown.
+                var answer = new MessageAnswers();
+                Message key = Message.Create(editor.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                Holding(Keys.ControlKey, () => Holding(Keys.ShiftKey, () => editor.PreProcessMessage(ref key)));
+                Application.DoEvents();
+                answer.Dispose();
+                Assert.Equal(1, answer.Shown);
+                Assert.Same(kobetu, main.ActiveMdiChild);
+            });
+        }
+
         /// <summary>個別入力 opened from the asset list, its editor put on the drop-down cell of the field.</summary>
         private static Control IndividualInputDropDown(MainWindow main, Form list, string field)
+        {
+            Control editor = IndividualInput(main, list, field);
+            Assert.IsAssignableFrom<ComboBox>(editor);
+            return editor;
+        }
+
+        /// <summary>個別入力 opened from the asset list, its editor put on the cell of the field.</summary>
+        private static Control IndividualInput(MainWindow main, Form list, string field)
         {
             ((Button)list.Controls.Find("button個別入力", true)[0]).PerformClick();
             Application.DoEvents();
@@ -410,9 +442,7 @@ namespace Genka.Tests
                 .First(r => r.Visible && r.Cells.Any(c => c.FieldName == field));
             kobetu.MoveFieldNoGenka(row, field);
             Application.DoEvents();
-            Control editor = (Control)row.Editor;
-            Assert.IsAssignableFrom<ComboBox>(editor);
-            return editor;
+            return (Control)row.Editor;
         }
 
         [Fact]
@@ -558,14 +588,18 @@ namespace Genka.Tests
             });
         }
 
-        [Fact]
-        public void WrongDateRefusesAClickOnAnotherScreensNodeWithOneMessage()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void WrongDateRefusesAClickOnAnotherScreensNodeWithOneMessage(bool groupSelected)
         {
             WithNewData(main =>
             {
-                // 事業者情報 shown by a click on its node, 13 typed into 事業年度(自)'s month, not left; then a click on 科目情報's node.
+                // 事業者情報 shown by a click on its node (then, or not, a click on its group 基本情報, whose node is selected while the
+                // screen stays shown), 13 typed into 事業年度(自)'s month, not left; then a click on 科目情報's node.
                 TreeView tree = ReportMenu(main, "KKIHON_KIHON", "事業者情報", "KKAMOK_KIHON", "科目情報");
                 ClickNode(tree, "KKIHON_KIHON");
+                if (groupSelected) ClickNode(tree, "基本情報");
                 FormMDIBase form = (FormMDIBase)main.ActiveMdiChild;
                 form.MoveFieldNo(Hand.Fendevio.GenkaTable.Table_KKIHON.JIGYONENDO_START_MONTH);
                 Control editor = (Control)form.Row.Editor;
@@ -573,7 +607,12 @@ namespace Genka.Tests
                 foreach (char c in "13") Post(0x102, (Keys)c);
                 PressKeys(main);
                 var answer = new MessageAnswers();
-                ClickNode(tree, "KKAMOK_KIHON");
+                // Past 5 messages, which would come back without end, the month is put right in the data and the check passes.
+                using (Timer stop = new Timer { Interval = 50, Enabled = true })
+                {
+                    stop.Tick += (s, e) => { if (answer.Shown >= 5) main.Data[Hand.Fendevio.GenkaTable.Table_KKIHON.JIGYONENDO_START_MONTH].SS = "4"; };
+                    ClickNode(tree, "KKAMOK_KIHON");
+                }
                 answer.Dispose();
                 // One GENKA001; the screen stays, holding the month to be corrected.
                 Assert.Equal(1, answer.Shown);
