@@ -175,6 +175,23 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void DeferredAssetSpreadByMonthGetsTheYearsShareOfItsMonths()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = NewData(out kamoku);
+            DB.KKAMOK1Row deferred = GenkaDataTests.AddKamoku((DB)dm.T, "開発費", KamokuType.繰延資産一時, 2);
+            deferred.C6 = 100; deferred.C7 = (int)GenkaUtility.SyokyakuHoho.月で均等;
+            DB.SKOTEI1Row sisan = AddSisan(dm, deferred, "新製品開発", 600000m, 0, 23, 4, 1);
+            sisan.C2 = deferred.C3;
+            sisan.C328 = 60;    // 償却期間（月）
+
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            // 12 of the 60 months fall in the year: 600,000 x 12 / 60
+            Assert.Equal(new[] { 120000m, 480000m }, new[] { sisan.C339, sisan.C50 });
+        }
+
+        [Fact]
         public void IncreaseStatementListsTheAssetsAcquiredInTheYearOfTheOffice()
         {
             DB.KKAMOK1Row kamoku;

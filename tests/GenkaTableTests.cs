@@ -320,16 +320,44 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void LandSoldInPartTakesOffTheShareOfTheAreaTypedOnItsDecreasePanel()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.KKAMOK1Row land = GenkaDataTests.AddKamoku((DB)dm.T, "土地", KamokuType.土地等, 2);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, land, "資材置場", 5000000m, 0, 23, 4, 1);
+            sisan.C2 = land.C3; sisan.C28 = "200";
+            sisan.C106 = (int)GenkaUtility.GensyoJiyu.売却;
+            sisan.C112 = 4; sisan.C113 = 23; sisan.C114 = 10; sisan.C115 = 15;
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            ShowAssetInput(dm, sisan, form =>
+            {
+                // 減少処理 shown (its panels drawn), and 減少面積 typed there
+                Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)Field(form, "ultraTabControl1");
+                tabs.SelectedTab = tabs.Tabs["減少処理"];
+                System.Windows.Forms.Application.DoEvents();
+                RowList row8 = (RowList)Field(Field(form, "_uc_Gensyo"), "rowList8");
+                form.MoveFieldNo(row8, "SKOTEI_D_1_C109");
+                ((System.Windows.Forms.Control)row8.meisai.Editor).Text = "50";
+                row8.meisai.MoveCell("SKOTEI_D_1_C109", CellMove.cmNext, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Tab));
+            });
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            // 50 of 200: 5,000,000 x 50 / 200 taken off, 150 left
+            Assert.Equal(new object[] { 1250000m, 3750000m, "150" }, new object[] { sisan.C116, sisan.C156, sisan.C154 });
+        }
+
+        [Fact]
         public void TabGoesOnFromPanelToPanelOnAPrepaidExpensesBasicInput()
         {
             DataManager dm;
             DB.SKOTEI1Row sisan = NewPrepaidExpense(out dm);
             sisan.C13 = 22;     // paid the year before, so its 期首帳簿価額 is typed
             dm.calculateAllExecute(dm, EventArgs.Empty);
-            // 支出額 ends the first panel, 期首帳簿価額 is the input of the 帳簿価額 panel, 均等償却の月数 of the next; then 償却実施率
+            // 支出額 ends the first panel, 期首帳簿価額 and 期首償却超過額 are the inputs of the 帳簿価額 panel, 均等償却の月数 of the next; then 償却実施率
             ShowAssetInput(dm, sisan, form => Assert.Equal(new[] { "SKOTEI_D_1_C49", "SKOTEI_D_1_C178", "SKOTEI_D_1_C89" }, new[] {
                 TabOnTheTab(form, "基本入力", "_uc_Kihon", "rowList1", "SKOTEI_D_1_C36"),
-                TabOnTheTab(form, "基本入力", "_uc_Kihon", "rowList2", "SKOTEI_D_1_C49"),
+                TabOnTheTab(form, "基本入力", "_uc_Kihon", "rowList2", "SKOTEI_D_1_C51"),
                 TabOnTheTab(form, "基本入力", "_uc_Kihon", "rowList4", "SKOTEI_D_1_C178") }));
         }
 

@@ -105,11 +105,11 @@ namespace Hand.Fendevio.Genka23
 
                 Lambda.KamokuType kamokuType = GenkaData.GenkaUtility.GetKamokuType(row.C2);
                 bool isYukei = kamokuType == Lambda.KamokuType.有形減価償却資産;
-                bool isKurinobe = kamokuType == Lambda.KamokuType.繰延資産;
+                bool isKurinobe = kamokuType == Lambda.KamokuType.土地等;
                 bool isSyogaku = kamokuType == Lambda.KamokuType.少額減価償却資産;
                 bool isMukei = kamokuType == Lambda.KamokuType.無形減価償却資産;
-                bool isIkkatu = kamokuType == Lambda.KamokuType.一括償却資産;
-                bool isMaebarai = kamokuType == Lambda.KamokuType.長期前払費用;
+                bool isIkkatu = kamokuType == Lambda.KamokuType.繰延資産均等;
+                bool isMaebarai = kamokuType == Lambda.KamokuType.繰延資産一時;
 
                 // A date that fails to convert stays DateTime.MinValue, which stands for "no
                 // date". Range checks against jigyoNendoStartDate are then false, while "less
@@ -135,7 +135,7 @@ namespace Hand.Fendevio.Genka23
                     row.C26 = 0; row.C27 = ""; row.C107 = 0;
                 }
 
-                if (kamokuType != Lambda.KamokuType.繰延資産 && kamokuType != Lambda.KamokuType.土地等)
+                if (kamokuType != Lambda.KamokuType.土地等)
                 {
                     row.C28 = ""; row.C29 = "";
                 }
@@ -148,9 +148,9 @@ namespace Hand.Fendevio.Genka23
                 // These kinds never keep a C22 to C25 date.
                 switch (kamokuType)
                 {
-                    case Lambda.KamokuType.繰延資産:
-                    case Lambda.KamokuType.一括償却資産:
-                    case Lambda.KamokuType.長期前払費用:
+                    case Lambda.KamokuType.土地等:
+                    case Lambda.KamokuType.繰延資産均等:
+                    case Lambda.KamokuType.繰延資産一時:
                     case Lambda.KamokuType.その他:
                         row.C22 = 0;
                         row.C23 = 0;
@@ -289,8 +289,8 @@ namespace Hand.Fendevio.Genka23
                 {
                     case Lambda.KamokuType.有形減価償却資産:
                     case Lambda.KamokuType.無形減価償却資産:
-                    case Lambda.KamokuType.一括償却資産:
-                    case Lambda.KamokuType.長期前払費用:
+                    case Lambda.KamokuType.繰延資産均等:
+                    case Lambda.KamokuType.繰延資産一時:
                         {
                             // The method is derived from the account's C7 only while C30 passes
                             // DataFieldInputCheck. Otherwise the stored C30 is used. Either way
@@ -520,8 +520,8 @@ namespace Hand.Fendevio.Genka23
                 switch (kamokuType)
                 {
                     case Lambda.KamokuType.少額減価償却資産:
-                    case Lambda.KamokuType.一括償却資産:
-                    case Lambda.KamokuType.長期前払費用:
+                    case Lambda.KamokuType.繰延資産均等:
+                    case Lambda.KamokuType.繰延資産一時:
                         row.A_C244 = calc; row.C244 = "";
                         break;
                     default:
@@ -961,8 +961,8 @@ namespace Hand.Fendevio.Genka23
                 {
                     case Lambda.KamokuType.有形減価償却資産:
                     case Lambda.KamokuType.無形減価償却資産:
-                    case Lambda.KamokuType.一括償却資産:
-                    case Lambda.KamokuType.長期前払費用:
+                    case Lambda.KamokuType.繰延資産均等:
+                    case Lambda.KamokuType.繰延資産一時:
                         if (isHiSyokyaku)
                         {
                             row.A_C89 = calc; row.C89 = 0;
@@ -1044,7 +1044,7 @@ namespace Hand.Fendevio.Genka23
                     row3.C53 = 0;
                 }
 
-                // C116 is the part of C36 taken out. For 繰延 it is C36 × keika / kyuyou. For 有形 and
+                // C116 is the part of C36 taken out. For 土地等 it is C36 × keika / kyuyou. For 有形 and
                 // 無形 it is C36 × C107 / C26, for example 1,000,000 × 30 / 100 = 300,000. Otherwise
                 // it is all of C36 when C106 is nonzero. The result is rounded down, and C156 is
                 // the remainder.
