@@ -413,12 +413,12 @@ namespace Genka.Tests
         /// Data whose account is 長期前払費用 (繰延資産(均等), 均等償却, 償却実施率 100 as 科目情報 gives it), with an
         /// asset of it made as 新規 makes it and paid on 平23.4.1, the first day of the year.
         /// </summary>
-        private static DB.SKOTEI1Row NewPrepaidExpense(out DataManager dm)
+        private static DB.SKOTEI1Row NewPrepaidExpense(out DataManager dm, KamokuType kind = KamokuType.長期前払費用, GenkaUtility.SyokyakuHoho method = GenkaUtility.SyokyakuHoho.均等償却)
         {
             DB.KKAMOK1Row kamoku;
             dm = CalculateMainTests.NewData(out kamoku);
-            kamoku.C2 = "長期前払費用"; kamoku.C3 = (int)KamokuType.長期前払費用;
-            kamoku.C6 = 100; kamoku.C7 = (int)GenkaUtility.SyokyakuHoho.均等償却;
+            kamoku.C2 = "長期前払費用"; kamoku.C3 = (int)kind;
+            kamoku.C6 = 100; kamoku.C7 = (int)method;
             DB.SKOTEI1Row sisan = Table_SKOTEI.MakeNewSisan(dm, kamoku.C1);
             sisan.C12 = 4; sisan.C13 = 23; sisan.C14 = 4; sisan.C15 = 1;
             return sisan;
@@ -859,21 +859,34 @@ namespace Genka.Tests
             DataManager dm;
             DB.SKOTEI1Row sisan = NewPrepaidExpense(out dm);
             sisan.C36 = 1200000m;
+            Assert.Equal(240000m, TypeMonthsInTheList(dm, sisan, 960000m));
+        }
+
+        [Fact]
+        public void DeferredAssetSpreadByMonthListTakesItsMonthsInTheAmortisationPeriodColumn()
+        {
+            DataManager dm;
+            DB.SKOTEI1Row sisan = NewPrepaidExpense(out dm, KamokuType.繰延資産一時, GenkaUtility.SyokyakuHoho.月で均等);
+            sisan.C36 = 600000m;
+            // 600,000 x 12 / 60
+            Assert.Equal(120000m, TypeMonthsInTheList(dm, sisan, 480000m));
+        }
+
+        // 60 typed into the list's column headed 償却期間（月）, left by Tab; the 期末帳簿価額 shown then, and the year's amortisation
+        private decimal TypeMonthsInTheList(DataManager dm, DB.SKOTEI1Row sisan, decimal kimatu)
+        {
             dm.calculateAllExecute(dm, EventArgs.Empty);
 
             WithAssetList(dm, true, list =>
             {
                 Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
-                // 60 typed into the column headed 償却期間（月）, left by Tab
                 grid.Rows[0].Cells[grid.DisplayLayout.Bands[0].Columns.Single(c => c.Header.Caption == "償却期間（月）").Key].Activate();
                 grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
                 grid.EditingControl.Text = "60";
                 PressTab(list);
-                Assert.Equal(960000m, grid.Rows[0].Cells["C50"].Value);
+                Assert.Equal(kimatu, grid.Rows[0].Cells["C50"].Value);
             });
-
-            // 1,200,000 x 12 / 60
-            Assert.Equal(240000m, sisan.C339);
+            return sisan.C339;
         }
 
         [Fact]

@@ -299,6 +299,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting229 = new ColumnSetting();
             this.columnSetting230 = new ColumnSetting();
             this.columnSetting231 = new ColumnSetting();
+            this.columnSetting232 = new ColumnSetting();
             ((System.ComponentModel.ISupportInitialize)(this.splitContainer1)).BeginInit();
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
@@ -773,6 +774,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting195,
             this.columnSetting196,
             this.columnSetting197,
+            this.columnSetting232,
             this.columnSetting198,
             this.columnSetting199,
             this.columnSetting200,
@@ -2933,13 +2935,24 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting197.Attribute = FieldAttribute.入力;
             this.columnSetting197.TextHAlign = Infragistics.Win.HAlign.Right;
             // 
+            // columnSetting232
+            // 
+            this.columnSetting232.Key = "C328";
+            this.columnSetting232.Caption = "償却期間（月）";
+            this.columnSetting232.IsUse = true;
+            this.columnSetting232.IsDefaultVisible = true;
+            this.columnSetting232.VisiblePosition = 10;
+            this.columnSetting232.StrCount = 6;
+            this.columnSetting232.Attribute = FieldAttribute.入力;
+            this.columnSetting232.TextHAlign = Infragistics.Win.HAlign.Right;
+            // 
             // columnSetting198
             // 
             this.columnSetting198.Key = "C36";
             this.columnSetting198.Caption = "取得価額";
             this.columnSetting198.IsUse = true;
             this.columnSetting198.IsDefaultVisible = true;
-            this.columnSetting198.VisiblePosition = 10;
+            this.columnSetting198.VisiblePosition = 11;
             this.columnSetting198.StrCount = 6;
             this.columnSetting198.Attribute = FieldAttribute.入力;
             this.columnSetting198.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -2950,7 +2963,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting199.Caption = "期首帳簿価額";
             this.columnSetting199.IsUse = true;
             this.columnSetting199.IsDefaultVisible = true;
-            this.columnSetting199.VisiblePosition = 11;
+            this.columnSetting199.VisiblePosition = 12;
             this.columnSetting199.StrCount = 6;
             this.columnSetting199.Attribute = FieldAttribute.入力;
             this.columnSetting199.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -2961,7 +2974,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting200.Caption = "期末帳簿価額";
             this.columnSetting200.IsUse = true;
             this.columnSetting200.IsDefaultVisible = true;
-            this.columnSetting200.VisiblePosition = 12;
+            this.columnSetting200.VisiblePosition = 13;
             this.columnSetting200.StrCount = 6;
             this.columnSetting200.Attribute = FieldAttribute.入力;
             this.columnSetting200.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -2972,7 +2985,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting201.Caption = "経費区分";
             this.columnSetting201.IsUse = true;
             this.columnSetting201.IsDefaultVisible = true;
-            this.columnSetting201.VisiblePosition = 13;
+            this.columnSetting201.VisiblePosition = 14;
             this.columnSetting201.StrCount = 6;
             this.columnSetting201.Attribute = FieldAttribute.入力;
             this.columnSetting201.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -2983,7 +2996,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting202.Caption = "減少事由";
             this.columnSetting202.IsUse = true;
             this.columnSetting202.IsDefaultVisible = true;
-            this.columnSetting202.VisiblePosition = 14;
+            this.columnSetting202.VisiblePosition = 15;
             this.columnSetting202.StrCount = 6;
             this.columnSetting202.Attribute = FieldAttribute.入力;
             this.columnSetting202.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -2994,7 +3007,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting203.Caption = "減少年月日（元号）";
             this.columnSetting203.IsUse = true;
             this.columnSetting203.IsDefaultVisible = true;
-            this.columnSetting203.VisiblePosition = 15;
+            this.columnSetting203.VisiblePosition = 16;
             this.columnSetting203.StrCount = 6;
             this.columnSetting203.Attribute = FieldAttribute.入力;
             this.columnSetting203.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -3005,7 +3018,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting204.Caption = "減少年";
             this.columnSetting204.IsUse = true;
             this.columnSetting204.IsDefaultVisible = true;
-            this.columnSetting204.VisiblePosition = 16;
+            this.columnSetting204.VisiblePosition = 17;
             this.columnSetting204.StrCount = 6;
             this.columnSetting204.Attribute = FieldAttribute.入力;
             this.columnSetting204.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -3016,7 +3029,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting205.Caption = "減少月";
             this.columnSetting205.IsUse = true;
             this.columnSetting205.IsDefaultVisible = true;
-            this.columnSetting205.VisiblePosition = 17;
+            this.columnSetting205.VisiblePosition = 18;
             this.columnSetting205.StrCount = 6;
             this.columnSetting205.Attribute = FieldAttribute.入力;
             this.columnSetting205.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -3027,7 +3040,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting206.Caption = "減少日";
             this.columnSetting206.IsUse = true;
             this.columnSetting206.IsDefaultVisible = true;
-            this.columnSetting206.VisiblePosition = 18;
+            this.columnSetting206.VisiblePosition = 19;
             this.columnSetting206.StrCount = 6;
             this.columnSetting206.Attribute = FieldAttribute.入力;
             this.columnSetting206.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -3038,7 +3051,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting207.Caption = "減少資産の取得価額";
             this.columnSetting207.IsUse = true;
             this.columnSetting207.IsDefaultVisible = true;
-            this.columnSetting207.VisiblePosition = 19;
+            this.columnSetting207.VisiblePosition = 20;
             this.columnSetting207.StrCount = 6;
             this.columnSetting207.Attribute = FieldAttribute.入力;
             this.columnSetting207.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -3049,7 +3062,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting208.Caption = "減少資産の期首帳簿価額";
             this.columnSetting208.IsUse = true;
             this.columnSetting208.IsDefaultVisible = true;
-            this.columnSetting208.VisiblePosition = 20;
+            this.columnSetting208.VisiblePosition = 21;
             this.columnSetting208.StrCount = 6;
             this.columnSetting208.Attribute = FieldAttribute.入力;
             this.columnSetting208.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -3060,7 +3073,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting209.Caption = "減少時の償却額";
             this.columnSetting209.IsUse = true;
             this.columnSetting209.IsDefaultVisible = true;
-            this.columnSetting209.VisiblePosition = 21;
+            this.columnSetting209.VisiblePosition = 22;
             this.columnSetting209.StrCount = 6;
             this.columnSetting209.Attribute = FieldAttribute.入力;
             this.columnSetting209.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -3071,7 +3084,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting210.Caption = "売却額";
             this.columnSetting210.IsUse = true;
             this.columnSetting210.IsDefaultVisible = true;
-            this.columnSetting210.VisiblePosition = 22;
+            this.columnSetting210.VisiblePosition = 23;
             this.columnSetting210.StrCount = 6;
             this.columnSetting210.Attribute = FieldAttribute.入力;
             this.columnSetting210.TextHAlign = Infragistics.Win.HAlign.Right;
@@ -3082,7 +3095,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting211.Caption = "移動先事業所";
             this.columnSetting211.IsUse = true;
             this.columnSetting211.IsDefaultVisible = true;
-            this.columnSetting211.VisiblePosition = 23;
+            this.columnSetting211.VisiblePosition = 24;
             this.columnSetting211.StrCount = 10;
             this.columnSetting211.Attribute = FieldAttribute.入力;
             // 
@@ -3092,7 +3105,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting212.Caption = "移動先部門";
             this.columnSetting212.IsUse = true;
             this.columnSetting212.IsDefaultVisible = true;
-            this.columnSetting212.VisiblePosition = 24;
+            this.columnSetting212.VisiblePosition = 25;
             this.columnSetting212.StrCount = 10;
             this.columnSetting212.Attribute = FieldAttribute.入力;
             // 
@@ -3102,7 +3115,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting213.Caption = "摘要１";
             this.columnSetting213.IsUse = true;
             this.columnSetting213.IsDefaultVisible = true;
-            this.columnSetting213.VisiblePosition = 25;
+            this.columnSetting213.VisiblePosition = 26;
             this.columnSetting213.StrCount = 10;
             this.columnSetting213.Attribute = FieldAttribute.入力;
             // 
@@ -3112,7 +3125,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting214.Caption = "摘要２";
             this.columnSetting214.IsUse = true;
             this.columnSetting214.IsDefaultVisible = true;
-            this.columnSetting214.VisiblePosition = 26;
+            this.columnSetting214.VisiblePosition = 27;
             this.columnSetting214.StrCount = 10;
             this.columnSetting214.Attribute = FieldAttribute.入力;
             // 
@@ -3122,7 +3135,7 @@ namespace Hand.Fendevio.GenkaTable
             this.columnSetting215.Caption = "摘要３";
             this.columnSetting215.IsUse = true;
             this.columnSetting215.IsDefaultVisible = true;
-            this.columnSetting215.VisiblePosition = 27;
+            this.columnSetting215.VisiblePosition = 28;
             this.columnSetting215.StrCount = 10;
             this.columnSetting215.Attribute = FieldAttribute.入力;
             // 
