@@ -320,16 +320,44 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void LandSoldInPartTakesOffTheShareOfTheAreaTypedOnItsDecreasePanel()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.KKAMOK1Row land = GenkaDataTests.AddKamoku((DB)dm.T, "土地", KamokuType.土地等, 2);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, land, "資材置場", 5000000m, 0, 23, 4, 1);
+            sisan.C2 = land.C3; sisan.C28 = "200";
+            sisan.C106 = (int)GenkaUtility.GensyoJiyu.売却;
+            sisan.C112 = 4; sisan.C113 = 23; sisan.C114 = 10; sisan.C115 = 15;
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            ShowAssetInput(dm, sisan, form =>
+            {
+                // 減少処理 shown (its panels drawn), and 減少面積 typed there
+                Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)Field(form, "ultraTabControl1");
+                tabs.SelectedTab = tabs.Tabs["減少処理"];
+                System.Windows.Forms.Application.DoEvents();
+                RowList row8 = (RowList)Field(Field(form, "_uc_Gensyo"), "rowList8");
+                form.MoveFieldNo(row8, "SKOTEI_D_1_C109");
+                ((System.Windows.Forms.Control)row8.meisai.Editor).Text = "50";
+                row8.meisai.MoveCell("SKOTEI_D_1_C109", CellMove.cmNext, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Tab));
+            });
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            // 50 of 200: 5,000,000 x 50 / 200 taken off, 150 left
+            Assert.Equal(new object[] { 1250000m, 3750000m, "150" }, new object[] { sisan.C116, sisan.C156, sisan.C154 });
+        }
+
+        [Fact]
         public void TabGoesOnFromPanelToPanelOnAPrepaidExpensesBasicInput()
         {
             DataManager dm;
             DB.SKOTEI1Row sisan = NewPrepaidExpense(out dm);
             sisan.C13 = 22;     // paid the year before, so its 期首帳簿価額 is typed
             dm.calculateAllExecute(dm, EventArgs.Empty);
-            // 支出額 ends the first panel, 期首帳簿価額 is the input of the 帳簿価額 panel, 均等償却の月数 of the next; then 償却実施率
+            // 支出額 ends the first panel, 期首帳簿価額 and 期首償却超過額 are the inputs of the 帳簿価額 panel, 均等償却の月数 of the next; then 償却実施率
             ShowAssetInput(dm, sisan, form => Assert.Equal(new[] { "SKOTEI_D_1_C49", "SKOTEI_D_1_C178", "SKOTEI_D_1_C89" }, new[] {
                 TabOnTheTab(form, "基本入力", "_uc_Kihon", "rowList1", "SKOTEI_D_1_C36"),
-                TabOnTheTab(form, "基本入力", "_uc_Kihon", "rowList2", "SKOTEI_D_1_C49"),
+                TabOnTheTab(form, "基本入力", "_uc_Kihon", "rowList2", "SKOTEI_D_1_C51"),
                 TabOnTheTab(form, "基本入力", "_uc_Kihon", "rowList4", "SKOTEI_D_1_C178") }));
         }
 
@@ -385,12 +413,12 @@ namespace Genka.Tests
         /// Data whose account is 長期前払費用 (繰延資産(均等), 均等償却, 償却実施率 100 as 科目情報 gives it), with an
         /// asset of it made as 新規 makes it and paid on 平23.4.1, the first day of the year.
         /// </summary>
-        private static DB.SKOTEI1Row NewPrepaidExpense(out DataManager dm)
+        private static DB.SKOTEI1Row NewPrepaidExpense(out DataManager dm, KamokuType kind = KamokuType.長期前払費用, GenkaUtility.SyokyakuHoho method = GenkaUtility.SyokyakuHoho.均等償却)
         {
             DB.KKAMOK1Row kamoku;
             dm = CalculateMainTests.NewData(out kamoku);
-            kamoku.C2 = "長期前払費用"; kamoku.C3 = (int)KamokuType.長期前払費用;
-            kamoku.C6 = 100; kamoku.C7 = (int)GenkaUtility.SyokyakuHoho.均等償却;
+            kamoku.C2 = "長期前払費用"; kamoku.C3 = (int)kind;
+            kamoku.C6 = 100; kamoku.C7 = (int)method;
             DB.SKOTEI1Row sisan = Table_SKOTEI.MakeNewSisan(dm, kamoku.C1);
             sisan.C12 = 4; sisan.C13 = 23; sisan.C14 = 4; sisan.C15 = 1;
             return sisan;
@@ -831,21 +859,34 @@ namespace Genka.Tests
             DataManager dm;
             DB.SKOTEI1Row sisan = NewPrepaidExpense(out dm);
             sisan.C36 = 1200000m;
+            Assert.Equal(240000m, TypeMonthsInTheList(dm, sisan, 960000m));
+        }
+
+        [Fact]
+        public void DeferredAssetSpreadByMonthListTakesItsMonthsInTheAmortisationPeriodColumn()
+        {
+            DataManager dm;
+            DB.SKOTEI1Row sisan = NewPrepaidExpense(out dm, KamokuType.繰延資産一時, GenkaUtility.SyokyakuHoho.月で均等);
+            sisan.C36 = 600000m;
+            // 600,000 x 12 / 60
+            Assert.Equal(120000m, TypeMonthsInTheList(dm, sisan, 480000m));
+        }
+
+        // 60 typed into the list's column headed 償却期間（月）, left by Tab; the 期末帳簿価額 shown then, and the year's amortisation
+        private decimal TypeMonthsInTheList(DataManager dm, DB.SKOTEI1Row sisan, decimal kimatu)
+        {
             dm.calculateAllExecute(dm, EventArgs.Empty);
 
             WithAssetList(dm, true, list =>
             {
                 Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
-                // 60 typed into the column headed 償却期間（月）, left by Tab
                 grid.Rows[0].Cells[grid.DisplayLayout.Bands[0].Columns.Single(c => c.Header.Caption == "償却期間（月）").Key].Activate();
                 grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
                 grid.EditingControl.Text = "60";
                 PressTab(list);
-                Assert.Equal(960000m, grid.Rows[0].Cells["C50"].Value);
+                Assert.Equal(kimatu, grid.Rows[0].Cells["C50"].Value);
             });
-
-            // 1,200,000 x 12 / 60
-            Assert.Equal(240000m, sisan.C339);
+            return sisan.C339;
         }
 
         [Fact]
