@@ -256,6 +256,26 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void TabGoesThroughTheReducedAreaOfLandInTheOrderOfItsPanel()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.KKAMOK1Row land = GenkaDataTests.AddKamoku((DB)dm.T, "土地", KamokuType.土地等, 2);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, land, "本社敷地", 5000000m, 0, 22, 4, 1);
+            sisan.C2 = land.C3;
+            sisan.C28 = "100";
+            sisan.C106 = (int)GenkaUtility.GensyoJiyu.売却;
+            sisan.C112 = 4; sisan.C113 = 23; sisan.C114 = 10; sisan.C115 = 1;
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            // The panel goes from 減少事由 to 減少年月日's 日: Tab from 減少事由 reaches 減少面積, from it 減少年月日,
+            // and from 日 減少資産の取得価額
+            ShowAssetInput(dm, sisan, form => Assert.Equal(new[] { "SKOTEI_D_1_C109", "SKOTEI_D_1_C112", "SKOTEI_D_1_C116" }, new[] {
+                TabOnTheTab(form, "減少処理", "_uc_Gensyo", "rowList8", "SKOTEI_D_1_C106"),
+                TabOnTheTab(form, "減少処理", "_uc_Gensyo", "rowList8", "SKOTEI_D_1_C109"),
+                TabOnTheTab(form, "減少処理", "_uc_Gensyo", "rowList8", "SKOTEI_D_1_C115") }));
+        }
+
+        [Fact]
         public void TabFromTheLastCellOfTheReductionPanelOfASoldAssetGoesOnToTheSalePrice()
         {
             // 減少時の償却額 is the last cell of the 減少 panel: Tab goes on to 売却額.

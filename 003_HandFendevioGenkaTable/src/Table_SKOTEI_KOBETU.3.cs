@@ -413,7 +413,7 @@ namespace Hand.Fendevio.GenkaTable
                 {
                     (currentRowControl.Editor as laTextBox).Text = dialog.Year.ToString();
                     currentSisanRow.C33 = dialog.Year;
-                    _uc_Kihon.Refresh();
+                    ReDraw();
                     MoveFieldNoGenka(currentRowControl, "SKOTEI_D_1_C33");
                 }
             }
