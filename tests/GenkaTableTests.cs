@@ -1704,14 +1704,16 @@ namespace Genka.Tests
         }
 
         [Fact]
-        public void AssetMovedInThisYearShowsItsLimitOnTheDecreasePanel()
+        public void AssetMovedInThisYearShowsItsTransferredAmountsOnTheDecreasePanel()
         {
             DB.SKOTEI1Row sisan;
-            // The calculation marks the asset moved in (F3); the 減少 panel lays out its limit row
+            // The calculation marks the asset moved in (F3); the 減少 panel lays out the row 11 of the reduced share of
+            // the 受入 amounts (C149 to C151) and the 受入 amounts (C228 to C230) that the panel names
             using (UC_Gensyo_Yukei panel = MovedInPanel<UC_Gensyo_Yukei>(out sisan))
             {
                 Assert.True(sisan.F3);
-                Assert.Equal("SKOTEI_D_1_C339", FieldBesideHeading((RowList)Field(panel, "rowList11"), "償却限度額"));
+                RowList row11 = (RowList)Field(panel, "rowList11");
+                Assert.Equal(new[] { "SKOTEI_D_1_C149", "SKOTEI_D_1_C230" }, new[] { FieldBesideHeading(row11, "減少資産の受入帳簿価額"), FieldBesideHeading(row11, "受入償却不足額") });
             }
         }
 
