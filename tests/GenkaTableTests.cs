@@ -256,6 +256,26 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void TabGoesThroughTheReducedAreaOfLandInTheOrderOfItsPanel()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.KKAMOK1Row land = GenkaDataTests.AddKamoku((DB)dm.T, "土地", KamokuType.土地等, 2);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, land, "本社敷地", 5000000m, 0, 22, 4, 1);
+            sisan.C2 = land.C3;
+            sisan.C28 = "100";
+            sisan.C106 = (int)GenkaUtility.GensyoJiyu.売却;
+            sisan.C112 = 4; sisan.C113 = 23; sisan.C114 = 10; sisan.C115 = 1;
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            // The panel goes from 減少事由 to 減少年月日's 日: Tab from 減少事由 reaches 減少面積, from it 減少年月日,
+            // and from 日 減少資産の取得価額
+            ShowAssetInput(dm, sisan, form => Assert.Equal(new[] { "SKOTEI_D_1_C109", "SKOTEI_D_1_C112", "SKOTEI_D_1_C116" }, new[] {
+                TabOnTheTab(form, "減少処理", "_uc_Gensyo", "rowList8", "SKOTEI_D_1_C106"),
+                TabOnTheTab(form, "減少処理", "_uc_Gensyo", "rowList8", "SKOTEI_D_1_C109"),
+                TabOnTheTab(form, "減少処理", "_uc_Gensyo", "rowList8", "SKOTEI_D_1_C115") }));
+        }
+
+        [Fact]
         public void TabFromTheLastCellOfTheReductionPanelOfASoldAssetGoesOnToTheSalePrice()
         {
             // 減少時の償却額 is the last cell of the 減少 panel: Tab goes on to 売却額.
@@ -1725,14 +1745,16 @@ namespace Genka.Tests
         }
 
         [Fact]
-        public void AssetMovedInThisYearShowsItsLimitOnTheDecreasePanel()
+        public void AssetMovedInThisYearShowsItsTransferredAmountsOnTheDecreasePanel()
         {
             DB.SKOTEI1Row sisan;
-            // The calculation marks the asset moved in (F3); the 減少 panel lays out its limit row
+            // The calculation marks the asset moved in (F3); the 減少 panel lays out the row 11 of the reduced share of
+            // the 受入 amounts (C149 to C151) and the 受入 amounts (C228 to C230) that the panel names
             using (UC_Gensyo_Yukei panel = MovedInPanel<UC_Gensyo_Yukei>(out sisan))
             {
                 Assert.True(sisan.F3);
-                Assert.Equal("SKOTEI_D_1_C339", FieldBesideHeading((RowList)Field(panel, "rowList11"), "償却限度額"));
+                RowList row11 = (RowList)Field(panel, "rowList11");
+                Assert.Equal(new[] { "SKOTEI_D_1_C149", "SKOTEI_D_1_C230" }, new[] { FieldBesideHeading(row11, "減少資産の受入帳簿価額"), FieldBesideHeading(row11, "受入償却不足額") });
             }
         }
 
