@@ -132,11 +132,12 @@ namespace Hand.Fendevio.Genka23
 
                 // 数量, 単位 and 減少数量 exist only for 有形 and 無形. Other kinds lock them and
                 // reset them, as for the property-tax inputs.
-                if (isYukei || isMukei) { row.A_C26 = input; row.A_C27 = input; row["A_C107"] = input; }
-                else
+                if (!isYukei && !isMukei)
                 {
-                    row.A_C26 = calc; row.A_C27 = calc; row["A_C107"] = calc; row.C26 = 0; row.C27 = ""; row.C107 = 0;
+                    row.C26 = 0; row.C27 = ""; row.C107 = 0;
+                    row.A_C26 = calc; row.A_C27 = calc; row["A_C107"] = calc;
                 }
+                else { row.A_C26 = input; row.A_C27 = input; row["A_C107"] = input; }
 
                 if (kamokuType != Lambda.KamokuType.土地等)
                 {
