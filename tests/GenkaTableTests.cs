@@ -878,6 +878,44 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void OfficeChosenFromTheDropDownOfTheListSortedByOfficeChangesOnlyThatAssetAndStaysOnIt()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB db = (DB)dm.T;
+            int[] offices = new[] { "OffA1", "OffA2", "OffA4" }.Select((name, i) =>
+            {
+                DB.KJIGYO1Row jigyo = db.KJIGYO1.NewKJIGYO1Row();
+                jigyo["C2"] = name;
+                jigyo["VIEWIDX"] = i + 1;
+                db.KJIGYO1.AddKJIGYO1Row(jigyo);
+                return (int)jigyo["C1"];
+            }).ToArray();
+            DB.SKOTEI1Row[] assets = new[] { 0, 1, 2, 0, 1 }.Select((o, i) =>
+            {
+                DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "Asset" + (i + 1), 1000000m, 10, 23, 4, 1);
+                sisan.C4 = offices[o];
+                return sisan;
+            }).ToArray();
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                // The list sorted by 事業所, then OffA4 chosen in the drop-down of the first asset of OffA1.
+                grid.DisplayLayout.Bands[0].Columns["C4"].SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Ascending;
+                grid.Rows[0].Cells["C4"].Activate();
+                Assert.Equal("Asset1", grid.ActiveRow.Cells["C11"].Text);
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                System.Windows.Forms.ComboBox editor = grid.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Visible);
+                editor.SelectedIndex = editor.FindStringExact("OffA4");
+                PressTab(list);
+                Assert.Equal("Asset1", grid.ActiveRow.Cells["C11"].Text);
+            });
+
+            Assert.Equal(new[] { 2, 1, 2, 0, 1 }.Select(o => offices[o]), assets.Select(a => a.C4));
+        }
+
         /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
         private static void PressTab(Table_SKOTEI list)
         {
