@@ -1656,6 +1656,51 @@ namespace Genka.Tests
             }
         }
 
+        [Fact]
+        public void LumpSumRowDeletedFromSixLeavesTheTotalOfTheRowsLeft()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB db = (DB)dm.T;
+            DB.KKAMOK1Row ikkatu = GenkaDataTests.AddKamoku(db, "Ikkatsu", KamokuType.一括償却資産, 2);
+            // Six rows of 当期 (none added when one is deleted), the first three with a detail of 45,000, 60,000 and 210,000
+            decimal[] amounts = { 45000m, 60000m, 210000m, 0m, 0m, 0m };
+            for (int i = 0; i < amounts.Length; i++)
+            {
+                DB.SIKKAT1Row uchiwake = db.SIKKAT1.NewSIKKAT1Row();
+                uchiwake.C2 = ikkatu.C1;
+                uchiwake.VIEWIDX = i + 1;
+                db.SIKKAT1.AddSIKKAT1Row(uchiwake);
+                DB.SIKKAT2Row meisai = db.SIKKAT2.NewSIKKAT2Row();
+                meisai.C2 = uchiwake.C1;
+                meisai.VIEWIDX = 1;
+                meisai.C10 = amounts[i];
+                db.SIKKAT2.AddSIKKAT2Row(meisai);
+            }
+            dm.InvokeEvent = true;
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            using (MainWindow main = new MainWindow())
+            using (Table_SIKKAT form = new Table_SIKKAT(dm))
+            {
+                form.Name = "SIKKAT_SISAN";     // the main window's name for the screen, which its calculation goes by
+                form.MessageMan = new MessageManager();
+                form.MessageMan.MessageSettings.Add(new MessageSetting { ID = "GENKA041", Button = new System.Collections.Generic.List<string> { "Delete" }, CancelButton = "Delete" });
+                main.Show();
+                form.ControlScroll();
+                form.MdiParent = main;
+                TakeStates(form);
+                form.Load += (s, e) => form.SetDataManager(dm);
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                // 行の削除 on the first row (45,000), its deletion confirmed
+                using (new MessageAnswers()) form.RowEdit(DBEditType.RowDelete);
+            }
+
+            DB.SIKKAT3Row total = db.SIKKAT3.Cast<DB.SIKKAT3Row>().Single(r => r.C2 == ikkatu.C1 && r.C3 == 0);
+            Assert.Equal(new[] { 2m, 270000m, 90000m }, new[] { total.C10, total.C11, total.C15 });
+        }
+
         /// <summary>
         /// 役所情報 (or another screen listing the offices) on new data holding offices of the names, as the main window opens a screen:
         /// its rows registered, the data set on its Load. The caller shows it.

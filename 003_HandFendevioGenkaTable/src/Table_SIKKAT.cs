@@ -888,6 +888,9 @@ namespace Hand.Fendevio.GenkaTable
                 aRow.EndEdit();
               }
 
+              D.InvokeEvent = true;
+              D.ForcedInvokeCalculate(focusFormName);
+
               // 科目内訳画面再描画
               if (rowListKibetu.DataRows.Length <= 1)
                 rowIndex = 0;
