@@ -916,6 +916,29 @@ namespace Genka.Tests
             Assert.Equal(new[] { 2, 1, 2, 0, 1 }.Select(o => offices[o]), assets.Select(a => a.C4));
         }
 
+        [Fact]
+        public void NameTypedIntoTheListSortedByNameChangesOnlyThatAssetAndStaysOnIt()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.SKOTEI1Row[] assets = Enumerable.Range(1, 5).Select(i => CalculateMainTests.AddSisan(dm, kamoku, "Asset" + i, 1000000m, 10, 23, 4, 1)).ToArray();
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                // The list sorted by 資産の名称, then Zeta typed into the name of Asset1 and Tab: its row moves to the end, the active cell with it.
+                grid.DisplayLayout.Bands[0].Columns["C11"].SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Ascending;
+                grid.Rows[0].Cells["C11"].Activate();
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                grid.EditingControl.Text = "Zeta";
+                PressTab(list);
+                Assert.Equal(new[] { "Asset2", "Asset3", "Asset4", "Asset5", "Zeta" }, grid.Rows.Select(r => r.Cells["C11"].Text));
+                Assert.Equal(4, grid.ActiveRow.Index);
+            });
+
+            Assert.Equal(new[] { "Zeta", "Asset2", "Asset3", "Asset4", "Asset5" }, assets.Select(a => a.C11));
+        }
+
         /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
         private static void PressTab(Table_SKOTEI list)
         {
