@@ -939,6 +939,67 @@ namespace Genka.Tests
             });
         }
 
+        [Fact]
+        public void OfficeChosenFromTheDropDownOfTheListSortedByOfficeChangesOnlyThatAssetAndStaysOnIt()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB db = (DB)dm.T;
+            int[] offices = new[] { "OffA1", "OffA2", "OffA4" }.Select((name, i) =>
+            {
+                DB.KJIGYO1Row jigyo = db.KJIGYO1.NewKJIGYO1Row();
+                jigyo["C2"] = name;
+                jigyo["VIEWIDX"] = i + 1;
+                db.KJIGYO1.AddKJIGYO1Row(jigyo);
+                return (int)jigyo["C1"];
+            }).ToArray();
+            DB.SKOTEI1Row[] assets = new[] { 0, 1, 2, 0, 1 }.Select((o, i) =>
+            {
+                DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "Asset" + (i + 1), 1000000m, 10, 23, 4, 1);
+                sisan.C4 = offices[o];
+                return sisan;
+            }).ToArray();
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                // The list sorted by 事業所, then OffA4 chosen in the drop-down of the first asset of OffA1.
+                grid.DisplayLayout.Bands[0].Columns["C4"].SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Ascending;
+                grid.Rows[0].Cells["C4"].Activate();
+                Assert.Equal("Asset1", grid.ActiveRow.Cells["C11"].Text);
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                System.Windows.Forms.ComboBox editor = grid.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Visible);
+                editor.SelectedIndex = editor.FindStringExact("OffA4");
+                PressTab(list);
+                Assert.Equal("Asset1", grid.ActiveRow.Cells["C11"].Text);
+            });
+
+            Assert.Equal(new[] { 2, 1, 2, 0, 1 }.Select(o => offices[o]), assets.Select(a => a.C4));
+        }
+
+        [Fact]
+        public void NameTypedIntoTheListSortedByNameChangesOnlyThatAssetAndStaysOnIt()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.SKOTEI1Row[] assets = Enumerable.Range(1, 5).Select(i => CalculateMainTests.AddSisan(dm, kamoku, "Asset" + i, 1000000m, 10, 23, 4, 1)).ToArray();
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                // The list sorted by 資産の名称, then Zeta typed into the name of Asset1 and Tab: its row moves to the end, the active cell with it.
+                grid.DisplayLayout.Bands[0].Columns["C11"].SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Ascending;
+                grid.Rows[0].Cells["C11"].Activate();
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                grid.EditingControl.Text = "Zeta";
+                PressTab(list);
+                Assert.Equal(new[] { "Asset2", "Asset3", "Asset4", "Asset5", "Zeta" }, grid.Rows.Select(r => r.Cells["C11"].Text));
+                Assert.Equal(4, grid.ActiveRow.Index);
+            });
+
+            Assert.Equal(new[] { "Zeta", "Asset2", "Asset3", "Asset4", "Asset5" }, assets.Select(a => a.C11));
+        }
+
         /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
         private static void PressTab(Table_SKOTEI list)
         {
@@ -1677,6 +1738,51 @@ namespace Genka.Tests
                 Assert.Equal(yakusyo[1]["C1"], form.YakusyoNo);
                 Assert.Equal(yakusyo[1]["C1"], ((DB.YSINKO1Row)((RowList)Field(form, "rowList3")).meisai.DataRows[0]).C2);
             }
+        }
+
+        [Fact]
+        public void LumpSumRowDeletedFromSixLeavesTheTotalOfTheRowsLeft()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB db = (DB)dm.T;
+            DB.KKAMOK1Row ikkatu = GenkaDataTests.AddKamoku(db, "Ikkatsu", KamokuType.一括償却資産, 2);
+            // Six rows of 当期 (none added when one is deleted), the first three with a detail of 45,000, 60,000 and 210,000
+            decimal[] amounts = { 45000m, 60000m, 210000m, 0m, 0m, 0m };
+            for (int i = 0; i < amounts.Length; i++)
+            {
+                DB.SIKKAT1Row uchiwake = db.SIKKAT1.NewSIKKAT1Row();
+                uchiwake.C2 = ikkatu.C1;
+                uchiwake.VIEWIDX = i + 1;
+                db.SIKKAT1.AddSIKKAT1Row(uchiwake);
+                DB.SIKKAT2Row meisai = db.SIKKAT2.NewSIKKAT2Row();
+                meisai.C2 = uchiwake.C1;
+                meisai.VIEWIDX = 1;
+                meisai.C10 = amounts[i];
+                db.SIKKAT2.AddSIKKAT2Row(meisai);
+            }
+            dm.InvokeEvent = true;
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            using (MainWindow main = new MainWindow())
+            using (Table_SIKKAT form = new Table_SIKKAT(dm))
+            {
+                form.Name = "SIKKAT_SISAN";     // the main window's name for the screen, which its calculation goes by
+                form.MessageMan = new MessageManager();
+                form.MessageMan.MessageSettings.Add(new MessageSetting { ID = "GENKA041", Button = new System.Collections.Generic.List<string> { "Delete" }, CancelButton = "Delete" });
+                main.Show();
+                form.ControlScroll();
+                form.MdiParent = main;
+                TakeStates(form);
+                form.Load += (s, e) => form.SetDataManager(dm);
+                form.Show();
+                System.Windows.Forms.Application.DoEvents();
+                // 行の削除 on the first row (45,000), its deletion confirmed
+                using (new MessageAnswers()) form.RowEdit(DBEditType.RowDelete);
+            }
+
+            DB.SIKKAT3Row total = db.SIKKAT3.Cast<DB.SIKKAT3Row>().Single(r => r.C2 == ikkatu.C1 && r.C3 == 0);
+            Assert.Equal(new[] { 2m, 270000m, 90000m }, new[] { total.C10, total.C11, total.C15 });
         }
 
         /// <summary>
