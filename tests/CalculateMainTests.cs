@@ -175,6 +175,21 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void LandBoughtBeforeTheYearShowsItsBookValueAtTheStartOfTheYear()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = NewData(out kamoku);
+            DB.KKAMOK1Row land = GenkaDataTests.AddKamoku((DB)dm.T, "土地", KamokuType.土地等, 2);
+            DB.SKOTEI1Row sisan = AddSisan(dm, land, "本社敷地", 5000000m, 0, 20, 5, 1);
+            sisan.C2 = land.C3;
+
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            // 期首帳簿価額 is the calculated 5,000,000, shown on 基本入力 (not hidden)
+            Assert.Equal(new object[] { 5000000m, (byte)FieldAttribute.計算 }, new object[] { sisan.C49, sisan.A_C49 });
+        }
+
+        [Fact]
         public void DeferredAssetSpreadByMonthGetsTheYearsShareOfItsMonths()
         {
             DB.KKAMOK1Row kamoku;

@@ -1159,7 +1159,7 @@ namespace Hand.Fendevio.Genka23
 
                 if (isKurinobe || isSyogaku)
                 {
-                    row.A_C49 = calc; row.C49 = row.C47;
+                    row.A_C49 = auto; row.C49 = row.C47;
                 }
                 else
                 {
