@@ -381,6 +381,17 @@ namespace Genka.Tests
                 TabOnTheTab(form, "基本入力", "_uc_Kihon", "rowList4", "SKOTEI_D_1_C178") }));
         }
 
+        [Fact]
+        public void TabFromTheOutlayOfADeferredAssetOfAnEarlierYearReachesItsOpeningBookValue()
+        {
+            DataManager dm;
+            DB.SKOTEI1Row sisan = NewPrepaidExpense(out dm, KamokuType.繰延資産一時, GenkaUtility.SyokyakuHoho.月で均等);
+            sisan.C13 = 22;     // paid the year before, so its 期首帳簿価額 is typed
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            // 支出額 ends the first panel; the 帳簿価額 panel starts at 圧縮額, and 期首帳簿価額 is its input
+            ShowAssetInput(dm, sisan, form => Assert.Equal("SKOTEI_D_1_C49", TabOnTheTab(form, "基本入力", "_uc_Kihon", "rowList1", "SKOTEI_D_1_C36")));
+        }
+
         /// <summary>
         /// Tab from a cell of a panel on a tab of the screen; gives the field that has the focus then.
         /// </summary>

@@ -12,7 +12,7 @@ namespace Hand.Fendevio.GenkaTable
 			InitializeComponent();
 
 			rowPanels.Items.Add(new RowPanel(this.panel1, this.rowList1, "1_5", 1, "SKOTEI_D_1_C13", "SKOTEI_D_1_C36"));
-			rowPanels.Items.Add(new RowPanel(this.panel2, this.rowList2, "2_13", 2, "SKOTEI_D_1_C37", "SKOTEI_D_1_C50"));
+			rowPanels.Items.Add(new RowPanel(this.panel2, this.rowList2, "2_13", 2, "SKOTEI_D_1_C39", "SKOTEI_D_1_C50"));
 			rowPanels.Items.Add(new RowPanel(this.panel3, this.rowList3, "3_2", 3, "SKOTEI_D_1_C57", "SKOTEI_D_1_C61"));
 
 			// Keys "5_6" and "5_7" share panel5 and rowList5. Only one of them is passed to RowSet
