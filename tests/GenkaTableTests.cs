@@ -339,32 +339,34 @@ namespace Genka.Tests
             Assert.Equal(new[] { 240000m, 960000m }, new[] { sisan.C339, sisan.C50 });
         }
 
-        [Fact]
-        public void LandSoldInPartTakesOffTheShareOfTheAreaTypedOnItsDecreasePanel()
+        [Theory]
+        [InlineData(true, "SKOTEI_D_1_C109")]       // 土地: 減少面積 of its 面積
+        [InlineData(false, "SKOTEI_D_1_C107")]      // 器具備品: 減少数量 of its 数量
+        public void AssetSoldInPartTakesOffTheShareTypedOnItsDecreasePanel(bool isLand, string field)
         {
             DB.KKAMOK1Row kamoku;
             DataManager dm = CalculateMainTests.NewData(out kamoku);
-            DB.KKAMOK1Row land = GenkaDataTests.AddKamoku((DB)dm.T, "土地", KamokuType.土地等, 2);
-            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, land, "資材置場", 5000000m, 0, 23, 4, 1);
-            sisan.C2 = land.C3; sisan.C28 = "200";
+            if (isLand) kamoku = GenkaDataTests.AddKamoku((DB)dm.T, "土地", KamokuType.土地等, 2);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "資材置場", 5000000m, isLand ? 0 : 10, 23, 4, 1);
+            sisan.C2 = kamoku.C3; sisan.C28 = "200"; sisan.C26 = 200;
             sisan.C106 = (int)GenkaUtility.GensyoJiyu.売却;
             sisan.C112 = 4; sisan.C113 = 23; sisan.C114 = 10; sisan.C115 = 15;
             dm.calculateAllExecute(dm, EventArgs.Empty);
             ShowAssetInput(dm, sisan, form =>
             {
-                // 減少処理 shown (its panels drawn), and 減少面積 typed there
+                // 減少処理 shown (its panels drawn), and the reduced part typed there
                 Infragistics.Win.UltraWinTabControl.UltraTabControl tabs = (Infragistics.Win.UltraWinTabControl.UltraTabControl)Field(form, "ultraTabControl1");
                 tabs.SelectedTab = tabs.Tabs["減少処理"];
                 System.Windows.Forms.Application.DoEvents();
                 RowList row8 = (RowList)Field(Field(form, "_uc_Gensyo"), "rowList8");
-                form.MoveFieldNo(row8, "SKOTEI_D_1_C109");
+                form.MoveFieldNo(row8, field);
                 ((System.Windows.Forms.Control)row8.meisai.Editor).Text = "50";
-                row8.meisai.MoveCell("SKOTEI_D_1_C109", CellMove.cmNext, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Tab));
+                row8.meisai.MoveCell(field, CellMove.cmNext, new System.Windows.Forms.KeyEventArgs(System.Windows.Forms.Keys.Tab));
             });
             dm.calculateAllExecute(dm, EventArgs.Empty);
 
             // 50 of 200: 5,000,000 x 50 / 200 taken off, 150 left
-            Assert.Equal(new object[] { 1250000m, 3750000m, "150" }, new object[] { sisan.C116, sisan.C156, sisan.C154 });
+            Assert.Equal(new object[] { 1250000m, 3750000m, 150m }, new object[] { sisan.C116, sisan.C156, isLand ? Convert.ToDecimal(sisan.C154) : sisan.C152 });
         }
 
         [Fact]
