@@ -158,35 +158,20 @@ namespace Genka.Tests
         }
 
         [Fact]
-        public void LandKeepsItsAreaAndUnitThroughTheCalculation()
-        {
-            DB.KKAMOK1Row kamoku;
-            DataManager dm = NewData(out kamoku);
-            DB.KKAMOK1Row land = GenkaDataTests.AddKamoku((DB)dm.T, "土地", KamokuType.土地等, 2);
-            DB.SKOTEI1Row sisan = AddSisan(dm, land, "本社敷地", 5000000m, 0, 23, 4, 1);
-            sisan.C2 = land.C3;
-            // 面積 and its 単位, as typed in the 土地 list or on 個別入力
-            sisan.C28 = "150.5"; sisan.C29 = "㎡";
-
-            dm.calculateAllExecute(dm, EventArgs.Empty);
-
-            Assert.Equal("150.5", sisan.C28);
-            Assert.Equal("㎡", sisan.C29);
-        }
-
-        [Fact]
-        public void LandBoughtBeforeTheYearShowsItsBookValueAtTheStartOfTheYear()
+        public void LandKeepsItsAreaAndUnitAndShowsItsBookValueAtTheStartOfTheYear()
         {
             DB.KKAMOK1Row kamoku;
             DataManager dm = NewData(out kamoku);
             DB.KKAMOK1Row land = GenkaDataTests.AddKamoku((DB)dm.T, "土地", KamokuType.土地等, 2);
             DB.SKOTEI1Row sisan = AddSisan(dm, land, "本社敷地", 5000000m, 0, 20, 5, 1);
             sisan.C2 = land.C3;
+            // 面積 and its 単位, as typed in the 土地 list or on 個別入力
+            sisan.C28 = "150.5"; sisan.C29 = "㎡";
 
             dm.calculateAllExecute(dm, EventArgs.Empty);
 
             // 期首帳簿価額 is the calculated 5,000,000, shown on 基本入力 (not hidden)
-            Assert.Equal(new object[] { 5000000m, (byte)FieldAttribute.計算 }, new object[] { sisan.C49, sisan.A_C49 });
+            Assert.Equal(new object[] { "150.5", "㎡", 5000000m, (byte)FieldAttribute.計算 }, new object[] { sisan.C28, sisan.C29, sisan.C49, sisan.A_C49 });
         }
 
         [Fact]
