@@ -902,9 +902,9 @@ namespace Genka.Tests
             WithAssetList(dm, true, list =>
             {
                 Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
-                // The list sorted by 事業所, then OffA4 chosen in the drop-down of the first asset of OffA1.
-                grid.DisplayLayout.Bands[0].Columns["C4"].SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Ascending;
-                grid.Rows[0].Cells["C4"].Activate();
+                // The list sorted by 事業所 down, then OffA4 chosen in the drop-down of the first asset of OffA1: it moves to the top.
+                grid.DisplayLayout.Bands[0].Columns["C4"].SortIndicator = Infragistics.Win.UltraWinGrid.SortIndicator.Descending;
+                grid.Rows[3].Cells["C4"].Activate();
                 Assert.Equal("Asset1", grid.ActiveRow.Cells["C11"].Text);
                 grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
                 System.Windows.Forms.ComboBox editor = grid.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Visible);
