@@ -991,6 +991,24 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void DecreaseReasonDropDownOfTheListOffersTheChoicesOfTheAssetsKind()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            kamoku.C3 = (int)KamokuType.建設仮勘定;
+            CalculateMainTests.AddSisan(dm, kamoku, "Asset1", 1000000m, 10, 23, 4, 1).C2 = (int)KamokuType.建設仮勘定;
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                grid.Rows[0].Cells["C106"].Activate();
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                System.Windows.Forms.ComboBox editor = grid.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Visible);
+                Assert.Equal(new[] { "", "振替", "移動", "その他" }, editor.Items.Cast<object>().Select(editor.GetItemText));
+            });
+        }
+
+        [Fact]
         public void NameTypedIntoTheListSortedByNameChangesOnlyThatAssetAndStaysOnIt()
         {
             DB.KKAMOK1Row kamoku;

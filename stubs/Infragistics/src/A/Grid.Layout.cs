@@ -636,10 +636,13 @@ namespace Infragistics.Win.UltraWinGrid
             return Math.Max(width, ViewColumn.MinimumWidth);
         }
 
-        /// <summary>The items a drop-down cell of this column offers (values converted to the column's type).</summary>
-        internal List<GridListItem> ListItems()
+        /// <summary>
+        /// The items a drop-down cell of this column offers (values converted to the column's type); <paramref name="shownOnly"/>
+        /// leaves out the rows of a drop-down grid hidden now, as an opened list does (a cell still shows a hidden item's text).
+        /// </summary>
+        internal List<GridListItem> ListItems(bool shownOnly = false)
         {
-            if (cachedItems != null) return cachedItems;
+            if (cachedItems != null && !shownOnly) return cachedItems;
             List<GridListItem> items = new List<GridListItem>();
             if (valueList is ValueList list)
             {
@@ -647,9 +650,9 @@ namespace Infragistics.Win.UltraWinGrid
             }
             else if (valueList is UltraDropDownBase dropDown)
             {
-                foreach (KeyValuePair<object, string> pair in dropDown.ListItems()) items.Add(new GridListItem(ConvertValue(pair.Key), pair.Value));
+                foreach (KeyValuePair<object, string> pair in dropDown.ListItems(shownOnly)) items.Add(new GridListItem(ConvertValue(pair.Key), pair.Value));
             }
-            cachedItems = items;
+            if (!shownOnly) cachedItems = items;
             return items;
         }
 
