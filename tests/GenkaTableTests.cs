@@ -1009,6 +1009,27 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void BlankChoiceOfTheDecreaseReasonDropDownOfTheListClearsTheReason()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "Asset1", 1000000m, 10, 23, 4, 1);
+            sisan.C106 = (int)GenkaUtility.GensyoJiyu.売却;
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                grid.Rows[0].Cells["C106"].Activate();
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                System.Windows.Forms.ComboBox editor = grid.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Visible);
+                editor.SelectedIndex = 0;
+                PressTab(list);
+            });
+
+            Assert.Equal(0, sisan.C106);
+        }
+
+        [Fact]
         public void NameTypedIntoTheListSortedByNameChangesOnlyThatAssetAndStaysOnIt()
         {
             DB.KKAMOK1Row kamoku;

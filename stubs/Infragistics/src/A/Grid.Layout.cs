@@ -682,6 +682,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (value == null || value == DBNull.Value) return value;
             Type t = DataType;
             if (t == null || t.IsInstanceOfType(value)) return value;
+            // An empty text is no value in a column of another type.
+            if (value is string text && text.Length == 0) return DBNull.Value;
             try { return Convert.ChangeType(value, Nullable.GetUnderlyingType(t) ?? t); }
             catch (Exception) { return value; }
         }

@@ -295,6 +295,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             // While the drop-down is open it moves to the chosen item.
             Value = Column.ConvertValue(dataValue);
+            if (Column.ValueList is UltraDropDownBase dropDown) dropDown.ValueChosen = Value;
         }
 
         public override bool Equals(object obj)
