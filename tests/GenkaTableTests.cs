@@ -991,6 +991,53 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void OfficeAddedWhileTheListIsOpenIsShownByItsNameOnceChosenInTheList()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "Asset1", 1000000m, 10, 23, 4, 1);
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                // Kobe added in 事業所情報 while the list is open (which redraws it), then chosen in the drop-down of the asset's 事業所.
+                DB.KJIGYO1Row jigyo = ((DB)dm.T).KJIGYO1.NewKJIGYO1Row();
+                jigyo["C2"] = "Kobe";
+                jigyo["VIEWIDX"] = 1;
+                ((DB)dm.T).KJIGYO1.AddKJIGYO1Row(jigyo);
+                list.ReDraw();
+                grid.Rows[0].Cells["C4"].Activate();
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                System.Windows.Forms.ComboBox editor = grid.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Visible);
+                editor.SelectedIndex = editor.FindStringExact("Kobe");
+                PressTab(list);
+                Assert.Equal(new object[] { jigyo["C1"], "Kobe" }, new object[] { sisan.C4, grid.Rows[0].Cells["C4"].Text });
+            });
+        }
+
+        [Fact]
+        public void CellPressedWhereTheAssetListsRightEdgeCutsItStaysCurrentOnceScrolledIntoView()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            for (int i = 1; i <= 6; i++) CalculateMainTests.AddSisan(dm, kamoku, "A0" + i, 1000000m, 10, 23, 4, 1);
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                // A02's 事業専用額 shown at the right edge (保証率 the first column), then a press on the cell the edge cuts (減損グループ),
+                // which is brought whole into view by two columns.
+                grid.Rows[1].Cells["C95"].Activate();
+                System.Windows.Forms.Application.DoEvents();
+                int y = grid.GetRowDisplayRectangle(1, false).Y + 5, x = grid.ClientSize.Width - 3;
+                int pressed = grid.HitTest(x, y).ColumnIndex;
+                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)(y << 16 | x)));
+                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, (IntPtr)(y << 16 | x)));
+                Assert.Equal(new[] { pressed, 1 }, new[] { grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex });
+            });
+        }
+
+        [Fact]
         public void DecreaseReasonDropDownOfTheListOffersTheChoicesOfTheAssetsKind()
         {
             DB.KKAMOK1Row kamoku;
