@@ -674,6 +674,9 @@ namespace Genka.Tests
         [Fact]
         public void MenuRefusedByTheScreenStaysClosedAndReturnAnswersItsMessage()
         {
+            // The pointer off the main window: where an earlier test left it, it could rest on ファイル, which then shows
+            // selected as the message closes.
+            Cursor.Position = System.Drawing.Point.Empty;
             WithNewData(main =>
             {
                 // An account of 償却実施率 50 without a name: 科目情報 refuses to be left (GENKA021), which the main window checks
@@ -683,7 +686,7 @@ namespace Genka.Tests
                 using (new MessageAnswers()) main.Open("KKAMOK");
                 Application.DoEvents();
                 // Alt pressed and let go (the menu bar takes the keys), then Return on ファイル. Each message is answered with one
-                // Return, as a user would (three at most); the loop ends when none is left.
+                // Return once it has the keys, as a user would (three at most); the loop ends when none is left.
                 int shown = 0, ticks = 0;
                 Form answered = null;
                 Timer timer = new Timer { Interval = 50 };
@@ -692,7 +695,7 @@ namespace Genka.Tests
                     Form message = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
                     if (message == null) { if (shown > 0 || ++ticks > 100) { timer.Dispose(); Post(0x12, Keys.None, main.Handle); } }
                     else if (shown == 3 || ++ticks > 100) message.Close();
-                    else if (message != answered) { answered = message; shown++; Post(0x100, Keys.Return); }
+                    else if (message != answered && message.ContainsFocus) { answered = message; shown++; Post(0x100, Keys.Return); }
                 };
                 timer.Start();
                 Post(0x105, Keys.Menu);
@@ -852,7 +855,8 @@ namespace Genka.Tests
             WithNewData(main =>
             {
                 // 役所情報's preview of 26 offices (25 a page) turned to page 2, printed with the print dialog's
-                // 現在のページ, then Escape pressed in the preview, still on page 2; CUPS's PDF printer writes the job into ~/PDF.
+                // 現在のページ, then Escape pressed in the preview, still on page 2, as it draws its pages again; CUPS's PDF
+                // printer writes the job into ~/PDF.
                 string mark = "Yakusho" + DateTime.Now.Ticks % 1000000000 + "_";
                 DB db = (DB)main.Data.T;
                 for (int i = 0; i < 26; i++)
@@ -880,9 +884,18 @@ namespace Genka.Tests
                     {
                         Form dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal);
                         if (dialog == null) return;
-                        if (preview == null) { preview = dialog; click(dialog, ">"); click(dialog, "印刷(&P)..."); }
+                        if (preview == null)
+                        {
+                            preview = dialog;
+                            // Escape is pressed once the print dialog has closed and the preview has the keys again, as it draws its pages.
+                            preview.Controls.Find("PreviewControl", true)[0].Paint += (s2, e2) =>
+                            {
+                                if (print == null || print.Modal || !preview.ContainsFocus || escaped) return;
+                                escaped = true; shown = ((Hand.Fendevio.Lambda.Print.HandPreviewDialog)preview).CurrentPageNo; Post(0x100, Keys.Escape);
+                            };
+                            click(dialog, ">"); click(dialog, "印刷(&P)...");
+                        }
                         else if (dialog != preview && print == null) { print = dialog; click(dialog, "印刷(&P)"); }
-                        else if (dialog == preview && print != null && !escaped) { escaped = true; shown = ((Hand.Fendevio.Lambda.Print.HandPreviewDialog)preview).CurrentPageNo; Post(0x100, Keys.Escape); }
                         else if (++ticks > 200) { forced = true; dialog.Close(); }
                     };
                     timer.Start();

@@ -104,9 +104,28 @@ namespace Infragistics.Win.Printing
             PrintController saved = document.PrintController;
             // Also without a printer the document's controller tells it that it prints a preview.
             document.PrintController = new PagePictureController(pages);
+            // The document lets the messages through (Application.DoEvents) after each page. Mono's DoEvents, unlike .NET's,
+            // sends a key to the focused control without the window's processing first (Escape for its cancel button), so a
+            // key pressed in the preview while it drew its pages was lost: Escape left it open.
+            DialogKeys keys = new DialogKeys(this);
+            Application.AddMessageFilter(keys);
             try { document.Print(); }
             catch (InvalidPrinterException) { PrintWithoutPrinter(); }
-            finally { document.PrintController = saved; }
+            finally { document.PrintController = saved; Application.RemoveMessageFilter(keys); }
+        }
+
+        /// <summary>Gives a key for the preview's window the processing (ProcessCmdKey, ProcessDialogKey …) that .NET's DoEvents gives it; a key so handled is not sent on.</summary>
+        private sealed class DialogKeys : IMessageFilter
+        {
+            private readonly Control preview;
+
+            public DialogKeys(Control preview) { this.preview = preview; }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                Control c = m.Msg >= 0x100 && m.Msg <= 0x108 ? Control.FromHandle(m.HWnd) : null;
+                return c != null && c.TopLevelControl == preview.TopLevelControl && c.PreProcessControlMessage(ref m) == PreProcessControlState.MessageProcessed;
+            }
         }
 
         /// <summary>
