@@ -1006,9 +1006,7 @@ namespace Genka.Tests
                 jigyo["VIEWIDX"] = 1;
                 ((DB)dm.T).KJIGYO1.AddKJIGYO1Row(jigyo);
                 list.ReDraw();
-                grid.Rows[0].Cells["C4"].Activate();
-                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
-                System.Windows.Forms.ComboBox editor = grid.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Visible);
+                System.Windows.Forms.ComboBox editor = OpenList(grid, 0, "C4");
                 editor.SelectedIndex = editor.FindStringExact("Kobe");
                 PressTab(list);
                 Assert.Equal(new object[] { jigyo["C1"], "Kobe" }, new object[] { sisan.C4, grid.Rows[0].Cells["C4"].Text });
@@ -1048,9 +1046,7 @@ namespace Genka.Tests
             WithAssetList(dm, true, list =>
             {
                 Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
-                grid.Rows[0].Cells["C106"].Activate();
-                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
-                System.Windows.Forms.ComboBox editor = grid.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Visible);
+                System.Windows.Forms.ComboBox editor = OpenList(grid, 0, "C106");
                 Assert.Equal(new[] { "", "振替", "移動", "その他" }, editor.Items.Cast<object>().Select(editor.GetItemText));
             });
         }
@@ -1066,9 +1062,7 @@ namespace Genka.Tests
             WithAssetList(dm, true, list =>
             {
                 Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
-                grid.Rows[0].Cells["C106"].Activate();
-                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
-                System.Windows.Forms.ComboBox editor = grid.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Visible);
+                System.Windows.Forms.ComboBox editor = OpenList(grid, 0, "C106");
                 editor.SelectedIndex = 0;
                 PressTab(list);
             });
@@ -1100,6 +1094,14 @@ namespace Genka.Tests
         }
 
         /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
+        /// <summary>The drop-down list opened over a cell of the asset list (the cell made active and edited).</summary>
+        private static System.Windows.Forms.ComboBox OpenList(Infragistics.Win.UltraWinGrid.UltraGrid grid, int row, string key)
+        {
+            grid.Rows[row].Cells[key].Activate();
+            grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+            return grid.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Visible);
+        }
+
         private static void PressTab(Table_SKOTEI list)
         {
             PressKey(list, System.Windows.Forms.Keys.Tab);
