@@ -1071,6 +1071,52 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void DownInTheOpenedListOfAnUnsetIncreaseReasonChoosesTheFirstReason()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "Asset1", 1000000m, 10, 23, 4, 1);
+
+            WithAssetList(dm, true, list =>
+            {
+                // The unset 0 belongs to a hidden row, after the blank: Down goes on from there.
+                System.Windows.Forms.ComboBox editor = OpenList(list.ultraGridSisan, 0, "C21");
+                editor.DroppedDown = true;
+                PressKey(list, System.Windows.Forms.Keys.Down);
+                Assert.Equal("新品取得", editor.Text);
+                editor.DroppedDown = false;
+                PressTab(list);
+            });
+
+            Assert.Equal((int)GenkaUtility.ZokaJiyu.新品取得, sisan.C21);
+        }
+
+        [Fact]
+        public void HeadingClickThatSortsTheListKeepsTheActiveAssetAndColumn()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            for (int i = 1; i <= 5; i++) CalculateMainTests.AddSisan(dm, kamoku, "A0" + i, 1000000m, 10, 23, 4, 1);
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                grid.Rows[4].Cells["C11"].Activate();
+                System.Windows.Forms.Application.DoEvents();
+                // Two clicks on its heading, 資産の名称: ascending, then descending, which puts A05 first.
+                int x = Enumerable.Range(0, grid.ClientSize.Width).First(p => grid.HitTest(p, 10).ColumnIndex == grid.CurrentCell.ColumnIndex);
+                IntPtr at = (IntPtr)(10 << 16 | (x + 20));
+                for (int click = 0; click < 2; click++)
+                {
+                    Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x201, (IntPtr)1, at));
+                    Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, at));
+                }
+                Assert.Equal("A05", grid.Rows[0].Cells["C11"].Text);
+                Assert.Equal(new[] { "A05", "C11" }, new[] { grid.ActiveRow.Cells["C11"].Text, grid.ActiveCell.Column.Key });
+            });
+        }
+
+        [Fact]
         public void NameTypedIntoTheListSortedByNameChangesOnlyThatAssetAndStaysOnIt()
         {
             DB.KKAMOK1Row kamoku;
@@ -1093,7 +1139,6 @@ namespace Genka.Tests
             Assert.Equal(new[] { "Zeta", "Asset2", "Asset3", "Asset4", "Asset5" }, assets.Select(a => a.C11));
         }
 
-        /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
         /// <summary>The drop-down list opened over a cell of the asset list (the cell made active and edited).</summary>
         private static System.Windows.Forms.ComboBox OpenList(Infragistics.Win.UltraWinGrid.UltraGrid grid, int row, string key)
         {
@@ -1102,16 +1147,17 @@ namespace Genka.Tests
             return grid.Controls.OfType<System.Windows.Forms.ComboBox>().Single(c => c.Visible);
         }
 
+        /// <summary>Presses Tab in the grid, or in its cell editor while a cell is edited.</summary>
         private static void PressTab(Table_SKOTEI list)
         {
             PressKey(list, System.Windows.Forms.Keys.Tab);
         }
 
-        /// <summary>Presses a key in the grid, or in its cell editor while a cell is edited: what the key's
+        /// <summary>Presses a key in the grid, or in its cell editor or drop-down list while a cell is edited: what the key's
         /// preprocessing leaves reaches the control's WndProc, as the message loop hands it on.</summary>
         private static void PressKey(Table_SKOTEI list, System.Windows.Forms.Keys key)
         {
-            System.Windows.Forms.Control focused = list.ultraGridSisan.EditingControl ?? list.ultraGridSisan;
+            System.Windows.Forms.Control focused = list.ultraGridSisan.EditingControl ?? list.ultraGridSisan.Controls.OfType<System.Windows.Forms.ComboBox>().FirstOrDefault(c => c.Visible) ?? (System.Windows.Forms.Control)list.ultraGridSisan;
             System.Windows.Forms.Message press = System.Windows.Forms.Message.Create(focused.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
             if (!focused.PreProcessMessage(ref press)) Invoke(focused, "WndProc", press);
         }
