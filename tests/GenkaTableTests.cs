@@ -654,8 +654,7 @@ namespace Genka.Tests
                 // The click lands where the grid's hit test finds 取得価額 of the second row.
                 int y = grid.GetRowDisplayRectangle(1, false).Y + 5;
                 int x = Enumerable.Range(0, grid.Width).First(p => grid.HitTest(p, y).ColumnIndex == grid.CurrentCell.ColumnIndex);
-                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)(y << 16 | x)));
-                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, (IntPtr)(y << 16 | x)));
+                Click(grid, x, y);
                 Assert.Equal(1, grid.ActiveRow?.Index);
                 Assert.True(grid.ActiveCell.IsInEditMode);
                 // Escape again, then Down: one row down, into its editor.
@@ -678,8 +677,7 @@ namespace Genka.Tests
                 System.Windows.Forms.Application.DoEvents();
                 int y = grid.GetRowDisplayRectangle(1, false).Y + 5;
                 int x = Enumerable.Range(0, grid.Width).First(p => grid.HitTest(p, y).Type == System.Windows.Forms.DataGridViewHitTestType.Cell);
-                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)(y << 16 | x)));
-                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, (IntPtr)(y << 16 | x)));
+                Click(grid, x, y);
                 Assert.Equal(1, grid.ActiveRow?.Index);
             }, 2);
         }
@@ -702,8 +700,7 @@ namespace Genka.Tests
                 list.ReDraw();
                 int y = grid.GetRowDisplayRectangle(1, false).Y + 5;
                 int x = Enumerable.Range(0, grid.Width).First(p => grid.HitTest(p, y).ColumnIndex == grid.Rows[1].Cells["C9"].Column.Index);
-                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)(y << 16 | x)));
-                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, (IntPtr)(y << 16 | x)));
+                Click(grid, x, y);
                 Assert.Equal(1, grid.ActiveRow?.Index);
                 // Old2's number typed but not left, then 新規: the new row's editor starts empty and keeps what is typed into it.
                 grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
@@ -808,9 +805,7 @@ namespace Genka.Tests
                 grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
                 split.Checked = true;
                 System.Windows.Forms.Control bar = grid.Controls.OfType<System.Windows.Forms.HScrollBar>().First();
-                IntPtr at = (IntPtr)(bar.Height / 2 << 16 | bar.Width - 40);
-                Invoke(bar, "WndProc", System.Windows.Forms.Message.Create(bar.Handle, 0x201, (IntPtr)1, at));
-                Invoke(bar, "WndProc", System.Windows.Forms.Message.Create(bar.Handle, 0x202, IntPtr.Zero, at));
+                Click(bar, bar.Width - 40, bar.Height / 2);
                 split.Checked = false;
                 PressKey(list, System.Windows.Forms.Keys.X);
                 // The letter goes into a cell shown, its editor on it.
@@ -942,8 +937,7 @@ namespace Genka.Tests
                 int x = Enumerable.Range(0, grid.Width).First(p => grid.HitTest(p, y).ColumnIndex == grid.Rows[0].Cells["C11"].Column.Index);
                 using (var answer = new MessageAnswers())
                 {
-                    Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)(y << 16 | x)));
-                    Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, (IntPtr)(y << 16 | x)));
+                    Click(grid, x, y);
                     System.Windows.Forms.Application.DoEvents();
                     Assert.Equal(1, answer.Shown);
                 }
@@ -1029,8 +1023,7 @@ namespace Genka.Tests
                 System.Windows.Forms.Application.DoEvents();
                 int y = grid.GetRowDisplayRectangle(1, false).Y + 5, x = grid.ClientSize.Width - 3;
                 int pressed = grid.HitTest(x, y).ColumnIndex;
-                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)(y << 16 | x)));
-                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, (IntPtr)(y << 16 | x)));
+                Click(grid, x, y);
                 Assert.Equal(new[] { pressed, 1 }, new[] { grid.CurrentCell.ColumnIndex, grid.CurrentCell.RowIndex });
             });
         }
@@ -1105,12 +1098,7 @@ namespace Genka.Tests
                 System.Windows.Forms.Application.DoEvents();
                 // Two clicks on its heading, 資産の名称: ascending, then descending, which puts A05 first.
                 int x = Enumerable.Range(0, grid.ClientSize.Width).First(p => grid.HitTest(p, 10).ColumnIndex == grid.CurrentCell.ColumnIndex);
-                IntPtr at = (IntPtr)(10 << 16 | (x + 20));
-                for (int click = 0; click < 2; click++)
-                {
-                    Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x201, (IntPtr)1, at));
-                    Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, at));
-                }
+                for (int click = 0; click < 2; click++) Click(grid, x + 20, 10);
                 Assert.Equal("A05", grid.Rows[0].Cells["C11"].Text);
                 Assert.Equal(new[] { "A05", "C11" }, new[] { grid.ActiveRow.Cells["C11"].Text, grid.ActiveCell.Column.Key });
             });
@@ -1880,8 +1868,7 @@ namespace Genka.Tests
                 Infragistics.Win.UltraWinGrid.UltraGrid grid = (Infragistics.Win.UltraWinGrid.UltraGrid)Field(form, "ultraGridKamoku");
                 int y = grid.GetRowDisplayRectangle(1, false).Y + 5;
                 int x = Enumerable.Range(0, grid.Width).First(p => grid.HitTest(p, y).Type == System.Windows.Forms.DataGridViewHitTestType.Cell);
-                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x201, (IntPtr)1, (IntPtr)(y << 16 | x)));
-                Invoke(grid, "WndProc", System.Windows.Forms.Message.Create(grid.Handle, 0x202, IntPtr.Zero, (IntPtr)(y << 16 | x)));
+                Click(grid, x, y);
                 Assert.Equal(yakusyo[1]["C1"], form.YakusyoNo);
                 Assert.Equal(yakusyo[1]["C1"], ((DB.YSINKO1Row)((RowList)Field(form, "rowList3")).meisai.DataRows[0]).C2);
             }
@@ -2069,6 +2056,15 @@ namespace Genka.Tests
             form.RowSetting(form.Controls);
             Invoke(form, "ControlSetting", form.Controls);
             return (Row)form.Controls.Find("row1", true)[0];
+        }
+
+        /// <summary>Clicks <paramref name="target"/> at (<paramref name="x"/>, <paramref name="y"/>) of its client area: the left
+        /// button's press and release, handed to its WndProc as the message loop hands them on.</summary>
+        private static void Click(System.Windows.Forms.Control target, int x, int y)
+        {
+            IntPtr at = (IntPtr)(y << 16 | x);
+            Invoke(target, "WndProc", System.Windows.Forms.Message.Create(target.Handle, 0x201, (IntPtr)1, at));
+            Invoke(target, "WndProc", System.Windows.Forms.Message.Create(target.Handle, 0x202, IntPtr.Zero, at));
         }
 
         private static object Invoke(object target, string name, params object[] args)
