@@ -1105,6 +1105,60 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void HeadingClickThatSortsTheListKeepsTheLocksAndColoursOfItsRows()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            for (int i = 1; i <= 3; i++) CalculateMainTests.AddSisan(dm, kamoku, "A0" + i, 1000000m, 10, 23, 4, 1);
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                // Each cell of A01 with its lock and colour, as the screen set them when the list opened.
+                System.Func<string> cells = () => string.Join(" ", grid.Rows.First(r => r.Cells["C11"].Text == "A01").Cells
+                    .Where(c => !c.Column.Hidden).Select(c => c.Column.Key + ":" + c.Activation + ":" + c.Appearance.BackColor.Name));
+                string before = cells();
+                Assert.Contains("C39:NoEdit:LightGray C49:NoEdit:LightGray", before);
+                // Two clicks on the heading of 資産の名称: A01 goes from the first row to the last.
+                grid.Rows[0].Cells["C11"].Activate();
+                int x = Enumerable.Range(0, grid.ClientSize.Width).First(p => grid.HitTest(p, 10).ColumnIndex == grid.CurrentCell.ColumnIndex);
+                for (int click = 0; click < 2; click++) Click(grid, x + 20, 10);
+                Assert.Equal("A01", grid.Rows[2].Cells["C11"].Text);
+                Assert.Equal(before, cells());
+                // Tab from 取得価額 passes the locked 圧縮額 and 期首帳簿価額.
+                grid.Rows[2].Cells["C36"].Activate();
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                PressTab(list);
+                Assert.Equal("C50", grid.ActiveCell.Column.Key);
+            });
+        }
+
+        [Fact]
+        public void CtrlClickOnTheHeadingOfTheFirstSortColumnReversesItInItsPlace()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            foreach (string name in new[] { "B", "A", "C", "D" }) CalculateMainTests.AddSisan(dm, kamoku, name, 1000000m, name == "A" || name == "D" ? 5 : 10, 23, 4, 1);
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                System.Action<string> clickHeading = key =>
+                {
+                    grid.Rows[0].Cells[key].Activate();
+                    Click(grid, Enumerable.Range(0, grid.ClientSize.Width).First(p => grid.HitTest(p, 10).ColumnIndex == grid.CurrentCell.ColumnIndex) + 20, 10);
+                };
+                // 耐用年数, then 資産の名称 with Ctrl, then 耐用年数 again with Ctrl: the longer lives first, by name within each.
+                clickHeading("C33");
+                HoldCtrl(true);
+                try { clickHeading("C11"); clickHeading("C33"); }
+                finally { HoldCtrl(false); }
+                Assert.Equal(new[] { "B", "C", "A", "D" }, grid.Rows.Select(r => r.Cells["C11"].Text));
+            });
+        }
+
+        [Fact]
         public void NameTypedIntoTheListSortedByNameChangesOnlyThatAssetAndStaysOnIt()
         {
             DB.KKAMOK1Row kamoku;
@@ -2065,6 +2119,13 @@ namespace Genka.Tests
             IntPtr at = (IntPtr)(y << 16 | x);
             Invoke(target, "WndProc", System.Windows.Forms.Message.Create(target.Handle, 0x201, (IntPtr)1, at));
             Invoke(target, "WndProc", System.Windows.Forms.Message.Create(target.Handle, 0x202, IntPtr.Zero, at));
+        }
+
+        /// <summary>Holds Ctrl down, or lets it go, in Mono's keyboard state, which a click asks for its modifier keys.</summary>
+        private static void HoldCtrl(bool down)
+        {
+            object keyboard = Type.GetType("System.Windows.Forms.XplatUIX11, System.Windows.Forms").GetField("Keyboard", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            ((byte[])keyboard.GetType().GetField("key_state_table", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(keyboard))[0x11] = down ? (byte)0x80 : (byte)0;
         }
 
         private static object Invoke(object target, string name, params object[] args)

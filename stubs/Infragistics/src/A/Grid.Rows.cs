@@ -23,7 +23,7 @@ namespace Infragistics.Win.UltraWinGrid
             ViewRow = row;
         }
 
-        internal DataGridViewRow ViewRow { get; }
+        internal DataGridViewRow ViewRow { get; set; }
         internal UltraGridBase Grid { get { return grid; } }
 
         public int Index { get { return ViewRow.Index; } }
