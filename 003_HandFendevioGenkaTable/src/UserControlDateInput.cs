@@ -329,6 +329,7 @@ namespace Hand.Fendevio.GenkaTable
             textMM.Width = (int)g.MeasureString("999", Font).Width;
             //日
             textDD.Width = (int)g.MeasureString("999", Font).Width;
+            g.Dispose();
 
             //元号
             comboEra.Left = 1;
