@@ -2326,7 +2326,7 @@ namespace Hand.Fendevio.Genka23
 								+ Screen.PrimaryScreen.Bounds.Height.ToString()
 								+ Environment.NewLine;
 							// DpiX is read from a Graphics object created for this form's handle.
-							msg += "DPI," + Graphics.FromHwnd(this.Handle).DpiX.ToString();
+							msg += "DPI," + Utility.DpiX(this.Handle).ToString();
 
 							// The clipboard text uses "&br;" in place of line breaks, while the
 							// dialog shows the original text with line breaks.
@@ -3384,7 +3384,7 @@ namespace Hand.Fendevio.Genka23
 			try
 			{
 				// A 120 DPI check is made here, but nothing is done with the form name it reads.
-				if (Graphics.FromHwnd(this.Handle).DpiX == 120f
+				if (Utility.DpiX(this.Handle) == 120f
 					&& sender is FormMDIBase)
 				{
 					FormMDIBase skobet = sender as FormMDIBase;

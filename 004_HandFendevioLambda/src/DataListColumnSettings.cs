@@ -204,6 +204,7 @@ namespace Hand.Fendevio.Lambda
 					int caw = c.CalculateAutoResizeWidth(PerformAutoSizeType.VisibleRows, true);
 					if(c.Width < caw) c.Width = caw;
 				}
+				g.Dispose();
 			}
 			finally
 			{

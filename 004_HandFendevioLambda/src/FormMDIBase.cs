@@ -1498,7 +1498,7 @@ namespace Hand.Fendevio.Lambda {
 			RowSetting(this.Controls);
 			
 			//解像度90%だと、1画素多く取られるので、１を増やすように設計する
-			ControlsManager.GetInstance().DPI = Graphics.FromHwnd(this.Handle).DpiX;
+			ControlsManager.GetInstance().DPI = Utility.DpiX(this.Handle);
 			
 			// 画像の比率が100%以外であれば、スクロールが表示されないように調整している。
 			if (ControlsManager.GetInstance().DPI != 96) {

@@ -386,7 +386,7 @@ namespace Hand.Fendevio.Lambda
                 // The minimum size depends on DPI. At 96 DPI it is 800x600, and at 120 DPI it is
                 // 1024x768 (800x600 scaled by 1.25 is 1000x750, so the stricter common size is
                 // used). Any other DPI always triggers the warning.
-                float dpiX = Graphics.FromHwnd(this.Handle).DpiX;
+                float dpiX = Utility.DpiX(this.Handle);
 
                 bool isResolutionError = false;
 

@@ -602,7 +602,7 @@ namespace Hand.Fendevio.Lambda
                     Utility.FormSizeChange(this);
                     Utility.FormSizeAdjust(this);
                     CenterToScreen();
-                    float DpiX = Graphics.FromHwnd(this.Handle).DpiX;
+                    float DpiX = Utility.DpiX(this.Handle);
                     this.splitContainer1.SplitterDistance = (int)(186f * DpiX / 96f);
 
                     // 情報を読み込む

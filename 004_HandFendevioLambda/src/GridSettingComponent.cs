@@ -144,6 +144,7 @@ namespace Hand.Fendevio.Lambda
 					}
 
 				}
+				g.Dispose();
 				//カラムポジション
 				foreach (KeyValuePair<int, string> item in SortedColumn)
 				{

@@ -1247,6 +1247,12 @@ namespace Hand.Fendevio.Lambda {
             }
         }
         /// <summary>
+        /// The horizontal DPI of a window, read through a Graphics that is disposed at once rather than left to the finalizer
+        /// </summary>
+        public static float DpiX(IntPtr ptr_) {
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromHwnd(ptr_)) return g.DpiX;
+        }
+        /// <summary>
         /// moniterのDpiに合わせたサイズを返す
         /// </summary>
         public static System.Drawing.Size SizeAdjustDPI(Windows.Form form_, System.Drawing.Size size_) {
@@ -1256,7 +1262,7 @@ namespace Hand.Fendevio.Lambda {
             try {
                 // Only the horizontal DPI is used for both axes. At 144 dpi the factor is 1.5, so
                 // 1000x700 becomes 1500x1050. Reading Handle creates the window handle if needed.
-                float dpiX = System.Drawing.Graphics.FromHwnd(form_.Handle).DpiX;
+                float dpiX = DpiX(form_.Handle);
                 if (dpiX != 96.0f) {
                     newSize.Height = (int)((dpiX / 96.0f) * size_.Height);
                     newSize.Width = (int)((dpiX / 96.0f) * size_.Width);
@@ -1269,7 +1275,7 @@ namespace Hand.Fendevio.Lambda {
         /// </summary>
         public static void FormSizeChange(Windows.Form form_, System.Drawing.Size size_) {
             try {
-                float dpiX = System.Drawing.Graphics.FromHwnd(form_.Handle).DpiX;
+                float dpiX = DpiX(form_.Handle);
                 if (dpiX != 96.0f) {
                     form_.Height = (int)((dpiX / 96.0f) * size_.Height);
                     form_.Width = (int)((dpiX / 96.0f) * size_.Width);
@@ -1282,15 +1288,15 @@ namespace Hand.Fendevio.Lambda {
         public static void FormSizeReset(Windows.Form form_) {
             // Unlike FormSizeChange, this has no try and always applies, so at 96 dpi it sets
             // 1000x700.
-            form_.Height = (int)((System.Drawing.Graphics.FromHwnd(form_.Handle).DpiX / 96.0f) * 700);
-            form_.Width = (int)((System.Drawing.Graphics.FromHwnd(form_.Handle).DpiX / 96.0f) * 1000);
+            form_.Height = (int)((DpiX(form_.Handle) / 96.0f) * 700);
+            form_.Width = (int)((DpiX(form_.Handle) / 96.0f) * 1000);
         }
         /// <summary>
         /// Formが適切なので最小サイズを調整
         /// </summary>
         public static void FormMinimumSizeChange(Windows.Form form_) {
             try {
-                float dpiX = System.Drawing.Graphics.FromHwnd(form_.Handle).DpiX;
+                float dpiX = DpiX(form_.Handle);
                 if (dpiX != 96.0f) {
                     // Default minimum is 630x469 at 96 dpi. At 96 dpi the existing MinimumSize is
                     // kept.
@@ -1300,7 +1306,7 @@ namespace Hand.Fendevio.Lambda {
         }
         public static void FormMinimumSizeChange(Windows.Form form_, System.Drawing.Size size_) {
             try {
-                float dpiX = System.Drawing.Graphics.FromHwnd(form_.Handle).DpiX;
+                float dpiX = DpiX(form_.Handle);
                 if (dpiX != 96.0f) {
                     form_.MinimumSize = new System.Drawing.Size((int)((dpiX / 96.0f) * size_.Width), (int)((dpiX / 96.0f) * size_.Height));
                 }
@@ -1312,7 +1318,7 @@ namespace Hand.Fendevio.Lambda {
         public static int AdjustDPI(IntPtr ptr_, int value_) {
             int value = value_;
             try {
-                float dpiX = System.Drawing.Graphics.FromHwnd(ptr_).DpiX;
+                float dpiX = DpiX(ptr_);
                 if (dpiX != 96.0f) {
                     value = (int)((dpiX / 96.0f) * value_);
                 }

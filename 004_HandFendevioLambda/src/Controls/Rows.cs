@@ -929,7 +929,7 @@ namespace Hand.Fendevio.Lambda.Controls
 							garyo = garyo/(resStr.Count - 1) ;
 							rf.Y += 2;
 							// 解像度に応じた高さの余裕
-							int marginHeight = Graphics.FromHwnd(this.Handle).DpiX != 96f ? 4 : 2;
+							int marginHeight = Utility.DpiX(this.Handle) != 96f ? 4 : 2;
 							// 1個ずつ表示サイズに調整
 							for(int cnt = 0; cnt < resStr.Count; cnt++)
 							{
