@@ -204,6 +204,50 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void TabAfterEscapeInTheInputListEditsTheNextCellNotLocked()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            CalculateMainTests.AddSisan(dm, kamoku, "Old1", 1000000m, 10, 23, 4, 1);
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                // 取得価額 edited, then Escape: the list itself has the focus, no cell in edit.
+                grid.Rows[0].Cells["C36"].Activate();
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                PressKey(list, System.Windows.Forms.Keys.Escape);
+                // Tab passes the locked 圧縮額 and 期首帳簿価額 and edits 期末帳簿価額; Shift+Tab goes back to 取得価額.
+                PressTab(list);
+                Assert.Equal(new object[] { "C50", true }, new object[] { grid.ActiveCell.Column.Key, grid.ActiveCell.IsInEditMode });
+                PressKey(list, System.Windows.Forms.Keys.Escape);
+                PressKey(list, System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.Tab);
+                Assert.Equal(new object[] { "C36", true }, new object[] { grid.ActiveCell.Column.Key, grid.ActiveCell.IsInEditMode });
+            });
+        }
+
+        [Fact]
+        public void TabOnAnAssetInTheViewOnlyListLeavesTheList()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            CalculateMainTests.AddSisan(dm, kamoku, "Old1", 1000000m, 10, 23, 4, 1);
+
+            WithAssetList(dm, false, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                grid.Focus();
+                grid.Rows[0].Cells["C11"].Activate();
+                System.Windows.Forms.DataGridViewCell name = grid.CurrentCell;
+                // Tab in 表示 mode goes on to the next control; the list's current cell stays on Old1's name.
+                PressTab(list);
+                Assert.False(grid.ContainsFocus);
+                Assert.Same(name, grid.CurrentCell);
+            });
+        }
+
+        [Fact]
         public void TabFromTheDepartmentAtTheEndOfTheTopRowGoesToTheTopCellOfTheTab()
         {
             ShowAssetInput(form =>
