@@ -248,6 +248,51 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void TabOnTheLastCellOfTheEditedInputListLeavesTheList()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            CalculateMainTests.AddSisan(dm, kamoku, "Old1", 1000000m, 10, 23, 4, 1);
+
+            WithAssetList(dm, true, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
+                // 摘要３, the last column, edited: Tab keeps what was typed and goes on to the next control, as after Escape.
+                grid.Rows[0].Cells["C101"].Activate();
+                grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
+                grid.EditingControl.Text = "N";
+                PressTab(list);
+                Assert.False(grid.ContainsFocus);
+                Assert.Equal("N", grid.Rows[0].Cells["C101"].Text);
+            });
+        }
+
+        [Fact]
+        public void ShiftTabOnTheFirstCellAndTabOnTheLastLeaveTheAccountListOfTheAssetScreen()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            GenkaDataTests.AddKamoku((DB)dm.T, "建物", KamokuType.有形固定資産, 2);
+
+            WithAssetList(dm, false, list =>
+            {
+                Infragistics.Win.UltraWinGrid.UltraGrid grid = (Infragistics.Win.UltraWinGrid.UltraGrid)Field(list, "ultraGridKamoku");
+                // From the first account's 科目名, Shift+Tab goes to its 科目種別, then on to the control before the list.
+                grid.Focus();
+                grid.Rows[0].Cells["Name"].Activate();
+                PressKey(grid, System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.Tab);
+                Assert.True(grid.Rows[0].Cells["Type"].Activated);
+                PressKey(grid, System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.Tab);
+                Assert.False(grid.ContainsFocus);
+                // Tab on the last account's 科目名 (hidden key columns after it) goes on to the next control.
+                grid.Focus();
+                grid.Rows[1].Cells["Name"].Activate();
+                PressKey(grid, System.Windows.Forms.Keys.Tab);
+                Assert.False(grid.ContainsFocus);
+            });
+        }
+
+        [Fact]
         public void TabFromTheDepartmentAtTheEndOfTheTopRowGoesToTheTopCellOfTheTab()
         {
             ShowAssetInput(form =>
@@ -1239,11 +1284,16 @@ namespace Genka.Tests
             PressKey(list, System.Windows.Forms.Keys.Tab);
         }
 
-        /// <summary>Presses a key in the grid, or in its cell editor or drop-down list while a cell is edited: what the key's
-        /// preprocessing leaves reaches the control's WndProc, as the message loop hands it on.</summary>
         private static void PressKey(Table_SKOTEI list, System.Windows.Forms.Keys key)
         {
-            System.Windows.Forms.Control focused = list.ultraGridSisan.EditingControl ?? list.ultraGridSisan.Controls.OfType<System.Windows.Forms.ComboBox>().FirstOrDefault(c => c.Visible) ?? (System.Windows.Forms.Control)list.ultraGridSisan;
+            PressKey(list.ultraGridSisan, key);
+        }
+
+        /// <summary>Presses a key in the grid, or in its cell editor or drop-down list while a cell is edited: what the key's
+        /// preprocessing leaves reaches the control's WndProc, as the message loop hands it on.</summary>
+        private static void PressKey(Infragistics.Win.UltraWinGrid.UltraGrid grid, System.Windows.Forms.Keys key)
+        {
+            System.Windows.Forms.Control focused = grid.EditingControl ?? grid.Controls.OfType<System.Windows.Forms.ComboBox>().FirstOrDefault(c => c.Visible) ?? (System.Windows.Forms.Control)grid;
             System.Windows.Forms.Message press = System.Windows.Forms.Message.Create(focused.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
             if (!focused.PreProcessMessage(ref press)) Invoke(focused, "WndProc", press);
         }
