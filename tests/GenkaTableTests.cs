@@ -252,18 +252,24 @@ namespace Genka.Tests
         {
             DB.KKAMOK1Row kamoku;
             DataManager dm = CalculateMainTests.NewData(out kamoku);
+            GenkaDataTests.AddKamoku((DB)dm.T, "建物", KamokuType.有形固定資産, 2);
             CalculateMainTests.AddSisan(dm, kamoku, "Old1", 1000000m, 10, 23, 4, 1);
 
             WithAssetList(dm, true, list =>
             {
                 Infragistics.Win.UltraWinGrid.UltraGrid grid = list.ultraGridSisan;
-                // 摘要３, the last column, edited: Tab keeps what was typed and goes on to the next control, as after Escape.
+                Infragistics.Win.UltraWinGrid.UltraGrid accounts = (Infragistics.Win.UltraWinGrid.UltraGrid)Field(list, "ultraGridKamoku");
+                // 摘要３, the last column, edited: Tab keeps what was typed and goes on to the 科目 list, as after Escape, where the
+                // next key acts.
+                grid.Focus();
                 grid.Rows[0].Cells["C101"].Activate();
                 grid.PerformAction(Infragistics.Win.UltraWinGrid.UltraGridAction.EnterEditMode);
                 grid.EditingControl.Text = "N";
-                PressTab(list);
-                Assert.False(grid.ContainsFocus);
+                PressFocusedKey(System.Windows.Forms.Keys.Tab);
                 Assert.Equal("N", grid.Rows[0].Cells["C101"].Text);
+                Assert.True(accounts.Focused);
+                PressFocusedKey(System.Windows.Forms.Keys.Down);
+                Assert.True(accounts.Rows[1].Activated);
             });
         }
 
@@ -1296,6 +1302,17 @@ namespace Genka.Tests
             System.Windows.Forms.Control focused = grid.EditingControl ?? grid.Controls.OfType<System.Windows.Forms.ComboBox>().FirstOrDefault(c => c.Visible) ?? (System.Windows.Forms.Control)grid;
             System.Windows.Forms.Message press = System.Windows.Forms.Message.Create(focused.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
             if (!focused.PreProcessMessage(ref press)) Invoke(focused, "WndProc", press);
+        }
+
+        /// <summary>Presses a key where the keyboard sends it, in the window that holds the focus (none: the key reaches no control), as
+        /// the message loop hands it on.</summary>
+        private static void PressFocusedKey(System.Windows.Forms.Keys key)
+        {
+            IntPtr window = (IntPtr)Type.GetType("System.Windows.Forms.XplatUIX11, System.Windows.Forms").GetField("FocusWindow", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).GetValue(null);
+            System.Windows.Forms.Control focused = System.Windows.Forms.Control.FromHandle(window);
+            Assert.NotNull(focused);
+            System.Windows.Forms.Message press = System.Windows.Forms.Message.Create(focused.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (Invoke(focused, "PreProcessControlMessageInternal", press).ToString() != "MessageProcessed") Invoke(focused, "WndProc", press);
         }
 
         /// <summary>Opens 減損選択 (the asset list in impairment mode) on one asset of 1,000,000, or on as many as <paramref name="assets"/>.</summary>
