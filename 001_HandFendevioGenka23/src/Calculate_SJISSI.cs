@@ -95,6 +95,8 @@ namespace Hand.Fendevio.Genka23
 				// Lookup is indexed directly by account key. For example, a max key of 25 gives 26
 				// slots. Keys below 1 are skipped.
 				trs = new int[procnumInt+1];
+				for ( int i = 0; i < trs.Length; i++ )
+					trs[i] = -1;
 				for ( int i = 0; i < t.Rows.Count; i++ )
 				{
 					t1 = t.Rows[i] as DB.SJISSI1Row;
@@ -109,6 +111,8 @@ namespace Hand.Fendevio.Genka23
 				{
 					// SKOTEI1 C3 holds the account key. Its C48, C90 and C50 add to the row's C3,
 					// C5 and C6.
+					if ( trs[sr.C3] < 0 )
+						continue;
 					t1 = t.Rows[trs[sr.C3]] as DB.SJISSI1Row;
 					t1.BeginEdit();
 
@@ -123,6 +127,8 @@ namespace Hand.Fendevio.Genka23
 				DB.SIKKAT3DataTable t3 = ((DB)d_.T).SIKKAT3;
 				foreach ( DB.SIKKAT3Row s3 in t3 )
 				{
+					if ( trs[s3.C2] < 0 )
+						continue;
 					t1 = t.Rows[trs[s3.C2]] as DB.SJISSI1Row;
 					t1.BeginEdit();
 
