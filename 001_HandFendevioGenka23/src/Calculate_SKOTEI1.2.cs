@@ -13,7 +13,7 @@ namespace Hand.Fendevio.Genka23
         /// the same C1) and SKOTEI3 row (work values, created if missing). For each field it sets
         /// an A_ attribute code and either a value, a reset to zero or blank, or nothing, which
         /// leaves the user's entry in place. All three rows are put in edit mode and closed
-        /// together only when the method runs to the end.
+        /// together when the method leaves, however it ends.
         /// </summary>
         public void RowCalculate(Lambda.DataManager d_, DataRow row_, bool isCommonCalc_)
         {
@@ -22,6 +22,9 @@ namespace Hand.Fendevio.Genka23
             if (row_ == null) return;
             if (row_.RowState == DataRowState.Deleted || row_.RowState == DataRowState.Detached) return;
 
+            GenkaData.DB.SKOTEI1Row row = null;
+            GenkaData.DB.SKOTEI2Row row2 = null;
+            GenkaData.DB.SKOTEI3Row row3 = null;
             try
             {
                 // The shared block fills instance fields: the tables, isHojin, isKakutei, the
@@ -67,9 +70,9 @@ namespace Hand.Fendevio.Genka23
                 Byte num = 3; //数値
                 Byte combo = 5; //コンボ
 
-                GenkaData.DB.SKOTEI1Row row = row_ as GenkaData.DB.SKOTEI1Row;
-                GenkaData.DB.SKOTEI2Row row2 = suiiTable.FindByC1(row.C1);
-                GenkaData.DB.SKOTEI3Row row3 = memoriTable.FindByC1(row.C1);
+                row = row_ as GenkaData.DB.SKOTEI1Row;
+                row2 = suiiTable.FindByC1(row.C1);
+                row3 = memoriTable.FindByC1(row.C1);
                 row.BeginEdit();
                 row2.BeginEdit();
                 // A missing SKOTEI3 row is created and added with C1 set to the asset key, so
@@ -2057,7 +2060,7 @@ namespace Hand.Fendevio.Genka23
                 if (row.F1)
                     param = row.C73 * row.C251;
                 else
-                    param = row.C73 * (row.C49 - row.C246 + row.C51 - row.C53) - (isCalcZangaku ? row.C245 : 0);
+                    param = row.C73 * (row.C49 - row.C246 + row.C51 - row.C53 - (isCalcZangaku ? row.C245 : 0));
                 row.C326 = Lambda.Utility.NegativeToZero(GenkaTable.Table_KKIHON.SyokyakuhiHasusyori(d_, param));
 
                 // C327 prorates C67 by C156 over C36 for this-year starts, and over C37 otherwise.
@@ -4396,8 +4399,8 @@ namespace Hand.Fendevio.Genka23
                     row.A_C104 = input;
                 }
 
-                // Edits are closed only on the normal path. An early return or an exception leaves
-                // the rows in edit mode.
+                // Edits are closed here on the normal path, and in the finally block after an
+                // early return or an exception.
                 row.EndEdit();
                 row2.EndEdit();
                 row3.EndEdit();
@@ -4405,6 +4408,12 @@ namespace Hand.Fendevio.Genka23
             catch (Exception ex)
             {
                 throw ex;
+            }
+            finally
+            {
+                if (row != null) row.EndEdit();
+                if (row2 != null) row2.EndEdit();
+                if (row3 != null) row3.EndEdit();
             }
         }
         #endregion
