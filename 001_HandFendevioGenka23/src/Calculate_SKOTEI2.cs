@@ -85,9 +85,9 @@ namespace Hand.Fendevio.Genka23
                     suiiRow.A_C321 = suiiRow.C320 == 1 ? kyou : sho;
                     // 指図科目
                     DB.KKAMOK1Row kkamokRow = (DB.KKAMOK1Row)(((DB)d_.T).KKAMOK1.FindByC1(suiiRow.C3));
-                    // When the subject code is not in KKAMOK1, the row is skipped while still in
-                    // edit mode, so the flag changes above stay pending.
-                    if (kkamokRow == null) continue;
+                    // When the subject code is not in KKAMOK1, the edit is ended and the rest of
+                    // the row is skipped, so only the flag changes above are committed.
+                    if (kkamokRow == null) { suiiRow.EndEdit(); continue; }
                     suiiRow.C1003 = kkamokRow.VIEWIDX;
                     // 実行事業所コード
                     int viewIndex = GenkaUtilityJigyosyo.GetJigyosyoViewIndex(d_, suiiRow.C4);
