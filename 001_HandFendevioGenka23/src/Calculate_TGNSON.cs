@@ -292,6 +292,9 @@ namespace Hand.Fendevio.Genka23
                         rowGenson2Gokei.EndEdit();
                         daTGNSON1.AddTGNSON1Row(rowGenson2Gokei);
 
+                        // 一括 selects every row on the first code, so later codes are skipped.
+                        break;
+
                     }
                     
                 }   //gensonCode
