@@ -99,8 +99,8 @@ namespace Hand.Fendevio.Genka23
 									// account changes, so it follows that account's detail rows,
 									// and it takes a line of its own.
 									curTitleSumRow.EndEdit();
-									tidoHaraidasi1Table.AddTIDOHR1Row(curTitleSumRow);
 									PageCheck(ref curPageSumRow, tidoHaraidasi1Table, skoteiRow,  printSetting, outputNo);
+									tidoHaraidasi1Table.AddTIDOHR1Row(curTitleSumRow);
 									lineCounter++;
 								}
 
