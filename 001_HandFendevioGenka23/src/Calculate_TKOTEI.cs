@@ -1677,7 +1677,7 @@ namespace Hand.Fendevio.Genka23
             // 償却不足額
             sumRow_.C88 += meisaiRow_.C88;
             // 普償定額法限度額
-            sumRow_.C90 += meisaiRow_.C90;
+            sumRow_.C94 += meisaiRow_.C94;
 
             // These four amounts are summed only into the per-asset header row. Account, class,
             // lease and page totals leave them at their starting value.
