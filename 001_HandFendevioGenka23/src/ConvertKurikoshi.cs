@@ -216,8 +216,9 @@ namespace Hand.Fendevio.Genka23
                     //行毎の更新
                     try
                     {
-                        // If parsing fails, d1 and d2 keep the values from the previous row, or
-                        // DateTime.MinValue on the first row.
+                        // If parsing fails, d1 is DateTime.MinValue and d2 keeps the value from
+                        // the previous row, or DateTime.MinValue on the first row.
+                        d1 = DateTime.MinValue;
                         d1 = Utility.WarekiToDateTime(
                             kot1r.C112,
                             kot1r.C113,
@@ -624,6 +625,7 @@ namespace Hand.Fendevio.Genka23
                     // does not recompute it.
                     try
                     {
+                        d1 = DateTime.MinValue;
                         d1 = Utility.WarekiToDateTime(
                             kot1r.C112,
                             kot1r.C113,
