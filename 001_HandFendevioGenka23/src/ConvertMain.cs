@@ -145,8 +145,8 @@ namespace Hand.Fendevio.Genka23
                     conv.MessageMan = messageMan_;
 
                     bool endFlag = false;
-                    // The dialog is reopened until DialogShow returns without throwing. An error
-                    // that keeps recurring will loop forever.
+                    // The dialog is shown until DialogShow returns. An error it throws is passed
+                    // on to the caller.
                     while (!endFlag)
                     {
                         try
@@ -156,6 +156,7 @@ namespace Hand.Fendevio.Genka23
                         }
                         catch (Exception)
                         {
+                            throw;
                         }
                     }
                 }
