@@ -59,11 +59,12 @@ namespace Hand.Fendevio.Genka23
             Assembly myAssembly = Assembly.GetExecutingAssembly();
             // The resource name must match the default namespace plus file name. A mismatch
             // returns a null stream and the reader constructor throws.
-            System.IO.Stream myStream = myAssembly.GetManifestResourceStream("Hand.Mahoujin.Genka23.MenuData.xml");
-
-            System.IO.StreamReader samp = new System.IO.StreamReader(myStream, System.Text.Encoding.GetEncoding("UTF-8"));
             MainMenuDataSet dataSet = new MainMenuDataSet();
-            dataSet.ReadXml(samp);
+            using (System.IO.Stream myStream = myAssembly.GetManifestResourceStream("Hand.Mahoujin.Genka23.MenuData.xml"))
+            using (System.IO.StreamReader samp = new System.IO.StreamReader(myStream, System.Text.Encoding.GetEncoding("UTF-8")))
+            {
+                dataSet.ReadXml(samp);
+            }
             // The existing table is removed first, because a DataSet cannot hold two tables with
             // the same name.
             D.T.Tables.Remove("MainMenu");
