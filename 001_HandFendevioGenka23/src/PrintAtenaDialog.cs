@@ -900,10 +900,10 @@ namespace Hand.Fendevio.Genka23
             private void SetDatatable(DataTable value_)
             {
                 this.DataRows = new DataRow[1][];
-                // Rows are sorted by VIEWIDX with no filter, so row numbers from GetDataRowNo must
-                // line up with the rangeItems order built in Load, which filters on C2 <> ''. The
-                // two agree only when every row has a non-empty C2.
-                this.DataRows[0] = value_.Select("", "VIEWIDX");
+                // Rows are filtered on C2 <> '' and sorted by VIEWIDX, so row numbers from
+                // GetDataRowNo line up with the rangeItems order built in Load, which uses the
+                // same filter.
+                this.DataRows[0] = value_.Select("C2 <> ''", "VIEWIDX");
             }
 
             private int GetDataRowNo()
@@ -934,7 +934,7 @@ namespace Hand.Fendevio.Genka23
                 string 郵便番号枝番 = DataRows[0][recno_]["C5"].ToString();
                 // With no extra lines, the honorific follows C13 after a full-width space;
                 // otherwise it moves to the end of the final extra line.
-                if (郵便番号枝番 == "")
+                if (郵便番号枝番.Replace("\r\n", "") == "")
                 {
                     outrec_.Text = new string[3];
                     outrec_.Text[0] = string.Format("〒{0}－{1}", DataRows[0][recno_]["C3"], DataRows[0][recno_]["C4"]);
