@@ -99,7 +99,7 @@ namespace Hand.Fendevio.Genka23
             protected override bool DrawFooter(ref OutRecClass outrec_)
             { 
 
-                outrec_.Position.Alignment |= System.Drawing.StringAlignment.Center;
+                outrec_.Position.Alignment = System.Drawing.StringAlignment.Center;
  
                 // The footer prints as "current/max", e.g. "2/3".
                 outrec_.Text[0] = String.Format("{0}/{1}", CurPageNo, MaxPageNo);
