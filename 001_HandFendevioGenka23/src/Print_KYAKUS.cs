@@ -78,6 +78,11 @@ namespace Hand.Fendevio.Genka23
                 //   ・outrec_.Jyoken.個別判定要素
                 //         ここにはＸＭＬで定義した特殊印刷内容名が取れる。文字列で直接処理。
 
+                if (recno_ < 0 || recno_ >= DataRows[0].Length)
+                {
+                    outrec_.IsPrint = false;
+                    return;
+                }
                 DB.KYAKUS1Row kyakuss1 = ((DataRows[0][recno_] as DB.KYAKUS1Row));
 
                 // 個別判定要素
