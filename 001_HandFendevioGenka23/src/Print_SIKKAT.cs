@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Lambda.Print;
@@ -39,11 +40,13 @@ namespace Hand.Fendevio.Genka23
 				int pageNo_ = 1;
 				int lineCount_ = 0;
 				decimal genkaTotal_ = 0;
+				List<SIKKAT2Row> printRows = new List<SIKKAT2Row>();
 
 				foreach(SIKKAT2Row sikkatRow in sikkatRows) {
 					// Rows with every printed field empty or zero are skipped and take up no line.
 					if(sikkatRow.C3 == "" && sikkatRow.C4 == 0 && sikkatRow.C5 == 0 && sikkatRow.C6 == 0 &&
 					   sikkatRow.C7 == 0 && sikkatRow.C8 == 0 && sikkatRow.C9 == "" && sikkatRow.C10 == 0 && sikkatRow.C11 == "") continue;
+					printRows.Add(sikkatRow);
 					
 					genkaTotal_ += sikkatRow.C10; //原価計算
 					lineCount_++;
@@ -73,7 +76,7 @@ namespace Hand.Fendevio.Genka23
 
 				DrawSIKKAT drawClass = new DrawSIKKAT(id_, PrintGenka.PRINTDATADLL, dm_);
 				drawClass.DataRows[0] = sikkat1Table.Select("C1 = " + kibetu.ToString()); 
-				drawClass.DataRows[1] = sikkatRows;
+				drawClass.DataRows[1] = printRows.ToArray();
 				drawClass.DataRows[2] = pageSumTable.Select();
 				// One page per page-total row, and at least one when there are no rows.
 				drawClass.MaxPageNo = pageSumTable.Rows.Count;
@@ -142,7 +145,7 @@ namespace Hand.Fendevio.Genka23
 					switch (outrec_.FieldName.ToString()) {
 						case "PRINT_CurPageNo":
 							outrec_.Text[0] = base.CurPageNo.ToString();
-							break;
+							return;
 					}
 
 					// Element 1 is a 1-based index into DataRows: 1 header, 2 details, 3 page
@@ -161,7 +164,8 @@ namespace Hand.Fendevio.Genka23
 					if(GenkaUtility.IsGengoList(outrec_.FieldName.ToString())) {
 						// DataTableの場合とその他の場合の判定
 						if (outrec_.FieldName._データ種類 == DataKind.TABLE) {
-							outrec_.Text[0] = Utility.GengoShortString(Convert.ToInt32(base.DataRows[dataType][recno_][outrec_.FieldName.要素２ + outrec_.FieldName.要素３]));
+							if (recno_ >= 0 && recno_ < base.DataRows[dataType].Length)
+								outrec_.Text[0] = Utility.GengoShortString(Convert.ToInt32(base.DataRows[dataType][recno_][outrec_.FieldName.要素２ + outrec_.FieldName.要素３]));
 						}
 						else {
 							outrec_.Text[0] = Utility.GengoString(dm_[outrec_.FieldName].I);
@@ -192,6 +196,7 @@ namespace Hand.Fendevio.Genka23
 					}
 				}
 				catch(Exception ex) {
+					outrec_.IsPrint = false;
 				}
 			}
 		}
