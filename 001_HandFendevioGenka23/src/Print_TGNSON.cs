@@ -152,6 +152,10 @@ namespace Hand.Fendevio.Genka23
 						if(GenkaUtility.IsGengoList(outrec_.FieldName.ToString())) {
 							// DataTableの場合とその他の場合の判定
 							if (outrec_.FieldName._データ種類 == DataKind.TABLE) {
+								if (!(recno_ >= 0 && base.DataRows[dataType].Length > recno_)) {
+									outrec_.IsPrint = false;
+									return;
+								}
 								outrec_.Text[0] = Utility.GengoShortString(Convert.ToInt32(base.DataRows[dataType][recno_][outrec_.FieldName.要素２ + outrec_.FieldName.要素３]));
 							}
 							else {
@@ -196,7 +200,7 @@ namespace Hand.Fendevio.Genka23
 					}
 				}
 				catch(Exception ex) {
-
+					outrec_.IsPrint = false;
 				}
 
 			}
