@@ -96,6 +96,11 @@ namespace Hand.Fendevio.Genka23
                     {
                         if ( outrec_.FieldName._データ種類 == DataKind.fromFARM_ )
                         {
+                            if ( recno_ < 0 || base.DataRows[ 0 ].Length <= recno_ )
+                            {
+                                outrec_.IsPrint = false;
+                                return;
+                            }
                             outrec_.Text[0] = Utility.GengoShortString( Convert.ToInt32( base.DataRows[ 0 ][ recno_ ][ outrec_.FieldName.要素２ + outrec_.FieldName.要素３ ] ) );
                         }
                         else
@@ -177,6 +182,7 @@ namespace Hand.Fendevio.Genka23
                 }
                 catch (Exception ex)
                 {
+                    outrec_.IsPrint = false;
                 }
             }
         }
