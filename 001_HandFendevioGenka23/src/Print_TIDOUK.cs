@@ -227,6 +227,11 @@ namespace Hand.Fendevio.Genka23
                     {
                         if (outrec_.FieldName._データ種類 == DataKind.DB)
                         {
+                            if (recno_ < 0 || this.DataRows[0].Length <= recno_)
+                            {
+                                outrec_.IsPrint = false;
+                                return;
+                            }
                             outrec_.Text[0] = Utility.GengoShortString(Convert.ToInt32(this.DataRows[0][recno_][outrec_.FieldName.要素２ + outrec_.FieldName.要素３]));
                         }
                         else
@@ -320,7 +325,7 @@ namespace Hand.Fendevio.Genka23
                 }
                 catch (Exception ex)
                 {
-                    // なし
+                    outrec_.IsPrint = false;
                 }
             }
         } // DrawTIDOUK
