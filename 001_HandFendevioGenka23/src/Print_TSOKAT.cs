@@ -172,7 +172,15 @@ namespace Hand.Fendevio.Genka23
                         {
                             // Subtotal-name fields take the era code from the row column named by
                             // parts 2 and 3 of the field name, and print it in short form.
-                            outrec_.Text[0] = Utility.GengoShortString(Convert.ToInt32(base.DataRows[0][recno_][outrec_.FieldName.要素２ + outrec_.FieldName.要素３]));
+                            try
+                            {
+                                outrec_.Text[0] = Utility.GengoShortString(Convert.ToInt32(base.DataRows[0][recno_][outrec_.FieldName.要素２ + outrec_.FieldName.要素３]));
+                            }
+                            catch (Exception)
+                            {
+                                outrec_.IsPrint = false;
+                                return;
+                            }
                         }
                         else
                         {
