@@ -212,6 +212,11 @@ namespace Hand.Fendevio.Genka23
                     {
                         if (outrec_.FieldName._データ種類 == DataKind.DB)
                         {
+                            if (recno_ < 0 || this.DataRows[0].Length <= recno_)
+                            {
+                                outrec_.IsPrint = false;
+                                return;
+                            }
                             // The era is read from the detail row by the column name built from
                             // 要素２ and 要素３.
                             outrec_.Text[0] = Utility.GengoShortString(Convert.ToInt32(this.DataRows[0][recno_][outrec_.FieldName.要素２ + outrec_.FieldName.要素３]));
