@@ -326,7 +326,8 @@ namespace Hand.Fendevio.Genka23
                                                                       || Convert.ToInt64(arrs[1]) == 0))
                                     outrec_.Text[0] = "";
                                 else
-                                    outrec_.Text[0] = string.Format("{0:N0}", Convert.ToInt64(arrs[0]))
+                                    outrec_.Text[0] = ((arrs[0].Trim().StartsWith("-") && Convert.ToInt64(arrs[0]) == 0) ? "-" : "")
+                                        + string.Format("{0:N0}", Convert.ToInt64(arrs[0]))
                                         + (arrs.Length == 1 ? "" : "." + arrs[1]);
                             }
                             break;
