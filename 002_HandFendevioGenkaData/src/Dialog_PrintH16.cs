@@ -165,8 +165,7 @@ namespace Hand.Fendevio.GenkaData
         public string GetTitle()
         {
 
-            // H16060_2 has no case here, so it falls to default and yields an empty title, while
-            // the size switch groups it with H16060_1.
+            // H16060_2 shares the H16060_1 title, as the size switch also groups it with H16060_1.
             switch (tableType)
             {
                 case H16TYPE.H16010:
@@ -176,6 +175,7 @@ namespace Hand.Fendevio.GenkaData
                 case H16TYPE.H16040:
                     return "法人税 別表十六（四）";
                 case H16TYPE.H16060_1:
+                case H16TYPE.H16060_2:
                     return "法人税 別表十六（六）";
                 case H16TYPE.H16070:
                     return "法人税 別表十六（七）";
