@@ -28,9 +28,11 @@ namespace Hand.Fendevio.GenkaData
             // The embedded schema name has to match the resource path in this assembly; if the
             // resource is missing, the stream is null and the read fails.
             System.Reflection.Assembly myAssembly = System.Reflection.Assembly.GetExecutingAssembly();
-            System.IO.Stream stream = myAssembly.GetManifestResourceStream("Hand.Mahoujin.GenkaData.Genka2011.xsd");
-            StreamReader reader = new StreamReader(stream, System.Text.Encoding.GetEncoding("UTF-8"));
-            d_.T.ReadXmlSchema(reader);
+            using(System.IO.Stream stream = myAssembly.GetManifestResourceStream("Hand.Mahoujin.GenkaData.Genka2011.xsd"))
+            using(StreamReader reader = new StreamReader(stream, System.Text.Encoding.GetEncoding("UTF-8")))
+            {
+                d_.T.ReadXmlSchema(reader);
+            }
         }
 
         public static string GetEnumString(Type type_, int no_)
