@@ -336,7 +336,9 @@ namespace Hand.Fendevio.GenkaData
                             {
                                 subSumRow = MakeNewRow(h16Table, subSumRow);
 
-                                subSumRow["C3"] = FUTUSYOKYAKU_SUM;
+                                if (h16Type_ == H16TYPE.H16060_1) subSumRow["C17"] = FUTUSYOKYAKU_SUM;
+                                else if (h16Type_ == H16TYPE.H16060_2) subSumRow["C7"] = FUTUSYOKYAKU_SUM;
+                                else subSumRow["C3"] = FUTUSYOKYAKU_SUM;
 
                                 // 小計はRID１８をマイナス１に
                                 if (h16Type_ == H16TYPE.H16040) subSumRow["C18"] = -1;
