@@ -51,7 +51,7 @@ namespace Hand.Fendevio.GenkaData {
                 }
 
                 // 旧定額法・旧定率法印刷
-                this.checkBoxOldSetting.Checked = this.h16Setting.IsSeveralPrint;
+                this.checkBoxOldSetting.Checked = this.h16Setting.IsSeveralPrint && this.radioButtonKamokuSum.Checked;
 
                 // 種類欄の印刷
                 switch ( this.h16Setting.SyuruiPrint ) {
