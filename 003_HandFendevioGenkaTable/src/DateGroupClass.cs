@@ -133,11 +133,15 @@ namespace Hand.Fendevio.GenkaTable
             //dataRow_があれば、そこからデータを取る。
             if (row_ != null)
             {
-                string columnName = Utility.GetColumnName(year);
-                // When Utility returns no column name, the field name itself is used as the column
-                // name.
-                columnName = columnName == string.Empty ? year : columnName;
-                yar = Convert.ToInt32(row_[columnName]);
+                string columnName;
+                if (year != "")
+                {
+                    columnName = Utility.GetColumnName(year);
+                    // When Utility returns no column name, the field name itself is used as the column
+                    // name.
+                    columnName = columnName == string.Empty ? year : columnName;
+                    yar = Convert.ToInt32(row_[columnName]);
+                }
                 if (month != "")
                 {
                     columnName = Utility.GetColumnName(month);
