@@ -389,7 +389,7 @@ namespace Hand.Fendevio.GenkaTable
 				case Keys.Subtract:
 					int selectionStart = numeEditor.SelectionStart;
 					int selectionLength = numeEditor.SelectionLength;
-					int n = System.Convert.ToInt32(numeEditor.Value);
+					long n = System.Convert.ToInt64(numeEditor.Value);
 					if (0 != n)
 						numeEditor.Value = -n;
 					numeEditor.SelectionStart = selectionStart;
