@@ -380,9 +380,9 @@ namespace Hand.Fendevio.GenkaTable
             try {
                 int fixCount_ = GetFixCount();
 
-                // Only an index above 0 enables the move and delete buttons; the first entry is
-                // handled like no selection.
-                if ( listBox_Indication.SelectedIndex > 0 ) {
+                // Any selected index enables the move and delete buttons; no selection disables
+                // them.
+                if ( listBox_Indication.SelectedIndex >= 0 ) {
                     ColumnSetting p = listBox_Indication.SelectedItem as ColumnSetting;
                     // Entries marked ExcludeFromColumnChooser can be neither moved nor removed.
                     if ( p.ExcludeFromColumnChooser ) {
@@ -479,10 +479,12 @@ namespace Hand.Fendevio.GenkaTable
                 Color c_f = b ? SystemColors.HighlightText : listBox_Indication.ForeColor;
 
                 // 背景を描く
-                e.Graphics.FillRectangle( new SolidBrush( c_b ), e.Bounds );
+                using ( SolidBrush brush_b = new SolidBrush( c_b ) )
+                    e.Graphics.FillRectangle( brush_b, e.Bounds );
 
                 // 文字を描く
-                e.Graphics.DrawString( ( l.Items[e.Index] as ColumnSetting ).Caption, l.Font, new SolidBrush( c_f ), e.Bounds );
+                using ( SolidBrush brush_f = new SolidBrush( c_f ) )
+                    e.Graphics.DrawString( ( l.Items[e.Index] as ColumnSetting ).Caption, l.Font, brush_f, e.Bounds );
             }
             catch ( Exception ) { }
         }
