@@ -893,8 +893,10 @@ namespace Hand.Fendevio.GenkaTable
                 // 何も指定されていない
                 if (columnValueStr == "")
                     dataManager[fieldNo_].SS = SELECT_MIN;
-                // With nothing selected, columnStr is empty and this returns "()". The caller
+                // With nothing selected, a condition that matches no row is returned. The caller
                 // appends it as is, because it only skips an empty string.
+                if (columnStr == "")
+                    return "(1 = 0)";
                 return "(" + columnStr + ")";
             }
         }
