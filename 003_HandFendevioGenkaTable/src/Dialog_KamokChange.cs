@@ -121,6 +121,12 @@ namespace Hand.Fendevio.GenkaTable
             {
                 //変更後科目がなければ何もしない
                 if(this.kamokuRows.Length < 1) return;
+                //変更後科目が選択されていなければダイアログを閉じない
+                if(this.comboBox1.SelectedIndex < 0)
+                {
+                    this.DialogResult = System.Windows.Forms.DialogResult.None;
+                    return;
+                }
                 //変更後科目の科目NO
                 int toKamokuNo = (this.kamokuRows[this.comboBox1.SelectedIndex] as Hand.Fendevio.GenkaData.DB.KKAMOK1Row).C1;
                 //変更前科目No
@@ -139,8 +145,10 @@ namespace Hand.Fendevio.GenkaTable
                 //資産を科目NO単位で再採番
                 Table_SKOTEI.ReNumberingSisan(this.dataManager, fromKamokuNo);
             }
-            catch (System.Exception)
+            catch (System.Exception ex)
             {
+                System.Windows.Forms.MessageBox.Show(this, ex.Message, this.Text, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                this.DialogResult = System.Windows.Forms.DialogResult.None;
             }
         }
         #endregion
