@@ -185,11 +185,14 @@ namespace Hand.Fendevio.GenkaTable
                         listBoxSelect.Items.Add(filterList[i, 0]);
                     }
                 }
-                // Keeps one row selected after each refill so printing always has a target.
-                if (listBoxSelect.SelectedIndex < 0)
+                // Keeps one row selected after each refill, when there is one, so printing has a target.
+                if (listBoxSelect.SelectedIndex < 0 && listBoxSelect.Items.Count > 0)
                     listBoxSelect.SelectedIndex = 0;
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, "一覧の取得に失敗しました。\n" + ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
 
         }
     }
