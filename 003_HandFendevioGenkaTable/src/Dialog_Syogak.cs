@@ -140,9 +140,15 @@ namespace Hand.Fendevio.GenkaTable
 			if (dtStart > dtEnd)
 			{
 				if (isStartInput_)
+				{
 					userControlDateInputStart.Date = userControlDateInputEnd.Date;
+					dtStart = dtEnd;
+				}
 				else
+				{
 					userControlDateInputEnd.Date = userControlDateInputStart.Date;
+					dtEnd = dtStart;
+				}
 			}
 			// Neither date may pass the last closed monthly date; only the input just edited is
 			// pulled back to it.
