@@ -214,8 +214,10 @@ namespace Hand.Fendevio.GenkaTable
                     File.WriteAllText(filename, textdata);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show("耐用年数の保存に失敗しました。\n" + ex.Message, "保存",
+                    MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion
