@@ -802,8 +802,13 @@ namespace Hand.Fendevio.GenkaTable
 					}
 				}
 			}
+			catch (LambdaException)
+			{
+				throw;
+			}
 			catch (Exception)
 			{
+				if (this.isImportMode && value_ != "") throw;
 			}
 			return value_;
 		}
