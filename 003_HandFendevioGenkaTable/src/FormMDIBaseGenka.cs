@@ -332,9 +332,8 @@ namespace Hand.Fendevio.GenkaTable
 
                     if (t.Equals(typeof(short)) || t.Equals(typeof(int)) || t.Equals(typeof(long)))
                     {
-                        // The value is unboxed as int for short and long columns too, so those
-                        // types throw here and the catch makes the whole check pass.
-                        if ((int)v != 0) q = false;
+                        // Short, int and long values are compared after widening to long.
+                        if (Convert.ToInt64(v) != 0) q = false;
                     }
                     else if (t.Equals(typeof(decimal)))
                     {
@@ -365,7 +364,7 @@ namespace Hand.Fendevio.GenkaTable
 
                 if (t.Equals(typeof(short)) || t.Equals(typeof(int)) || t.Equals(typeof(long)))
                 {
-                    if ((int)v == 0) q = true;
+                    if (Convert.ToInt64(v) == 0) q = true;
                 }
                 else if (t.Equals(typeof(decimal)))
                 {
@@ -431,6 +430,8 @@ namespace Hand.Fendevio.GenkaTable
             // Events stay off while the editor text is pushed into the row so the trial write does
             // not trigger recalculation.
             D.InvokeEvent = false;
+            try
+            {
             if (currentDateGroupNo > 0 && this.Row is Rows)
             {
 
@@ -515,8 +516,12 @@ namespace Hand.Fendevio.GenkaTable
                 }
 
             }
+            }
+            finally
+            {
             // Events are always turned back on before returning, whatever branch ran.
             D.InvokeEvent = true;
+            }
             // True means the date check failed.
             return ret;
         }
@@ -596,18 +601,20 @@ namespace Hand.Fendevio.GenkaTable
                         // The required check runs only when the row index or grid control changes,
                         // not on moves within the same row.
                         ignoreCheck = ((this.currentRowIndex == rowIndex) && (this.currentRowControl != null && this.currentRowControl.Equals(this.Row)));
+                        bool requiredError = false;
                         // フォーカス移動、行移動が起こったらチェックする
                         if (!ignoreCheck)
                         {
                             if (isRequiredColumnCheck)
                             {
-                                // This overwrites any date error found above, so a passing
-                                // required check clears a date failure from the same move.
-                                this.dataCheckError = !RequiredColumnCheck();
+                                // A date error found above is kept; a passing required check
+                                // does not clear it.
+                                requiredError = !RequiredColumnCheck();
+                                this.dataCheckError |= requiredError;
                                 flag = true;
                             }
                         }
-                        if (this.dataCheckError)
+                        if (requiredError)
                         {
                             string[] v = this.currentFieldNo.Split('_');
                             if (v.Length == 4)
@@ -866,6 +873,8 @@ namespace Hand.Fendevio.GenkaTable
                     // set, so the normal calculation is skipped; the recalculation waits until
                     // focus leaves the date group.
                     D.InvokeEvent = false;
+                    try
+                    {
 
                     e.Handled = true;
 
@@ -885,8 +894,11 @@ namespace Hand.Fendevio.GenkaTable
                         dateChangeFlag |= D[e.FNo].S != e.Value;
                         D[e.FNo].SS = e.Value;
                     }
-
+                    }
+                    finally
+                    {
                     D.InvokeEvent = true;
+                    }
                 }
                 else
                 {
@@ -992,10 +1004,10 @@ namespace Hand.Fendevio.GenkaTable
                 // 必須カラムのチェック
                 if (this.requiredColumn != "")
                 {
-                    // As in EnterCell, this result replaces the date result, so a passing required
-                    // check lets a failing date through.
-                    ret = !RequiredColumnCheck();
-                    if (ret)
+                    // A date failure found above is kept; this check can only add a failure.
+                    bool requiredError = !RequiredColumnCheck();
+                    ret |= requiredError;
+                    if (requiredError)
                     {
                         string[] v = this.currentFieldNo.Split('_');
                         if (v.Length == 4)
@@ -1096,11 +1108,14 @@ namespace Hand.Fendevio.GenkaTable
                 object v = currentRow[requiredColumn];
                 bool q = false;
 
-                if (t.Equals(typeof(short)) || t.Equals(typeof(int)) || t.Equals(typeof(long)))
+                if (v == null || v == DBNull.Value)
                 {
-                    // As in RequiredColumnCheck, short and long columns fail the int unbox here,
-                    // and there is no catch in this method.
-                    if ((int)v == 0) q = true;
+                    q = true;
+                }
+                else if (t.Equals(typeof(short)) || t.Equals(typeof(int)) || t.Equals(typeof(long)))
+                {
+                    // Short, int and long values are compared after widening to long.
+                    if (Convert.ToInt64(v) == 0) q = true;
                 }
                 else if (t.Equals(typeof(decimal)))
                 {
