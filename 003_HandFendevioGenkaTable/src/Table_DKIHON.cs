@@ -62,8 +62,9 @@ namespace Hand.Fendevio.GenkaTable
 
 				base.FormMDIBase_BeforeCalculate(e);
 			}
-			catch
+			catch (Exception ex)
 			{
+				MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		#endregion
