@@ -103,6 +103,8 @@ namespace Hand.Fendevio.GenkaTable
 			}
 			catch (Exception)
 			{
+				rowCount = rowList1.meisai.RowsCount;
+				StateChange();
 			}
 		}
 	}

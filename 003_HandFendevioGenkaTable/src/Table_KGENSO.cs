@@ -119,7 +119,10 @@ namespace Hand.Fendevio.GenkaTable
                 this.StateChange();
             }
             catch (System.Exception)
-            {}
+            {
+                this.rowCount = this.rowList1.meisai.RowsCount;
+                this.StateChange();
+            }
         }
         #endregion
         #region 5.3 RowEditメソッド
