@@ -180,13 +180,16 @@ namespace Hand.Fendevio.GenkaTable
                         this.ReDraw();
                     }
                 }
+            }
+            catch (System.Exception)
+            { }
+            finally
+            {
                 //イベントを再開
                 this.D.InvokeEvent = true;
                 //画面遷移対応(使用不可のボタンボタンを使用不可に変更)
                 this.StateChange();
             }
-            catch (System.Exception)
-            { }
         }
         #endregion
         #endregion
