@@ -82,6 +82,11 @@ namespace Hand.Fendevio.GenkaTable
                             row.C4 = GenkaUtilityYakusyo.GetYakusyoNo(D, Convert.ToInt32(e.Value));
                             row.EndEdit();
                         }
+                        catch
+                        {
+                            row.CancelEdit();
+                            throw;
+                        }
                         finally
                         {
                             D.InvokeEvent = true;
