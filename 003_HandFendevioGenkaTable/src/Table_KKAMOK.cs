@@ -416,6 +416,8 @@ namespace Hand.Fendevio.GenkaTable
 				// Events stay off for the whole edit; each branch that recalculates turns them
 				// back on right before ForcedInvokeCalculate.
 				D.InvokeEvent = false;
+				try
+				{
 				switch (dbEdittype_)
 				{
 					case DBEditType.Copy:
@@ -603,6 +605,11 @@ namespace Hand.Fendevio.GenkaTable
 
 						break;
 
+				}
+				}
+				finally
+				{
+					D.InvokeEvent = true;
 				}
 
 				//最後に再描画
