@@ -321,8 +321,7 @@ namespace Hand.Fendevio.GenkaTable {
 		/// <param name="sender"></param>
 		/// <param name="e"></param>
 		private void buttonImportMaster_Click(object sender, System.EventArgs e) {
-			// Any failure while copying from the master is swallowed, leaving the screen unchanged
-			// with no message.
+			// Any failure while copying from the master is shown to the user in a message.
 			try {
 				if (FormZeirishiMaster.MasterToDataManager(this.D, this.MessageManagerLambda) == System.Windows.Forms.DialogResult.OK) {
 					this.ChangeZeirihiType();
@@ -333,7 +332,8 @@ namespace Hand.Fendevio.GenkaTable {
 					if (this.Parent.Parent is FormMainBase) (this.Parent.Parent as FormMainBase).RedrawMDIChildren();
 				}
 			}
-			catch (Exception) {
+			catch (Exception ex) {
+				MessageBox.Show(this, ex.Message, this.buttonImportMaster.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
