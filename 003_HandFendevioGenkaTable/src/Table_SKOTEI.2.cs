@@ -600,11 +600,14 @@ namespace Hand.Fendevio.GenkaTable
                 if ((MdiParentForm.ActiveMdiChild == this))
                     StateChange();
 
-                if (!ultraGridKamoku.Selected.Rows[0].Activated)
+                if (ultraGridKamoku.Selected.Rows.Count > 0 && !ultraGridKamoku.Selected.Rows[0].Activated)
                     ultraGridKamoku.Selected.Rows[0].Activate();
             }
             catch (Exception ex)
-            {}
+            {
+                dB.Clear();
+                MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally
             {
                 ultraGridSisan.AfterCellUpdate += new CellEventHandler(ultraGridSisan_AfterCellUpdate);
