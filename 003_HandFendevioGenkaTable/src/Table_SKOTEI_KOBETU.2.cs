@@ -143,7 +143,11 @@ namespace Hand.Fendevio.GenkaTable
 				f3Back = currentSisanRow.F3;
 				base.FormMDIBase_BeforeCalculate(e);
 			}
-			catch (Exception) { }
+			catch (Exception)
+			{
+				e.Handled = true;
+				dataCheckError = true;
+			}
 			finally
 			{
 				D.InvokeEvent = true;
