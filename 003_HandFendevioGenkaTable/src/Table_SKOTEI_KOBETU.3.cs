@@ -592,8 +592,8 @@ namespace Hand.Fendevio.GenkaTable
                 }
                 // Recalculation events stay off while the columns are filled, so no partly copied
                 // row is recalculated. They are turned back on and one change event is raised for
-                // the finished row. If an exception is thrown before that point, it is swallowed
-                // and InvokeEvent stays false.
+                // the finished row. If an exception is thrown before that point, it is swallowed,
+                // the edit is cancelled and InvokeEvent is turned back on.
                 D.InvokeEvent = false;
                 result.BeginEdit();
                 //取得
@@ -773,11 +773,14 @@ namespace Hand.Fendevio.GenkaTable
                 result.C269 = currentSisanRow.C269;
                 result.A_C269 = currentSisanRow.A_C269;
                 // The new row's C270 is the source C270 scaled by row3.C8 over the source C259 and
-                // rounded down to a whole number, e.g. 1000 * 3 / 4 = 750. This line reads row3
-                // outside the null check above, so it relies on row3 having been found.
-                result.C270 = Lambda.Utility.RoundDown(Lambda.Utility.CalcDivision((currentSisanRow.C270 * row3.C8), currentSisanRow.C259), 0);
+                // rounded down to a whole number, e.g. 1000 * 3 / 4 = 750. C270 and C271 are
+                // scaled only when row3 was found.
+                if (null != row3)
+                {
+                    result.C270 = Lambda.Utility.RoundDown(Lambda.Utility.CalcDivision((currentSisanRow.C270 * row3.C8), currentSisanRow.C259), 0);
+                    result.C271 = Lambda.Utility.RoundDown(Lambda.Utility.CalcDivision((currentSisanRow.C271 * row3.C8), currentSisanRow.C259), 0);
+                }
                 result.A_C270 = currentSisanRow.A_C270;
-                result.C271 = Lambda.Utility.RoundDown(Lambda.Utility.CalcDivision((currentSisanRow.C271 * row3.C8), currentSisanRow.C259), 0);
                 result.A_C271 = currentSisanRow.A_C271;
                 result.C286 = currentSisanRow.C286;
                 result.A_C286 = currentSisanRow.A_C286;
@@ -859,6 +862,8 @@ namespace Hand.Fendevio.GenkaTable
             }
             catch (Exception)
             {
+                if (null != result) result.CancelEdit();
+                D.InvokeEvent = true;
             }
             return result;
         }
