@@ -97,7 +97,7 @@ namespace Hand.Fendevio.GenkaTable
 
                     // A check box keeps the value of the row it was entered on. Re-entering the
                     // cell makes it show the newly selected office's value.
-                    if (Row.Editor is laCheckBox)
+                    if (Row != null && Row.Editor is laCheckBox)
                     {
                         laCheckBox che = Row.Editor as laCheckBox;
                         che.EnterCell(Row.GetCell(che.GetFldNo()), D[che.GetFldNo()], che.CurrentRecordNum);
@@ -163,7 +163,7 @@ namespace Hand.Fendevio.GenkaTable
                 DataRow[] kyRows = this.yakusyoTable.Select("", "VIEWIDX");
                 foreach (DataRow Row_ in kyRows)
                 {
-                    if ((Row_ as DB.KYAKUS1Row).C2 == "")
+                    if (Row_.IsNull("C2") || (Row_ as DB.KYAKUS1Row).C2 == "")
                         continue;
                     else
                         this.db.KYAKUS1.ImportRow(Row_);
