@@ -570,8 +570,8 @@ namespace Hand.Fendevio.GenkaTable {
                 wrowStr = wrowStr.Replace("（", "(");
                 wrowStr = wrowStr.Replace("）", ")");
 
-                // Maps each heading to its column index. Dictionary.Add throws on a repeated
-                // heading, and this block is outside the try. The heading row then falls through
+                // Maps each heading to its column index. A repeated heading keeps the last
+                // column index found. The heading row then falls through
                 // and is skipped at the ○ test, because its IsOutput cell holds the heading text.
                 if (rowStr.Contains("項目名称")) {
                     clipBuf = wrowStr.Split('\t');
@@ -579,25 +579,25 @@ namespace Hand.Fendevio.GenkaTable {
                         switch (clipBuf[i]) {
                             case "Ｆ№":
                             case "FNo":
-                                ht.Add("FieldNo", i);
+                                ht["FieldNo"] = i;
                                 break;
                             case "データ型":
-                                ht.Add("DataType", i);
+                                ht["DataType"] = i;
                                 break;
                             case "サイズ":
-                                ht.Add("Length", i);
+                                ht["Length"] = i;
                                 break;
                             case "リスト":
-                                ht.Add("IsReadOnlyList", i);
+                                ht["IsReadOnlyList"] = i;
                                 break;
                             case "テキスト入出力":
-                                ht.Add("IsOutput", i);
+                                ht["IsOutput"] = i;
                                 break;
                             case "記号識別子":
-                                ht.Add("ColumnID", i);
+                                ht["ColumnID"] = i;
                                 break;
                             case "項目名":
-                                ht.Add("Caption", i);
+                                ht["Caption"] = i;
                                 break;
                         }
                     }
@@ -613,7 +613,7 @@ namespace Hand.Fendevio.GenkaTable {
                         continue;
                     }
                     if (clipBuf[i][0] == '\"') clipBuf[i] = clipBuf[i].Substring(1);
-                    if (clipBuf[i][clipBuf[i].Length - 1] == '\"') clipBuf[i] = clipBuf[i].Substring(0, clipBuf[i].Length - 1);
+                    if (clipBuf[i].Length > 0 && clipBuf[i][clipBuf[i].Length - 1] == '\"') clipBuf[i] = clipBuf[i].Substring(0, clipBuf[i].Length - 1);
 
                     // CRLF is turned into LF first so that the "\r" step cannot double it.
                     // "a\r\nb" ends as "a\r\nb", and a lone "\r" or "\n" becomes
@@ -767,8 +767,8 @@ namespace Hand.Fendevio.GenkaTable {
             if (this.ultraGrid1.Selected.Cells != null && this.ultraGrid1.Selected.Cells.Count > 0) {
                 foreach (Infragistics.Win.UltraWinGrid.UltraGridCell cellbuf
                       in this.ultraGrid1.Selected.Cells) {
-                    rowIndexes.Add(cellbuf.Row.Index);
-                    colIndexes.Add(cellbuf.Column.Index);
+                    if (!rowIndexes.Contains(cellbuf.Row.Index)) rowIndexes.Add(cellbuf.Row.Index);
+                    if (!colIndexes.Contains(cellbuf.Column.Index)) colIndexes.Add(cellbuf.Column.Index);
                 }
 
                 rowIndexes.Sort();
