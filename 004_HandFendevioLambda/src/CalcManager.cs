@@ -72,7 +72,14 @@ namespace Hand.Fendevio.Lambda
             finally
             {
                 // Released in finally so an abort cannot leave the mutex held.
-                mutex.ReleaseMutex();
+                try
+                {
+                    mutex.ReleaseMutex();
+                }
+                finally
+                {
+                    mutex.Close();
+                }
             }
         }
 
