@@ -113,7 +113,7 @@ namespace Hand.Fendevio.Lambda
             set { this.excludeFromColumnChooser = value; }
         }
 
-        [DefaultValue(HAlign.Left)]
+        [DefaultValue(HAlign.Default)]
         public HAlign TextHAlign
         {
             get { return _textHAlign; }
