@@ -571,6 +571,8 @@ namespace Hand.Fendevio.Lambda.Controls
 
 
 					}
+					pen.Dispose();
+					brush.Dispose();
 
 				}
 
@@ -697,6 +699,8 @@ namespace Hand.Fendevio.Lambda.Controls
 							g_.DrawLine(pen, 0, this._columnCursorHeight, 0, topBoundary);
 						}
 					}
+					pen.Dispose();
+					brush.Dispose();
 
 				}
 
@@ -961,12 +965,16 @@ namespace Hand.Fendevio.Lambda.Controls
 
 				if (keepInputControlFocus_)
 				{
-					lastInput.Visible = true;
-					lastInput.Focus();
+					if (lastInput != null)
+					{
+						lastInput.Visible = true;
+						lastInput.Focus();
+					}
 				}
 				else
 				{
-					lastInput.Visible = false;
+					if (lastInput != null)
+						lastInput.Visible = false;
 					// Clearing all three editors means the next edit starts with no active editor.
 					this.header.Editor = null;
 					this.meisai.Editor = null;
