@@ -146,11 +146,12 @@ namespace Hand.Fendevio.Lambda
 			// With no band the loop below would throw, so a grid without a band is left untouched.
 			if(grid.DisplayLayout.Bands.Count < 1) return;	//デザイナでグリッドしてすると落ちるので、とりあえず。
 
+			System.Drawing.Graphics g = null;
 			grid.BeginUpdate();
 			try
 			{
 				//フォント考慮した幅のため
-				System.Drawing.Graphics g = grid.CreateGraphics();
+				g = grid.CreateGraphics();
 				System.Drawing.Font f = grid.Font;
 
 				grid.DisplayLayout.Bands[0].Columns.ClearUnbound();
@@ -210,6 +211,7 @@ namespace Hand.Fendevio.Lambda
 			{
 				//表示開始
 				grid.EndUpdate();
+				if (g != null) g.Dispose();
 			}
 				
 		}
