@@ -19,6 +19,7 @@ namespace Hand.Fendevio.Lambda
         private IntPtr _conversation_handle = IntPtr.Zero;
         private bool _initialized = false;
         private bool _connected = false;
+        private Ddeml.DdeCallback _callback = null;
 
         #endregion
 
@@ -56,6 +57,7 @@ namespace Hand.Fendevio.Lambda
             // afterwards, that is taken as failure.
             int inst_id = 0;
             Ddeml.DdeCallback callback = new Ddeml.DdeCallback(_dde_call_back);
+            this._callback = callback;
             Ddeml.DdeInitialize(ref inst_id,
                                 callback,
                                 afCmd,
@@ -163,7 +165,7 @@ namespace Hand.Fendevio.Lambda
             // The command goes out as Shift_JIS bytes with a trailing null, in CF_TEXT format, as
             // an execute transaction.
             int result = 0;
-            IntPtr ret = Ddeml.DdeClientTransaction(msg, msg.Length + 1,
+            IntPtr ret = Ddeml.DdeClientTransaction(msg, msg.Length,
                 this._conversation_handle, (IntPtr)0,
                 Ddeml.CF_TEXT, Ddeml.XTYP_EXECUTE,
                 timeout, ref result);
