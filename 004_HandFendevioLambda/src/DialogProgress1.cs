@@ -110,14 +110,20 @@ namespace Hand.Fendevio.Lambda {
 		private Thread thread = null;
 
 		public void SetPosition(int position_) {
+			bool full;
 			if (ultraProgressBar1.InvokeRequired) {
-				this.Invoke(new SetInt32(SetPosition), new object[] {position_});
+				full = (bool)this.Invoke(new Func<int, bool>(SetPositionValue), new object[] {position_});
 			} else {
-				ultraProgressBar1.Value = position_;
+				full = SetPositionValue(position_);
 			}
             // Pauses the calling thread when the bar is full, so the full bar stays in view
             // briefly.
-            if (ultraProgressBar1.Value == ultraProgressBar1.Maximum) System.Threading.Thread.Sleep(200);
+            if (full) System.Threading.Thread.Sleep(200);
+		}
+
+		private bool SetPositionValue(int position_) {
+			ultraProgressBar1.Value = position_;
+			return ultraProgressBar1.Value == ultraProgressBar1.Maximum;
 		}
 
         public void StartTimer()
