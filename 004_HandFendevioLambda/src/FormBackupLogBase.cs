@@ -248,8 +248,8 @@ namespace Hand.Fendevio.Lambda
                                 stb.Append("\"");
                                 // GetCellValue returns the underlying value, so the date column is
                                 // written with the value's own ToString rather than the grid's "G"
-                                // display format. Quotes inside a value are written unescaped.
-                                stb.Append(row.GetCellValue(col).ToString());
+                                // display format. Quotes inside a value are doubled.
+                                stb.Append(row.GetCellValue(col).ToString().Replace("\"", "\"\""));
                                 stb.Append("\",");
                             }
                             stb.Append("\r\n");
