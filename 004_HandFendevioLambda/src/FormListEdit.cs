@@ -630,7 +630,7 @@ namespace Hand.Fendevio.Lambda
             {
                 // Delete is enabled again first, and the protected-item check below can then
                 // disable it. Both steps must stay in this order.
-                this.ultraButtonDelete.Enabled = !this.isReadOnly;
+                this.ultraButtonDelete.Enabled = !this.isReadOnly && this.canDelete;
 
                 // notDeleteItems must be set before a selection is made. A null list here throws.
                 foreach (string s in this.notDeleteItems)
