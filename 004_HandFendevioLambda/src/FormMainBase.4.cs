@@ -832,12 +832,13 @@ namespace Hand.Fendevio.Lambda
                 _form.OptionSet = this.AfterOptionSetProc;
 
 
-                // Any exception from the dialog is discarded. The dock state is still restored in
-                // finally.
+                // Any exception from the dialog is reported to the user. The dock state is still
+                // restored in finally.
                 _form.ShowDialog();
             }
-            catch (Exception )
+            catch (Exception ex)
             {
+                messageManagerLambda.MessageShow("M40", (_form is FormDeleteBase) ? "データの削除" : "ステータス変更", new LambdaException("", ex).GetExceptionDetailString());
             }
             finally
             {
