@@ -85,7 +85,7 @@ namespace Hand.Fendevio.Lambda
             if (e.KeyCode == Keys.Enter && e.Modifiers == Keys.None)
             {
                 //行を選択した時
-                if (this.UCDataListRecentOpen.ultraGridDataList.ActiveRow.Selected == true)
+                if (this.UCDataListRecentOpen.ultraGridDataList.ActiveRow != null && this.UCDataListRecentOpen.ultraGridDataList.ActiveRow.Selected == true)
                 {
                     this.ActionMethodByGridSelected();
                 }
