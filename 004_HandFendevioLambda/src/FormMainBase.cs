@@ -513,9 +513,9 @@ namespace Hand.Fendevio.Lambda
             {
                 foreach (ProgramFile pf in programFiles_.Programs) fileNames.Add(pf.FileName);
 
-                // This is a relative path, so it is resolved against the current directory, not
-                // the startup folder.
-                foreach (string updateFile in Directory.GetFiles(".\\Update"))
+                // The Update folder is resolved against the startup folder, not the current
+                // directory.
+                foreach (string updateFile in Directory.GetFiles(Path.Combine(Application.StartupPath, "Update")))
                 {
                     if (fileNames.IndexOf(Path.GetFileName(updateFile)) != -1) reVal = reVal + Path.GetFileName(updateFile) + "|";
                 }
@@ -581,11 +581,15 @@ namespace Hand.Fendevio.Lambda
                 ToolbarSettingSave();
 
                 //ウインドウサイズを保存する
-                this.configManager.Setting.SaveFormSetting(this);
                 // configManager.Save also keeps the Ini/List move flags set during Load. Any
-                // exception in these steps is swallowed, so the later saves and CloseProcess are
-                // skipped.
-                this.configManager.Save();
+                // exception in these steps is swallowed, and the list save and CloseProcess
+                // still run.
+                try
+                {
+                    this.configManager.Setting.SaveFormSetting(this);
+                    this.configManager.Save();
+                }
+                catch (Exception) { }
                 ListManager.Save();
 
                 _dataManager.CloseProcess();
