@@ -2081,8 +2081,10 @@ namespace Hand.Fendevio.Lambda
                 // activated.
                 userfilter.Select(currentFilterItem);
             }
-			catch
+			catch ( Exception ex )
 			{
+				MessageBox.Show ( ex.Message , this.Text , MessageBoxButtons.OK , MessageBoxIcon.Error );
+				this.DialogResult = DialogResult.None;
 			}
 		}
 
