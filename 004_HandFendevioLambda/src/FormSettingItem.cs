@@ -185,14 +185,15 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
-        /// Location and size are read as the form currently reports them. If the form is maximized,
-        /// these are the maximized bounds.
+        /// Location and size are the normal window bounds. If the form is maximized or minimized,
+        /// they are taken from its restore bounds.
         /// </summary>
         public void SaveForm(Form form_)
         {
-            this.location = form_.Location;
-            this.Size = form_.Size;
-            this.WindowState = form_.WindowState;
+            Rectangle bounds = form_.WindowState == FormWindowState.Normal ? form_.Bounds : form_.RestoreBounds;
+            this.location = bounds.Location;
+            this.Size = bounds.Size;
+            this.WindowState = form_.WindowState == FormWindowState.Minimized ? FormWindowState.Normal : form_.WindowState;
 
             SaveSplitContainer(form_);
             SaveTabControl(form_);
