@@ -983,7 +983,7 @@ namespace Hand.Fendevio.Lambda
                         // A left click on a row selects it, makes it active and flips its tick;
                         // any exception here is swallowed so that the click is still passed on
                         // below.
-                        row.Cells["check"].Value = !(bool)row.Cells["Check"].Value;
+                        row.Cells["check"].Value = !Convert.ToBoolean(row.Cells["Check"].Value);
                     }
                 }
             }
@@ -1003,7 +1003,7 @@ namespace Hand.Fendevio.Lambda
                 // The first selected row decides the new value, and every selected row gets that
                 // same value. For example, with selections ticked, unticked and ticked, all three
                 // become unticked.
-                bool newVal = !(bool)this.ultraGridZeirishi.Selected.Rows[0].Cells["Check"].Value;
+                bool newVal = !Convert.ToBoolean(this.ultraGridZeirishi.Selected.Rows[0].Cells["Check"].Value);
                 using (RowEnumerator iter = ultraGridZeirishi.Selected.Rows.GetEnumerator())
                 {
                     while (iter.MoveNext())
