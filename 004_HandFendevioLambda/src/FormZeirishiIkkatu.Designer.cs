@@ -108,8 +108,9 @@ public System.Collections.Generic.List<string> SelectDatas
     get { return selectDatas; } 
     set 
     {
+        System.Collections.Generic.List<string> values = new System.Collections.Generic.List<string>(value);
         this.selectDatas.Clear();
-        this.selectDatas.AddRange(value);
+        this.selectDatas.AddRange(values);
     } 
 }
 
