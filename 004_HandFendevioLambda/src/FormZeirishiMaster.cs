@@ -137,9 +137,9 @@ namespace Hand.Fendevio.Lambda
                     zeirishiDB1.ZeirishiTable.ImportRow(row);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -464,8 +464,10 @@ namespace Hand.Fendevio.Lambda
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "税理士情報マスター", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return DialogResult.Abort;
             }
             return DialogResult.None;
 
@@ -521,8 +523,9 @@ namespace Hand.Fendevio.Lambda
                 row.EndEdit();
                 ZeirishiManager.Save();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "税理士情報マスター", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
