@@ -71,6 +71,7 @@ namespace Hand.Fendevio.Lambda
 				{
 					try
 					{
+						if (!cst.ContainsKey(cs.Key)) continue;
 						// Only settings with a fixed position or a default sort are applied. Other
 						// columns keep the hidden state set below.
 						if (cs.VisiblePosition >= 0 || cs.DefaultSort != Infragistics.Win.UltraWinGrid.SortIndicator.None) cst[cs.Key] = cs;
@@ -154,7 +155,7 @@ namespace Hand.Fendevio.Lambda
 				}
 				foreach (ColumnSetting cs in Items)
 				{
-					if (cs.DefaultSort != SortIndicator.None)
+					if (cs.DefaultSort != SortIndicator.None && cst.ContainsKey(cs.Key))
 					{
 						// Default sorts are reapplied last because the position changes above can
 						// reset sort indicators.
@@ -241,34 +242,34 @@ namespace Hand.Fendevio.Lambda
 						{
 							case "C4":
 								// The display column sorts by the numeric code in its paired
-								// hidden column. Empty or non-numeric text throws.
-								xi = Convert.ToInt32((x_ as UltraGridCell).Row.Cells["C1004"].Text);
-								yi = Convert.ToInt32((y_ as UltraGridCell).Row.Cells["C1004"].Text);
+								// hidden column. Empty or non-numeric text compares as 0.
+								int.TryParse((x_ as UltraGridCell).Row.Cells["C1004"].Text, out xi);
+								int.TryParse((y_ as UltraGridCell).Row.Cells["C1004"].Text, out yi);
 								r = xi.CompareTo(yi);
 								break;
 							case "C5":
-								xi = Convert.ToInt32((x_ as UltraGridCell).Row.Cells["C1005"].Text);
-								yi = Convert.ToInt32((y_ as UltraGridCell).Row.Cells["C1005"].Text);
+								int.TryParse((x_ as UltraGridCell).Row.Cells["C1005"].Text, out xi);
+								int.TryParse((y_ as UltraGridCell).Row.Cells["C1005"].Text, out yi);
 								r = xi.CompareTo(yi);
 								break;
 							case "C8":
-								xi = Convert.ToInt32((x_ as UltraGridCell).Row.Cells["C1008"].Text);
-								yi = Convert.ToInt32((y_ as UltraGridCell).Row.Cells["C1008"].Text);
+								int.TryParse((x_ as UltraGridCell).Row.Cells["C1008"].Text, out xi);
+								int.TryParse((y_ as UltraGridCell).Row.Cells["C1008"].Text, out yi);
 								r = xi.CompareTo(yi);
 								break;
 							case "C309":
-								xi = Convert.ToInt32((x_ as UltraGridCell).Row.Cells["C310"].Text);
-								yi = Convert.ToInt32((y_ as UltraGridCell).Row.Cells["C310"].Text);
+								int.TryParse((x_ as UltraGridCell).Row.Cells["C310"].Text, out xi);
+								int.TryParse((y_ as UltraGridCell).Row.Cells["C310"].Text, out yi);
 								r = xi.CompareTo(yi);
 								break;
 							case "C233":
-								xi = Convert.ToInt32((x_ as UltraGridCell).Row.Cells["C234"].Text);
-								yi = Convert.ToInt32((y_ as UltraGridCell).Row.Cells["C234"].Text);
+								int.TryParse((x_ as UltraGridCell).Row.Cells["C234"].Text, out xi);
+								int.TryParse((y_ as UltraGridCell).Row.Cells["C234"].Text, out yi);
 								r = xi.CompareTo(yi);
 								break;
 							case "C236":
-								xi = Convert.ToInt32((x_ as UltraGridCell).Row.Cells["C237"].Text);
-								yi = Convert.ToInt32((y_ as UltraGridCell).Row.Cells["C237"].Text);
+								int.TryParse((x_ as UltraGridCell).Row.Cells["C237"].Text, out xi);
+								int.TryParse((y_ as UltraGridCell).Row.Cells["C237"].Text, out yi);
 								r = xi.CompareTo(yi);
 								break;
 							case "C9":
