@@ -66,9 +66,8 @@ namespace Hand.Fendevio.Lambda
     {
       try
       {
-        // This is a substring search over the whole comma-joined list, so a key of "M1" also
-        // matches a stored "M17".
-        if (this.Data[MESSAGEIDKEY].ToString().IndexOf(key_) >= 0)
+        // The comma-joined list is split and each entry is compared exactly with the key.
+        if (Array.IndexOf(this.Data[MESSAGEIDKEY].ToString().Split(','), key_) >= 0)
         { return true; }
       }
       catch (Exception)
