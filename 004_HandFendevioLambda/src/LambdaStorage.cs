@@ -38,7 +38,12 @@ namespace Hand.Fendevio.Lambda {
 				clone = dataManager_.Copy();
 			}
 			finally {
-				mutex.ReleaseMutex();
+				try {
+					mutex.ReleaseMutex();
+				}
+				finally {
+					mutex.Close();
+				}
 			}
 			// Writes to the same path that RecoveryData probes and CloseProcess deletes, so all
 			// three must build the name the same way.
