@@ -44,6 +44,7 @@ namespace Hand.Fendevio.Lambda.Legacy
             }
             catch (Exception e)
             {
+                DeleteDirectory(tempDir);
                 // Rethrowing this way resets the stack trace of the original exception.
                 throw e;
             }
@@ -180,6 +181,7 @@ namespace Hand.Fendevio.Lambda.Legacy
                                         throw new LambdaException(ERR1);
                                 }
                             }
+                            throw new LambdaException(ERR1);
                         }
                         finally
                         {
@@ -248,7 +250,8 @@ namespace Hand.Fendevio.Lambda.Legacy
             {
                 // Convert.exe is looked up by name only, and the call blocks until it exits; its
                 // exit code is not checked.
-                System.Diagnostics.Process myProcess = new System.Diagnostics.Process();
+                using (System.Diagnostics.Process myProcess = new System.Diagnostics.Process())
+                {
                 myProcess.StartInfo.UseShellExecute = true;
                 myProcess.StartInfo.FileName = "Convert.exe";
                 myProcess.StartInfo.Arguments = "\"" + directoryName_ + "\"";
@@ -256,6 +259,7 @@ namespace Hand.Fendevio.Lambda.Legacy
 
                 myProcess.Start();
                 myProcess.WaitForExit();
+                }
             }
             catch
             {
@@ -364,8 +368,7 @@ namespace Hand.Fendevio.Lambda.Legacy
             }
             catch (DirectoryNotFoundException e) { throw new LambdaException(e.Message, e); }
 
-            // Slots are filled by counter; folders skipped for non-FileNotFoundException errors
-            // leave trailing null entries without shrinking the array.
+            // Slots are filled by counter; skipped folders shrink the array by one.
             Dictionary<string, string>[] mappingList = new Dictionary<string, string>[metaDirs.Length];
             int counter = 0;
             foreach(var metaDir in metaDirs)
@@ -432,7 +435,7 @@ namespace Hand.Fendevio.Lambda.Legacy
                     counter++;
                 }
                 catch (FileNotFoundException) { Array.Resize(ref mappingList, mappingList.Length - 1); continue; }
-                catch (Exception) { continue; }
+                catch (Exception) { Array.Resize(ref mappingList, mappingList.Length - 1); continue; }
             }
             return mappingList;
         }

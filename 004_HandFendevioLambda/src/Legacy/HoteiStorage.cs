@@ -264,6 +264,7 @@ namespace Hand.Fendevio.Lambda.Legacy
             }
             catch
             {
+                DeleteDirectory(tempPath);
                 throw new LambdaException("DBError:1");
             }
 
@@ -362,6 +363,7 @@ namespace Hand.Fendevio.Lambda.Legacy
 
                             }
                         }
+                        throw new LambdaException("DBError:1");
                     }
                 }
                 else
