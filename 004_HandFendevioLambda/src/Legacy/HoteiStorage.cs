@@ -250,17 +250,18 @@ namespace Hand.Fendevio.Lambda.Legacy
 
             try
             {
-                var proc = new System.Diagnostics.Process();
-
-                proc.StartInfo.UseShellExecute = true;
-                proc.StartInfo.FileName = "Convert.exe";
-                // The folder path is quoted so a path with spaces reaches the converter as one
-                // argument.
-                proc.StartInfo.Arguments = @"""" + tempDbName + @"""";
-                proc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
-                proc.Start();
-                // Waits for the converter so its output files exist before they are read below.
-                proc.WaitForExit();
+                using (var proc = new System.Diagnostics.Process())
+                {
+                    proc.StartInfo.UseShellExecute = true;
+                    proc.StartInfo.FileName = "Convert.exe";
+                    // The folder path is quoted so a path with spaces reaches the converter as one
+                    // argument.
+                    proc.StartInfo.Arguments = @"""" + tempDbName + @"""";
+                    proc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
+                    proc.Start();
+                    // Waits for the converter so its output files exist before they are read below.
+                    proc.WaitForExit();
+                }
             }
             catch
             {
@@ -542,6 +543,7 @@ namespace Hand.Fendevio.Lambda.Legacy
                 }
                 catch (Exception)
                 {
+                    Array.Resize(ref metaList, metaList.Length - 1);
                     continue;
                 }
             }

@@ -155,6 +155,7 @@ namespace Hand.Fendevio.Lambda.Legacy
 
                 //プロセス終了まで待機する
                 p.WaitForExit();
+                p.Dispose();
             }
             catch
             {
@@ -476,6 +477,7 @@ namespace Hand.Fendevio.Lambda.Legacy
                 }
                 catch
                 {
+                    Array.Resize(ref InfoList, InfoList.Length - 1);
                 }
             }
             return InfoList;
