@@ -185,6 +185,7 @@ namespace Hand.Fendevio.Lambda.Legacy
 						}
 					}
 				}	// while
+				if (nowRow != null && items != "") nowRow.ITEMS = Utility.SpaceConvert(items);
 			}
 		}
 
