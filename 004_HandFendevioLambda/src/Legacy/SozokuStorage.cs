@@ -75,8 +75,8 @@ namespace Hand.Fendevio.Lambda.Legacy
             }
             catch (DirectoryNotFoundException e) { throw new LambdaException(e.Message, e); }
 
-            // Sized for every matching folder up front; entries are filled by the counter c, so
-            // slots skipped with continue stay null at the end of the array.
+            // Sized for every matching folder up front; entries are filled by the counter c, and
+            // each folder skipped shrinks the array by one.
             Dictionary<string, string>[] mappingList = new Dictionary<string, string>[metaDirs.Length];
 
             foreach (string metaDir in metaDirs)
@@ -87,8 +87,8 @@ namespace Hand.Fendevio.Lambda.Legacy
                 }
                 catch (System.IO.FileNotFoundException)
                 {
-                    // A folder without SKIHON.DAT leaves its slot unfilled but does not shrink the
-                    // array, so the caller can receive null entries.
+                    // A folder without SKIHON.DAT has no entry, so the array shrinks by one slot.
+                    Array.Resize(ref mappingList, mappingList.Length - 1);
                     continue;
                 }
                 try
@@ -137,7 +137,7 @@ namespace Hand.Fendevio.Lambda.Legacy
                 }
                 catch (InvalidCastException) { Array.Resize(ref mappingList, mappingList.Length - 1); continue; }
                 catch (EndOfStreamException) { Array.Resize(ref mappingList, mappingList.Length - 1); continue; }
-                catch (Exception) { continue; }
+                catch (Exception) { Array.Resize(ref mappingList, mappingList.Length - 1); continue; }
                 finally
                 {
                     // Runs for every folder that opened, including skipped ones, so no file handle
