@@ -103,6 +103,7 @@ namespace Hand.Fendevio.Lambda.Legacy {
                 p.Start();
                 //起動したプロセスが終了するまで待機する
                 p.WaitForExit();
+                p.Dispose();
                 #endregion
             } catch {
                 //コンバート用のExeが見つからないエラー
@@ -204,7 +205,7 @@ namespace Hand.Fendevio.Lambda.Legacy {
             if (dataManager_.ProgressDialog2.Text == "データの変換" && dataManager_["UCHI_19"].S == "rdo12") {
                 // Formats the start and end year, month and day, for example 01.04.01 ～ 02.03.31.
                 string tanimePattents = @"{0:d2}.{1:d2}.{2:d2} ～ {3:d2}.{4:d2}.{5:d2}";
-                string termText = String.Format(tanimePattents, dataManager_["UCHI_11"].S, dataManager_["UCHI_12"].S, dataManager_["UCHI_13"].S, dataManager_["UCHI_14"].S, dataManager_["UCHI_15"].S, dataManager_["UCHI_16"].S);
+                string termText = String.Format(tanimePattents, dataManager_["UCHI_11"].S.PadLeft(2, '0'), dataManager_["UCHI_12"].S.PadLeft(2, '0'), dataManager_["UCHI_13"].S.PadLeft(2, '0'), dataManager_["UCHI_14"].S.PadLeft(2, '0'), dataManager_["UCHI_15"].S.PadLeft(2, '0'), dataManager_["UCHI_16"].S.PadLeft(2, '0'));
                 // The filing type is 2 when UCHI_10 is rdo2 and 1 otherwise.
                 string text2 = LambdaMainProperty.ShinkokuKubunString(dataManager_["UCHI_10"].S == "rdo2" ? Convert.ToString(2) : Convert.ToString(1));
                 dataManager_.MessageManKobetu.IsDetailMessageDisp = true;
@@ -214,7 +215,7 @@ namespace Hand.Fendevio.Lambda.Legacy {
             // The period warning is shown during conversion whenever UCHI_20 is not rdo21.
             if (dataManager_.ProgressDialog2.Text == "データの変換" && dataManager_["UCHI_20"].S != "rdo21") {
                 string tanimePattents = @"{0:d2}.{1:d2}.{2:d2} ～ {3:d2}.{4:d2}.{5:d2}";
-                string termText = String.Format(tanimePattents, dataManager_["UCHI_11"].S, dataManager_["UCHI_12"].S, dataManager_["UCHI_13"].S, dataManager_["UCHI_14"].S, dataManager_["UCHI_15"].S, dataManager_["UCHI_16"].S);
+                string termText = String.Format(tanimePattents, dataManager_["UCHI_11"].S.PadLeft(2, '0'), dataManager_["UCHI_12"].S.PadLeft(2, '0'), dataManager_["UCHI_13"].S.PadLeft(2, '0'), dataManager_["UCHI_14"].S.PadLeft(2, '0'), dataManager_["UCHI_15"].S.PadLeft(2, '0'), dataManager_["UCHI_16"].S.PadLeft(2, '0'));
                 string text2 = LambdaMainProperty.ShinkokuKubunString(dataManager_["UCHI_10"].S == "rdo2" ? Convert.ToString(2) : Convert.ToString(1));
                 dataManager_.MessageManKobetu.IsDetailMessageDisp = true;
                 dataManager_.MessageManKobetu.MessageShow("UCHIWAKE013", dataManager_["UCHI_1"].S, dataManager_[LambdaMainProperty.NameField].S, termText, text2);
@@ -340,8 +341,8 @@ namespace Hand.Fendevio.Lambda.Legacy {
             } catch (DirectoryNotFoundException e) {
                 throw new LambdaException(e.Message, e);
             }
-            // Sized to the folder count; entries for folders whose file cannot be opened stay null
-            // at the end of the array.
+            // Sized to the folder count; a folder whose file cannot be opened or read shrinks the
+            // array by one.
             Dictionary<string, String>[] metas = new Dictionary<string, string>[dataDirs.Length];
             foreach (string dataDir in dataDirs) {
 
@@ -349,6 +350,7 @@ namespace Hand.Fendevio.Lambda.Legacy {
                     FileStream fs = new FileStream(Path.Combine(dataDir, "UCHIWIN.BDT"), FileMode.Open, FileAccess.Read);
                     r = new BinaryReader(fs);
                 } catch (Exception) {
+                    Array.Resize(ref metas, metas.Length - 1);
                     continue;
                 }
                 try {
@@ -385,6 +387,7 @@ namespace Hand.Fendevio.Lambda.Legacy {
                     Array.Resize(ref metas, metas.Length - 1);
                     continue;
                 } catch (Exception) {
+                    Array.Resize(ref metas, metas.Length - 1);
                 } finally {
                     r.Close();
                 }
