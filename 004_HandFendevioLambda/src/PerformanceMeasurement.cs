@@ -132,15 +132,19 @@ namespace Hand.Fendevio.Lambda
             string cpuName = "";
             string clockSpeed = "";
 
-            ManagementClass mc = new ManagementClass("Win32_Processor");
-            ManagementObjectCollection moc = mc.GetInstances();
-
-            foreach (ManagementObject mo in moc)
+            using (ManagementClass mc = new ManagementClass("Win32_Processor"))
+            using (ManagementObjectCollection moc = mc.GetInstances())
             {
-                // With two processors this yields "\"A+B\"", so the field stays one quoted CSV
-                // column.
-                cpuName += (cpuName == "" ? "\"" : "+") + mo["Name"].ToString();
-                clockSpeed += (clockSpeed == "" ? "\"" : "+") + mo["MaxClockSpeed"].ToString();
+                foreach (ManagementObject mo in moc)
+                {
+                    using (mo)
+                    {
+                        // With two processors this yields "\"A+B\"", so the field stays one quoted CSV
+                        // column.
+                        cpuName += (cpuName == "" ? "\"" : "+") + mo["Name"].ToString();
+                        clockSpeed += (clockSpeed == "" ? "\"" : "+") + mo["MaxClockSpeed"].ToString();
+                    }
+                }
             }
             cpuName += "\"";
             clockSpeed += "\"";
