@@ -24,10 +24,9 @@ namespace Hand.Fendevio.Lambda.Print
         {
             if (destinationType == typeof(string) && value is FormatClass) {
                 FormatClass src = (FormatClass)value;
-                // The grid summary omits the conversion field and quotes, unlike ToString;
-                // ConvertFrom treats a missing fifth field as no conversion, so a conversion
-                // setting is lost when the grid text is parsed back.
-                string tmp = $@"{src.固定桁数},{src.小数以下桁数},{src.ゼロ補完},{src.切捨単位}";
+                // The grid summary omits quotes, unlike ToString;
+                // ConvertFrom reads the fifth field back as the conversion setting.
+                string tmp = $@"{src.固定桁数},{src.小数以下桁数},{src.ゼロ補完},{src.切捨単位},{src.文字列変換}";
                 return tmp;
             }
             return base.ConvertTo(context, culture, value, destinationType);
