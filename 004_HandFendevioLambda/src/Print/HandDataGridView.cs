@@ -69,9 +69,13 @@ namespace Hand.Fendevio.Lambda.Print {
 			int rowIndex = CurrentCell.RowIndex;
 
 			// 移動可能セルを特定する。
+			int checkedCells = 0;
 			while (IsCellEnabled(colIndex, rowIndex) == false) {
 				// Past the last cell the scan wraps to row 0, column 0, so the search keeps going
-				// until it finds an enabled cell.
+				// until it finds an enabled cell or has checked every cell.
+				if (++checkedCells > this.ColumnCount * this.RowCount) {
+					return;
+				}
 				if (colIndex + 1 < this.ColumnCount) {
 					colIndex++;
 				} else {
@@ -128,6 +132,7 @@ namespace Hand.Fendevio.Lambda.Print {
 							if (keyData == Keys.Tab) {
 								return false;
 							}
+							break;
 						}
 					}
 				}
@@ -152,6 +157,7 @@ namespace Hand.Fendevio.Lambda.Print {
 							if (keyData == (Keys.Shift | Keys.Tab)) {
 								return false;
 							}
+							break;
 						}
 					}
 				}
@@ -165,6 +171,7 @@ namespace Hand.Fendevio.Lambda.Print {
 						rowIndex--;
 					} else {
 						rowIndex = this.CurrentCell.RowIndex;
+						break;
 					}
 				}
 				while (!IsCellEnabled(colIndex, rowIndex));
@@ -176,6 +183,7 @@ namespace Hand.Fendevio.Lambda.Print {
 						rowIndex++;
 					} else {
 						rowIndex = this.CurrentCell.RowIndex;
+						break;
 					}
 				}
 				while (!IsCellEnabled(colIndex, rowIndex));
