@@ -258,10 +258,10 @@ namespace Hand.Fendevio.Lambda.Print {
 		}
 
 		/// <summary>
-		/// Targets still to print for the current sheet. Each OnPrintPage clears one bit. Being
-		/// static, it is shared by every HandDocument.
+		/// Targets still to print for the current sheet. Each OnPrintPage clears one bit. Each
+		/// HandDocument keeps its own.
 		/// </summary>
-		private static int targetflags;
+		private int targetflags;
 
 		// Print中毎回ページ印刷開始時に呼ばれる
 		protected override void OnPrintPage(PrintPageEventArgs e) {
@@ -269,8 +269,8 @@ namespace Hand.Fendevio.Lambda.Print {
 				if (PrintingDlg != null)
 					PrintingDlg.Caption = CurrentDrawClass.DocumentName;
 				e.Graphics.PageUnit = GraphicsUnit.Millimeter;
-				// Only the first pending target in enum value order is handled per call. The break
-				// ends the loop after one bit is cleared, whether or not the part draws it.
+				// Only the first pending target in enum value order that the part draws is handled
+				// per call. Pending targets the part does not draw are cleared and passed over.
 				foreach (int target in System.Enum.GetValues(typeof(Targets))) {
 					if ((targetflags & target) != 0) {
 						if ((CurrentDrawClass.Target.Target & target) != 0) {
@@ -288,9 +288,12 @@ namespace Hand.Fendevio.Lambda.Print {
 								IsAbort = true;
 						}
 						targetflags &= ~target;
-						break;
+						if ((CurrentDrawClass.Target.Target & target) != 0)
+							break;
 					}
 				}
+				// Targets left that the part does not draw would only give blank sheets.
+				targetflags &= CurrentDrawClass.Target.Target;
 				// Order of continuation: remaining targets of this sheet, then the next sheet of
 				// this part, then the next part.
 				if (!targetflags.Equals(0)) {
