@@ -304,10 +304,12 @@ namespace Hand.Fendevio.Lambda.Print
                                 // The size is in millimetres and defaults to 1.5 when blank. The
                                 // style column is the integer value of FontStyle, for example 3 is
                                 // Bold | Italic.
+                                Font oldFont = this.Font;
                                 this.Font = new Font(aryCode[21],
                                                      ConvertTo(aryCode[22], 1.5f),
                                                      (FontStyle)ConvertTo(aryCode[23], 0),
                                                      GraphicsUnit.Millimeter);
+                                oldFont.Dispose();
                                 this.Stretch = ConvertTo(aryCode[24], 1.0f);
                                 this.Rotate = ConvertTo(aryCode[25], 0);
                                 this.OutFormat = new FormatClass(aryCode[26], Code);
@@ -446,10 +448,12 @@ namespace Hand.Fendevio.Lambda.Print
                                 }
                                 if (aryCode[21].Length == 0) aryCode[21] = "ＭＳ Ｐ明朝";
                                 IsOCRFont = (aryCode[21] == "OCRB");
+                                Font oldFont = Font;
                                 Font = new Font(aryCode[21],
                                                      ConvertTo(aryCode[22], 1.5f),
                                                      (FontStyle)ConvertTo(aryCode[23], 0),
                                                      GraphicsUnit.Millimeter);
+                                oldFont.Dispose();
                                 Rotate = ConvertTo(aryCode[24], 0);
                                 OutFormat = new FormatClass(aryCode[25], Code);
                                 // Every column from 26 on becomes text. At exactly 26 columns the
