@@ -12,7 +12,7 @@ namespace Hand.Fendevio.Lambda.Print
         /// </summary>
         public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
         {
-            if (destinationType == typeof(ColorClass)) return true;
+            if (destinationType == typeof(string)) return true;
             return base.CanConvertTo(context, destinationType);
         }
 

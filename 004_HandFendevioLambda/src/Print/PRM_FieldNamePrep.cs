@@ -50,7 +50,7 @@ namespace Hand.Fendevio.Lambda.Print
                     if (_pcs.Length > 2) _X = _pcs[2];
                     _Z = _Y = "";
                 }
-                else if ( _pcs.Length > 0 && _pcs[0][0].Equals('<'))
+                else if ( _pcs.Length > 0 && _pcs[0].Length > 0 && _pcs[0][0].Equals('<'))
                 {
                     _Identifier = DataKind.XML;
                     // The whole original string is used instead of the split pieces, so
@@ -87,8 +87,8 @@ namespace Hand.Fendevio.Lambda.Print
                             {
                                 // A leading 'C' on the fourth piece is dropped so that
                                 // "AAA_D_1_C5" gives Z "5". An empty fourth piece, as in
-                                // "AAA_D_1_", makes this index throw.
-                                if (_pcs[3][0] == 'C') _Z = _pcs[3].Substring(1);
+                                // "AAA_D_1_", gives an empty Z.
+                                if (_pcs[3].Length > 0 && _pcs[3][0] == 'C') _Z = _pcs[3].Substring(1);
                                 else _Z = _pcs[3];
                             }
                             break;
@@ -429,7 +429,7 @@ namespace Hand.Fendevio.Lambda.Print
         public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
         {
             // 文字列への変換を許可する
-            if (destinationType == typeof(FieldNameClass)) return true;
+            if (destinationType == typeof(string)) return true;
             // それ以外は通常の変換を使用
             return base.CanConvertTo(context, destinationType);
         }
@@ -514,9 +514,10 @@ namespace Hand.Fendevio.Lambda.Print
                         else if (_pcs[1] == "T") nameClass._データ種類 = DataKind.非データベース;
                         else nameClass._データ種類 = DataKind.DataSet;
                     }
-                    // Only the DataSet kind reads its element from the second piece in the
-                    // constructor. Here the third piece is used, so "AAA_BBB" leaves 要素１ unset.
-                    if (_pcs.Length > 2) nameClass.要素１ = _pcs[2];
+                    // As in the constructor, the DataSet kind reads its element from the second
+                    // piece, so "AAA_BBB" gives 要素１ "BBB".
+                    if (_pcs.Length > 1 && nameClass._データ種類 == DataKind.DataSet) nameClass.要素１ = _pcs[1];
+                    else if (_pcs.Length > 2) nameClass.要素１ = _pcs[2];
                     if (nameClass._データ種類 == DataKind.非データベース)
                     {
                         if (_pcs.Length > 3) nameClass.要素２ = _pcs[3];
@@ -525,11 +526,11 @@ namespace Hand.Fendevio.Lambda.Print
                     else
                     {
                         // Any kind other than non-database takes this path, including DataSet. A
-                        // fourth piece that is empty makes the 'C' check throw.
+                        // fourth piece that is empty gives an empty 要素３.
                         if (_pcs.Length > 3)
                         {
                             nameClass.要素２ = "C";
-                            if (_pcs[3][0] == 'C') nameClass.要素３ = _pcs[3].Substring(1);
+                            if (_pcs[3].Length > 0 && _pcs[3][0] == 'C') nameClass.要素３ = _pcs[3].Substring(1);
                             else nameClass.要素３ = _pcs[3];
                         }
                     }

@@ -176,7 +176,7 @@ namespace Hand.Fendevio.Lambda.Print
         public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
         {
             // 文字列への変換を許可する
-            if (destinationType == typeof(TargetClass)) return true;
+            if (destinationType == typeof(string)) return true;
             // それ以外は通常の変換を使用
             return base.CanConvertTo(context, destinationType);
         }
@@ -478,7 +478,7 @@ namespace Hand.Fendevio.Lambda.Print
         public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
         {
             // 文字列への変換を許可する
-            if (destinationType == typeof(JyokenClass)) return true;
+            if (destinationType == typeof(string)) return true;
             // それ以外は通常の変換を使用
             return base.CanConvertTo(context, destinationType);
         }

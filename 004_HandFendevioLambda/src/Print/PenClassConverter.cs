@@ -13,7 +13,7 @@ namespace Hand.Fendevio.Lambda.Print
         /// </summary>
         public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
         {
-            if (destinationType == typeof(PenClass)) return true;
+            if (destinationType == typeof(string)) return true;
             return base.CanConvertTo(context, destinationType);
         }
 

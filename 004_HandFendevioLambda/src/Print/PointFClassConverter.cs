@@ -11,7 +11,7 @@ namespace Hand.Fendevio.Lambda.Print
     {
         public override bool CanConvertTo(ITypeDescriptorContext context, Type destinationType)
         {
-            if (destinationType == typeof(PointFClass)) return true;
+            if (destinationType == typeof(string)) return true;
             return base.CanConvertTo(context, destinationType);
         }
 
