@@ -219,10 +219,11 @@ namespace Hand.Fendevio.Lambda.Print
             // valueには変換元のデータが渡される
             if (value is string)
             {
-                // Parsing expects exactly five comma-separated "True"/"False" values in property
-                // order. With fewer pieces the indexing throws, and the flag-name text written by
-                // ConvertTo cannot be read back by Boolean.Parse.
+                // Five comma-separated "True"/"False" values in property order are read as they
+                // are; any other text is read as the flag names written by ConvertTo.
                 string[] _pcs = value.ToString().Split(new char[] { ',' }, 5);
+                bool _b;
+                if (_pcs.Length == 5 && Boolean.TryParse(_pcs[0], out _b))
                 return new TargetClass()
                 {
                     提出用 = Boolean.Parse(_pcs[0]),
@@ -231,9 +232,23 @@ namespace Hand.Fendevio.Lambda.Print
                     OCR = Boolean.Parse(_pcs[3]) ,
                     OCR入力 = Boolean.Parse(_pcs[4])
                 };
+                return new TargetClass()
+                {
+                    提出用 = HasName(_pcs, "提出用"),
+                    入力用 = HasName(_pcs, "入力用"),
+                    控用 = HasName(_pcs, "控用"),
+                    OCR = HasName(_pcs, "OCR"),
+                    OCR入力 = HasName(_pcs, "OCR入力")
+                };
             }
             // それ以外は通常の変換を行う
             return base.ConvertFrom(context, culture, value);
+        }
+
+        private static bool HasName(string[] pcs, string name)
+        {
+            foreach (string _p in pcs) if (_p.Trim() == name) return true;
+            return false;
         }
     }
 
@@ -527,11 +542,12 @@ namespace Hand.Fendevio.Lambda.Print
             // valueには変換元のデータが渡される
             if (value is string)
             {
-                // The split is limited to 8 pieces, so any commas inside the condition text stay
-                // in _pcs[7]. The order expected here has no entry for 選択項目, which never gets set
-                // by this conversion, and it does not match the flag-name text written by
-                // ConvertTo.
+                // Eight pieces starting with "True"/"False" are read in the older order, where the
+                // split limit keeps commas of the condition text in _pcs[7]. Any other text is read
+                // as the leading flag names written by ConvertTo, and the rest is the condition text.
                 string[] _pcs = value.ToString().Split(new char[] { ',' }, 8);
+                bool _b;
+                if (_pcs.Length == 8 && Boolean.TryParse(_pcs[0], out _b))
                 return new JyokenClass()
                 {
                     ゼロ印刷 = Boolean.Parse(_pcs[0]),
@@ -543,9 +559,33 @@ namespace Hand.Fendevio.Lambda.Print
                     丸括弧 = Boolean.Parse(_pcs[6]),
                     個別判定要素 = _pcs[7]
                 };
+                string[] _all = value.ToString().Split(',');
+                string[] _names = { "ゼロ印刷", "条件あり", "税務署印字項目", "実体なし", "選択項目", "最初頁のみ", "最終頁のみ", "丸括弧" };
+                int _n = 0;
+                while (_n < _all.Length && Array.IndexOf(_names, _all[_n].Trim()) >= 0) _n++;
+                string[] _flags = new string[_n];
+                Array.Copy(_all, _flags, _n);
+                return new JyokenClass()
+                {
+                    ゼロ印刷 = HasName(_flags, "ゼロ印刷"),
+                    条件あり = HasName(_flags, "条件あり"),
+                    税務署印字項目 = HasName(_flags, "税務署印字項目"),
+                    実体なし = HasName(_flags, "実体なし"),
+                    選択項目 = HasName(_flags, "選択項目"),
+                    最初頁のみ = HasName(_flags, "最初頁のみ"),
+                    最終頁のみ = HasName(_flags, "最終頁のみ"),
+                    丸括弧 = HasName(_flags, "丸括弧"),
+                    個別判定要素 = String.Join(",", _all, _n, _all.Length - _n)
+                };
             }
             // それ以外は通常の変換を行う
             return base.ConvertFrom(context, culture, value);
+        }
+
+        private static bool HasName(string[] pcs, string name)
+        {
+            foreach (string _p in pcs) if (_p.Trim() == name) return true;
+            return false;
         }
     }
 
