@@ -125,10 +125,10 @@ namespace Hand.Fendevio.Lambda.Print
                         style = DashStyle.Solid;
                         break;
                 }
-                // The round-tripped label such as "(中太)" remains in the width text and float.Parse
-                // rejects it, as it also does a missing comma (index out of range) or a
+                // The round-tripped label such as "(中太)" is cut from the width text before
+                // float.Parse, which still rejects a missing comma (index out of range) or a
                 // non-number.
-                PenClass cnv = new PenClass(style, float.Parse(eachpen[1]));
+                PenClass cnv = new PenClass(style, float.Parse(eachpen[1].Split('(')[0]));
                 return cnv;
             }
             return base.ConvertFrom(context, culture, value);
