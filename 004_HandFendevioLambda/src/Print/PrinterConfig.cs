@@ -81,9 +81,9 @@ namespace Hand.Fendevio.Lambda.Print {
 					this.PaperFeed = cm.Setting.AddressPaperFeed;
 					this.Orientation = cm.Setting.AddressOrientation;
 					this.PaperSize = cm.Setting.AddressPaperSize;
-					// Address mode always starts with a zero adjustment rectangle, whatever
-					// PrinterAdjustAddr holds in the store.
-					this.PrinterAdjust = new RectangleF(0, 0, 0, 0);
+					// Address mode loads its adjustment rectangle from PrinterAdjustAddr in the
+					// store.
+					this.PrinterAdjust = cm.Setting.PrinterAdjustAddr;
 					this.PageScale = cm.Setting.PageScaleAddr;
 					this.PageLocation = cm.Setting.PageLocationAddr;
 					break;
