@@ -57,16 +57,9 @@ namespace Hand.Fendevio.Lambda
                 // On 64-bit Windows the version key is looked up under Wow6432Node. A missing
                 // level anywhere in the chain throws and leaves version empty.
                 if (iswin64)
-                    version_key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE")
-                        .OpenSubKey("Wow6432Node")
-                        .OpenSubKey("Adobe")
-                        .OpenSubKey("Acrobat Reader")
-                        .OpenSubKey("10.0");
+                    version_key = OpenSubKeyChain("SOFTWARE", "Wow6432Node", "Adobe", "Acrobat Reader", "10.0");
                 else
-                    version_key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE")
-                        .OpenSubKey("Adobe")
-                        .OpenSubKey("Acrobat Reader")
-                        .OpenSubKey("10.0");
+                    version_key = OpenSubKeyChain("SOFTWARE", "Adobe", "Acrobat Reader", "10.0");
 
                 if (version_key != null)
                 {
@@ -90,16 +83,9 @@ namespace Hand.Fendevio.Lambda
                     regkey.Close();
 
                     if (iswin64)
-                        version_key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE")
-                            .OpenSubKey("Wow6432Node")
-                            .OpenSubKey("Adobe")
-                            .OpenSubKey("Adobe Acrobat")
-                            .OpenSubKey("10.0");
+                        version_key = OpenSubKeyChain("SOFTWARE", "Wow6432Node", "Adobe", "Adobe Acrobat", "10.0");
                     else
-                        version_key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE")
-                            .OpenSubKey("Adobe")
-                            .OpenSubKey("Adobe Acrobat")
-                            .OpenSubKey("10.0");
+                        version_key = OpenSubKeyChain("SOFTWARE", "Adobe", "Adobe Acrobat", "10.0");
 
                     if (version_key != null)
                     {
@@ -180,6 +166,24 @@ namespace Hand.Fendevio.Lambda
             }
 
             return result;
+        }
+
+        private static Microsoft.Win32.RegistryKey OpenSubKeyChain(params string[] names_)
+        {
+            Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine;
+            foreach (string name in names_)
+            {
+                Microsoft.Win32.RegistryKey parent = key;
+                try
+                {
+                    key = parent.OpenSubKey(name);
+                }
+                finally
+                {
+                    if (parent != null && parent != Microsoft.Win32.Registry.LocalMachine) parent.Close();
+                }
+            }
+            return key;
         }
 
         private static bool Is64BitOS()
