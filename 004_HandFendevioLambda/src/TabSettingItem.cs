@@ -38,12 +38,13 @@ namespace Hand.Fendevio.Lambda
         }
 
         /// <summary>
-        /// The index is used without a range check, so a form that now has fewer tabs than when the
-        /// settings were saved will throw here.
+        /// An index outside the current tabs is ignored, so a form that now has fewer tabs than when the
+        /// settings were saved keeps its current selection.
         /// </summary>
         public void LoadTab(Infragistics.Win.UltraWinTabControl.UltraTabControl tabControl_)
         {
-            if (parentName == ConfigSerializeClass.GetControlPathName(tabControl_))
+            if (parentName == ConfigSerializeClass.GetControlPathName(tabControl_)
+                && selectIndex >= 0 && selectIndex < tabControl_.Tabs.Count)
                 tabControl_.Tabs[selectIndex].Selected = true;
         }
 
