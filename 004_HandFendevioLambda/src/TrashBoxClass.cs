@@ -110,11 +110,13 @@ namespace Hand.Fendevio.Lambda {
                             FileInfo trashedfileInfo = new FileInfo(ti.FileName);
                             // Same source path: the trashed copy is replaced only by a newer file.
                             // The original is deleted either way and no move happens.
+                            toFileName = ti.FileName;
                             if (trashedfileInfo.LastWriteTime < fileInfo.LastWriteTime) {
                                 fileInfo.CopyTo(toFileName, true);
                             }
 
                             fileInfo.Delete();
+                            trashItems.Remove(ti);
 
                         } else {
                             //   元のファイル名が異なれば、別のフォルダの同名ファイルだから
