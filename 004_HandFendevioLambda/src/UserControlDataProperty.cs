@@ -381,7 +381,7 @@ namespace Hand.Fendevio.Lambda
                 string fileFolder = "";
 
                 // 受取や納品書・請求書の場合パスはCDになっているので、変更前のパスを参照
-                if ( fendevioData.ItItem( "X_FileName" ) != "" )
+                if ( fendevioData.ItItem( "X_FileName" ) != "" || fileName.IndexOf( "_temp" ) <= 0 )
                 {
                     // The stored X_FileName is used only when "_temp" appears after the first
                     // character of the current path. Otherwise the current path is used.
