@@ -689,7 +689,8 @@ namespace Hand.Fendevio.Lambda
             {
                 // Update is begun only if not already updating, and ended in finally, so outer
                 // updates are not cut short.
-                if (!ultraTree1.IsUpdating) ultraTree1.BeginUpdate();
+                bool beganUpdate = !ultraTree1.IsUpdating;
+                if (beganUpdate) ultraTree1.BeginUpdate();
                 try
                 {
                     // Null値が入ったらツリー制御を止める
@@ -732,7 +733,7 @@ namespace Hand.Fendevio.Lambda
                 }
                 finally
                 {
-                    if (ultraTree1.IsUpdating) ultraTree1.EndUpdate();
+                    if (beganUpdate) ultraTree1.EndUpdate();
                 }
             }
         }
@@ -754,6 +755,7 @@ namespace Hand.Fendevio.Lambda
                     if (String.IsNullOrEmpty(value))
                     {
                         selectDirectory = "";
+                        isInitializing = false;
                         return;
                     }
 
@@ -762,9 +764,9 @@ namespace Hand.Fendevio.Lambda
                     if (IsTrashBox()) value = configManager.Setting.TrashDirectory;
                     if (!IsTrashBox())
                     {
-                        // Plain substring test; any value that does not contain the work folder
-                        // path falls back to the work folder.
-                        if (value.IndexOf(workDirectory) < 0)
+                        // Any value that is not the work folder or inside it falls back to the
+                        // work folder.
+                        if (!(value == workDirectory || value.StartsWith(workDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.Ordinal)))
                         {
                             value = workDirectory;
                         }
@@ -817,7 +819,7 @@ namespace Hand.Fendevio.Lambda
                     isInitializing = false;
 
                     // 移動先フォルダがワークフォルダ以下ならば、ツリーを変更する。
-                    if (value.IndexOf(workDirectory) >= 0)
+                    if (value == workDirectory || value.StartsWith(workDirectory.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.Ordinal))
                     {
                         //子ノードの探索開始。
                         //もし、現在のノードもキーが同じであればtreeviewのnodesを更新しない
@@ -890,6 +892,7 @@ namespace Hand.Fendevio.Lambda
             // Only serious errors trigger a reset; a folder that is merely read-only is kept as
             // the work folder.
             if ((fse & (FileSystemError.作業フォルダにアクセスできません |
+                        FileSystemError.不正なパスです |
                         FileSystemError.フォルダが存在しません |
                         FileSystemError.ドライブの準備ができていません | 
                         FileSystemError.FileAttributes異常)) != 0)
