@@ -80,7 +80,7 @@ namespace Hand.Fendevio.Lambda
             }
             catch (System.Exception ex)
             { 
-
+                MessageBox.Show(ex.Message);
             }
         }
 
