@@ -68,8 +68,8 @@ namespace Hand.Fendevio.Lambda
         /// <param name="e"></param>
         private void UserControlZeirishi2_Load(object sender, EventArgs e)
         {
-            // Any failure during setup is swallowed, so the page may show partly initialised
-            // without an error.
+            // Any failure during setup is shown to the user; the page may still show partly
+            // initialised.
             try
             {
                 // システムフィルタ作成 //////////////////////////////////////////////////////////////////////////////////////////////////
@@ -109,8 +109,9 @@ namespace Hand.Fendevio.Lambda
                 this.ultraPopupControlContainer1.PopupControl = this.userControlDataList1.ultraGridColumnChooser1;
                 this.userControlDataList1.ultraGridColumnChooser1.Leave += new EventHandler(ultraGridColumnChooser1_Leave);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(this, ex.Message);
             }
         }
         /// <summary>
