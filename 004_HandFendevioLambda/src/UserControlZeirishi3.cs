@@ -88,9 +88,10 @@ namespace Hand.Fendevio.Lambda
             userControlDataList1.Datas = zeirishiIkkatuForm.SelectDatas;
 
             // The master is reloaded every time this step is shown, so edits made on earlier steps
-            // are picked up. The lines below assume GetZeirishiRow finds the chosen ID.
+            // are picked up. If GetZeirishiRow does not find the chosen ID, the labels are left as they are.
             ZeirishiManager.Load();
             this.selectZeirishiRow = ZeirishiManager.GetZeirishiRow(zeirishiIkkatuForm.ZeirishiID);
+            if (selectZeirishiRow == null) return;
 
             labelKubun.Text = selectZeirishiRow.KubunString;
             labelAddress.Text = selectZeirishiRow.Address;
