@@ -16,8 +16,7 @@ using Hand.Fendevio.Common;
 namespace Hand.Fendevio.Lambda
 {
 	/// <summary>
-	/// All members are static; toolbarMan_ must be non-null or each call throws, except inside
-	/// MakeNewToolButton's catch.
+	/// All members are static; toolbarMan_ must be non-null or each call throws.
 	/// </summary>
 	public class UtilityToolbar
 	{
@@ -35,7 +34,8 @@ namespace Hand.Fendevio.Lambda
 		/// <param name="isFirstInGroup_"></param>
 		public static void MakeNewToolButton(UltraToolbarsManager toolbarMan_, string key_, string caption_, string menuKey_, string prevKey_, bool isFirstInGroup_)
 		{
-			// Every failure is swallowed, so callers get no signal that the button was not built.
+			// On failure a partly added tool is removed and the exception is passed to the caller.
+			bool added = false;
 			try
 			{
 				//新機構を追加
@@ -49,6 +49,7 @@ namespace Hand.Fendevio.Lambda
 					((ToolPropsBase)ultraToolblar1.SharedProps).Caption = caption_;
 					//ツールに登録
 					toolbarMan_.Tools.Add(ultraToolblar1);
+					added = true;
 
 					//メニュー下に挿入
 					Infragistics.Win.UltraWinToolbars.PopupMenuTool popupMenuEdit = toolbarMan_.Tools[menuKey_] as PopupMenuTool;
@@ -65,6 +66,8 @@ namespace Hand.Fendevio.Lambda
 			}
 			catch (Exception )
 			{
+				if (added && toolbarMan_.Tools.Exists(key_)) toolbarMan_.Tools.Remove(toolbarMan_.Tools[key_]);
+				throw;
 			}
 		}
 
