@@ -323,7 +323,7 @@ namespace Hand.Fendevio.Lambda
 			}
 			catch (Exception)
 			{
-
+				throw;
 			}
 		}
 
