@@ -142,6 +142,25 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void DecliningBalanceUnderTheReserveMethodTakesTheReserveOutOfTheBookValueBeforeTheRate()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = NewData(out kamoku);
+            GenkaDataTests.SetBusinessYear(dm, 30);
+            kamoku.C7 = (int)GenkaUtility.SyokyakuHoho.定率法;
+            DB.SKOTEI1Row sisan = AddSisan(dm, kamoku, "旋盤", 1000000m, 10, 25, 4, 1);
+            sisan.C49 = 237305m;
+            sisan.C244 = "積立金方式";
+            sisan.C245 = 100000m;
+
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+
+            // (237,305 - 100,000) x 0.250 = 34,326, not 237,305 x 0.250 - 100,000 (below zero).
+            Assert.Equal(0.250m, sisan.C73);
+            Assert.Equal(34326m, sisan.C326);
+        }
+
+        [Fact]
         public void AssetOfThirtyBillionGetsItsFiveYearForecast()
         {
             DB.KKAMOK1Row kamoku;
