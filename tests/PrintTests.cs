@@ -664,6 +664,39 @@ namespace Genka.Tests
             Assert.Contains("SIKKAT_D_3_C3=180,000", drawn);
         }
 
+        [Fact]
+        public void BulkAssetListPrintsEveryRowBesideItsPageTotalPastABlankRow()
+        {
+            // 40 expenses of 1,000 in a breakdown, and a row the screen left blank among them.
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB db = (DB)dm.T;
+            DB.SIKKAT1Row uchiwake = db.SIKKAT1.NewSIKKAT1Row();
+            db.SIKKAT1.AddSIKKAT1Row(uchiwake);
+            for (int i = 0; i < 41; i++)
+            {
+                DB.SIKKAT2Row meisai = db.SIKKAT2.NewSIKKAT2Row();
+                meisai.C2 = uchiwake.C1; meisai.VIEWIDX = i;
+                if (i != 10) { meisai.C3 = "A" + i; meisai.C10 = 1000m; }
+                db.SIKKAT2.AddSIKKAT2Row(meisai);
+            }
+            PrintOptionIkkatClass option = ConfigManager.GetInstance().Setting.GenkaSetting.PrintOptionIkkat;
+            option.KibetuUchiwakeNoList = new List<int> { uchiwake.C1 };
+            option.KibetuNoList = new List<int> { 0 };
+            Type printGenka = typeof(Hand.Fendevio.Genka23.FormMain).Assembly.GetType("Hand.Fendevio.Genka23.PrintGenka");
+            HandDocument document = (HandDocument)printGenka.GetMethod("MakeDocument").Invoke(Activator.CreateInstance(printGenka, dm), new object[] { "SIKKAT", -1 });
+            DrawClass draw = (DrawClass)document.DrawClassList[0];
+            List<string> drawn = new List<string>();
+            draw.onProcessData += delegate(ref OutRecClass outrec_) { drawn.Add(draw.CurPageNo + ":" + outrec_.FieldName.ToString() + "=" + outrec_.Text[0]); };
+            document.PrintController = new PreviewPrintController();
+            document.Print();
+
+            // One page of 40 lines (page:field=text): the last row is on it, and so is the page number.
+            Assert.Contains("1:SIKKAT_D_2_C3=A40-", drawn);
+            Assert.Contains("1:SIKKAT_D_3_C3=40,000", drawn);
+            Assert.Contains("1:PRINT_CurPageNo=1", drawn);
+        }
+
         /// <summary>
         /// A form made into a document as PrintKobetsuDialog prints it: the copies the form has,
         /// for the default printer.
