@@ -1446,6 +1446,29 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void SmallAssetPeriodStartTypedPastTheYearEndGoesNoLaterThanTheEnd()
+        {
+            // 少額資産: business year 平23.4.1-平24.3.31, 当期 unticked, end 平23.9.30, then start typed as 平24.5.1
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            using (Dialog_Syogak dialog = new Dialog_Syogak(dm))
+            {
+                dialog.Show();
+                ((System.Windows.Forms.CheckBox)Field(dialog, "checkBoxTokisyutoku")).Checked = false;
+                UserControlDateInput start = (UserControlDateInput)Field(dialog, "userControlDateInputStart");
+                UserControlDateInput end = (UserControlDateInput)Field(dialog, "userControlDateInputEnd");
+                end.Date = new DateTime(2011, 9, 30);
+                start.Date = new DateTime(2012, 5, 1);
+                // the start date is left for the OK button
+                Invoke(dialog, "userControlDateInputStart_Leave", start, EventArgs.Empty);
+                Invoke(dialog, "control_Enter", Field(dialog, "buttonOK"), EventArgs.Empty);
+                Assert.Equal(new DateTime(2011, 9, 30), start.Date);
+                Assert.Equal(new DateTime(2011, 9, 30), end.Date);
+            }
+        }
+
+        [Fact]
         public void RangeDialogStaysOpenAfterAWrongDateForTheDateToBeCorrected()
         {
             var mm = new MessageManager();
