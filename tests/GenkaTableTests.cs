@@ -1658,6 +1658,37 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void AssetIsRecalculatedAfterAnAccountWasCopiedOnTheAccountScreen()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "応接セット", 1000000m, 10, 23, 4, 1);
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            dm.InvokeEvent = true;
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                using (Table_KKAMOK form = new Table_KKAMOK(dm))
+                {
+                    main.Show();
+                    TakeStates(form);
+                    form.MessageMan = new MessageManager();
+                    form.ControlScroll();
+                    form.MdiParent = main;
+                    form.Show();
+                    Rows list = ((RowList)form.Controls.Find("rowList1", true)[0]).meisai;
+                    list.MoveFieldNo("KKAMOK_D_1_C2", 0);
+                    // 編集 → コピー on 器具備品
+                    form.RowEdit(DBEditType.Copy);
+                }
+            });
+            // the acquisition cost then typed on the asset screen: 2,000,000 x 0.100
+            ((DB)dm.T).SKOTEI1.ColumnChanged += dm.OnDataColumnChange;
+            sisan.C36 = 2000000m;
+            Assert.Equal(200000m, sisan.C173);
+        }
+
+        [Fact]
         public void AccountsExportedByTextDialogImportIntoEmptyData()
         {
             DataManager source = GenkaDataTests.NewDataManager();
