@@ -272,6 +272,22 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void OldEditionListHoldsOnlyTheDataItCouldRead()
+        {
+            // Two old-edition data of データ変換's list; the second has no fiscal year entered, so
+            // its Genka.txt can't be read and it is left out, with no empty entry in its place.
+            foreach (string[] data in new[] { new[] { "Q0000001G", "2010/ 4/ 1", "2011/ 3/31" }, new[] { "Q0000002G", "", "" } })
+            {
+                Directory.CreateDirectory(Path.Combine(directory, data[0]));
+                File.WriteAllText(Path.Combine(Path.Combine(directory, data[0]), "Genka.txt"),
+                    "データ作成バージョン(年度):2010\r\n事業者No.:" + data[0].Substring(7, 2) + "\r\n事業者名:見本商事株式会社\r\n区分:法人\r\n決算区分:確定\r\n" +
+                    "事業年度開始日:" + data[1] + "\r\n事業年度終了日:" + data[2] + "\r\n", System.Text.Encoding.GetEncoding("Shift_JIS"));
+            }
+            Dictionary<string, string>[] list = new Hand.Fendevio.Lambda.Legacy.GenkaStorage().GetMetaList(directory);
+            Assert.Equal(new[] { Path.Combine(directory, "Q0000001G") }, list.Select(e => e == null ? null : e.ContainsKey("FileName") ? e["FileName"] : "").ToArray());
+        }
+
+        [Fact]
         public void TaxAgentCopyOpensFilledAndIsAddedOnlyOnOk()
         {
             string config = Environment.GetEnvironmentVariable("XDG_CONFIG_HOME");
