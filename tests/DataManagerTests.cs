@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Hand.Fendevio.Lambda;
 using Xunit;
@@ -192,6 +193,30 @@ namespace Genka.Tests
                 string[,] list = ListManager.GetList(new DataManager(), "SKOTEI_D_1_C244", "");
                 Assert.Equal(new string[,] { { "", "" }, { "", "" }, { "直接減額方式", "" }, { "積立金方式", "" } }, list);
                 Assert.True(File.Exists(Path.Combine(Application.StartupPath, "List2.dat")));
+            });
+        }
+
+        [Fact]
+        public void OldListsConvertIntoTheListsOfTheScreensUpToTheLastOne()
+        {
+            WithShippedLists(directory, () =>
+            {
+                // Convert.dat of an old SYSDB folder as FormMain.OldListMove reads it: a block a
+                // list, split by blank lines; the last block ends the file.
+                string file = Path.Combine(directory, "Convert.dat");
+                File.WriteAllText(file, "YukeiKL\r\nName\r\n建物\r\n車両\r\n\r\nTani\r\nName\r\n個\r\n坪\r\n", System.Text.Encoding.GetEncoding("Shift_JIS"));
+                try
+                {
+                    new Hand.Fendevio.Lambda.Legacy.ListConverter().GenkaListMove(new Dictionary<string, string> {
+                        { "YukeiKL", "KKAMOK_D_1_C2,KAMOKU_NAME_1" }, { "Tani", "TANI_LIST," } }, file);
+
+                    Assert.Contains("車両", ListManager.GetList(new DataManager(), "KKAMOK_D_1_C2", "KAMOKU_NAME_1").Cast<string>());
+                    Assert.Contains("坪", ListManager.GetList(new DataManager(), "TANI_LIST", "").Cast<string>());
+                }
+                finally
+                {
+                    ListManager.Load();
+                }
             });
         }
 
