@@ -1446,6 +1446,29 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void SmallAssetPeriodStartTypedPastTheYearEndGoesNoLaterThanTheEnd()
+        {
+            // 少額資産: business year 平23.4.1-平24.3.31, 当期 unticked, end 平23.9.30, then start typed as 平24.5.1
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            using (Dialog_Syogak dialog = new Dialog_Syogak(dm))
+            {
+                dialog.Show();
+                ((System.Windows.Forms.CheckBox)Field(dialog, "checkBoxTokisyutoku")).Checked = false;
+                UserControlDateInput start = (UserControlDateInput)Field(dialog, "userControlDateInputStart");
+                UserControlDateInput end = (UserControlDateInput)Field(dialog, "userControlDateInputEnd");
+                end.Date = new DateTime(2011, 9, 30);
+                start.Date = new DateTime(2012, 5, 1);
+                // the start date is left for the OK button
+                Invoke(dialog, "userControlDateInputStart_Leave", start, EventArgs.Empty);
+                Invoke(dialog, "control_Enter", Field(dialog, "buttonOK"), EventArgs.Empty);
+                Assert.Equal(new DateTime(2011, 9, 30), start.Date);
+                Assert.Equal(new DateTime(2011, 9, 30), end.Date);
+            }
+        }
+
+        [Fact]
         public void RangeDialogStaysOpenAfterAWrongDateForTheDateToBeCorrected()
         {
             var mm = new MessageManager();
@@ -1632,6 +1655,37 @@ namespace Genka.Tests
                     Assert.Equal(2, ((laComboBox)list.Editor).CurrentRecordNum);
                 }
             });
+        }
+
+        [Fact]
+        public void AssetIsRecalculatedAfterAnAccountWasCopiedOnTheAccountScreen()
+        {
+            DB.KKAMOK1Row kamoku;
+            DataManager dm = CalculateMainTests.NewData(out kamoku);
+            DB.SKOTEI1Row sisan = CalculateMainTests.AddSisan(dm, kamoku, "応接セット", 1000000m, 10, 23, 4, 1);
+            dm.calculateAllExecute(dm, EventArgs.Empty);
+            dm.InvokeEvent = true;
+            DataManagerTests.WithShippedLists(directory, () =>
+            {
+                using (MainWindow main = new MainWindow())
+                using (Table_KKAMOK form = new Table_KKAMOK(dm))
+                {
+                    main.Show();
+                    TakeStates(form);
+                    form.MessageMan = new MessageManager();
+                    form.ControlScroll();
+                    form.MdiParent = main;
+                    form.Show();
+                    Rows list = ((RowList)form.Controls.Find("rowList1", true)[0]).meisai;
+                    list.MoveFieldNo("KKAMOK_D_1_C2", 0);
+                    // 編集 → コピー on 器具備品
+                    form.RowEdit(DBEditType.Copy);
+                }
+            });
+            // the acquisition cost then typed on the asset screen: 2,000,000 x 0.100
+            ((DB)dm.T).SKOTEI1.ColumnChanged += dm.OnDataColumnChange;
+            sisan.C36 = 2000000m;
+            Assert.Equal(200000m, sisan.C173);
         }
 
         [Fact]

@@ -119,7 +119,10 @@ namespace Hand.Fendevio.GenkaTable
                 this.StateChange();
             }
             catch (System.Exception)
-            {}
+            {
+                this.rowCount = this.rowList1.meisai.RowsCount;
+                this.StateChange();
+            }
         }
         #endregion
         #region 5.3 RowEditメソッド
@@ -177,13 +180,16 @@ namespace Hand.Fendevio.GenkaTable
                         this.ReDraw();
                     }
                 }
+            }
+            catch (System.Exception)
+            { }
+            finally
+            {
                 //イベントを再開
                 this.D.InvokeEvent = true;
                 //画面遷移対応(使用不可のボタンボタンを使用不可に変更)
                 this.StateChange();
             }
-            catch (System.Exception)
-            { }
         }
         #endregion
         #endregion

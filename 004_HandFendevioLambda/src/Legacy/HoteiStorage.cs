@@ -250,20 +250,22 @@ namespace Hand.Fendevio.Lambda.Legacy
 
             try
             {
-                var proc = new System.Diagnostics.Process();
-
-                proc.StartInfo.UseShellExecute = true;
-                proc.StartInfo.FileName = "Convert.exe";
-                // The folder path is quoted so a path with spaces reaches the converter as one
-                // argument.
-                proc.StartInfo.Arguments = @"""" + tempDbName + @"""";
-                proc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
-                proc.Start();
-                // Waits for the converter so its output files exist before they are read below.
-                proc.WaitForExit();
+                using (var proc = new System.Diagnostics.Process())
+                {
+                    proc.StartInfo.UseShellExecute = true;
+                    proc.StartInfo.FileName = "Convert.exe";
+                    // The folder path is quoted so a path with spaces reaches the converter as one
+                    // argument.
+                    proc.StartInfo.Arguments = @"""" + tempDbName + @"""";
+                    proc.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
+                    proc.Start();
+                    // Waits for the converter so its output files exist before they are read below.
+                    proc.WaitForExit();
+                }
             }
             catch
             {
+                DeleteDirectory(tempPath);
                 throw new LambdaException("DBError:1");
             }
 
@@ -362,6 +364,7 @@ namespace Hand.Fendevio.Lambda.Legacy
 
                             }
                         }
+                        throw new LambdaException("DBError:1");
                     }
                 }
                 else
@@ -540,6 +543,7 @@ namespace Hand.Fendevio.Lambda.Legacy
                 }
                 catch (Exception)
                 {
+                    Array.Resize(ref metaList, metaList.Length - 1);
                     continue;
                 }
             }
