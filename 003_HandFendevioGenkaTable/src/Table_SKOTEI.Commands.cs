@@ -479,13 +479,13 @@ namespace Hand.Fendevio.GenkaTable
             if (gensonIkkatuDialog_.GensonKeijoDate != DateTime.MaxValue &&
                 gensonIkkatuDialog_.GensonKeijoDate != DateTime.MinValue)
             {
-                //取得日
-                DateTime getDate = DateTime.MinValue;
+                //減少日
+                DateTime gensyoDate = DateTime.MinValue;
                 // An unconvertible stored date is treated as unset (MinValue), so that check is
                 // skipped instead of failing.
                 try
                 {
-                    getDate = Utility.WarekiToDateTime(
+                    gensyoDate = Utility.WarekiToDateTime(
                        skoteiRow_.C112
                        , skoteiRow_.C113
                        , skoteiRow_.C114
@@ -496,11 +496,11 @@ namespace Hand.Fendevio.GenkaTable
                 {
                 }
 
-                if (getDate != DateTime.MinValue)
+                if (gensyoDate != DateTime.MinValue)
                 {
-                    // An acquisition date on or before the recording date excludes the asset. A
+                    // A decrease date on or before the recording date excludes the asset. A
                     // later sale or return date also excludes it.
-                    if (getDate <= gensonIkkatuDialog_.GensonKeijoDate)
+                    if (gensyoDate <= gensonIkkatuDialog_.GensonKeijoDate)
                     {
                         isGensonTaisyo = false;
                         if (messageList_.IndexOf("GENKA080") < 0) messageList_.Add("GENKA080");
