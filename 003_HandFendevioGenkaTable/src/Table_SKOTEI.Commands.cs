@@ -499,7 +499,7 @@ namespace Hand.Fendevio.GenkaTable
                 if (gensyoDate != DateTime.MinValue)
                 {
                     // A decrease date on or before the recording date excludes the asset. A
-                    // later sale or return date also excludes it.
+                    // later transfer-in or acquisition date also excludes it.
                     if (gensyoDate <= gensonIkkatuDialog_.GensonKeijoDate)
                     {
                         isGensonTaisyo = false;
@@ -507,11 +507,11 @@ namespace Hand.Fendevio.GenkaTable
                     }
                 }
 
-                //売却日
-                DateTime baikyakuDate = DateTime.MinValue;
+                //移動受入日
+                DateTime ukeireDate = DateTime.MinValue;
                 try
                 {
-                    baikyakuDate = Utility.WarekiToDateTime(
+                    ukeireDate = Utility.WarekiToDateTime(
                    skoteiRow_.C57
                    , skoteiRow_.C58
                    , skoteiRow_.C59
@@ -522,20 +522,20 @@ namespace Hand.Fendevio.GenkaTable
                 {
                 }
 
-                if (baikyakuDate != DateTime.MinValue)
+                if (ukeireDate != DateTime.MinValue)
                 {
-                    if (baikyakuDate > gensonIkkatuDialog_.GensonKeijoDate)
+                    if (ukeireDate > gensonIkkatuDialog_.GensonKeijoDate)
                     {
                         isGensonTaisyo = false;
                         if (messageList_.IndexOf("GENKA082") < 0) messageList_.Add("GENKA082");
                     }
                 }
 
-                //復帰日
-                DateTime fukkiDate = DateTime.MinValue;
+                //取得日
+                DateTime shutokuDate = DateTime.MinValue;
                 try
                 {
-                    fukkiDate = Utility.WarekiToDateTime(
+                    shutokuDate = Utility.WarekiToDateTime(
                    skoteiRow_.C12
                    , skoteiRow_.C13
                    , skoteiRow_.C14
@@ -546,9 +546,9 @@ namespace Hand.Fendevio.GenkaTable
                 {
                 }
 
-                if (fukkiDate != DateTime.MinValue)
+                if (shutokuDate != DateTime.MinValue)
                 {
-                    if (fukkiDate > gensonIkkatuDialog_.GensonKeijoDate)
+                    if (shutokuDate > gensonIkkatuDialog_.GensonKeijoDate)
                     {
                         isGensonTaisyo = false;
                         if (messageList_.IndexOf("GENKA083") < 0) messageList_.Add("GENKA083");
