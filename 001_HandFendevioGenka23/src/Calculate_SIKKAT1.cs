@@ -137,19 +137,19 @@ namespace Hand.Fendevio.Genka23
                     if (eSyokyakuHoho_ == GenkaData.GenkaUtility.SyokyakuHoho.一時償却)
                     {
                         //  【更新条件】圧縮限度額(税法上の) ＝ (IF C3 = "0"(新規取得の場合) THEN (eF-C50003 * 償却率) ELSE (F-C50004 * 償却率))->少数点以下切捨て
-                        SIKKAT1Row_.C22 = Lambda.Utility.RoundDown((SIKKAT1Row_.C3 == 0 ? SIKKAT1Row_.C11 : SIKKAT1Row_.C12) * (decimal)KKAMOK1Row_.C6 / 100, 0);//C50006
+                        SIKKAT1Row_.C22 = Lambda.Utility.RoundDown((SIKKAT1Row_.C3 == 0 ? SIKKAT1Row_.C11 : SIKKAT1Row_.C12) * KKAMOK1Row_.C6 / 100, 0);//C50006
                     }
                     else if (eSyokyakuHoho_ == GenkaData.GenkaUtility.SyokyakuHoho.さん年償却)
                     {
                         if(SIKKAT1Row_.C3 == 0)
                         {
                             //  【更新条件】圧縮限度額(税法上の) ＝ (IF C3 = "0"(新規取得の場合) THEN (C15 * 償却率) ELSE (C15 * 償却率))->少数点以下切捨て
-                            SIKKAT1Row_.C22 = Lambda.Utility.RoundDown(SIKKAT1Row_.C15 * (decimal)KKAMOK1Row_.C6 / 100, 0);//C50006
+                            SIKKAT1Row_.C22 = Lambda.Utility.RoundDown(SIKKAT1Row_.C15 * KKAMOK1Row_.C6 / 100, 0);//C50006
                         }
                         else
                         {
                             //  【更新条件】min((C15 * 償却率)->少数点以下切捨て, 前期末償却済額)
-                            SIKKAT1Row_.C22 = Math.Min(Lambda.Utility.RoundDown(SIKKAT1Row_.C15 * (decimal)KKAMOK1Row_.C6 / 100, 0), SIKKAT1Row_.C12);//C50006
+                            SIKKAT1Row_.C22 = Math.Min(Lambda.Utility.RoundDown(SIKKAT1Row_.C15 * KKAMOK1Row_.C6 / 100, 0), SIKKAT1Row_.C12);//C50006
                         }
                     }
 
@@ -253,7 +253,7 @@ namespace Hand.Fendevio.Genka23
                 Dictionary<int, int> dSIKKAT1No_ = new Dictionary<int, int>();
                 for (int iCyou_ = 0; iCyou_ < SIKKAT1_.Rows.Count; iCyou_++)
                 {
-                    dSIKKAT1No_.Add(((DataRow)SIKKAT1_.Rows[iCyou_] as GenkaData.DB.SIKKAT1Row).C1, iCyou_);
+                    dSIKKAT1No_.Add((SIKKAT1_.Rows[iCyou_] as GenkaData.DB.SIKKAT1Row).C1, iCyou_);
                 }
 
                 foreach (GenkaData.DB.SIKKAT1Row SIKKAT1Row_org_ in SIKKAT1_)
@@ -355,10 +355,10 @@ namespace Hand.Fendevio.Genka23
                             // 償却費のための月数
                             if (eSyokyakuHoho_ == GenkaData.GenkaUtility.SyokyakuHoho.一時償却)
                             {
-                                dAmin_ = Lambda.Utility.CalcDivision(SIKKAT4Row_.C100 * (decimal)KKAMOK1Row_.C6, 100M * iJigyonendoTukisu_X_);
+                                dAmin_ = Lambda.Utility.CalcDivision(SIKKAT4Row_.C100 * KKAMOK1Row_.C6, 100M * iJigyonendoTukisu_X_);
                             }
                             else
-                                dAmin_ = SIKKAT4Row_.C100 * (decimal)KKAMOK1Row_.C6 / (Table_KKIHON.GetHojinKubun(d_) == Table_KKIHON.HojinKubun.法人 ? 3600M : 300M * iJigyonendoTukisu_X_);
+                                dAmin_ = SIKKAT4Row_.C100 * KKAMOK1Row_.C6 / (Table_KKIHON.GetHojinKubun(d_) == Table_KKIHON.HojinKubun.法人 ? 3600M : 300M * iJigyonendoTukisu_X_);
                         }
                         else
                         {
@@ -397,10 +397,10 @@ namespace Hand.Fendevio.Genka23
                             {
                                 if (eSyokyakuHoho_ == GenkaData.GenkaUtility.SyokyakuHoho.一時償却)
                                 {
-                                    dAmin_ = Lambda.Utility.CalcDivision((decimal)SIKKAT4Row_["C" + Convert.ToString(i_ * 100)] * (decimal)KKAMOK1Row_.C6, 100M * (iJigyonendoTukisu_X_ - i_ + 1));
+                                    dAmin_ = Lambda.Utility.CalcDivision((decimal)SIKKAT4Row_["C" + Convert.ToString(i_ * 100)] * KKAMOK1Row_.C6, 100M * (iJigyonendoTukisu_X_ - i_ + 1));
                                 }
                                 else
-                                    dAmin_ = Lambda.Utility.CalcDivision((decimal)SIKKAT4Row_["C" + Convert.ToString(i_ * 100)] * (decimal)KKAMOK1Row_.C6 * iMinasiTukisu_, (Table_KKIHON.GetHojinKubun(d_) == Table_KKIHON.HojinKubun.法人 ? 3600M : 300M * iJigyonendoTukisu_X_) * (iMinasiTukisu_ - i_ + 1));
+                                    dAmin_ = Lambda.Utility.CalcDivision((decimal)SIKKAT4Row_["C" + Convert.ToString(i_ * 100)] * KKAMOK1Row_.C6 * iMinasiTukisu_, (Table_KKIHON.GetHojinKubun(d_) == Table_KKIHON.HojinKubun.法人 ? 3600M : 300M * iJigyonendoTukisu_X_) * (iMinasiTukisu_ - i_ + 1));
                             }
                             dAmin_ += (decimal)SIKKAT4Row_["C" + Convert.ToString(i_ * 100 - 100 + 11)];
 

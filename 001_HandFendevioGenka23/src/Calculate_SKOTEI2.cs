@@ -84,7 +84,7 @@ namespace Hand.Fendevio.Genka23
                     // 前アイテム同梱納品先コード
                     suiiRow.A_C321 = suiiRow.C320 == 1 ? kyou : sho;
                     // 指図科目
-                    DB.KKAMOK1Row kkamokRow = (DB.KKAMOK1Row)(((DB)d_.T).KKAMOK1.FindByC1(suiiRow.C3));
+                    DB.KKAMOK1Row kkamokRow = ((DB)d_.T).KKAMOK1.FindByC1(suiiRow.C3);
                     // When the subject code is not in KKAMOK1, the edit is ended and the rest of
                     // the row is skipped, so only the flag changes above are committed.
                     if (kkamokRow == null) { suiiRow.EndEdit(); continue; }
@@ -160,7 +160,7 @@ namespace Hand.Fendevio.Genka23
                     }
                     // This is looked up after C4 may have been reset to 0, so a cleared office
                     // finds no row and the customer default becomes 0.
-                    DB.KJIGYO1Row kjigyoRow = (DB.KJIGYO1Row)(((DB)d_.T).KJIGYO1.FindByC1((int)suiiRow.C4));
+                    DB.KJIGYO1Row kjigyoRow = ((DB)d_.T).KJIGYO1.FindByC1(suiiRow.C4);
                     // 指図形態
                     if (suiiRow.C2 != (byte)Def.ActionKubun.SIGNORMAL)
                     {
@@ -173,9 +173,9 @@ namespace Hand.Fendevio.Genka23
                     else
                     {
                         // 実行事業所の得意先を標準で
-                        if (suiiRow.A_C309 != kyou) suiiRow.C309 = (kjigyoRow == null ? 0 : (int)kjigyoRow.C4);
+                        if (suiiRow.A_C309 != kyou) suiiRow.C309 = (kjigyoRow == null ? 0 : kjigyoRow.C4);
                     }
-                    DB.KYAKUS1Row kyakusRow = (DB.KYAKUS1Row)(((DB)d_.T).KYAKUS1.FindByC1((int)suiiRow.C309));
+                    DB.KYAKUS1Row kyakusRow = ((DB)d_.T).KYAKUS1.FindByC1(suiiRow.C309);
                     // This runs even when C309 is 0, so the display order follows whatever
                     // customer code is now set.
                     suiiRow.C310 = GenkaUtilityYakusyo.GetYakusyoViewIndex(d_, suiiRow.C309);
