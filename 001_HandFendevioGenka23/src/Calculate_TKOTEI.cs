@@ -60,8 +60,8 @@ namespace Hand.Fendevio.Genka23
                 Utility.DateTimeToWareki(endGetuji.EndDate, endingDate);
 
                 // 個別設定
-                DB.SKOTEI1DataTable skoteiTable = ((d_.T as DB).SKOTEI1 as DB.SKOTEI1DataTable);
-                DB.SIKKAT1DataTable sikkatTable = ((d_.T as DB).SIKKAT1 as DB.SIKKAT1DataTable);
+                DB.SKOTEI1DataTable skoteiTable = (d_.T as DB).SKOTEI1;
+                DB.SIKKAT1DataTable sikkatTable = (d_.T as DB).SIKKAT1;
                 tkoteiTable = (d_.T as DB).TKOTEI1;
 
                 tkoteiTable.Rows.Clear();
@@ -1694,9 +1694,9 @@ namespace Hand.Fendevio.Genka23
             }
 
             // 摘要
-            sumRow_.C85 = ((GenkaUtility.KeihiKubun)GenkaUtility.KeihiKubun.製造費).ToString();
-            sumRow_.C86 = ((GenkaUtility.KeihiKubun)GenkaUtility.KeihiKubun.販管費).ToString();
-            sumRow_.C87 = ((GenkaUtility.KeihiKubun)GenkaUtility.KeihiKubun.営業外).ToString();
+            sumRow_.C85 = GenkaUtility.KeihiKubun.製造費.ToString();
+            sumRow_.C86 = GenkaUtility.KeihiKubun.販管費.ToString();
+            sumRow_.C87 = GenkaUtility.KeihiKubun.営業外.ToString();
 
             // 経費区分
             switch (meisaiRow_.C71)

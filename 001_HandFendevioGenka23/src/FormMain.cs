@@ -2184,7 +2184,7 @@ namespace Hand.Fendevio.Genka23
 										// before the first underscore, since form names are built
 										// as "id_kubun". For example "SKOTEI_SISAN" gives
 										// "SKOTEI".
-										string[] form = ((System.Windows.Forms.Form)this.ActiveMdiChild).Name.Split('_');
+										string[] form = this.ActiveMdiChild.Name.Split('_');
 
 										bool arg = false;
 										pd.SubTotalSettingButtonEnabled = arg;

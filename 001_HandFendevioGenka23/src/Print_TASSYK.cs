@@ -166,7 +166,7 @@ namespace Hand.Fendevio.Genka23 {
 						}else {
 							// テーブルでないはそのまま数値
 							// 年号に変換
-							outrec_.Text[0] = Utility.GengoString((int)dm_[outrec_.FieldName].I);
+							outrec_.Text[0] = Utility.GengoString(dm_[outrec_.FieldName].I);
 						}
 					}
 					// Bounds are checked again because the gengo step above can reach here for

@@ -298,13 +298,13 @@ namespace Hand.Fendevio.Genka23
                                 outrec_.IsPrint &= ( genkaSetting.PrintOptionDityo.PrintTargetStyle != PrintTargetType.リースのみ );
                                 break;
                             case "リース該当":
-                                // This cast of F1 runs before the recno_ range check further down.
+                                // This read of F1 runs before the recno_ range check further down.
                                 // A cell carrying this flag on a position with no row throws, and
                                 // the outer catch leaves the cell as it was at that point.
-                                outrec_.IsPrint &= ( (bool)( (DataRows[0][recno_] as DB.TKOTEI1Row).F1 ) == true );
+                                outrec_.IsPrint &= ( (DataRows[0][recno_] as DB.TKOTEI1Row).F1 == true );
                                 break;
                             case "リース非該当":
-                                outrec_.IsPrint &= ( (bool)( (DataRows[0][recno_] as DB.TKOTEI1Row).F1 ) == false );
+                                outrec_.IsPrint &= ( (DataRows[0][recno_] as DB.TKOTEI1Row).F1 == false );
                                 break;
                             case "点":
                                 outrec_.IsPrint &= ( (DataRows[0][recno_] as DB.TKOTEI1Row).VIEWIDX == 0 );
@@ -471,7 +471,7 @@ namespace Hand.Fendevio.Genka23
                                 break;
                             case "当期分":
 
-                                outrec_.IsPrint &= ( (bool)tkoteiRow.F1 );
+                                outrec_.IsPrint &= ( tkoteiRow.F1 );
                                 break;
                             case "縦罫線":
                             case "点":
