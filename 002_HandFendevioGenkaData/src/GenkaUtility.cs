@@ -1376,7 +1376,7 @@ namespace Hand.Fendevio.GenkaData
         {
             // FLAG_A (1) tests the top bit, 1<<31, and FLAG_32 tests bit 0, so the flags count
             // down from the most significant bit.
-            return ((flag_ & ((int)1 << (32 - (int)checkFlag_))) != 0);
+            return ((flag_ & (1 << (32 - (int)checkFlag_))) != 0);
         }
 
         public static void SetRendoVersion(DataManager dM_)

@@ -856,7 +856,7 @@ namespace Hand.Fendevio.GenkaData
                     h160101Row.C47 = skoteiRow_.C291;
                     h160101Row.C48 = skoteiRow_.C292;
                     // C87 is stored scaled by 100, e.g. 150 is shown as 1.50.
-                    h160101Row.C49 = (decimal)skoteiRow_.C87 / 100;
+                    h160101Row.C49 = skoteiRow_.C87 / 100;
                     h160101Row.C50 = ((GenkaUtility.TokubetuSyokyaku)Enum.ToObject(typeof(GenkaUtility.TokubetuSyokyaku), skoteiRow_.C85)).ToString();   // 特別償却
                 }
 
@@ -1152,7 +1152,7 @@ namespace Hand.Fendevio.GenkaData
                     h160201Row.C52 = skoteiRow_.C290;
                     h160201Row.C53 = skoteiRow_.C291;
                     h160201Row.C54 = skoteiRow_.C292;
-                    h160201Row.C55 = (decimal)skoteiRow_.C87 / 100;
+                    h160201Row.C55 = skoteiRow_.C87 / 100;
                     h160201Row.C56 = ((GenkaUtility.TokubetuSyokyaku)Enum.ToObject(typeof(GenkaUtility.TokubetuSyokyaku), skoteiRow_.C85)).ToString();   // 特別償却
                 }
 
@@ -1426,7 +1426,7 @@ namespace Hand.Fendevio.GenkaData
                     h160401Row.C46 = skoteiRow_.C290;
                     h160401Row.C47 = skoteiRow_.C291;
                     h160401Row.C48 = skoteiRow_.C292;
-                    h160401Row.C49 = (decimal)skoteiRow_.C87 / 100;
+                    h160401Row.C49 = skoteiRow_.C87 / 100;
                     h160401Row.C50 = ((GenkaUtility.TokubetuSyokyaku)Enum.ToObject(typeof(GenkaUtility.TokubetuSyokyaku), skoteiRow_.C85)).ToString();   // 特別償却
                 }
 
