@@ -148,12 +148,12 @@ namespace Hand.Fendevio.GenkaTable
                     // A panel counts only when it is visible and its RowList.Text equals its
                     // RowID. RowSet sets that Text, so this means the panel's own layout has been
                     // loaded. The same test appears in every method below.
-                    if (((RowList)r.Row).Text != r.RowID)
+                    if (r.Row.Text != r.RowID)
                         continue;
 
                     // MDI is set only when it is empty, so a form assigned earlier is kept.
-                    if (((RowList)r.Row).meisai.MDI == null)
-                        ((RowList)r.Row).meisai.MDI = ParentForm;
+                    if (r.Row.meisai.MDI == null)
+                        r.Row.meisai.MDI = ParentForm;
                     // 行番号に対応するレコードを設定する
                     r.Row.DataRows = rows;
                     // Every panel shares this one-element array that holds currentSisanRow, so all
@@ -175,11 +175,11 @@ namespace Hand.Fendevio.GenkaTable
                     if (!r.Visible)
                         continue;
 
-                    if (((RowList)r.Row).Text != r.RowID)
+                    if (r.Row.Text != r.RowID)
                         continue;
 
-                    if (((RowList)r.Row).meisai.MDI == null)
-                        ((RowList)r.Row).meisai.MDI = ParentForm;
+                    if (r.Row.meisai.MDI == null)
+                        r.Row.meisai.MDI = ParentForm;
 
                     // 行番号に対応するレコードを設定する
                     r.Row.DataRows = rows;
@@ -207,7 +207,7 @@ namespace Hand.Fendevio.GenkaTable
                 {
                     if (!r.Visible)
                         continue;
-                    if (((RowList)r.Row).Text != r.RowID)
+                    if (r.Row.Text != r.RowID)
                         continue;
 
                     r.BasePanel.Visible = r.Visible;
@@ -231,7 +231,7 @@ namespace Hand.Fendevio.GenkaTable
             // 左側パネルの先頭行
             foreach (RowPanel r in rowPanelLeft)
             {
-                if (r.Visible && ((RowList)r.Row).Text == r.RowID)
+                if (r.Visible && r.Row.Text == r.RowID)
                 {
                     ParentForm.MoveFieldNo(r.Row, r.FirstFieldNo, true);
                     return;
@@ -241,7 +241,7 @@ namespace Hand.Fendevio.GenkaTable
             // 右側パネルの先頭行
             foreach (RowPanel r in rowPanelRight)
             {
-                if (r.Visible && ((RowList)r.Row).Text == r.RowID)
+                if (r.Visible && r.Row.Text == r.RowID)
                 {
                     ParentForm.MoveFieldNo(r.Row, r.FirstFieldNo, true);
                     return;
@@ -258,7 +258,7 @@ namespace Hand.Fendevio.GenkaTable
             // 左側パネルの先頭行
             foreach (RowPanel r in rowPanelLeft)
             {
-                if (r.Visible && ((RowList)r.Row).Text == r.RowID)
+                if (r.Visible && r.Row.Text == r.RowID)
                 {
                     return r.FirstFieldNo;
                 }
@@ -267,7 +267,7 @@ namespace Hand.Fendevio.GenkaTable
             // 右側パネルの先頭行
             foreach (RowPanel r in rowPanelRight)
             {
-                if (r.Visible && ((RowList)r.Row).Text == r.RowID)
+                if (r.Visible && r.Row.Text == r.RowID)
                 {
                     return r.FirstFieldNo;
                 }
@@ -306,7 +306,7 @@ namespace Hand.Fendevio.GenkaTable
                     if (!rowPanelRight[i].Visible)
                         continue;
 
-                    if (((RowList)rowPanelRight[i].Row).Text != rowPanelRight[i].RowID)
+                    if (rowPanelRight[i].Row.Text != rowPanelRight[i].RowID)
                         continue;
 
                     // 最終行から逆順に走査し、この行で始まるフィールドを探す
@@ -362,7 +362,7 @@ namespace Hand.Fendevio.GenkaTable
                     // 不可視行はスキップ
                     if (!rowPanelLeft[i].Visible)
                         continue;
-                    if (((RowList)rowPanelLeft[i].Row).Text != rowPanelLeft[i].RowID)
+                    if (rowPanelLeft[i].Row.Text != rowPanelLeft[i].RowID)
                         continue;
 
                     if (isAfter)
@@ -409,7 +409,7 @@ namespace Hand.Fendevio.GenkaTable
                 {
                     if (!r.Visible)
                         continue;
-                    if (((RowList)r.Row).Text != r.RowID)
+                    if (r.Row.Text != r.RowID)
                         continue;
 
                     // 前の行がEnter(Tab)でぬけられた場合は当フィールド体にフォーカスを合わせる
@@ -454,7 +454,7 @@ namespace Hand.Fendevio.GenkaTable
                 {
                     if (!r.Visible)
                         continue;
-                    if (((RowList)r.Row).Text != r.RowID)
+                    if (r.Row.Text != r.RowID)
                         continue;
 
                     // 前の行がEnter(Tab)でぬけられた場合は当フィールド体にフォーカスを合わせる
@@ -510,7 +510,7 @@ namespace Hand.Fendevio.GenkaTable
                 {
                     if (!r.Visible)
                         continue;
-                    if (((RowList)r.Row).Text != r.RowID)
+                    if (r.Row.Text != r.RowID)
                         continue;
 
                     visibleStatus += r.Row.Text + "(P:" + r.BasePanel.Height.ToString() + ",R:" + r.Row.Height.ToString() + ")" + Environment.NewLine;
@@ -523,7 +523,7 @@ namespace Hand.Fendevio.GenkaTable
                 {
                     if (!r.Visible)
                         continue;
-                    if (((RowList)r.Row).Text != r.RowID)
+                    if (r.Row.Text != r.RowID)
                         continue;
 
                     visibleStatus += r.Row.Text + "(P:" + r.BasePanel.Height.ToString() + ",R:" + r.Row.Height.ToString() + ")" + Environment.NewLine;
@@ -551,7 +551,7 @@ namespace Hand.Fendevio.GenkaTable
 
             // Every child control is hidden here, even when the layout is already loaded and the
             // reload below is skipped.
-            foreach (Control c in ((RowList)rp.Row).meisai.Controls)
+            foreach (Control c in rp.Row.meisai.Controls)
             {
                 c.Visible = false;
             }
