@@ -61,7 +61,7 @@ namespace Hand.Fendevio.GenkaTable
                 SyokyakuHoho houho = (SyokyakuHoho)Enum.ToObject(typeof(SyokyakuHoho), CurrentSisanRow.C30);
 
                 //９第二項第１試算資材等の金額の入力判定
-                bool with = CurrentSisanRow.C8 > 0 ? true : false;
+                bool ZEI = CurrentSisanRow.C8 > 0 ? true : false;
 
                 //第１１項の　工事材料費等を補正する係数が使用される場合
                 bool useItem11HoseiKeisu_SkoteiD1 = CurrentSisanRow.C21 == 5;
@@ -73,7 +73,7 @@ namespace Hand.Fendevio.GenkaTable
                 RowSet("8_2");
 
                 // C8 above zero picks "9_21"; zero or below picks "9_20".
-                RowSet(with ? "9_21" : "9_20");
+                RowSet(ZEI ? "9_21" : "9_20");
 
                 //第１１項
                 if (CurrentSisanRow.F3)

@@ -425,12 +425,12 @@ namespace Hand.Fendevio.GenkaTable
 				// without error and falls to the default case.
 				GenkaUtility.SyokyakuHoho syokyaku = (GenkaUtility.SyokyakuHoho)Enum.ToObject(typeof(GenkaUtility.SyokyakuHoho), CurrentSisanRow.C30);
 
-				bool hecchi_usage = CurrentSisanRow.C355 == "有";
+				bool isTansyuku = CurrentSisanRow.C355 == "有";
 
-				bool is_youkyu = CurrentSisanRow.C21 == 5;
-				bool is_youkyu_kyotei = CurrentSisanRow.C106 == 5;
+				bool KOTEI_B = CurrentSisanRow.C21 == 5;
+				bool is_ido = CurrentSisanRow.C106 == 5;
 
-				bool is_shaku = CurrentSisanRow.F16;
+				bool ZEI = CurrentSisanRow.F16;
 				
 				RowSet("8");
 				// Reset on every call, before any of the 9_ variants sharing panel9 and rowList9
@@ -443,25 +443,25 @@ namespace Hand.Fendevio.GenkaTable
 					case GenkaUtility.SyokyakuHoho.リース:
 					case GenkaUtility.SyokyakuHoho.旧リース:
 						// $[buflwflsmuse46]
-						if (!is_shaku)
-							RowSet(hecchi_usage ? "9_25_2" : "9_25");
+						if (!ZEI)
+							RowSet(isTansyuku ? "9_25_2" : "9_25");
 						else
-							RowSet(hecchi_usage ? "9_26_2" : "9_26");
+							RowSet(isTansyuku ? "9_26_2" : "9_26");
 						break;
 					case GenkaUtility.SyokyakuHoho.均等償却:
 						// $[cWfXgKWj]
-						RowSet(!is_shaku ? "9_27" : "9_28");
+						RowSet(!ZEI ? "9_27" : "9_28");
 						break;
 					case GenkaUtility.SyokyakuHoho.一時償却:
 						// $[V4zK9K9E]
-						RowSet(!is_shaku ? "9_29" : "9_30");
+						RowSet(!ZEI ? "9_29" : "9_30");
 						break;
 					case GenkaUtility.SyokyakuHoho.任意償却:
 						// $[cFMbyVmH]
-						RowSet(!is_shaku ? "9_31" : "9_32");
+						RowSet(!ZEI ? "9_31" : "9_32");
 						break;
 					case GenkaUtility.SyokyakuHoho.少額資産:
-						RowSet(!is_shaku ? "9_16" : "9_17");
+						RowSet(!ZEI ? "9_16" : "9_17");
 						break;
 					default:
 						this.rowPanels["9_16"].Visible = false;
@@ -470,7 +470,7 @@ namespace Hand.Fendevio.GenkaTable
 
 				// Panel 10 needs C106 other than 5 and panel 12 needs C106 equal to 5, so this
 				// method never shows both.
-				if (syokyaku != GenkaUtility.SyokyakuHoho.少額資産 && !is_youkyu_kyotei)
+				if (syokyaku != GenkaUtility.SyokyakuHoho.少額資産 && !is_ido)
 				{
 					// $[HpyIrUEr]
 					RowSet("10");
@@ -486,7 +486,7 @@ namespace Hand.Fendevio.GenkaTable
 				else
 					this.rowPanels["11"].Visible = false;
 
-				if (is_youkyu_kyotei)
+				if (is_ido)
 				{
 					// $[oobdniSP]
 					RowSet("12");

@@ -91,17 +91,17 @@ namespace Hand.Fendevio.GenkaTable
                 // Enum.ToObject does not check that C30 is defined, so an unknown value is simply
                 // not Tuti_Soko and row 10 can still show.
                 GenkaUtility.SyokyakuHoho sh = (GenkaUtility.SyokyakuHoho)Enum.ToObject(typeof(GenkaUtility.SyokyakuHoho), CurrentSisanRow.C30);
-                bool cm = CurrentSisanRow.C8 > 0;
-                bool csu = CurrentSisanRow.C21 == 5;
-                bool achi = CurrentSisanRow.C106 == 5;
+                bool ZEI = CurrentSisanRow.C8 > 0;
+                bool KOTEI_B = CurrentSisanRow.C21 == 5;
+                bool is_ido = CurrentSisanRow.C106 == 5;
 
                 RowSet("8_1");
                 // C8 greater than zero selects 9_19, while zero or negative selects 9_18.
-                RowSet((cm ? "9_19":"9_18"));
+                RowSet((ZEI ? "9_19":"9_18"));
 
                 // Row 10 needs C106 other than 5 and row 12 needs C106 equal to 5, so the two are
                 // never shown together.
-                if ((sh != GenkaUtility.SyokyakuHoho.少額資産) && (!achi))
+                if ((sh != GenkaUtility.SyokyakuHoho.少額資産) && (!is_ido))
                 {
                     RowSet("10");
                 }
@@ -113,7 +113,7 @@ namespace Hand.Fendevio.GenkaTable
                 else
                     rowPanels["11_2"].Visible = false;
 
-                if (achi)
+                if (is_ido)
                     RowSet("12");
                 else
                     rowPanels["12"].Visible = false;

@@ -64,10 +64,10 @@ namespace Hand.Fendevio.GenkaTable
             try
             {
                 bool k3syou = CurrentSisanRow.C8 > 0;
-                bool kouji = CurrentSisanRow.C21 == 5;
+                bool KOTEI_B = CurrentSisanRow.C21 == 5;
                 RowSet("1_3");
                 RowSet(k3syou ? "2_10" : "2_9");
-                if (kouji) RowSet("3_2"); else rowPanels["3_2"].Visible = false;
+                if (KOTEI_B) RowSet("3_2"); else rowPanels["3_2"].Visible = false;
                 if (k3syou) RowSet("5_5"); else rowPanels["5_5"].Visible = false;
 
                 RowSet("6");

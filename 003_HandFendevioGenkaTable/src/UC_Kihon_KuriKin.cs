@@ -541,10 +541,10 @@ namespace Hand.Fendevio.GenkaTable
 			try
 			{
 				// Any positive C8 counts as a group. Zero or a negative value does not.
-				bool is組合 = CurrentSisanRow.C8 > 0;
+				bool ZEI = CurrentSisanRow.C8 > 0;
 
 				// Only the exact value 5 shows row "3_3".
-				bool is401 = CurrentSisanRow.C21 == 5;
+				bool KOTEI_B = CurrentSisanRow.C21 == 5;
 
 				// Only the company result from GetHojinKubun counts as a company. Every other
 				// result takes the person row "5_2".
@@ -554,8 +554,8 @@ namespace Hand.Fendevio.GenkaTable
 				RowSet( "1_5" );
 				// "2_11" and "2_12" share panel2 and rowList2, so exactly one of them is set on
 				// each pass.
-				RowSet( is組合 ? "2_12" : "2_11" );
-				if ( is401 )
+				RowSet( ZEI ? "2_12" : "2_11" );
+				if ( KOTEI_B )
 				{
 					RowSet( "3_3" );
 				}
@@ -568,7 +568,7 @@ namespace Hand.Fendevio.GenkaTable
 				RowSet( "4_22" );
 				// Picks one of three rows for panel 5. A company in a group gets "5_1", a company
 				// outside one gets "5", and a person gets "5_2" whatever the group flag says.
-				RowSet( isHojin ? ( is組合 ? "5_1" : "5" ) : "5_2" );
+				RowSet( isHojin ? ( ZEI ? "5_1" : "5" ) : "5_2" );
 				RowSet( "6" );
 				// 各行の表示判定 ----------------------------
 
