@@ -442,22 +442,18 @@ namespace Hand.Fendevio.GenkaTable
 					case GenkaUtility.SyokyakuHoho.旧定額法:
 					case GenkaUtility.SyokyakuHoho.リース:
 					case GenkaUtility.SyokyakuHoho.旧リース:
-						// $[buflwflsmuse46]
 						if (!ZEI)
 							RowSet(isTansyuku ? "9_25_2" : "9_25");
 						else
 							RowSet(isTansyuku ? "9_26_2" : "9_26");
 						break;
 					case GenkaUtility.SyokyakuHoho.均等償却:
-						// $[cWfXgKWj]
 						RowSet(!ZEI ? "9_27" : "9_28");
 						break;
 					case GenkaUtility.SyokyakuHoho.一時償却:
-						// $[V4zK9K9E]
 						RowSet(!ZEI ? "9_29" : "9_30");
 						break;
 					case GenkaUtility.SyokyakuHoho.任意償却:
-						// $[cFMbyVmH]
 						RowSet(!ZEI ? "9_31" : "9_32");
 						break;
 					case GenkaUtility.SyokyakuHoho.少額資産:
@@ -472,7 +468,6 @@ namespace Hand.Fendevio.GenkaTable
 				// method never shows both.
 				if (syokyaku != GenkaUtility.SyokyakuHoho.少額資産 && !is_ido)
 				{
-					// $[HpyIrUEr]
 					RowSet("10");
 				}
 				else
@@ -480,7 +475,6 @@ namespace Hand.Fendevio.GenkaTable
 
 				if (syokyaku != GenkaUtility.SyokyakuHoho.少額資産 && CurrentSisanRow.F3)
 				{
-					// $[4ATIkF3l]
 					RowSet("11");
 				}
 				else
@@ -488,7 +482,6 @@ namespace Hand.Fendevio.GenkaTable
 
 				if (is_ido)
 				{
-					// $[oobdniSP]
 					RowSet("12");
 				}
 				else
