@@ -44,7 +44,7 @@ namespace Hand.Fendevio.Lambda
         public bool IsRealTimeCalc { get { return isRealTimeCalc; } set { isRealTimeCalc = value; } }
 
         int textEncoding = 0;
-        public int TextEncoding { get { return (int)textEncoding; } set { textEncoding = (int)value; } }
+        public int TextEncoding { get { return textEncoding; } set { textEncoding = value; } }
 
         bool isStartPageShow = true;
         public bool IsStartPageShow { get { return isStartPageShow; } set { isStartPageShow = value; } }

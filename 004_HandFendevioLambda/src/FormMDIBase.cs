@@ -659,7 +659,7 @@ namespace Hand.Fendevio.Lambda {
 				}
 
 				//画面を倍率計算する
-				string tmp = ((string)(this.Name.Split('_'))[0]) + "_T_0_0_CALC";
+				string tmp = this.Name.Split('_')[0] + "_T_0_0_CALC";
 				D[tmp].SC = "1";
 				this.ReDraw();
 			}

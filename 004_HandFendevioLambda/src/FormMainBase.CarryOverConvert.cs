@@ -574,14 +574,14 @@ namespace Hand.Fendevio.Lambda
 											// The bar runs as a marquee while QuickOpen has no
 											// measurable progress, then returns to normal before
 											// the count is updated.
-											dialog.SetUpDateMode(Hand.Com.Win32Api.Windows.PBM_SETMARQUEE , 1, (int)0 );
+											dialog.SetUpDateMode(Hand.Com.Win32Api.Windows.PBM_SETMARQUEE , 1, 0 );
 
 											_dataManager.QuickOpen() ;
 
 											dialog.SetCopyCount
 												( ++count + "/" + FilesCount.ToString() + "ファイル中" );
 											dialog.SetCopySize( _fileName );
-											dialog.SetUpDateMode(Hand.Com.Win32Api.Windows.PBM_SETMARQUEE , 0, (int)0 );
+											dialog.SetUpDateMode(Hand.Com.Win32Api.Windows.PBM_SETMARQUEE , 0, 0 );
 										}
 
 										this._dataManager.IsCancel

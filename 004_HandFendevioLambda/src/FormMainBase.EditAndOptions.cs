@@ -45,14 +45,14 @@ namespace Hand.Fendevio.Lambda
                 if (Screen.GetWorkingArea(this).Right - e.Tool.Bounds.Right > e.Tool.Bounds.Left - Screen.GetWorkingArea(this).Left)
                 {
                     //右側に空きが多いとき
-                    if (e.Tool.Bounds.Right + (int)this.UCDataListRecentOpen.Width > Screen.GetWorkingArea(this).Right) this.UCDataListRecentOpen.Width = (int)((Screen.GetWorkingArea(this).Right - e.Tool.Bounds.Right) * 0.7);
+                    if (e.Tool.Bounds.Right + this.UCDataListRecentOpen.Width > Screen.GetWorkingArea(this).Right) this.UCDataListRecentOpen.Width = (int)((Screen.GetWorkingArea(this).Right - e.Tool.Bounds.Right) * 0.7);
                 }
                 else
                 {
                     // Same shrink rule when more space is free to the left of the tool: the list
                     // is cut to 70% of the gap between the tool's left edge and the working area's
                     // left edge.
-                    if (e.Tool.Bounds.Left - (int)this.UCDataListRecentOpen.Width < Screen.GetWorkingArea(this).Left) this.UCDataListRecentOpen.Width = (int)((e.Tool.Bounds.Left - Screen.GetWorkingArea(this).Left) * 0.7);
+                    if (e.Tool.Bounds.Left - this.UCDataListRecentOpen.Width < Screen.GetWorkingArea(this).Left) this.UCDataListRecentOpen.Width = (int)((e.Tool.Bounds.Left - Screen.GetWorkingArea(this).Left) * 0.7);
                 }
                 this.UCDataListRecentOpen.Height = (int)(this.Height * 0.7);
                 // A height of 70% of the form can still exceed the working area when the form is

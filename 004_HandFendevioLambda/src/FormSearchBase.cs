@@ -2149,7 +2149,7 @@ namespace Hand.Fendevio.Lambda
                     captionCheck = false;
                     foreach (FilterItem cmd in userfilter.FilterItems)
                     {
-                        setColumn = (FilterItem)cmd;
+                        setColumn = cmd;
                         if (setColumn.Caption == "新しい設定" + (captionNum.ToString()))
                         {
                             captionCheck = true;
@@ -2179,7 +2179,7 @@ namespace Hand.Fendevio.Lambda
                     captionCheck = false;
                     foreach (FilterItem cmd in userfilter.FilterItems)
                     {
-                        setColumn = (FilterItem)cmd;
+                        setColumn = cmd;
                         if (setColumn.Key == (captionNum.ToString()))
                         {
                             captionCheck = true;
@@ -2437,7 +2437,7 @@ namespace Hand.Fendevio.Lambda
 			// both assume each enum value equals its position in that order.
 			foreach ( string cmd in System.Enum.GetNames ( typeof ( StringFilterType ) ) )
 			{
-				setItem = ( string )cmd;
+				setItem = cmd;
 				comboHojinName.Items.Add ( setItem );
 				comboHojinNo.Items.Add ( setItem );
 			}
@@ -2559,7 +2559,7 @@ namespace Hand.Fendevio.Lambda
                             checkSyuseiTyukan.Checked = false;
                             foreach (string cmd in str)
                             {
-                                string str_ = (string)cmd;
+                                string str_ = cmd;
                                 try
                                 {
                                     // A part that is not a number throws here. The catch below
@@ -2586,7 +2586,7 @@ namespace Hand.Fendevio.Lambda
                             checkKyodo.Checked = false;
                             foreach (string cmd in str1)
                             {
-                                string str_ = (string)cmd;
+                                string str_ = cmd;
                                 try
                                 {
                                     // The codes follow the save order: "0" for 普通, "1" for 公益, "2"
@@ -2619,7 +2619,7 @@ namespace Hand.Fendevio.Lambda
                             checkBoxSonsitu.Checked = false;
                             foreach (string cmd in str2)
                             {
-                                string str_ = (string)cmd;
+                                string str_ = cmd;
                                 if (str_ == "0")
                                     checkBoxIppanA.Checked = true;
                                 if (str_ == "1")
@@ -2642,7 +2642,7 @@ namespace Hand.Fendevio.Lambda
                             checkBoxSiroiro.Checked = false;
                             foreach (string cmd in str3)
                             {
-                                string str_ = (string)cmd;
+                                string str_ = cmd;
                                 if (str_ == "0")
                                     checkBoxAoiro.Checked = true;
                                 if (str_ == "1")
@@ -2657,7 +2657,7 @@ namespace Hand.Fendevio.Lambda
                             checkBoxTeisei.Checked = false;
                             foreach (string cmd in str4)
                             {
-                                string str_ = (string)cmd;
+                                string str_ = cmd;
                                 if (str_ == "0")
                                     checkBoxSinki.Checked = true;
                                 if (str_ == "1")

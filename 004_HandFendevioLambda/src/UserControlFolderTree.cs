@@ -473,12 +473,12 @@ namespace Hand.Fendevio.Lambda
                     // and any stale entries.
                     node.Nodes.Clear();
                     // Any error from this check is ignored so that listing can still go ahead.
-                    FSManager.DeleteCheckDirectory((string)node.Key);
+                    FSManager.DeleteCheckDirectory(node.Key);
                 }
                 catch (Exception)
                 { }
 
-                System.IO.DirectoryInfo dir = new System.IO.DirectoryInfo((string)node.Key);
+                System.IO.DirectoryInfo dir = new System.IO.DirectoryInfo(node.Key);
                 if (dir.Exists)
                 {
                     System.IO.DirectoryInfo[] dis = dir.GetDirectories();

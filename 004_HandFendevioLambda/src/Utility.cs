@@ -175,7 +175,7 @@ namespace Hand.Fendevio.Lambda {
             // decimals: -1 gives a step of 0.1.
             decimal dec = (Decimal)Math.Pow(10, digit_);
 
-            return value_ > 0m ? (Decimal)Math.Floor(value_ / dec) * dec : (Decimal)Math.Ceiling(value_ / dec) * dec;
+            return value_ > 0m ? Math.Floor(value_ / dec) * dec : Math.Ceiling(value_ / dec) * dec;
         }
 
         /// <summary>
@@ -187,7 +187,7 @@ namespace Hand.Fendevio.Lambda {
             decimal dec = (Decimal)Math.Pow(10, digit_);
 
             // Away from zero: 1201 with digit 2 gives 1300, and -1201 gives -1300.
-            return value_ > 0m ? (Decimal)Math.Ceiling(value_ / dec) * dec : (Decimal)Math.Floor(value_ / dec) * dec;
+            return value_ > 0m ? Math.Ceiling(value_ / dec) * dec : Math.Floor(value_ / dec) * dec;
         }
 
         /// <summary>
@@ -199,7 +199,7 @@ namespace Hand.Fendevio.Lambda {
             decimal dec = (Decimal)Math.Pow(10, digit_);
 
             // Half away from zero: 150 with digit 2 gives 200, and -150 gives -200. 149 gives 100.
-            return value_ > 0m ? (Decimal)Math.Floor(value_ / dec + 0.5m) * dec : (Decimal)Math.Ceiling(value_ / dec - 0.5m) * dec;
+            return value_ > 0m ? Math.Floor(value_ / dec + 0.5m) * dec : Math.Ceiling(value_ / dec - 0.5m) * dec;
         }
 
         /// <summary>

@@ -655,7 +655,7 @@ namespace Hand.Fendevio.Lambda.Controls
 							{
                                 // Index of the first row visible at the top. CurrentRowNum minus
                                 // it gives the loop index of the selected row.
-                                int displayAreaRowNum = this.meisai.UnitHeight == 0 ? 0 : (int)(-this.meisai.Location.Y / (int)(this.meisai.UnitHeight * ControlsManager.GetInstance().AdjustmentHeight));
+                                int displayAreaRowNum = this.meisai.UnitHeight == 0 ? 0 : -this.meisai.Location.Y / (int)(this.meisai.UnitHeight * ControlsManager.GetInstance().AdjustmentHeight);
 								if (i == this.CurrentRowNum - displayAreaRowNum)
 								{
 									int arrowXY = (int)(gyomax - rmd + i * this.meisai.UnitHeight * ControlsManager.GetInstance().AdjustmentHeight + (this.meisai.UnitHeight * ControlsManager.GetInstance().AdjustmentHeight) / 2);

@@ -76,7 +76,7 @@ namespace Hand.Fendevio.Lambda.Controls
 						// Only unit heights of exactly 1, 2 and 3 have a record cap. Any other
 						// height keeps 9999, which means "no record cap" below, so only the pixel
 						// limit applies.
-						switch((string)(_unitHeight).ToString())
+						switch(_unitHeight.ToString())
 						{
 							case "1":
 								meisaiCount = MEISAI1_COUNT;
@@ -1406,7 +1406,7 @@ namespace Hand.Fendevio.Lambda.Controls
 						| TextFormatFlags.PreserveGraphicsTranslateTransform;
 					for(int i = 0; i < rg.RadioButton.Count; i++)
 					{
-						laRadioButton rb = (laRadioButton)(rg.RadioButton[i]);
+						laRadioButton rb = rg.RadioButton[i];
 						// 13 is used as the glyph height here. Each button's glyph is centred in
 						// its own height, offset by the button's location inside the group.
 						Point p = new Point(rc.X + rb.Location.X - 1, rc.Y + rb.Location.Y + (rb.Height - 13)/2);
