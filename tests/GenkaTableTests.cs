@@ -58,7 +58,7 @@ namespace Genka.Tests
             Assert.Equal(1, first.VIEWIDX);
             Assert.Equal(2, second.VIEWIDX);
             Assert.Equal(kamoku.C1, second.C3);
-            Assert.Equal((int)KamokuType.無形固定資産, (int)second.C2);
+            Assert.Equal((int)KamokuType.無形固定資産, second.C2);
             Assert.NotNull(db.SKOTEI2.FindByC1(second.C1));
             Assert.NotNull(db.SKOTEI3.FindByC1(second.C1));
         }
@@ -1718,9 +1718,9 @@ namespace Genka.Tests
             DB.KKAMOK1Row first = (DB.KKAMOK1Row)rows[0];
             DB.KKAMOK1Row second = (DB.KKAMOK1Row)rows[1];
             Assert.Equal(new object[] { "建物", (int)KamokuType.有形固定資産, 10m, 100m },
-                         new object[] { first.C2, (int)first.C3, Convert.ToDecimal(first.C4), Convert.ToDecimal(first.C6) });
+                         new object[] { first.C2, first.C3, Convert.ToDecimal(first.C4), Convert.ToDecimal(first.C6) });
             Assert.Equal(new object[] { "ソフトウェア", (int)KamokuType.無形固定資産 },
-                         new object[] { second.C2, (int)second.C3 });
+                         new object[] { second.C2, second.C3 });
             DataRow[] assets = ((DB)target.T).SKOTEI1.Select("C11 = '本社ビル'");
             Assert.True(assets.Length == 1 && ((DB.SKOTEI1Row)assets[0]).C3 == first.C1);
             Assert.Equal(new string[] { "製造業", "山田" }, new string[] { target["KKIHON_T_1_1_12"].S, target["KKIHON_T_1_1_16"].S });
