@@ -173,11 +173,11 @@ namespace Hand.Fendevio.Lambda
                             }
 
                             //描画し直し
-                            foreach (Form chrulanForm in this.MdiChildren)
+                            foreach (Form childForm in this.MdiChildren)
                             {
                                 // Activating each child in turn forces every child to redraw. The
                                 // last child in MdiChildren ends up active.
-                                chrulanForm.Activate();
+                                childForm.Activate();
                             }
 
                             try
@@ -251,9 +251,9 @@ namespace Hand.Fendevio.Lambda
                         // asking, and with no children nothing happens.
                         if ((this.MdiChildren.Length > 1 && messageManagerLambda.MessageShow("M70", this.MdiChildren.Length.ToString()) == "M70OK") || this.MdiChildren.Length == 1)
                         {
-                            foreach (Form chrulanForm in this.MdiChildren)
+                            foreach (Form childForm in this.MdiChildren)
                             {
-                                chrulanForm.Close();
+                                childForm.Close();
                             }
                         }
                         break;
