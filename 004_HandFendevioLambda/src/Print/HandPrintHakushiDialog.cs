@@ -1713,7 +1713,7 @@ namespace Hand.Fendevio.Lambda.Print
                                 else
                                 {
                                     //カラー帳票（カラーの時）
-                                    if (row.Cells[2].Value.ToString().IndexOf("白黒") == -1)
+                                    if (row.Cells[CELL_TITLE].Value.ToString().IndexOf("白黒") == -1)
                                     {
                                         targetFlags |= (int)Targets.Control;
                                     }
@@ -1725,7 +1725,7 @@ namespace Hand.Fendevio.Lambda.Print
                                     //白紙印刷では控えは抽出しないような修正
                                     if (LambdaMainProperty.ProductType == ProductType.ptHojin)
                                     {
-                                        if (row.Cells[2].Value.ToString().IndexOf("【控用】") != -1)
+                                        if (row.Cells[CELL_TITLE].Value.ToString().IndexOf("【控用】") != -1)
                                         {
                                             // Submission is the first flag column in cell order,
                                             // so no other flag has been added yet. For a title
@@ -1809,7 +1809,7 @@ namespace Hand.Fendevio.Lambda.Print
                 if (IsChecked(row, CELL_TEISYUTSU))
                 {
                     //カラー帳票（カラーの時）
-                    if (row.Cells[2].Value.ToString().IndexOf("白黒") == -1)
+                    if (row.Cells[CELL_TITLE].Value.ToString().IndexOf("白黒") == -1)
                     {
                         targetFlags = (int)Targets.Control;
                     }
