@@ -848,9 +848,8 @@ namespace Hand.Fendevio.Lambda.Controls
 				float topItemX = 0;
 
 				//ヘッダー文字と要素の位置を調べる
-				foreach (FixedCell itm in HeaderFixedCells)
+				foreach (FixedCell fc in HeaderFixedCells)
 				{
-					FixedCell fc = itm as FixedCell;
 					if (topItemY < fc.Location.Y + fc.Size.Height)
 					{
 						topItemY = fc.Location.Y + fc.Size.Height;
@@ -862,9 +861,8 @@ namespace Hand.Fendevio.Lambda.Controls
 					}
 				}
 
-				foreach (Cell itm in HeaderCells)
+				foreach (Cell cl in HeaderCells)
 				{
-					Cell cl = itm as Cell;
 					if (topItemY < cl.Location.Y + cl.Size.Height)
 					{
 						topItemY = cl.Location.Y + cl.Size.Height;
@@ -885,9 +883,8 @@ namespace Hand.Fendevio.Lambda.Controls
 				topItemX = 0;
 
 				//フッター文字と要素の位置を調べる
-				foreach (FixedCell itm in FooterFixedCells)
+				foreach (FixedCell fc in FooterFixedCells)
 				{
-					FixedCell fc = itm as FixedCell;
 					if (topItemY < fc.Location.Y + fc.Size.Height)
 					{
 						topItemY = fc.Location.Y + fc.Size.Height;
@@ -899,9 +896,8 @@ namespace Hand.Fendevio.Lambda.Controls
 					}
 				}
 
-				foreach (Cell itm in FooterCells)
+				foreach (Cell cl in FooterCells)
 				{
-					Cell cl = itm as Cell;
 					if (topItemY < cl.Location.Y + cl.Size.Height)
 					{
 						topItemY = cl.Location.Y + cl.Size.Height;
