@@ -90,12 +90,12 @@ namespace Hand.Fendevio.Lambda
             int dwInst = _instance_id;
             IntPtr dwServiceName = Ddeml.DdeCreateStringHandle(dwInst, service, Ddeml.CP_WINANSI);
             IntPtr dwTopic = Ddeml.DdeCreateStringHandle(dwInst, topic, Ddeml.CP_WINANSI);
-            IntPtr ret = Ddeml.DdeConnect(dwInst, dwServiceName, dwTopic, (IntPtr)0);
+            IntPtr ret = Ddeml.DdeConnect(dwInst, dwServiceName, dwTopic, IntPtr.Zero);
 
             Ddeml.DdeFreeStringHandle(dwInst, dwTopic);
             Ddeml.DdeFreeStringHandle(dwInst, dwServiceName);
 
-            if (ret == (IntPtr)0)
+            if (ret == IntPtr.Zero)
             {
                 int lastError = Ddeml.DdeGetLastError(_instance_id);
 
@@ -166,13 +166,13 @@ namespace Hand.Fendevio.Lambda
             // an execute transaction.
             int result = 0;
             IntPtr ret = Ddeml.DdeClientTransaction(msg, msg.Length,
-                this._conversation_handle, (IntPtr)0,
+                this._conversation_handle, IntPtr.Zero,
                 Ddeml.CF_TEXT, Ddeml.XTYP_EXECUTE,
                 timeout, ref result);
 
             // Failures with error 0x4009, 0x400D or 0x400A are ignored and Execute returns
             // normally. Any other error code throws.
-            if (ret == (IntPtr)0)
+            if (ret == IntPtr.Zero)
             {
                 int error = Ddeml.DdeGetLastError(this._instance_id);
 
