@@ -26,8 +26,7 @@ namespace Hand.Fendevio.Lambda.Print
                 FormatClass src = (FormatClass)value;
                 // The grid summary omits quotes, unlike ToString;
                 // ConvertFrom reads the fifth field back as the conversion setting.
-                string tmp = $@"{src.固定桁数},{src.小数以下桁数},{src.ゼロ補完},{src.切捨単位},{src.文字列変換}";
-                return tmp;
+                return $@"{src.固定桁数},{src.小数以下桁数},{src.ゼロ補完},{src.切捨単位},{src.文字列変換}";
             }
             return base.ConvertTo(context, culture, value, destinationType);
         }

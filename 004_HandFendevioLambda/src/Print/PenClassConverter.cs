@@ -128,8 +128,7 @@ namespace Hand.Fendevio.Lambda.Print
                 // The round-tripped label such as "(中太)" is cut from the width text before
                 // float.Parse, which still rejects a missing comma (index out of range) or a
                 // non-number.
-                PenClass cnv = new PenClass(style, float.Parse(eachpen[1].Split('(')[0]));
-                return cnv;
+                return new PenClass(style, float.Parse(eachpen[1].Split('(')[0]));
             }
             return base.ConvertFrom(context, culture, value);
         }
