@@ -4398,12 +4398,6 @@ namespace Hand.Fendevio.Genka23
                 {
                     row.A_C104 = input;
                 }
-
-                // Edits are closed here on the normal path, and in the finally block after an
-                // early return or an exception.
-                row.EndEdit();
-                row2.EndEdit();
-                row3.EndEdit();
             }
             catch (Exception ex)
             {
@@ -4411,6 +4405,8 @@ namespace Hand.Fendevio.Genka23
             }
             finally
             {
+                // Edits are closed here however the method ends: at the end, on an early return
+                // or on an exception.
                 if (row != null) row.EndEdit();
                 if (row2 != null) row2.EndEdit();
                 if (row3 != null) row3.EndEdit();
