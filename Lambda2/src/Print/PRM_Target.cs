@@ -245,7 +245,7 @@ namespace Hand.Fendevio.Lambda.Print
             return base.ConvertFrom(context, culture, value);
         }
 
-        private static bool HasName(string[] pcs, string name)
+        internal static bool HasName(string[] pcs, string name)
         {
             foreach (string _p in pcs) if (_p.Trim() == name) return true;
             return false;
@@ -567,25 +567,19 @@ namespace Hand.Fendevio.Lambda.Print
                 Array.Copy(_all, _flags, _n);
                 return new JyokenClass()
                 {
-                    ゼロ印刷 = HasName(_flags, "ゼロ印刷"),
-                    条件あり = HasName(_flags, "条件あり"),
-                    税務署印字項目 = HasName(_flags, "税務署印字項目"),
-                    実体なし = HasName(_flags, "実体なし"),
-                    選択項目 = HasName(_flags, "選択項目"),
-                    最初頁のみ = HasName(_flags, "最初頁のみ"),
-                    最終頁のみ = HasName(_flags, "最終頁のみ"),
-                    丸括弧 = HasName(_flags, "丸括弧"),
+                    ゼロ印刷 = TargetClassConverter.HasName(_flags, "ゼロ印刷"),
+                    条件あり = TargetClassConverter.HasName(_flags, "条件あり"),
+                    税務署印字項目 = TargetClassConverter.HasName(_flags, "税務署印字項目"),
+                    実体なし = TargetClassConverter.HasName(_flags, "実体なし"),
+                    選択項目 = TargetClassConverter.HasName(_flags, "選択項目"),
+                    最初頁のみ = TargetClassConverter.HasName(_flags, "最初頁のみ"),
+                    最終頁のみ = TargetClassConverter.HasName(_flags, "最終頁のみ"),
+                    丸括弧 = TargetClassConverter.HasName(_flags, "丸括弧"),
                     個別判定要素 = String.Join(",", _all, _n, _all.Length - _n)
                 };
             }
             // それ以外は通常の変換を行う
             return base.ConvertFrom(context, culture, value);
-        }
-
-        private static bool HasName(string[] pcs, string name)
-        {
-            foreach (string _p in pcs) if (_p.Trim() == name) return true;
-            return false;
         }
     }
 
