@@ -757,6 +757,26 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void VersionInfoListsEveryModuleAfterTheWorkingFolderChanged()
+        {
+            // バージョン情報 opened after a folder dialog left the working folder elsewhere: no message, seven modules.
+            string current = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = directory;
+            try
+            {
+                using (FormVersionInfo form = new FormVersionInfo())
+                {
+                    Assert.Null(AnswerWithReturn(() => form.Show()));
+                    Assert.Equal(7, ((ListView)form.Controls.Find("listViewModule", true)[0]).Items.Count);
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = current;
+            }
+        }
+
+        [Fact]
         public void LetterTypedAfterAMessageGoesAtTheCaret()
         {
             WithNewData(main =>

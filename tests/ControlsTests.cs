@@ -73,6 +73,90 @@ namespace Genka.Tests
         }
 
         [Fact]
+        public void PagedListReloadedShortOfItsPageGoesBackToTheFirstPage()
+        {
+            // Departments shown three pages deep (1,000 rows a page down, 100 across), then reloaded one row
+            // short of that page's first row.
+            var dm = new DataManager();
+            DataTable table = Bumon(dm);
+            for (int i = 2; i <= 2001; i++)
+            {
+                DataRow row = table.NewRow();
+                row["VIEWIDX"] = i;
+                table.Rows.Add(row);
+            }
+            laTextBox editor;
+            RowList list = BumonList(dm, table, out editor);
+            foreach (int page in new[] { 1000, 100 })
+            {
+                if (page == 100) { list.GridType = MeisaiType.横明細; list.DataRows = table.Select(); }
+                list.meisai.NextPageChange();
+                list.meisai.NextPageChange();
+                Assert.Equal(2, list.meisai.CurrentPage);
+
+                list.DataRows = table.Select().Take(2 * page - 1).ToArray();
+                Assert.Equal(0, list.meisai.CurrentPage);
+                Assert.Equal(page, list.meisai.DataRows.Length);
+            }
+        }
+
+        [Fact]
+        public void ListPaintsTheCellsPastAFixedCellWithNoHandlerAndARadioCellWithNoValue()
+        {
+            // A department list of a screen, with a numbered fixed cell before the name, that the screen has
+            // not registered to give the number; then an 役所 row read with no 区分 for its radio, before its name.
+            var dm = new DataManager();
+            DataTable table = Bumon(dm);
+            using (var form = new FormMDIBase(dm))
+            {
+                laTextBox editor;
+                RowList list = BumonList(dm, table, out editor);
+                list.meisai.MDI = form;
+                list.MeisaiFixedCells.Add(new FixedCell { Text = "1", Size = new Size(6, 1) });
+                Assert.True(NameInk(list) > 0);
+
+                DataTable yakusyo = dm.T.Tables["KYAKUS1"];
+                DataRow office = yakusyo.NewRow();
+                office["C2"] = "中央区";
+                office["C10"] = System.DBNull.Value;
+                yakusyo.Rows.Add(office);
+                var radio = new laRadioGroup { Name = "laRadioGroup1" };
+                foreach (string text in new[] { "都", "区" })
+                {
+                    var button = new laRadioButton { Text = text };
+                    radio.Controls.Add(button);
+                    radio.RadioButton.Add(button);
+                }
+                list = new RowList { Size = new Size(400, 200) };
+                list.meisai.Controls.Add(radio);
+                list.meisai.Controls.Add(editor = new laTextBox { Name = "laTextBox1" });
+                list.MeisaiCells.Add(new Cell { FieldName = "KYAKUS_D_1_C10", Size = new Size(6, 1), MaxInt = 1, ValueType = Hand.Fendevio.Lambda.Controls.ValueType.Number, ControlType = CellControl.RadioButton, Control = "laRadioGroup1" });
+                list.MeisaiCells.Add(new Cell { FieldName = "KYAKUS_D_1_C2", Location = new Point(6, 0), Size = new Size(30, 1), MaxInt = 30, Control = "laTextBox1" });
+                list.meisai.DataManager = dm;
+                list.meisai.MDI = form;
+                list.DataRows = yakusyo.Select();
+                Assert.True(NameInk(list) > 0);
+            }
+        }
+
+        // The dark pixels inside the name cell (6 to 36 units across in the first row) as the list's detail paints itself.
+        static int NameInk(RowList list)
+        {
+            using (var shot = new Bitmap(list.meisai.Width, list.meisai.Height))
+            using (Graphics g = Graphics.FromImage(shot))
+            {
+                g.Clear(Color.White);
+                typeof(Rows).GetMethod("OnPaint", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(list.meisai, new object[] { new PaintEventArgs(g, new Rectangle(Point.Empty, shot.Size)) });
+                float w = ControlsManager.GetInstance().AdjustmentWidth, h = ControlsManager.GetInstance().AdjustmentHeight;
+                int dark = 0;
+                for (int x = (int)(6 * w) + 3; x < (int)(36 * w) - 3; x++)
+                    for (int y = 3; y < (int)h - 3; y++)
+                        if (shot.GetPixel(x, y).GetBrightness() < 0.5f) dark++;
+                return dark;
+            }
+        }
+
+        [Fact]
         public void OneClickOnACheckCellTicksIt()
         {
             // The 申告先市町村 入力 tick (C308) of the asset screen's 償却資産税 tab, clicked once on its label.

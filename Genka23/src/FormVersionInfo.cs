@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.IO;
 
 using Hand.Fendevio.Lambda;
 using Hand.Fendevio.Athena.DenshiMaster2;
@@ -36,10 +37,8 @@ namespace Hand.Fendevio.Genka23
         {
             get
             {
-                // The relative path resolves against the current working directory, not the
-                // executable's folder, so a changed working directory makes this throw
-                // FileNotFoundException.
-                FileVersionInfo info = FileVersionInfo.GetVersionInfo(@"Lambda2.dll");
+                // The module is looked up beside the program, whatever the working directory is.
+                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(Path.GetDirectoryName(typeof(FormVersionInfo).Assembly.Location), @"Lambda2.dll"));
                 return info.ProductVersion;
             }
         }
@@ -52,7 +51,7 @@ namespace Hand.Fendevio.Genka23
         {
             get
             {
-                FileVersionInfo info = FileVersionInfo.GetVersionInfo(@"DenshiMaster2.dll");
+                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(Path.GetDirectoryName(typeof(FormVersionInfo).Assembly.Location), @"DenshiMaster2.dll"));
                 return info.ProductVersion;
             }
         }
@@ -64,7 +63,7 @@ namespace Hand.Fendevio.Genka23
         {
             get
             {
-                FileVersionInfo info = FileVersionInfo.GetVersionInfo(@"MahoujinCommon2.dll");
+                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(Path.GetDirectoryName(typeof(FormVersionInfo).Assembly.Location), @"MahoujinCommon2.dll"));
                 return info.ProductVersion;
             }
         }
@@ -76,7 +75,7 @@ namespace Hand.Fendevio.Genka23
         {
             get
             {
-                FileVersionInfo info = FileVersionInfo.GetVersionInfo(@"GenkaData.dll");
+                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(Path.GetDirectoryName(typeof(FormVersionInfo).Assembly.Location), @"GenkaData.dll"));
                 return info.ProductVersion;
             }
         }
@@ -88,7 +87,7 @@ namespace Hand.Fendevio.Genka23
         {
             get
             {
-                FileVersionInfo info = FileVersionInfo.GetVersionInfo(@"GenkaTable.dll");
+                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(Path.GetDirectoryName(typeof(FormVersionInfo).Assembly.Location), @"GenkaTable.dll"));
                 return info.ProductVersion;
             }
         }
@@ -99,7 +98,7 @@ namespace Hand.Fendevio.Genka23
             {
                 // The print module file is GenkaPrn23.dll; the label passed in the load handler
                 // must stay in step with this name.
-                FileVersionInfo info = FileVersionInfo.GetVersionInfo(@"GenkaPrn23.dll");
+                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(Path.GetDirectoryName(typeof(FormVersionInfo).Assembly.Location), @"GenkaPrn23.dll"));
                 return info.ProductVersion;
             }
         }

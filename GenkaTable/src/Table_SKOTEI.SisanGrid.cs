@@ -337,7 +337,7 @@ namespace Hand.Fendevio.GenkaTable
                         {
                             // Only Int32 and decimal columns are written; for any other numeric
                             // type the corrected text is dropped.
-                            if (e.Cell.Column.DataType == typeof(Int32)) e.Cell.Value = Convert.ToInt32(correctedValue_);
+                            if (e.Cell.Column.DataType == typeof(Int32)) e.Cell.Value = Convert.ToInt32(correctedValue_.Replace(",", ""));
                             else if (e.Cell.Column.DataType == typeof(decimal)) e.Cell.Value = Convert.ToDecimal(correctedValue_);
                         }
                     }

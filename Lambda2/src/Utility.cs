@@ -226,7 +226,8 @@ namespace Hand.Fendevio.Lambda {
         /// </summary>
         public static long Frac(decimal value_) {
             int idx = value_.ToString().IndexOf('.');
-            return idx != -1 ? int.Parse(value_.ToString().Substring(idx + 1)) : 0;
+            // The digits are read as a long, as the result is; more than 18 of them, such as 1/3's 28, throw.
+            return idx != -1 ? long.Parse(value_.ToString().Substring(idx + 1)) : 0;
         }
 
         /// <summary>

@@ -114,9 +114,9 @@ namespace Hand.Fendevio.Lambda.Controls
 									this.MaxMeisaiCount = recordMax>meisaiCount?meisaiCount:recordMax;
 								}
 								// If the new set is too short to reach the current page, return to
-								// the first page. Without this the slice start would lie past the
-								// end of value.
-								if(value.Length < (this.CurrentPage * this.MaxMeisaiCount) - 1)
+								// the first page. Without this the slice start would lie at or past
+								// the end of value.
+								if(value.Length <= this.CurrentPage * this.MaxMeisaiCount)
 								{
 									this.CurrentPage = 0;
 								}
@@ -157,7 +157,7 @@ namespace Hand.Fendevio.Lambda.Controls
 								int recordMax = (int)Utility.RoundDown((decimal)(32748f/ControlsManager.GetInstance().AdjustmentWidth/this._unitWidth) - 1, 1);
 								this.MaxMeisaiCount = recordMax>MEISAIYOKO_COUNT?MEISAIYOKO_COUNT:recordMax;
 
-								if(value.Length < (this.CurrentPage * this.MaxMeisaiCount) - 1)
+								if(value.Length <= this.CurrentPage * this.MaxMeisaiCount)
 								{
 									this.CurrentPage = 0;
 								}
@@ -760,7 +760,7 @@ namespace Hand.Fendevio.Lambda.Controls
 			try
 			{
 				// 表示フィールド対応
-				if (this.DataManager != null) ChangeFixedCell.Invoke(this, f_, rowNum_);
+				if (this.DataManager != null && ChangeFixedCell != null) ChangeFixedCell.Invoke(this, f_, rowNum_);
 
 				// The row offset is in unscaled units and is scaled together with the cell
 				// location below.
@@ -1390,8 +1390,8 @@ namespace Hand.Fendevio.Lambda.Controls
 					if(this._dataRows != null && this._dataRows.Length > 0)
 					{
 						// The stored value is taken as the index of the selected button. A value
-						// that is not numeric throws here and the paint stops.
-						j = int.Parse(this.GetData(c_.FieldName, rowNum_));
+						// that is not numeric, such as an empty one, selects none.
+						if(!int.TryParse(this.GetData(c_.FieldName, rowNum_), out j)) j = -1;
 					}
 					// お尻の背景色を塗りつぶす
 					SolidBrush s = new SolidBrush(LaColor[(int)this.CalcColor]);
