@@ -757,23 +757,29 @@ namespace Genka.Tests
         }
 
         [Fact]
-        public void VersionInfoListsEveryModuleAfterTheWorkingFolderChanged()
+        public void ModulesAreFoundAfterTheWorkingFolderChanged()
         {
-            // バージョン情報 opened after a folder dialog left the working folder elsewhere: no message, seven modules.
-            string current = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = directory;
-            try
+            // After a folder dialog left the working folder elsewhere: バージョン情報 shows no message and seven
+            // modules, and アップデート compares the server's versions with the program's own, not with "0".
+            WithNewData(main =>
             {
-                using (FormVersionInfo form = new FormVersionInfo())
+                string current = Environment.CurrentDirectory;
+                Environment.CurrentDirectory = directory;
+                try
                 {
-                    Assert.Null(AnswerWithReturn(() => form.Show()));
-                    Assert.Equal(7, ((ListView)form.Controls.Find("listViewModule", true)[0]).Items.Count);
+                    using (FormVersionInfo form = new FormVersionInfo())
+                    {
+                        Assert.Null(AnswerWithReturn(() => form.Show()));
+                        Assert.Equal(7, ((ListView)form.Controls.Find("listViewModule", true)[0]).Items.Count);
+                    }
+                    System.Reflection.MethodInfo getVersion = typeof(FormMainBase).GetMethod("GetVersion", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    Assert.Equal(FormVersionInfo.LambdaDLLVersion, getVersion.Invoke(main, new object[] { "Lambda2.dll" }));
                 }
-            }
-            finally
-            {
-                Environment.CurrentDirectory = current;
-            }
+                finally
+                {
+                    Environment.CurrentDirectory = current;
+                }
+            });
         }
 
         [Fact]

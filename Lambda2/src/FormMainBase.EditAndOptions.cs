@@ -170,14 +170,15 @@ namespace Hand.Fendevio.Lambda
             try
             {
                 // The master file carries its own version number. Every other module takes the
-                // product version from its file resource. Any failure leaves the result as "0".
+                // product version from its file beside the program, whatever the working
+                // directory is. Any failure leaves the result as "0".
                 if (moduleName_ == FendevioCommonConfigManager.MASTER_FILENAME)
                 {
                     version = MasterFileLibrary.GetMasterFileVersion();
                 }
                 else
                 {
-                    System.Diagnostics.FileVersionInfo fv = System.Diagnostics.FileVersionInfo.GetVersionInfo(moduleName_);
+                    System.Diagnostics.FileVersionInfo fv = System.Diagnostics.FileVersionInfo.GetVersionInfo(Path.Combine(Path.GetDirectoryName(typeof(FormMainBase).Assembly.Location), moduleName_));
                     version = fv.ProductVersion;
                 }
             }
