@@ -29,6 +29,12 @@ namespace Hand.Fendevio.Genka23
             get { return "1.3"; }
         }
 
+        /// <summary>モジュールを探すプログラムのフォルダ。作業フォルダには依りません。</summary>
+        private static string ProgramFolder
+        {
+            get { return Path.GetDirectoryName(typeof(FormVersionInfo).Assembly.Location); }
+        }
+
         /// <summary>減価レンジャーで使用している Lambda2.dll のバージョンを返します。
         /// </summary>
         /// <value>減価レンジャーで使用している Lambda2.dll のバージョンを表す文字列</value>
@@ -37,8 +43,7 @@ namespace Hand.Fendevio.Genka23
         {
             get
             {
-                // The module is looked up beside the program, whatever the working directory is.
-                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(Path.GetDirectoryName(typeof(FormVersionInfo).Assembly.Location), @"Lambda2.dll"));
+                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(ProgramFolder, @"Lambda2.dll"));
                 return info.ProductVersion;
             }
         }
@@ -51,7 +56,7 @@ namespace Hand.Fendevio.Genka23
         {
             get
             {
-                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(Path.GetDirectoryName(typeof(FormVersionInfo).Assembly.Location), @"DenshiMaster2.dll"));
+                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(ProgramFolder, @"DenshiMaster2.dll"));
                 return info.ProductVersion;
             }
         }
@@ -63,7 +68,7 @@ namespace Hand.Fendevio.Genka23
         {
             get
             {
-                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(Path.GetDirectoryName(typeof(FormVersionInfo).Assembly.Location), @"MahoujinCommon2.dll"));
+                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(ProgramFolder, @"MahoujinCommon2.dll"));
                 return info.ProductVersion;
             }
         }
@@ -75,7 +80,7 @@ namespace Hand.Fendevio.Genka23
         {
             get
             {
-                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(Path.GetDirectoryName(typeof(FormVersionInfo).Assembly.Location), @"GenkaData.dll"));
+                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(ProgramFolder, @"GenkaData.dll"));
                 return info.ProductVersion;
             }
         }
@@ -87,7 +92,7 @@ namespace Hand.Fendevio.Genka23
         {
             get
             {
-                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(Path.GetDirectoryName(typeof(FormVersionInfo).Assembly.Location), @"GenkaTable.dll"));
+                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(ProgramFolder, @"GenkaTable.dll"));
                 return info.ProductVersion;
             }
         }
@@ -98,7 +103,7 @@ namespace Hand.Fendevio.Genka23
             {
                 // The print module file is GenkaPrn23.dll; the label passed in the load handler
                 // must stay in step with this name.
-                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(Path.GetDirectoryName(typeof(FormVersionInfo).Assembly.Location), @"GenkaPrn23.dll"));
+                FileVersionInfo info = FileVersionInfo.GetVersionInfo(Path.Combine(ProgramFolder, @"GenkaPrn23.dll"));
                 return info.ProductVersion;
             }
         }
